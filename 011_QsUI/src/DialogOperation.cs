@@ -1,0 +1,13 @@
+namespace QsUI
+{
+  /// <summary>
+  /// Names the operation a dialog is performing.
+  /// </summary>
+  public enum DialogOperation
+  {
+    Drop,
+    Init,
+    AddFolder,
+    AddFile,
+  }
+}

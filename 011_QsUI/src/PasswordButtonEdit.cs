@@ -1,0 +1,54 @@
+using DevExpress.Utils.Drawing;
+using DevExpress.Utils.Svg;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraEditors.Repository;
+using System.Collections.Generic;
+
+namespace QsUI
+{
+    /// <summary>
+    /// Masks its text and reveals it while the glyph button is pressed.
+    /// </summary>
+    public class PasswordButtonEdit : DevExpress.XtraEditors.ButtonEdit
+    {
+        private bool _oldUseSystemPasswordChar;
+        private char _oldPasswordChar;
+
+        public PasswordButtonEdit()
+        {
+            Properties.UseSystemPasswordChar = true;
+            EditorButton btn = new EditorButton()
+            {
+                Kind = ButtonPredefines.Glyph,
+                ToolTip = global::QsUI.Properties.Resources.MostraPassword
+            };
+            btn.ImageOptions.ImageUri = "Show";
+            btn.ImageOptions.SvgImageSize = new System.Drawing.Size(12, 12);
+            Properties.Buttons.AddRange(new EditorButton[] { btn });
+        }
+
+        protected override void OnPressButton(EditorButtonObjectInfoArgs buttonInfo)
+        {
+            // The current mask settings are saved on press, so release restores whatever was set
+            // before, not just the defaults.
+            _oldUseSystemPasswordChar = Properties.UseSystemPasswordChar;
+            _oldPasswordChar = Properties.PasswordChar;
+
+            Properties.UseSystemPasswordChar = false;
+            // With UseSystemPasswordChar off, a '\0' PasswordChar shows plain text.
+            Properties.PasswordChar = '\0';
+            base.OnPressButton(buttonInfo);
+        }
+
+        protected override void OnClickButton(EditorButtonObjectInfoArgs buttonInfo)
+        {
+            // Restoring depends on each press being followed by a click that uses the saved
+            // values.
+            Properties.UseSystemPasswordChar = _oldUseSystemPasswordChar;
+            Properties.PasswordChar = _oldPasswordChar;
+            base.OnClickButton(buttonInfo);
+        }
+    }
+}

@@ -1,0 +1,145 @@
+namespace QUALENIX.Dgn.DgProperties {
+  using System;
+  using System.Runtime.InteropServices;
+  using QUALENIX.Kernel.TD_RootIntegrated;
+  using QUALENIX.Dgn.TG_Db;
+  using System.ComponentModel;
+
+
+
+/// <summary>
+/// Wraps the native construction line distance property. A derived class can override queryX, isA,
+/// copyFrom or isReadOnly, and native code then calls that override.
+/// </summary>
+public class OdDgDatabaseConslineDistanceProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRxProperty {
+  private HandleRef swigCPtr;
+  private object locker = new object();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public OdDgDatabaseConslineDistanceProperty(IntPtr cPtr, bool cMemoryOwn) : base(DgProperties_GlobalsPINVOKE.OdDgDatabaseConslineDistanceProperty_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDgDatabaseConslineDistanceProperty obj) {
+    // A null wrapper maps to a zero handle, so native code receives a null pointer.
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      // A zero handle means the object is already disposed, so a second call skips the native
+      // delete.
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          // The flag is cleared before the delete, so the native object is freed at most once.
+          swigCMemOwn = false;
+          DgProperties_GlobalsPINVOKE.delete_OdDgDatabaseConslineDistanceProperty(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      // Runs whether or not a native object was freed, so the base cleanup always happens.
+      base.Dispose(disposing);
+    }
+  }
+
+  static public QUALENIX.Kernel.TD_RootIntegrated.OdRxMember createObject(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass owner) {
+     QUALENIX.Kernel.TD_RootIntegrated.OdRxMember ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgDatabaseConslineDistanceProperty_createObject(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(owner)), true, true);
+    // An error recorded during the native call is rethrown here, after the call has returned.
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual QUALENIX.Kernel.TD_RootIntegrated.OdResult SubGetValue(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pO, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue value) {
+    int ret = DgProperties_GlobalsPINVOKE.OdDgDatabaseConslineDistanceProperty_SubGetValue(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pO), QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(value));
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    // The native int result is cast straight to OdResult, and no check is made that the value is
+    // defined.
+    return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
+  }
+
+  public virtual QUALENIX.Kernel.TD_RootIntegrated.OdResult SubSetValue(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pO, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue value) {
+    int ret = DgProperties_GlobalsPINVOKE.OdDgDatabaseConslineDistanceProperty_SubSetValue(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pO), QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(value));
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
+  }
+  public delegate IntPtr SwigDelegateOdDgDatabaseConslineDistanceProperty_0(IntPtr protocolClass);
+  public delegate IntPtr SwigDelegateOdDgDatabaseConslineDistanceProperty_1();
+  public delegate void SwigDelegateOdDgDatabaseConslineDistanceProperty_2(IntPtr pSource);
+  public delegate bool SwigDelegateOdDgDatabaseConslineDistanceProperty_3(IntPtr pO);
+
+  private SwigDelegateOdDgDatabaseConslineDistanceProperty_0 swigDelegate0;
+  private SwigDelegateOdDgDatabaseConslineDistanceProperty_1 swigDelegate1;
+  private SwigDelegateOdDgDatabaseConslineDistanceProperty_2 swigDelegate2;
+  private SwigDelegateOdDgDatabaseConslineDistanceProperty_3 swigDelegate3;
+
+  private static System.Type[] swigMethodTypes0 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass) };
+  private static System.Type[] swigMethodTypes1 = new System.Type[] { };
+  private static System.Type[] swigMethodTypes2 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
+  private static System.Type[] swigMethodTypes3 = new System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
+  /// <summary>
+  /// A delegate stays null unless a derived class overrides that method, so native code keeps its
+  /// own behaviour for methods that are not overridden.
+  /// </summary>
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateOdDgDatabaseConslineDistanceProperty_0(SwigDirectorMethodqueryX);
+    if (SwigDerivedClassHasMethod("isA", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateOdDgDatabaseConslineDistanceProperty_1(SwigDirectorMethodisA);
+    if (SwigDerivedClassHasMethod("copyFrom", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateOdDgDatabaseConslineDistanceProperty_2(SwigDirectorMethodcopyFrom);
+    if (SwigDerivedClassHasMethod("isReadOnly", swigMethodTypes3))
+      swigDelegate3 = new SwigDelegateOdDgDatabaseConslineDistanceProperty_3(SwigDirectorMethodisReadOnly);
+    DgProperties_GlobalsPINVOKE.OdDgDatabaseConslineDistanceProperty_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    // This is true only for a strict subclass, so this class's own methods never count as
+    // overrides.
+    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(OdDgDatabaseConslineDistanceProperty));
+    return hasDerivedMethod;
+  }
+
+  private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
+    return OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
+  }
+
+  private IntPtr SwigDirectorMethodisA() {
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(this.isA()).Handle;
+  }
+
+  private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
+    // Exceptions must not cross into native code, so each one is turned into a native error.
+    try {
+      this.copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
+      QUALENIX.Dgn.DgProperties.DgProperties_Globals.throw_native_OdError(e);
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
+      QUALENIX.Dgn.DgProperties.DgProperties_Globals.throw_native_OdError(e);
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
+      QUALENIX.Dgn.DgProperties.DgProperties_Globals.throw_native_OdError(e);
+    } catch (Exception e) {
+      QUALENIX.Dgn.DgProperties.DgProperties_Globals.throw_native_exception_string(e.ToString());
+    }
+}
+
+  private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdRxPropertyBase)this).isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false, false));
+  }
+
+  public OdDgDatabaseConslineDistanceProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgDatabaseConslineDistanceProperty(), true) {
+    // This check runs before SwigDirectorConnect, so no delegates are connected to a native object
+    // whose construction reported an error.
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+    // This keeps the delegates alive while native code holds pointers to them. It must run after
+    // SwigDirectorConnect so the delegates it holds are the ones just assigned.
+    QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDatabaseConslineDistanceProperty>(this);
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
+    mm.GetCurrentTransaction();
+  }
+
+}
+
+}

@@ -1,0 +1,166 @@
+namespace QUALENIX.Dgn.DgProperties {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Managed proxy for a native dimension-style property. Derived classes may override queryX, isA,
+/// copyFrom and isReadOnly, and native code then calls back into those overrides.
+/// </summary>
+public class OdDgDimStyleTableRecordStrokeSymbolTypeProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRxProperty {
+  private HandleRef swigCPtr;
+  private object locker = new object();
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdDgDimStyleTableRecordStrokeSymbolTypeProperty(global::System.IntPtr cPtr, bool cMemoryOwn) : base(DgProperties_GlobalsPINVOKE.OdDgDimStyleTableRecordStrokeSymbolTypeProperty_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDgDimStyleTableRecordStrokeSymbolTypeProperty obj) {
+    // A null wrapper maps to a zero handle, so native calls receive a null pointer instead of
+    // throwing here.
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Runs under the instance lock, so concurrent Dispose calls delete the native object at most
+  /// once.
+  /// </summary>
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          // The flag is cleared before the delete call, so a re-entrant Dispose cannot reach
+          // delete a second time.
+          swigCMemOwn = false;
+          DgProperties_GlobalsPINVOKE.delete_OdDgDimStyleTableRecordStrokeSymbolTypeProperty(swigCPtr);
+        }
+        // The handle is zeroed even when the wrapper does not own the memory, so later calls see a
+        // null pointer rather than a dangling one.
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static QUALENIX.Kernel.TD_RootIntegrated.OdRxMember createObject(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass owner) {
+    global::System.IntPtr cPtr = DgProperties_GlobalsPINVOKE.OdDgDimStyleTableRecordStrokeSymbolTypeProperty_createObject(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(owner));
+    // The wrapper is requested with both flags set, and the pending native error is checked only
+    // after wrapping.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxMember ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxMember>(cPtr, true, true);
+    // The native side records errors instead of throwing across the boundary, so every call has to
+    // check and rethrow them here.
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual QUALENIX.Kernel.TD_RootIntegrated.OdResult SubGetValue(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pO, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue value) {
+    QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = (QUALENIX.Kernel.TD_RootIntegrated.OdResult)DgProperties_GlobalsPINVOKE.OdDgDimStyleTableRecordStrokeSymbolTypeProperty_SubGetValue(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pO), QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(value));
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual QUALENIX.Kernel.TD_RootIntegrated.OdResult SubSetValue(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pO, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue value) {
+    QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = (QUALENIX.Kernel.TD_RootIntegrated.OdResult)DgProperties_GlobalsPINVOKE.OdDgDimStyleTableRecordStrokeSymbolTypeProperty_SubSetValue(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pO), QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(value));
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Order matters here. The pending-error check runs first so nothing is wired onto a failed
+  /// native object. The delegates are then connected and handed to DelegateHolder, which holds them
+  /// while native code can still call them.
+  /// </summary>
+  public OdDgDimStyleTableRecordStrokeSymbolTypeProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgDimStyleTableRecordStrokeSymbolTypeProperty(), true) {
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+    QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordStrokeSymbolTypeProperty>(this);
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
+    // The fetched transaction is not used in this constructor.
+    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction transaction = mm.GetCurrentTransaction();
+  }
+
+  /// <summary>
+  /// A callback is registered only for methods a subclass actually overrides. Unset slots pass
+  /// null, so native code keeps its own implementation for those methods.
+  /// </summary>
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_0(SwigDirectorMethodqueryX);
+    if (SwigDerivedClassHasMethod("isA", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_1(SwigDirectorMethodisA);
+    if (SwigDerivedClassHasMethod("copyFrom", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_2(SwigDirectorMethodcopyFrom);
+    if (SwigDerivedClassHasMethod("isReadOnly", swigMethodTypes3))
+      swigDelegate3 = new SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_3(SwigDirectorMethodisReadOnly);
+    DgProperties_GlobalsPINVOKE.OdDgDimStyleTableRecordStrokeSymbolTypeProperty_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, global::System.Type[] methodTypes) {
+    global::System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    // The check is true only when the override is declared below this class. If no method matches
+    // the signature, methodInfo is null and this line throws.
+    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(OdDgDimStyleTableRecordStrokeSymbolTypeProperty));
+    return hasDerivedMethod;
+  }
+
+  private global::System.IntPtr SwigDirectorMethodqueryX(global::System.IntPtr protocolClass) {
+    // The result is returned as a raw handle, and a null result becomes a zero pointer.
+    global::System.IntPtr ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
+    return ret;
+  }
+
+  private global::System.IntPtr SwigDirectorMethodisA() {
+    global::System.IntPtr ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(isA()).Handle;
+    return ret;
+  }
+
+  /// <summary>
+  /// Exceptions must not unwind into native code, so each one is converted to a native error. The
+  /// specific OdError subtypes are caught before the general OdError, and any other exception is
+  /// passed on as its text.
+  /// </summary>
+  private void SwigDirectorMethodcopyFrom(global::System.IntPtr pSource) {
+    try {
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
+      DgProperties_Globals.throw_native_OdError(e);
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
+      DgProperties_Globals.throw_native_OdError(e);
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
+      DgProperties_Globals.throw_native_OdError(e);
+    } catch (global::System.Exception e) {
+      DgProperties_Globals.throw_native_exception_string(e.ToString());
+    }
+  }
+
+  private bool SwigDirectorMethodisReadOnly(global::System.IntPtr pO) {
+    // The cast calls isReadOnly as declared on OdRxPropertyBase.
+    bool ret = ((QUALENIX.Kernel.TD_RootIntegrated.OdRxPropertyBase)this).isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false, false));
+    return ret;
+  }
+
+  /// <summary>
+  /// These signatures must match the override checks in SwigDirectorConnect, one array per delegate
+  /// slot in the same order.
+  /// </summary>
+  private static global::System.Type[] swigMethodTypes0 = new global::System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass) };
+  private static global::System.Type[] swigMethodTypes1 = new global::System.Type[] {  };
+  private static global::System.Type[] swigMethodTypes2 = new global::System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
+  private static global::System.Type[] swigMethodTypes3 = new global::System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
+  public delegate global::System.IntPtr SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_0(global::System.IntPtr protocolClass);
+  public delegate global::System.IntPtr SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_1();
+  public delegate void SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_2(global::System.IntPtr pSource);
+  public delegate bool SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_3(global::System.IntPtr pO);
+  /// <summary>
+  /// These fields keep the delegates reachable from managed code while native code holds function
+  /// pointers to them.
+  /// </summary>
+  private SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_0 swigDelegate0;
+  private SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_1 swigDelegate1;
+  private SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_2 swigDelegate2;
+  private SwigDelegateOdDgDimStyleTableRecordStrokeSymbolTypeProperty_3 swigDelegate3;
+
+}
+
+}

@@ -1,0 +1,130 @@
+namespace QUALENIX.Dgn.DgProperties {
+using global::System;
+using global::System.Runtime.InteropServices;
+
+public class OdDgMaterialPatternMappingTypeProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRxProperty {
+  private HandleRef swigCPtr;
+  private SwigDelegateOdDgMaterialPatternMappingTypeProperty_0 swigDelegate0;
+  private SwigDelegateOdDgMaterialPatternMappingTypeProperty_1 swigDelegate1;
+  private SwigDelegateOdDgMaterialPatternMappingTypeProperty_2 swigDelegate2;
+  private SwigDelegateOdDgMaterialPatternMappingTypeProperty_3 swigDelegate3;
+
+  private object locker = new object();
+
+
+#region Look up table for C# method overrides
+
+#if SWIG_CSHARP_NO_METHOD_LOOKUP
+
+#else
+  private new static System.Type[] swigMethodTypes0 = new System.Type[] {typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass)};
+  private new static System.Type[] swigMethodTypes1 = new System.Type[] {};
+  private new static System.Type[] swigMethodTypes2 = new System.Type[] {typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)};
+  private new static System.Type[] swigMethodTypes3 = new System.Type[] {typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)};
+#endif
+
+#endregion
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdDgMaterialPatternMappingTypeProperty(IntPtr cPtr, bool cMemoryOwn) : base(DgProperties_GlobalsPINVOKE.OdDgMaterialPatternMappingTypeProperty_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public new static HandleRef getCPtr(OdDgMaterialPatternMappingTypeProperty obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock (this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          DgProperties_GlobalsPINVOKE.delete_OdDgMaterialPatternMappingTypeProperty(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static QUALENIX.Kernel.TD_RootIntegrated.OdRxMember createObject(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass owner) {
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxMember ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgMaterialPatternMappingTypeProperty_createObject(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(owner)), true, true);
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual QUALENIX.Kernel.TD_RootIntegrated.OdResult SubGetValue(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pO, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue value) {
+    int ret = DgProperties_GlobalsPINVOKE.OdDgMaterialPatternMappingTypeProperty_SubGetValue(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pO), QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(value));
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
+  }
+
+  public virtual QUALENIX.Kernel.TD_RootIntegrated.OdResult SubSetValue(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pO, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue value) {
+    int ret = DgProperties_GlobalsPINVOKE.OdDgMaterialPatternMappingTypeProperty_SubSetValue(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pO), QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(value));
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return (QUALENIX.Kernel.TD_RootIntegrated.OdResult)ret;
+  }
+
+  public OdDgMaterialPatternMappingTypeProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgMaterialPatternMappingTypeProperty(), true) {
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+    QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject currentTransaction = memoryManager.GetCurrentTransaction();
+  }
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateOdDgMaterialPatternMappingTypeProperty_0(SwigDirectorMethodqueryX);
+    if (SwigDerivedClassHasMethod("isA", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateOdDgMaterialPatternMappingTypeProperty_1(SwigDirectorMethodisA);
+    if (SwigDerivedClassHasMethod("copyFrom", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateOdDgMaterialPatternMappingTypeProperty_2(SwigDirectorMethodcopyFrom);
+    if (SwigDerivedClassHasMethod("isReadOnly", swigMethodTypes3))
+      swigDelegate3 = new SwigDelegateOdDgMaterialPatternMappingTypeProperty_3(SwigDirectorMethodisReadOnly);
+    DgProperties_GlobalsPINVOKE.OdDgMaterialPatternMappingTypeProperty_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(OdDgMaterialPatternMappingTypeProperty));
+    return hasDerivedMethod;
+  }
+
+  public delegate IntPtr SwigDelegateOdDgMaterialPatternMappingTypeProperty_0(IntPtr protocolClass);
+
+  private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(this.queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
+  }
+
+  public delegate IntPtr SwigDelegateOdDgMaterialPatternMappingTypeProperty_1();
+
+  private IntPtr SwigDirectorMethodisA() {
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(this.isA()).Handle;
+  }
+
+  public delegate void SwigDelegateOdDgMaterialPatternMappingTypeProperty_2(IntPtr pSource);
+
+  private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
+    try {
+    this.copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
+    }catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput _ex) {
+      DgProperties_Globals.throw_native_OdError(_ex);
+    }catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput _ex) {
+      DgProperties_Globals.throw_native_OdError(_ex);
+    }catch (QUALENIX.Kernel.TD_RootIntegrated.OdError _ex) {
+      DgProperties_Globals.throw_native_OdError(_ex);
+    } catch (Exception _ex) {
+        DgProperties_Globals.throw_native_exception_string(_ex.ToString ());
+    }
+  }
+
+  public delegate bool SwigDelegateOdDgMaterialPatternMappingTypeProperty_3(IntPtr pO);
+
+  private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdRxPropertyBase)this).isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false, false));
+  }
+
+}
+
+}

@@ -1,0 +1,162 @@
+namespace QUALENIX.Dgn.DgProperties {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// &lt;group Dg_Windows_Classes&gt; 
+/// </summary>
+public class OdDgModelAutoUpdateFieldsFlagProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRxProperty {
+  /// <summary>
+  /// Native pointer for this exact class; the base class holds the upcast pointer, so the two may
+  /// differ.
+  /// </summary>
+  private HandleRef swigCPtr;
+  private object locker = new object();
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdDgModelAutoUpdateFieldsFlagProperty(IntPtr cPtr, bool cMemoryOwn) : base(DgProperties_GlobalsPINVOKE.OdDgModelAutoUpdateFieldsFlagProperty_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDgModelAutoUpdateFieldsFlagProperty obj) {
+    // A null wrapper maps to a zero handle, so native calls receive a null pointer rather than
+    // throwing here.
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Runs under lock(this) so two Dispose calls cannot both delete the same native object.
+  /// </summary>
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        // The ownership flag is cleared before the delete, so a repeated Dispose never frees the
+        // native object twice.
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          DgProperties_GlobalsPINVOKE.delete_OdDgModelAutoUpdateFieldsFlagProperty(swigCPtr);
+        }
+        // The handle is zeroed even when this wrapper does not own the native object, so later
+        // calls see a null pointer.
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static QUALENIX.Kernel.TD_RootIntegrated.OdRxMember createObject(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass owner) {
+    global::System.IntPtr cPtr = DgProperties_GlobalsPINVOKE.OdDgModelAutoUpdateFieldsFlagProperty_createObject(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(owner));
+    // The returned wrapper is created with ownership of the native member.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxMember ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxMember)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxMember>(cPtr, true, true);
+    // Native errors are queued during the call and rethrown here as managed exceptions.
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual QUALENIX.Kernel.TD_RootIntegrated.OdResult SubGetValue(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pO, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue value) {
+    QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = (QUALENIX.Kernel.TD_RootIntegrated.OdResult)DgProperties_GlobalsPINVOKE.OdDgModelAutoUpdateFieldsFlagProperty_SubGetValue(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pO), QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(value));
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual QUALENIX.Kernel.TD_RootIntegrated.OdResult SubSetValue(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pO, QUALENIX.Kernel.TD_RootIntegrated.OdRxValue value) {
+    QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = (QUALENIX.Kernel.TD_RootIntegrated.OdResult)DgProperties_GlobalsPINVOKE.OdDgModelAutoUpdateFieldsFlagProperty_SubSetValue(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pO), QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(value));
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The native object is created and owned first; callbacks can only be connected once swigCPtr
+  /// exists.
+  /// </summary>
+  public OdDgModelAutoUpdateFieldsFlagProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgModelAutoUpdateFieldsFlagProperty(), true) {
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    // Connecting must come after the pending-exception check, so a failed construction never
+    // registers callbacks.
+    SwigDirectorConnect();
+    // The delegates are held elsewhere because native code keeps only function pointers, and a
+    // collected delegate would leave them dangling.
+    QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+  }
+
+  /// <summary>
+  /// Only overridden methods get a delegate; a null slot leaves native code on its own
+  /// implementation.
+  /// </summary>
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_0(SwigDirectorMethodqueryX);
+    if (SwigDerivedClassHasMethod("isA", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_1(SwigDirectorMethodisA);
+    if (SwigDerivedClassHasMethod("copyFrom", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_2(SwigDirectorMethodcopyFrom);
+    if (SwigDerivedClassHasMethod("isReadOnly", swigMethodTypes3))
+      swigDelegate3 = new SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_3(SwigDirectorMethodisReadOnly);
+    DgProperties_GlobalsPINVOKE.OdDgModelAutoUpdateFieldsFlagProperty_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3);
+  }
+
+  /// <summary>
+  /// The method counts as overridden only when it is declared in a subclass of this type, not in
+  /// this class or above it.
+  /// </summary>
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(OdDgModelAutoUpdateFieldsFlagProperty));
+    return hasDerivedMethod;
+  }
+
+  private IntPtr SwigDirectorMethodqueryX(System.IntPtr protocolClass) {
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
+  }
+
+  private System.IntPtr SwigDirectorMethodisA() {
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(isA()).Handle;
+  }
+
+  private void SwigDirectorMethodcopyFrom(System.IntPtr pSource) {
+    try {
+        // Native code still owns the source object; the wrapper made here takes no ownership of
+        // it.
+        copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
+        DgProperties_Globals.throw_native_OdError(e);
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
+        DgProperties_Globals.throw_native_OdError(e);
+    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
+        DgProperties_Globals.throw_native_OdError(e);
+    } catch(Exception e) {
+        // Any other exception reaches native code only as its text.
+        DgProperties_Globals.throw_native_exception_string(e.ToString());
+    }
+
+  }
+
+  private bool SwigDirectorMethodisReadOnly(System.IntPtr pO) {
+    // The cast makes the call use the isReadOnly(OdRxObject) overload that was looked up by
+    // signature.
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdRxPropertyBase)this).isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false, false));
+  }
+
+  public delegate System.IntPtr SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_0(System.IntPtr protocolClass);
+  public delegate System.IntPtr SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_1();
+  public delegate void SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_2(System.IntPtr pSource);
+  public delegate bool SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_3(System.IntPtr pO);
+
+  private SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_0 swigDelegate0;
+  private SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_1 swigDelegate1;
+  private SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_2 swigDelegate2;
+  private SwigDelegateOdDgModelAutoUpdateFieldsFlagProperty_3 swigDelegate3;
+  
+  /// <summary>
+  /// Each signature array must match its method's parameters exactly, or the lookup finds nothing.
+  /// </summary>
+  private static Type[] swigMethodTypes0 = new Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass) };
+  private static Type[] swigMethodTypes1 = new Type[] {  };
+  private static Type[] swigMethodTypes2 = new Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
+  private static Type[] swigMethodTypes3 = new Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
+}
+
+}

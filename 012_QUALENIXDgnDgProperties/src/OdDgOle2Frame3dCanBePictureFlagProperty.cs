@@ -1,0 +1,163 @@
+namespace QUALENIX.Dgn.DgProperties {
+using System;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+using System.Reflection;
+using QUALENIX.Kernel.TD_RootIntegrated;
+
+/// <summary>
+/// Managed wrapper over a native property object; a subclass that overrides queryX, isA, copyFrom
+/// or isReadOnly is called back from native code through the director delegates.
+/// </summary>
+public class OdDgOle2Frame3dCanBePictureFlagProperty : OdRxProperty {
+  /// <summary>
+  /// Points at the derived native object, while the base class holds the pointer upcast to the base
+  /// type; both must refer to the same native instance.
+  /// </summary>
+  private HandleRef swigCPtr;
+
+  public delegate IntPtr SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_0(IntPtr protocolClass);
+  private OdDgOle2Frame3dCanBePictureFlagProperty.SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_0 swigDelegate0;
+
+  public delegate IntPtr SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_1();
+  private OdDgOle2Frame3dCanBePictureFlagProperty.SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_1 swigDelegate1;
+
+  public delegate void SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_2(IntPtr pSource);
+  private OdDgOle2Frame3dCanBePictureFlagProperty.SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_2 swigDelegate2;
+
+  public delegate bool SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_3(IntPtr pO);
+  private OdDgOle2Frame3dCanBePictureFlagProperty.SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_3 swigDelegate3;
+
+  /// <summary>
+  /// Not used by any code in this class; Dispose locks on this instead.
+  /// </summary>
+  private object locker = new object();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public OdDgOle2Frame3dCanBePictureFlagProperty(IntPtr cPtr, bool cMemoryOwn) : base(DgProperties_GlobalsPINVOKE.OdDgOle2Frame3dCanBePictureFlagProperty_SWIGUpcast(cPtr), cMemoryOwn) {
+    // Stores the pointer as given, not upcast, so that getCPtr and the native calls here receive
+    // the derived type.
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDgOle2Frame3dCanBePictureFlagProperty obj) {
+    // A null wrapper maps to a zero handle, so native calls receive a null pointer instead of the
+    // call throwing here.
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      // A zero handle means this object was already disposed, so a second Dispose never deletes
+      // the native object twice.
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          // Clears ownership before the delete, so a repeated or concurrent Dispose cannot free
+          // the same native object again.
+          swigCMemOwn = false;
+          DgProperties_GlobalsPINVOKE.delete_OdDgOle2Frame3dCanBePictureFlagProperty(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      // Runs even when this wrapper never owned the native object, so the base wrapper always
+      // releases its own state.
+      base.Dispose(disposing);
+    }
+  }
+
+  public static OdRxMember createObject(OdRxClass owner) {
+    // The true flags hand the returned object to the managed side; the pending check that follows
+    // rethrows any native error as a managed exception.
+    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgOle2Frame3dCanBePictureFlagProperty_createObject(OdRxClass.getCPtr(owner)), true, true);
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual OdResult SubGetValue(OdRxObject pO, OdRxValue value) {
+    // Native code fills value with the property read from pO; the native result code is passed
+    // back as an OdResult instead of being thrown.
+    int ret = DgProperties_GlobalsPINVOKE.OdDgOle2Frame3dCanBePictureFlagProperty_SubGetValue(swigCPtr, OdRxObject.getCPtr(pO), OdRxValue.getCPtr(value));
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return (OdResult)ret;
+  }
+
+  public virtual OdResult SubSetValue(OdRxObject pO, OdRxValue value) {
+    int ret = DgProperties_GlobalsPINVOKE.OdDgOle2Frame3dCanBePictureFlagProperty_SubSetValue(swigCPtr, OdRxObject.getCPtr(pO), OdRxValue.getCPtr(value));
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return (OdResult)ret;
+  }
+
+  public OdDgOle2Frame3dCanBePictureFlagProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgOle2Frame3dCanBePictureFlagProperty(), true) {
+    if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    // Must run after the native object exists, because the delegates are registered against
+    // swigCPtr.
+    SwigDirectorConnect();
+    // Keeps the director delegates reachable, since native code holds only function pointers that
+    // would break if the delegates were collected.
+    DelegateHolder.OnHoldSwigDirectorDelegates(this);
+    MemoryTransactionManager mmgr = MemoryManager.GetMemoryManager();
+    mmgr.GetCurrentTransaction();
+  }
+
+  private static Type[] swigMethodTypes0 = new Type[] { typeof(OdRxClass) };
+  private static Type[] swigMethodTypes1 = new Type[] {  };
+  private static Type[] swigMethodTypes2 = new Type[] { typeof(OdRxObject) };
+  private static Type[] swigMethodTypes3 = new Type[] { typeof(OdRxObject) };
+  /// <summary>
+  /// Only methods that a subclass overrides get a delegate; the others stay null, so native code
+  /// keeps its own implementation for them.
+  /// </summary>
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_0(SwigDirectorMethodqueryX);
+    if (SwigDerivedClassHasMethod("isA", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_1(SwigDirectorMethodisA);
+    if (SwigDerivedClassHasMethod("copyFrom", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_2(SwigDirectorMethodcopyFrom);
+    if (SwigDerivedClassHasMethod("isReadOnly", swigMethodTypes3))
+      swigDelegate3 = new SwigDelegateOdDgOle2Frame3dCanBePictureFlagProperty_3(SwigDirectorMethodisReadOnly);
+    DgProperties_GlobalsPINVOKE.OdDgOle2Frame3dCanBePictureFlagProperty_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    MethodInfo methodInfo = this.GetType().GetMethod(methodName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, methodTypes, null);
+    // True only when the matching method is declared below this class, which means a user subclass
+    // overrides it.
+    return methodInfo.DeclaringType.IsSubclassOf(typeof(OdDgOle2Frame3dCanBePictureFlagProperty));
+  }
+
+  private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
+    // The incoming pointer is wrapped without taking ownership, because native code still owns the
+    // protocol class.
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
+  }
+
+  private IntPtr SwigDirectorMethodisA() {
+    return OdRxClass.getCPtr(isA()).Handle;
+  }
+
+  private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
+    // Exceptions must not cross back into native code, so each is converted into a native error.
+    try {
+      this.copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
+    } catch (OdEdEmptyInput e) {
+        DgProperties_Globals.throw_native_OdError(e);
+    } catch (OdEdOtherInput e) {
+        DgProperties_Globals.throw_native_OdError(e);
+    } catch (OdError e) {
+        DgProperties_Globals.throw_native_OdError(e);
+    } catch (Exception e) {
+        DgProperties_Globals.throw_native_exception_string(e.ToString());
+    }
+  }
+
+  private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
+    // The cast calls the base class method, so a subclass override is reached through normal
+    // virtual dispatch and this method does not call itself.
+    return ((OdRxPropertyBase)this).isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
+  }
+
+}
+
+}

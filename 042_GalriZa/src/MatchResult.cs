@@ -1,0 +1,9 @@
+/// <summary>
+/// Order fixes the numeric values zero, one and two.
+/// </summary>
+public enum MatchResult
+{
+	tpNotMatching,
+	tpMatching,
+	tpTypeNotFound
+}

@@ -1,0 +1,2 @@
+public partial class TG_Db_Globals {
+}

@@ -1,0 +1,99 @@
+namespace QUALENIX.Drawings.PDFiumModule {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Owns the native pair of an elliptical arc and 2D extents only when created with cMemoryOwn true.
+/// The public constructors always pass true.
+/// </summary>
+public class std_pair_OdGeEllipArc3d_OdGeExtents2d : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  private object locker = new object();
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public std_pair_OdGeEllipArc3d_OdGeExtents2d(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(std_pair_OdGeEllipArc3d_OdGeExtents2d obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Frees the native pair if Dispose was never called; Dispose suppresses this finalizer.
+  /// </summary>
+  ~std_pair_OdGeEllipArc3d_OdGeExtents2d() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  /// <summary>
+  /// Native delete runs only for an owning wrapper. The flag is cleared and the handle zeroed, so a
+  /// second call does nothing.
+  /// </summary>
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          PDFiumModule_GlobalsPINVOKE.delete_std_pair_OdGeEllipArc3d_OdGeExtents2d(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public std_pair_OdGeEllipArc3d_OdGeExtents2d() : this(PDFiumModule_GlobalsPINVOKE.new_std_pair_OdGeEllipArc3d_OdGeExtents2d__SWIG_0(), true) {
+    if (PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public std_pair_OdGeEllipArc3d_OdGeExtents2d(QUALENIX.Kernel.TD_RootIntegrated.OdGeEllipArc3d first, QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents2d second) : this(PDFiumModule_GlobalsPINVOKE.new_std_pair_OdGeEllipArc3d_OdGeExtents2d__SWIG_1(QUALENIX.Kernel.TD_RootIntegrated.OdGeEllipArc3d.getCPtr(first), QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents2d.getCPtr(second)), true) {
+    if (PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The new wrapper owns its own native pair, whatever the ownership of other.
+  /// </summary>
+  public std_pair_OdGeEllipArc3d_OdGeExtents2d(std_pair_OdGeEllipArc3d_OdGeExtents2d other) : this(PDFiumModule_GlobalsPINVOKE.new_std_pair_OdGeEllipArc3d_OdGeExtents2d__SWIG_2(std_pair_OdGeEllipArc3d_OdGeExtents2d.getCPtr(other)), true) {
+    if (PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public QUALENIX.Kernel.TD_RootIntegrated.OdGeEllipArc3d first {
+    set {
+      PDFiumModule_GlobalsPINVOKE.std_pair_OdGeEllipArc3d_OdGeExtents2d_first_set(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeEllipArc3d.getCPtr(value));
+      if (PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    } 
+    get {
+      IntPtr cPtr = PDFiumModule_GlobalsPINVOKE.std_pair_OdGeEllipArc3d_OdGeExtents2d_first_get(swigCPtr);
+      // A zero pointer becomes null. Otherwise the arc wrapper does not own the native arc, so
+      // disposing it leaves the pair intact.
+      QUALENIX.Kernel.TD_RootIntegrated.OdGeEllipArc3d ret = (cPtr == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeEllipArc3d(cPtr, false);
+      if (PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    } 
+  }
+
+  public QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents2d second {
+    set {
+      PDFiumModule_GlobalsPINVOKE.std_pair_OdGeEllipArc3d_OdGeExtents2d_second_set(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents2d.getCPtr(value));
+      if (PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    } 
+    get {
+      IntPtr cPtr = PDFiumModule_GlobalsPINVOKE.std_pair_OdGeEllipArc3d_OdGeExtents2d_second_get(swigCPtr);
+      // A zero native pointer is returned as null; the extents wrapper does not own its data.
+      QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents2d ret = (cPtr == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents2d(cPtr, false);
+      if (PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    } 
+  }
+
+}
+}
