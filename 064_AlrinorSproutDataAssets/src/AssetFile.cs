@@ -26,7 +26,7 @@ namespace Alrinor.Sprout.Data.Assets
     /// <summary>
     /// Wraps one mesh file for import or export and owns the data source record built from it.
     /// </summary>
-    sealed class AssetFile : IDisposable
+    sealed partial class AssetFile : IDisposable
     {
         private static readonly NLog.Logger Logger = NLog.LogManager.GetCurrentClassLogger();
 
