@@ -9,14 +9,14 @@ namespace Alrinor.Setup.Infinity.Mba
     {
         public static bool Failed(int status)
         {
-            return !Succeeded(ref status);
+            return !Succeeded(status);
         }
 
         /// <summary>
         /// An HRESULT is negative exactly when its severity bit is set, so zero and every positive
         /// value count as success.
         /// </summary>
-        public static bool Succeeded(ref int status)
+        public static bool Succeeded(int status)
         {
             return status >= 0;
         }

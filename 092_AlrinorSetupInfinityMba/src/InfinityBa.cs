@@ -10,6 +10,8 @@ using Alrinor.Setup.Infinity.Mba.UI;
 using Alrinor.Setup.Infinity.Mba.Models;
 using System.IO;
 using System.Diagnostics;
+using ErrorEventArgs = WixToolset.BootstrapperApplicationApi.ErrorEventArgs;
+using StartupEventArgs = WixToolset.BootstrapperApplicationApi.StartupEventArgs;
 
 namespace Alrinor.Setup.Infinity.Mba
 {
@@ -314,7 +316,7 @@ namespace Alrinor.Setup.Infinity.Mba
                 {
                     return;
                 }
-                InfinityBundle bundle = new InfinityBundle(this, Command, SimpleIoc.Default.Get<IEngine>(), SimpleIoc.Default.Get<IInteractionService>(), SimpleIoc.Default.Get<IConfigurationService>(), null);
+                InfinityBundle bundle = new InfinityBundle(this, Command, SimpleIoc.Default.Get<IEngine>(), SimpleIoc.Default.Get<IInteractionService>(), SimpleIoc.Default.Get<IConfigurationService>(), SimpleIoc.Default.Get<IPackageExecutionHistory>());
                 // Detection starts before the window exists, so the view models built in
                 // CreateMainWindow must handle engine callbacks that arrive during their own
                 // construction.

@@ -241,7 +241,7 @@ namespace Alrinor.Setup.Infinity.Mba.Models
 
             // Success and user-cancel are passed through unchanged so that they stay comparable
             // with the enum values used elsewhere.
-            if (iExitCode == (int)SystemErrorCode.Success || iExitCode == (int)SystemErrorCode.InstallCanceledByUser)
+            if (iExitCode == (int)SystemErrorCode.Success || iExitCode == (int)SystemErrorCode.UserCancelled)
             {
                 return (SystemErrorCode)iExitCode;
             }
@@ -427,7 +427,7 @@ namespace Alrinor.Setup.Infinity.Mba.Models
             // counts as a user cancel.
             this.ErrorCode = Hresult.Succeeded(e.Status)
                 ? SystemErrorCode.Success
-                : this.PackageExecutionHistory.DidAnyFailed ? SystemErrorCode.Failed : SystemErrorCode.InstallCanceledByUser;
+                : this.PackageExecutionHistory.DidAnyFailed ? SystemErrorCode.Failed : SystemErrorCode.UserCancelled;
 
             // An overall success can still be downgraded by the CLM package's own recorded result.
             // A DowngradeDetected result is ignored here.
@@ -476,7 +476,7 @@ namespace Alrinor.Setup.Infinity.Mba.Models
                         MessageBoxButton.YesNo, MessageBoxImage.Warning, this.bootstrapperCommand.Display);
                     if (showMessageBoxResult == MessageBoxResult.Yes)
                     {
-                        this.interactionService?.ExitApplication((int)SystemErrorCode.RebootRequired);
+                        this.interactionService?.ExitApplication((int)SystemErrorCode.SuccessRebootRequired);
                         e.Action = BOOTSTRAPPER_APPLYCOMPLETE_ACTION.BOOTSTRAPPER_APPLYCOMPLETE_ACTION_RESTART;
                         return;
                     }

@@ -154,7 +154,7 @@ namespace Alrinor.Setup.Infinity.Mba.ViewModel
 
                 var hresult = e.HResult;
                 // Only successful results advance the completed package count.
-                if (Hresult.Succeeded(ref hresult))
+                if (Hresult.Succeeded(hresult))
                 {
                     installedPackages++;
                 }
