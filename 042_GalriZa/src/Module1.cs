@@ -13,233 +13,74 @@ using System.Text;
 using GalriZa;
 using ComTypes = System.Runtime.InteropServices.ComTypes;
 
+namespace GalriZa;
+
 internal partial class Module1
 {
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern void VbLuaClose();
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_pushnetdelegateAsClosure(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#12", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_pushnil", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lua_pushnil(lua_State* p0);
-	[DllImport("d", EntryPoint = "#13", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_pushvalue", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lua_pushvalue(lua_State* p0, int p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe lua_State* GetExistingLua();
-	[DllImport("d", EntryPoint = "#16", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_settop", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lua_settop(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#17", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe sbyte* lua_tostring(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#18", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_newtable(lua_State* p0);
-	[DllImport("d", EntryPoint = "#19", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_insert", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lua_insert(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#20", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe sbyte* lua_typename(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#21", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_tag(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#22", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_gettagmethod(lua_State* p0, int p1, sbyte* p2);
-	[DllImport("d", EntryPoint = "#23", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_rawget", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lua_rawget(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#25", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_unref(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#26", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_gettop", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int lua_gettop(lua_State* p0);
-	[DllImport("d", EntryPoint = "#27", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_pushnumber", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lua_pushnumber(lua_State* p0, double p1);
-	[DllImport("d", EntryPoint = "#28", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_error(lua_State* p0, sbyte* p1);
-	[DllImport("d", EntryPoint = "#29", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_remove", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lua_remove(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#30", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_pushstring", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lua_pushstring(lua_State* p0, sbyte* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_settypetag(lua_State* p0, sbyte* p1, int p2);
-	[DllImport("d", EntryPoint = "#33", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* lua_touserdata(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#34", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_call(lua_State* p0, int p1, int p2);
-	[DllImport("d", EntryPoint = "#36", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_getglobal(lua_State* p0, sbyte* p1);
-	[DllImport("d", EntryPoint = "#37", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_isstring", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int lua_isstring(lua_State* p0, int p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void OperatorDelete(void* p0, ulong p1);
-	[DllImport("d", EntryPoint = "#39", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_settagmethod(lua_State* p0, int p1, sbyte* p2);
-	[DllImport("d", EntryPoint = "#40", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe double lua_tonumber(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#43", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_setglobal(lua_State* p0, sbyte* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern unsafe bool lua_tobool(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#45", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_ref(lua_State* p0, int p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe stringw* AssignStringW(stringw* p0, char* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* GetStringWChars(stringw* p0);
-	[DllImport("d", EntryPoint = "#50", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_next", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int lua_next(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#52", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_getn(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#53", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_dostring(lua_State* p0, sbyte* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* OperatorNew(ulong p0);
-	[DllImport("d", EntryPoint = "#55", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_newtag(lua_State* p0);
-	[DllImport("d", EntryPoint = "#56", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_gettable", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lua_gettable(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#57", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_type(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#58", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(Lua51.Dll, EntryPoint = "lua_settable", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lua_settable(lua_State* p0, int p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int galriza_dofile(lua_State* p0, sbyte* p1);
-	[DllImport("d", EntryPoint = "#61", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_getref(lua_State* p0, int p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_setglobalmulti(lua_State* p0, sbyte* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_getglobalmulti(lua_State* p0, sbyte* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_getmethod(lua_State* p0, int p1, sbyte* p2);
-	[DllImport("d", EntryPoint = "#65", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_isnumber(lua_State* p0, int p1);
-	[DllImport("d", EntryPoint = "#67", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_pushusertag(lua_State* p0, void* p1, int p2);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_gettypetag(lua_State* p0, sbyte* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ReleaseSized(void* p0, ulong p1);
-	[DllImport("d", EntryPoint = "#72", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("oleaut32.dll", EntryPoint = "VariantInit")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void VariantInit(tagVARIANT* p0);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* AllocateMemory(ulong p0);
-	[DllImport("d", EntryPoint = "#74", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("oleaut32.dll", EntryPoint = "LoadTypeLibEx")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int LoadTypeLibEx(char* p0, tagREGKIND p1, ITypeLib** p2);
-	[DllImport("d", EntryPoint = "#75", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("oleaut32.dll", EntryPoint = "VariantClear")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int VariantClear(tagVARIANT* p0);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ReleaseMemory(void* p0);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe stringw* lua_to_stringw(lua_State* p0, int p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* QsTranslateSharedW(char* p0, char* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern unsafe bool lua_is_stringw(lua_State* p0, int p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_push_stringw(lua_State* p0, char* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_push_stringw(lua_State* p0, stringw* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe sbyte* QsTranslateSharedA(sbyte* p0, sbyte* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void DisposeStringA(stringa* p0);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe sbyte* GetStringAChars(stringa* p0);
 
 	/// <summary>
 	/// The first 8 bytes of a StringWrap hold an HGlobal pointer, which is freed here; the wrap

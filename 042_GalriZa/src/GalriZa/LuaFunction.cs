@@ -37,6 +37,11 @@ namespace GalriZa
 		#endregion
 		#region Constructors
 
+		/// <param name="reference">a reference made by lua_ref</param>
+		public LuaFunction(int reference) : base(reference)
+		{
+		}
+
 		/// <param name="function"></param>
 		public LuaFunction(TipoFunzioneLua function)
 		{

@@ -10,6 +10,11 @@ namespace GalriZa
 	{
 		#region Constructors
 
+		/// <param name="reference">a reference made by lua_ref</param>
+		public LuaRefWrapper(int reference) : base(reference)
+		{
+		}
+
 		/// <param name="other"></param>
 		public LuaRefWrapper(LuaRefWrapper other)
 		{

@@ -7,6 +7,11 @@ namespace GalriZa
 
 	public partial class LuaStringw : LuaRefWrapper
 	{
+		/// <param name="reference">a reference made by lua_ref</param>
+		public LuaStringw(int reference) : base(reference)
+		{
+		}
+
 		#region Methods
 
 		/// <param name="idx"></param>

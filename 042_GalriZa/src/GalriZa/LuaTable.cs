@@ -216,6 +216,11 @@ namespace GalriZa
 
 		#region Constructors
 
+		/// <param name="reference">a reference made by lua_ref</param>
+		public LuaTable(int reference) : base(reference)
+		{
+		}
+
 		public unsafe LuaTable()
 		{
 			int al;

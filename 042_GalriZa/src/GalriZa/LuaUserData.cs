@@ -19,6 +19,11 @@ namespace GalriZa
 		private void _finalize()
 		{
 		}
+		/// <param name="reference">a reference made by lua_ref</param>
+		public LuaUserData(int reference) : base(reference)
+		{
+		}
+
 		#region Methods
 
 		/// <returns>System.String</returns>

@@ -1,0 +1,126 @@
+using System;
+using GalriZa;
+using Xunit;
+
+namespace GalriZa.Tests
+{
+    public class Counter
+    {
+        public int N;
+    }
+
+    /// <summary>Wrapper type: counter:add(v) in Lua runs add_wrap(counter).</summary>
+    public static class CounterWrapper
+    {
+        public static int add_wrap(Counter c)
+        {
+            c.N += ApiLua.lua_tointeger(2);
+            ApiLua.lua_pushint(c.N);
+            return 1;
+        }
+    }
+
+    // One class: the bridge works on one global Lua state, so these run one after another.
+    public class BridgeTests
+    {
+        static double Global(string name)
+        {
+            ApiLua.lua_getglobal(name);
+            double v = ApiLua.lua_tonumber(-1);
+            ApiLua.lua_pop(1);
+            return v;
+        }
+
+        [Fact]
+        public void RunsAChunk()
+        {
+            Assert.Equal(0, ApiLua.lua_dostring("x = 1 + 2 ; y = tinsert ~= nil and getn({4, 5}) or -1"));
+            Assert.Equal(3, Global("x"));
+            Assert.Equal(2, Global("y"));
+        }
+
+        [Fact]
+        public void LuaCallsADotNetFunctionDefinedWithDefun()
+        {
+            ApiLua.lua_defun("NetAdd", () =>
+            {
+                ApiLua.lua_pushnumber(ApiLua.lua_tonumber(1) + ApiLua.lua_tonumber(2));
+                return 1;
+            });
+            Assert.Equal(0, ApiLua.lua_dostring("r = NetAdd(2, 3)"));
+            Assert.Equal(5, Global("r"));
+        }
+
+        [Fact]
+        public void TableRoundTripsThroughLuaTable()
+        {
+            ApiLua.lua_dostring("t = {10, 20, name = 'a'}");
+            ApiLua.lua_getglobal("t");
+            var tbl = (LuaTable)ApiLua.lua_tonetobj(-1);
+            ApiLua.lua_pop(1);
+            Assert.Equal(2, tbl.GetN());
+            Assert.Equal("a", tbl["name"]);
+            Assert.Equal(new object[] { 10.0, 20.0 }, tbl.AsArray());
+            tbl["added"] = 7;
+            tbl.Push();
+            ApiLua.lua_setglobal("u");
+            Assert.Equal(0, ApiLua.lua_dostring("ok = (t == u) and t.added == 7 and 1 or 0"));
+            Assert.Equal(1, Global("ok"));
+        }
+
+        [Fact]
+        public void DotNetCallsALuaFunction()
+        {
+            ApiLua.lua_dostring("function twice(v) return v * 2, 'done' end");
+            ApiLua.lua_getglobal("twice");
+            var f = (LuaFunction)ApiLua.lua_tonetobj(-1);
+            ApiLua.lua_pop(1);
+            Assert.Equal(new object[] { 42.0, "done" }, f.Call(new object[] { 21 }));
+        }
+
+        [Fact]
+        public void LuaCallsTheWrapperMethodOfAPushedObject()
+        {
+            var counter = new Counter();
+            ApiLua.lua_pushnetobj(counter, typeof(CounterWrapper));
+            ApiLua.lua_setglobal("counter");
+            Assert.Equal(0, ApiLua.lua_dostring("counter:add(2) ; r = counter:add(3)"));
+            Assert.Equal(5, Global("r"));
+            Assert.Equal(5, counter.N);
+        }
+
+        [Fact]
+        public void ErrorsReachDotNet()
+        {
+            ApiLua.lua_dostring("function _ERRORMESSAGE(m) lastmsg = m end");
+            int top = ApiLua.lua_gettop();
+
+            // A Lua error: lua_dostring returns the old engine's run-error code and _ERRORMESSAGE gets the message.
+            Assert.Equal(1, ApiLua.lua_dostring("error('boom', 0)"));
+            ApiLua.lua_getglobal("lastmsg");
+            Assert.Equal("boom", ApiLua.lua_tostring(-1));
+            ApiLua.lua_pop(1);
+
+            // A syntax error gives its own code.
+            Assert.Equal(3, ApiLua.lua_dostring("x = = 1"));
+
+            // An exception in a .NET function becomes a Lua error, the exception is kept in _LASTEXCEPTION.
+            ApiLua.lua_defun("NetFail", () => throw new InvalidOperationException("bad input"));
+            Assert.Equal(1, ApiLua.lua_dostring("NetFail()"));
+            ApiLua.lua_getglobal("_LASTEXCEPTION");
+            Assert.IsType<InvalidOperationException>(ApiLua.lua_tonetobj(-1));
+            ApiLua.lua_pop(1);
+            ApiLua.lua_getglobal("lastmsg");
+            Assert.StartsWith("bad input", ApiLua.lua_tostring(-1));
+            ApiLua.lua_pop(1);
+
+            // lua_error from a .NET function is caught by a Lua pcall.
+            ApiLua.lua_defun("NeedTable", () => { ApiLua.lua_error("need table"); return 0; });
+            Assert.Equal(0, ApiLua.lua_dostring("ok, msg = pcall(NeedTable)"));
+            ApiLua.lua_getglobal("msg");
+            Assert.StartsWith("need table", ApiLua.lua_tostring(-1));
+            ApiLua.lua_pop(1);
+            Assert.Equal(top, ApiLua.lua_gettop());
+        }
+    }
+}
