@@ -2,11 +2,18 @@ using System;
 using GalriZa;
 using Xunit;
 
+// The bridge works on one global Lua state: no two tests may drive it at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace GalriZa.Tests
 {
     public class Counter
     {
         public int N;
+        public double Scale { get; set; }
+        public double Times(double v) { return v * Scale; }
+        public event EventHandler Changed;
+        public void Change() { Changed?.Invoke(this, EventArgs.Empty); }
     }
 
     /// <summary>Wrapper type: counter:add(v) in Lua runs add_wrap(counter).</summary>
@@ -20,7 +27,6 @@ namespace GalriZa.Tests
         }
     }
 
-    // One class: the bridge works on one global Lua state, so these run one after another.
     public class BridgeTests
     {
         static double Global(string name)
@@ -121,6 +127,40 @@ namespace GalriZa.Tests
             Assert.StartsWith("need table", ApiLua.lua_tostring(-1));
             ApiLua.lua_pop(1);
             Assert.Equal(top, ApiLua.lua_gettop());
+        }
+    
+        [Fact]
+        public void WideStringsAndDottedNames()
+        {
+            ApiLua.lua_pushstringw("città");
+            Assert.True(ApiLua.lua_isstringw(-1));
+            Assert.Equal("città", ApiLua.lua_tostring_net(-1));
+            ApiLua.lua_pop(1);
+            ApiLua.lua_dostring("CFG = { filters = { 'a' } }");
+            int top = ApiLua.lua_gettop();
+            Assert.True(ApiLua.lua_getglobalmulti("CFG.filters"));
+            Assert.True(ApiLua.lua_istable(-1));
+            Assert.False(ApiLua.lua_getglobalmulti("CFG.none.x"));
+            Assert.True(ApiLua.lua_isnil(-1));
+            ApiLua.lua_settop(top);
+        }
+
+        [Fact]
+        public void LuaUsesMembersAndEventsOfADotNetObject()
+        {
+            var counter = new Counter();
+            ApiLua.lua_pushnetobj(counter);
+            ApiLua.lua_setglobal("obj");
+            ApiLua.lua_dostring("function onChanged(sender, e) changes = (changes or 0) + 1 end");
+            ApiLua.lua_getglobal("onChanged");
+            var handler = (LuaFunction)ApiLua.lua_tonetobj(-1);
+            ApiLua.lua_pop(1);
+            new RegisterEventHandler(new EventHandlerContainer(), counter, typeof(Counter).GetEvent("Changed")).Add(handler);
+
+            Assert.Equal(0, ApiLua.lua_dostring("obj.Scale = 3 ; r = obj:Times(2) ; obj:Change()"));
+            Assert.Equal(3, counter.Scale);
+            Assert.Equal(6, Global("r"));
+            Assert.Equal(1, Global("changes"));
         }
     }
 }
