@@ -1,0 +1,42 @@
+// Generated from its callers.
+namespace QUALENIX.Kernel.OdSpatialReference {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class OdSpatialReference_OdEllipsoidDefinitionArray : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public OdSpatialReference_OdEllipsoidDefinitionArray(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(OdSpatialReference_OdEllipsoidDefinitionArray obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdSpatialReference_OdEllipsoidDefinitionArray() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          OdSpatialReference_GlobalsPINVOKE.delete_OdSpatialReference_OdEllipsoidDefinitionArray(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+}
+
+}

@@ -1,0 +1,28 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class Helpers {
+    public Helpers() { }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool memoryOwn, bool retain) { return default; }
+    public static T GetRXObject<T>(object arg1, bool takeOwnership) { return default; }
+    public static T GetRXObject<T>(object arg1) { return default; }
+    public static T GetObject<T>(global::System.IntPtr xfm, bool cMemoryOwn, bool registerOwner) { return default; }
+    public static T GetObject<T>(global::System.IntPtr xfm, bool arg2) { return default; }
+    public static global::System.IntPtr MarshalbyteFixedArray(byte[] pData) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool callerOwnedOdRef, bool memoryOwn, int _1 = 0) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool ownPermitted, bool addRef, int _1 = 0, int _2 = 0) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool own, bool release, int _1 = 0, int _2 = 0, int _3 = 0) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool own, bool dtor, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0) { return default; }
+    public static byte[] UnMarshalbyteFixedArray(global::System.IntPtr pData) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool memoryOwn, bool SwigOwnCPtr, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool cMemoryOwn, bool registerOwner, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.Helpers MarshaldoubleFixedArray(double[] value) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool autoDelete, bool isConstObj, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool addMemoryOwn, bool addUnreferenceOnDelete, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0) { return default; }
+    public static global::System.IntPtr MarshalPoint3dArray(object nPoints) { return default; }
+    public static T odCreateObjectInternal<T>(global::System.Type arg1, global::System.IntPtr tmpfaceData, bool arg3) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool takeOwnership, bool changeTypeToCorrect, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0) { return default; }
+    public static double[] UnMarshaldoubleFixedArray(object arg1) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool print, bool checkDeleting, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool retCast, bool retDirector, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0) { return default; }
+  }
+}
