@@ -13,84 +13,84 @@ using Alrinor.Sprout.Register.Contracts;
 /// codes into log entries and typed exceptions. It also maps project Uids to folders in the
 /// storages.
 /// </summary>
-internal class Module1
+internal partial class Module1
 {
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_ToggleViewMode();
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetViewConfig([In, Out] RSDKViewConfig* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_ShowLink(RSDKLinkId p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_ShowSitemap();
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_ShowSetup(RSDKSetupId p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_ShowBundle(RSDKBundleId p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_ShowAlignmentViewer(RSDKSetupId p0, RSDKSetupId p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetLink(RSDKLinkId p0, [In, Out] RSDKLink* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetSetupIdListSizeForBundle(RSDKBundleId p0, ulong* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetSetup(RSDKSetupId p0, [In, Out] RSDKSetup* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_SetViewConfig([In, Out] RSDKViewConfig* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe sbyte* RSDK_GetLastError();
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_QueryLicense(sbyte* p0, bool* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern void RSDK_DestroyContext();
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_InitContext(RSDKContextConfig p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("kernel32", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int SetDllDirectoryA(sbyte* p0);
@@ -99,32 +99,32 @@ internal class Module1
   /// Like the other list calls, this takes a caller buffer and its capacity in p2. The matching
   /// ListSize call gives the count needed to size that buffer first.
   /// </summary>
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetTargetIdListForSetup(RSDKSetupId p0, [In, Out] RSDKTargetId* p1, ulong p2, ulong* p3);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetTargetIdListSizeForSetup(RSDKSetupId p0, ulong* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetSetupIdListForBundle(RSDKBundleId p0, [In, Out] RSDKSetupId* p1, ulong p2, ulong* p3);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetLinkIdListForBundle(RSDKBundleId p0, [In, Out] RSDKLinkId* p1, ulong p2, ulong* p3);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetLinkIdListSizeForBundle(RSDKBundleId p0, ulong* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetLinkError(RSDKLinkId p0, [In, Out] RSDKLinkError* p1);
@@ -133,7 +133,7 @@ internal class Module1
   /// p2 is the buffer capacity passed in and p3 receives the image size. The buffer must hold the
   /// number of pixels reported by the matching size call.
   /// </summary>
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetThumbnailImageForTarget(
@@ -142,12 +142,12 @@ internal class Module1
     RSDKImageDims p2,
     RSDKImageDims* p3);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetThumbnailImageSizeForTarget(RSDKTargetId p0, RSDKImageDims* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetThumbnailImageForSetup(
@@ -156,17 +156,17 @@ internal class Module1
     RSDKImageDims p2,
     RSDKImageDims* p3);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetThumbnailImageSizeForSetup(RSDKSetupId p0, RSDKImageDims* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_ExportSetupPano(RSDKSetupId p0, sbyte* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetThumbnailImageForProject(
@@ -175,37 +175,37 @@ internal class Module1
     RSDKImageDims p2,
     RSDKImageDims* p3);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetThumbnailImageSizeForProject(RSDKProjectId p0, RSDKImageDims* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_DeleteLink(RSDKLinkId p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetLinkIdListForTarget(RSDKTargetId p0, [In, Out] RSDKLinkId* p1, ulong p2, ulong* p3);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetLinkIdListSizeForTarget(RSDKTargetId p0, ulong* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_DeleteTarget(RSDKTargetId p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_CreateTarget(RSDKSetupId p0, [In, Out] RSDKTargetId* p1, [In, Out] RSDKTarget* p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_FitBWTarget(RSDKSetupId p0, [In, Out] RSDKVector3d* p1, [In, Out] RSDKTarget* p2);
@@ -213,22 +213,22 @@ internal class Module1
   /// <summary>
   /// The bool argument is marshaled as one byte, so the native side sees a single byte of 0 or 1.
   /// </summary>
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_DeleteSetup(RSDKSetupId p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_UpdateSetup([In, Out] RSDKSetup* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_UpdateControlCorrespondenceList(
     RSDKAppliedControlId p0,
     [In, Out] RSDKControlCorrespondence* p1,
     ulong p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetControlCorrespondenceList(
     RSDKAppliedControlId p0,
@@ -236,13 +236,13 @@ internal class Module1
     ulong p2,
     ulong* p3);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetControlCorrespondenceListSize(
     RSDKAppliedControlId p0,
     ulong* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_ApplyBundleToControl(
     RSDKBundleId p0,
@@ -251,23 +251,23 @@ internal class Module1
     [In, Out] RSDKControlConfig* p3,
     [In, Out] RSDKAppliedControlId* p4);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetControlPointListSize(ulong* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_AddControl(sbyte* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_UpdateTarget([In, Out] RSDKTarget* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetTarget(RSDKTargetId p0, [In, Out] RSDKTarget* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_OptimizeBundle(RSDKBundleId p0);
 
@@ -275,12 +275,12 @@ internal class Module1
   /// The U1 return marshaling reads the native result as a one-byte bool rather than the default
   /// four-byte Win32 BOOL.
   /// </summary>
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool RSDK_IsNullId(ulong p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_AlignSetups(
     RSDKSetupId p0,
@@ -290,63 +290,63 @@ internal class Module1
     [In, Out] RSDKTransform3d* p4,
     [In, Out] RSDKLinkId* p5);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_LockLink(RSDKLinkId p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetBundleError(RSDKBundleId p0, [In, Out] RSDKBundleError* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetBundleIdList(
     [In, Out] RSDKBundleId* p0,
     ulong p1,
     ulong* p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetBundleIdListSize(ulong* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetLinkIdList(
     [In, Out] RSDKLinkId* p0,
     ulong p1,
     ulong* p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetLinkIdListSize(ulong* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetTargetIdList(
     [In, Out] RSDKTargetId* p0,
     ulong p1,
     ulong* p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetTargetIdListSize(ulong* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetSetupIdList(
     [In, Out] RSDKSetupId* p0,
     ulong p1,
     ulong* p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetSetupIdListSize(ulong* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_CloseProject();
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_Import(
     RSDKImportConfig p0,
@@ -355,80 +355,80 @@ internal class Module1
     [In, Out] RSDKSetupErrors* p3,
     [In, Out] RSDKProgress* p4);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetProject(RSDKProjectId p0, [In, Out] RSDKProject* p1);
 
   /// <summary>
   /// p1 is the number of ids in p0; p2 is expected to receive one result per project.
   /// </summary>
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_ConvertProjects(RSDKProjectId* p0, ulong p1, RSDKResult* p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_OpenProject(RSDKProjectId p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_DisconnectProject(RSDKProjectId p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_DeleteProject(RSDKProjectId p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_OpenNewProject(RSDKStorageId p0, sbyte* p1, RSDKProjectId* p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetProjectIdList(
     [In, Out] RSDKProjectId* p0,
     ulong p1,
     ulong* p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetProjectIdListSize(ulong* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_CloseUnifiedPointStream();
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_InitUnifiedPointStream(
     ulong p0,
     [In, Out] RSDKReadUnifiedConfig* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetPublishedNumPoints(ulong* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_Publish(RSDKSetupId* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_CanPublish(RSDKCanPublishResult* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_ShowSplitViewer(RSDKSetupId p0, RSDKSetupId p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_SetSplitViewConfig([In, Out] RSDKSplitViewConfig* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetStorage(RSDKStorageId p0, [In, Out] RSDKStorage* p1);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_Reconnect(
     sbyte* p0,
@@ -441,7 +441,7 @@ internal class Module1
   /// Size this buffer from RSDK_QueryReconnectSize first; p2 is its capacity and p3 receives the
   /// count written.
   /// </summary>
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_QueryReconnect(
     sbyte* p0,
@@ -450,29 +450,29 @@ internal class Module1
     ulong* p3,
     [In, Out] RSDKProgress* p4);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_QueryReconnectSize(
     sbyte* p0,
     ulong* p1,
     [In, Out] RSDKProgress* p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetStorageIdList(
     [In, Out] RSDKStorageId* p0,
     ulong p1,
     ulong* p2);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetStorageIdListSize(ulong* p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern RSDKResult RSDK_RemoveStorage(RSDKStorageId p0);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_AddStorage(sbyte* p0, sbyte* p1, RSDKStorageId* p2);
 
@@ -480,7 +480,7 @@ internal class Module1
   /// p2 gives the capacity of the colour and depth buffers; p3 receives the frame size actually
   /// written.
   /// </summary>
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("RegisterSDK", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe RSDKResult RSDK_GetFrame(
     RSDKColorRgba* p0,
@@ -489,7 +489,7 @@ internal class Module1
     [In, Out] RSDKImageDims* p3,
     [In, Out] RSDKRenderState* p4);
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
+  [DllImport("kernel32", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = false)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern void Sleep(uint p0);
 

@@ -33,7 +33,7 @@ namespace msclr.interop
 
         protected virtual unsafe void Dispose(bool disposing)
         {
-            NativeMemory.Free(_ptr);
+            Marshal.FreeHGlobal((IntPtr)_ptr);
             // Keeps this object reachable until the free has returned, so the finalizer cannot
             // start while Dispose is still running.
             GC.KeepAlive(this);

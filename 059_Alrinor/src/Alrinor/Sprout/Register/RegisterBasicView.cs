@@ -47,7 +47,7 @@ namespace Alrinor.Sprout.Register
                 // The native config is freed only on an explicit Dispose.
                 if (disposing)
                 {
-                    unsafe { NativeMemory.Free(config); }
+                    unsafe { Marshal.FreeHGlobal((IntPtr)config); }
                     GC.KeepAlive(this);
                 }
             }
@@ -250,7 +250,7 @@ namespace Alrinor.Sprout.Register
             {
                 // The ids are cleared after the call, so DependsOn returns false for every object
                 // while the site map is shown.
-                Util.CheckAndLog((int)RegisterClientLibrary.RegisterClientWrapper.RSDK_ShowSitemap(), Logger);
+                Module1.LogOnError((int)Module1.RSDK_ShowSitemap(), Logger);
                 activeRegisterObject0 = 0;
                 activeRegisterObject1 = 0;
                 activeRegisterView = RegisterViewMode.SiteMapView;
@@ -268,7 +268,7 @@ namespace Alrinor.Sprout.Register
             {
                 // Only the SDK's view mode is toggled. The active mode and object ids here stay
                 // unchanged.
-                Util.CheckAndLog((int)RegisterClientLibrary.RegisterClientWrapper.RSDK_ToggleViewMode(), Logger);
+                Module1.LogOnError((int)Module1.RSDK_ToggleViewMode(), Logger);
                 context.Apply(this);
             }
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using RegisterClientLibrary;
 using Alrinor.Sprout.Dom.Register;
 using Alrinor.Sprout.Register.Contracts;
 using System.ComponentModel.Composition;

@@ -1,7 +1,6 @@
 using Alrinor.Sprout.Dom.Register;
 using Alrinor.Sprout.Register.Contracts;
 using Alrinor.Sprout.Utility;
-using RegisterClientLibrary;
 using System;
 using System.Collections.Concurrent;
 using System.ComponentModel.Composition;
@@ -164,7 +163,7 @@ namespace Alrinor.Sprout.Register
                 // service still counts as not initialized.
                 RegisterClientService.isContextInitialized = false;
                 RegisterClientService.connectedClients = 0;
-                RegisterClientWrapper.RSDK_DestroyContext();
+                Module1.RSDK_DestroyContext();
             }
         }
 
@@ -196,7 +195,7 @@ namespace Alrinor.Sprout.Register
                     {
                         // The native call is used directly, so the initialized flag stays set
                         // during the restart.
-                        RegisterClientWrapper.RSDK_DestroyContext();
+                        Module1.RSDK_DestroyContext();
                         RegisterClientService.InitializeContext();
                         RegisterClientService.connectedClients = oldConnectedClients;
                         msg = "Register360 have been restored";

@@ -207,7 +207,7 @@ namespace Alrinor.Sprout.Register
             }
 
             // The native project is closed before the view contexts release their configurations.
-            Interop.HandleOperationResult((int)Module1.RSDK_CloseProject(), Logger);
+            Module1.ThrowOnError((int)Module1.RSDK_CloseProject(), Logger);
 
             if (this.registerSplitterViewContext != null)
                 registerSplitterViewContext.Dispose();

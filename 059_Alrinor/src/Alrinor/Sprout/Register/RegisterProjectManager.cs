@@ -12,7 +12,7 @@ namespace Alrinor.Sprout.Register
     /// Hands out projects by id, resolves their folders and copies a project folder between
     /// storages, then reconnects the copy so the client registers it.
     /// </summary>
-    sealed class RegisterProjectManager : IRegisterProjectManager, IDisposable
+    sealed partial class RegisterProjectManager : IRegisterProjectManager, IDisposable
     {
         private static readonly Logger Logger = LogManager.GetCurrentClassLogger();
 
@@ -52,7 +52,7 @@ namespace Alrinor.Sprout.Register
 
             // A null or empty path means the client does not know this project, which is reported
             // as an ArgumentException.
-            var path = Interop.GetProjectPath(registerClient, project);
+            var path = Module1.FindProjectFolder(registerClient, project);
             if (!string.IsNullOrEmpty(path))
             {
                 GC.KeepAlive(this);
