@@ -731,6 +731,7 @@ namespace TopNet
     {
         Undefined,
         Locked,
-        Unlocked
+        Unlocked,
+        DoNotTouch
     }
 }
