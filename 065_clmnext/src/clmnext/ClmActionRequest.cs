@@ -5,7 +5,7 @@ namespace clmnext {
     /// <summary>
     /// Base wrapper for a native action. Instances made from an existing pointer do not own it.
     /// </summary>
-    public unsafe class ClmActionRequest : global::clmnext.ClmObject
+    public unsafe partial class ClmActionRequest : global::clmnext.ClmObject
     {
         public IntPtr DataPointer
         {
