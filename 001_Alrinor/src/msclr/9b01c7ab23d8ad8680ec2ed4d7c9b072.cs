@@ -73,7 +73,7 @@ namespace msclr.interop
 
     internal partial class UnicodeStringHolder : context_node_base, IDisposable
     {
-        private nint _ip;
+        private IntPtr _ip;
 
         /// <summary>
         /// Copies the string into unmanaged UTF-16 memory and writes its address into the caller's

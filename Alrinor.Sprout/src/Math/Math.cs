@@ -5,24 +5,33 @@ namespace Alrinor.Sprout.Math
     /// <summary>A 4x4 matrix in row-major order, for row vectors (v * M): the translation sits in M41..M43.</summary>
     public unsafe struct Matrix4D
     {
-        private fixed double m[16];
+        // Sixteen fields in a row (not a fixed buffer, which Mono copies only in part).
+        private double m0, m1, m2, m3, m4, m5, m6, m7, m8, m9, m10, m11, m12, m13, m14, m15;
 
         public double this[int index]
         {
-            get => m[index];
-            set => m[index] = value;
+            get
+            {
+                if ((uint)index > 15) throw new IndexOutOfRangeException();
+                fixed (double* m = &m0) return m[index];
+            }
+            set
+            {
+                if ((uint)index > 15) throw new IndexOutOfRangeException();
+                fixed (double* m = &m0) m[index] = value;
+            }
         }
 
         public static Matrix4D Identity => CreateScale(1.0, 1.0, 1.0);
 
         public Vector3D Translation
         {
-            get => new Vector3D(m[12], m[13], m[14]);
+            get => new Vector3D(m12, m13, m14);
             set
             {
-                m[12] = value.X;
-                m[13] = value.Y;
-                m[14] = value.Z;
+                m12 = value.X;
+                m13 = value.Y;
+                m14 = value.Z;
             }
         }
 
