@@ -1,0 +1,555 @@
+// Stand-in for the DevExpress WinForms suite: tab control, layout control, property grid, rich-edit document, splash/wait forms and drag-and-drop on Windows Forms.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraTab
+{
+    public enum TabButtonShowMode { Default, Always, WhenNeeded, Never }
+    public enum TabHeaderLocation { Top, Bottom, Left, Right }
+    public class XtraTabPage : TabPage
+    {
+        public XtraTabPage() { }
+        public XtraTabPage(string text) : base(text) { }
+        public bool PageVisible { get; set; } = true;
+        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
+        public string Tooltip { get; set; }
+        public AppearanceObject Appearance2 { get; } = new AppearanceObject();
+        public new XtraTabPageAppearance Appearance { get; } = new XtraTabPageAppearance();
+        public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
+        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
+        public new int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
+        public DefaultBoolean ShowCloseButton { get; set; }
+        public XtraTabControl TabControl2 => Parent as XtraTabControl;
+    }
+    public class XtraTabPageAppearance { public AppearanceObject Header { get; } = new AppearanceObject(); public AppearanceObject HeaderActive { get; } = new AppearanceObject(); public AppearanceObject PageClient { get; } = new AppearanceObject(); }
+    /// <summary>The pages of an XtraTabControl; pages with PageVisible false are kept but not shown.</summary>
+    public class XtraTabPageCollection : IEnumerable<XtraTabPage>
+    {
+        readonly XtraTabControl owner;
+        readonly List<XtraTabPage> pages = new List<XtraTabPage>();
+        internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
+        public int Count => pages.Count;
+        public XtraTabPage this[int i] => pages[i];
+        public XtraTabPage Add(string text) { var p = new XtraTabPage(text); Add(p); return p; }
+        public void Add(XtraTabPage p) { pages.Add(p); owner.Sync(); }
+        public void AddRange(XtraTabPage[] p) { pages.AddRange(p); owner.Sync(); }
+        public void Insert(int i, XtraTabPage p) { pages.Insert(i, p); owner.Sync(); }
+        public void Remove(XtraTabPage p) { pages.Remove(p); owner.Sync(); }
+        public void RemoveAt(int i) { pages.RemoveAt(i); owner.Sync(); }
+        public void Clear() { pages.Clear(); owner.Sync(); }
+        public bool Contains(XtraTabPage p) => pages.Contains(p);
+        public int IndexOf(XtraTabPage p) => pages.IndexOf(p);
+        public void Move(int newIndex, XtraTabPage p) { pages.Remove(p); pages.Insert(Math.Min(newIndex, pages.Count), p); owner.Sync(); }
+        public IEnumerator<XtraTabPage> GetEnumerator() => pages.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        internal List<XtraTabPage> List => pages;
+    }
+    public class XtraTabControl : TabControl
+    {
+        int updating; bool syncing;
+        public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
+        public new XtraTabPageCollection TabPages { get; }
+        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public XtraTabPageAppearance AppearancePage { get; } = new XtraTabPageAppearance();
+        public DefaultBoolean ShowTabHeader { get; set; }
+        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
+        public TabHeaderLocation HeaderLocation { get { return (TabHeaderLocation)(int)Alignment; } set { Alignment = (TabAlignment)(int)value; } }
+        public DefaultBoolean ShowHeaderFocus { get; set; }
+        public DefaultBoolean ShowToolTips { get; set; }
+        public object ClosePageButtonShowMode { get; set; }
+        public object Images { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public XtraTabPage SelectedTabPage { get { return base.SelectedTab as XtraTabPage; } set { if (value != null && base.TabPages.Contains(value)) base.SelectedTab = value; } }
+        public int SelectedTabPageIndex { get { return SelectedTabPage == null ? -1 : TabPages.IndexOf(SelectedTabPage); } set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; } }
+        public event TabPageChangedEventHandler SelectedPageChanged;
+        public event TabPageChangingEventHandler SelectedPageChanging;
+        public event TabHeaderCustomDrawEventHandler CustomDrawTabHeader;
+        public event EventHandler CloseButtonClick;
+        public void BeginUpdate() { updating++; }
+        public void EndUpdate() { if (--updating <= 0) { updating = 0; Sync(); } }
+        public void CancelUpdate() { EndUpdate(); }
+        XtraTabPage prev;
+        /// <summary>Shows the visible pages as the TabControl's tabs.</summary>
+        internal void Sync()
+        {
+            if (updating > 0) return;
+            syncing = true;
+            var sel = SelectedTabPage;
+            var shown = TabPages.List.Where(p => p.PageVisible).ToList();
+            if (!base.TabPages.Cast<TabPage>().SequenceEqual(shown)) { base.TabPages.Clear(); foreach (var p in shown) base.TabPages.Add(p); }
+            if (sel != null && shown.Contains(sel)) base.SelectedTab = sel;
+            syncing = false;
+            if (SelectedTabPage != prev) OnSelectedIndexChanged(EventArgs.Empty);
+        }
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            base.OnSelecting(e);
+            if (syncing || SelectedPageChanging == null) return;
+            var a = new TabPageChangingEventArgs(prev, e.TabPage as XtraTabPage); SelectedPageChanging(this, a); e.Cancel = a.Cancel;
+        }
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            var p = SelectedTabPage; if (p == prev) return;
+            var old = prev; prev = p;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(old, p));
+        }
+    }
+    public class TabPageChangedEventArgs : EventArgs { public TabPageChangedEventArgs(XtraTabPage prev, XtraTabPage page) { PrevPage = prev; Page = page; } public XtraTabPage PrevPage { get; } public XtraTabPage Page { get; } }
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+    public class TabPageChangingEventArgs : TabPageChangedEventArgs { public TabPageChangingEventArgs(XtraTabPage prev, XtraTabPage page) : base(prev, page) { } public bool Cancel { get; set; } }
+    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
+    public class TabHeaderCustomDrawEventArgs : EventArgs
+    {
+        public TabHeaderCustomDrawEventArgs(Graphics g, ViewInfo.BaseTabPageViewInfo info) { Graphics = g; TabHeaderInfo = info; Cache = new Utils.Drawing.GraphicsCache(g); }
+        public Graphics Graphics { get; }
+        public Utils.Drawing.GraphicsCache Cache { get; }
+        public ViewInfo.BaseTabPageViewInfo TabHeaderInfo { get; }
+        public bool Handled { get; set; }
+        public void DefaultDraw() { }
+    }
+    public delegate void TabHeaderCustomDrawEventHandler(object sender, TabHeaderCustomDrawEventArgs e);
+}
+namespace DevExpress.XtraTab.ViewInfo
+{
+    public class BaseTabPageViewInfo { public BaseTabPageViewInfo(XtraTabPage page) { Page = page; } public XtraTabPage Page { get; } public string Text => Page?.Text; public Rectangle Bounds { get; set; } }
+    public class ClosePageButtonEventArgs : EventArgs { public object Page { get; set; } public object PrevPage { get; set; } }
+}
+
+namespace DevExpress.XtraLayout
+{
+    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public class TextAlignModeItem2 { }
+    public class OptionsCustomizationForm { public bool ShowLoadButton { get; set; } = true; public bool ShowSaveButton { get; set; } = true; public bool ShowPropertyGrid { get; set; } public bool ShowRedoButton { get; set; } = true; public bool ShowUndoButton { get; set; } = true; }
+    /// <summary>An item of the layout; each control item puts its control on the layout control.</summary>
+    public class BaseLayoutItem : Component
+    {
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public bool TextVisible { get; set; } = true;
+        public Size TextSize { get; set; }
+        public Point Location { get; set; }
+        public Size Size { get; set; }
+        public Size MinSize { get; set; }
+        public Size MaxSize { get; set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+        public bool AllowHotTrack { get; set; }
+        public Padding Padding { get; set; }
+        public Padding Spacing { get; set; }
+        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+        public LayoutVisibility Visibility { get; set; }
+        public object Tag { get; set; }
+        public bool Visible => Visibility != LayoutVisibility.Never;
+        public LayoutControlGroup Parent { get; internal set; }
+        public object TextLocation { get; set; }
+        public object TextAlignMode { get; set; }
+        public object ContentVisible { get; set; }
+        public string CustomizationFormText { get; set; }
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
+        internal virtual void Place(Control host) { }
+    }
+    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public class LayoutControlItem : BaseLayoutItem
+    {
+        public LayoutControlItem() { }
+        public LayoutControlItem(LayoutControl layout, Control control) { Control = control; layout?.Root.Items.Add(this); }
+        public Control Control { get; set; }
+        public bool ControlAlignment2 { get; set; }
+        internal override void Place(Control host)
+        {
+            if (Control == null) return;
+            var label = TextVisible && !string.IsNullOrEmpty(Text) ? Text : null;
+            var tw = label == null ? 0 : Math.Max(TextSize.Width, 0) > 0 ? TextSize.Width : TextRenderer.MeasureText(label, host.Font).Width + 6;
+            if (label != null) host.Controls.Add(new Label { Text = label, Location = Location, AutoSize = false, Size = new Size(tw, Math.Max(Size.Height, 20)) });
+            if (Control.Parent != host) host.Controls.Add(Control);
+            if (Size.Width > 0) Control.Bounds = new Rectangle(Location.X + tw, Location.Y, Math.Max(10, Size.Width - tw), Math.Max(Control.Height, Size.Height - 4));
+            Control.Visible = Visible;
+        }
+    }
+    public class EmptySpaceItem : BaseLayoutItem { }
+    public class SimpleLabelItem : BaseLayoutItem { }
+    public class SimpleSeparator : BaseLayoutItem { }
+    public class SplitterItem : BaseLayoutItem { }
+    public class LayoutItemCollection : List<BaseLayoutItem>
+    {
+        readonly LayoutControlGroup owner;
+        internal LayoutItemCollection(LayoutControlGroup owner) { this.owner = owner; }
+        public new void Add(BaseLayoutItem i) { i.Parent = owner; base.Add(i); }
+        public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
+    }
+    public class LayoutControlGroup : BaseLayoutItem
+    {
+        public LayoutControlGroup() { Items = new LayoutItemCollection(this); }
+        public LayoutItemCollection Items { get; }
+        public bool EnableIndentsWithoutBorders2 { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public bool GroupBordersVisible { get; set; } = true;
+        public object LayoutMode { get; set; }
+        public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
+        public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
+        internal override void Place(Control host) { foreach (var i in Items) i.Place(host); }
+    }
+    public class TabbedControlGroup : LayoutControlGroup { }
+    /// <summary>Lays out its items' controls at their item locations (each caption to the left of its control).</summary>
+    public class LayoutControl : Panel, ISupportInitialize
+    {
+        public LayoutControl() { Root = new LayoutControlGroup { Name = "Root" }; }
+        public LayoutControlGroup Root { get; set; }
+        public bool AllowCustomization { get; set; }
+        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+        public object OptionsView { get; } = new object();
+        public object OptionsFocus { get; } = new object();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void BeginUpdate() { }
+        public void EndUpdate() { Arrange(); }
+        protected override void OnCreateControl() { base.OnCreateControl(); Arrange(); }
+        void Arrange() { SuspendLayout(); Root.Place(this); ResumeLayout(); }
+        public LayoutControlItem AddItem(string text, Control control) => Root.AddItem(text, control);
+        public void BestFit() { }
+        public void SaveLayoutToXml(string path) { }
+        public void RestoreLayoutFromXml(string path) { }
+    }
+    public class LayoutControlItemCollection { }
+}
+namespace DevExpress.XtraLayout.Utils { public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime } public enum Padding2 { } }
+namespace DevExpress.XtraLayout.Customization { }
+namespace DevExpress.XtraDataLayout
+{
+    public class DataLayoutControl : XtraLayout.LayoutControl { public object DataSource { get; set; } public void RetrieveFields() { } }
+}
+
+namespace DevExpress.XtraVerticalGrid
+{
+    public enum TreeButtonStyle { Default, ExplorerBar, TreeView }
+    public enum PropertySort { NoSort, Alphabetical, Categorized, CategorizedAlphabetical }
+    public class PGridOptionsBehavior { public bool ResizeHeaderPanel { get; set; } = true; public bool ResizeRowHeaders { get; set; } = true; public bool ResizeRowValues { get; set; } = true; public bool Editable { get; set; } = true; public bool AllowSortProperties { get; set; } public bool PropertySort2 { get; set; } }
+    public class PGridOptionsView { public bool ShowFocusedFrame { get; set; } = true; public bool ShowHorzLines { get; set; } = true; public bool ShowVertLines { get; set; } = true; public bool ShowRootCategories { get; set; } = true; public bool ShowButtons { get; set; } = true; public bool AllowReadOnlyRowAppearance2 { get; set; } }
+    public class PGridOptionsMenu { public bool EnableContextMenu { get; set; } = true; }
+    /// <summary>The property grid: a Windows Forms PropertyGrid showing SelectedObject.</summary>
+    public class PropertyGridControl : PropertyGrid
+    {
+        public PGridOptionsBehavior OptionsBehavior { get; } = new PGridOptionsBehavior();
+        public PGridOptionsView OptionsView { get; } = new PGridOptionsView();
+        public PGridOptionsMenu OptionsMenu { get; } = new PGridOptionsMenu();
+        public TreeButtonStyle TreeButtonStyle { get; set; }
+        public bool AutoGenerateRows { get; set; } = true;
+        public new PropertySort PropertySort { get { return (PropertySort)(int)base.PropertySort; } set { base.PropertySort = (System.Windows.Forms.PropertySort)(int)value; } }
+        public Editors.DefaultEditorCollection DefaultEditors { get; } = new Editors.DefaultEditorCollection();
+        public XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new XtraEditors.Repository.RepositoryItemCollection();
+        public Func<object, PropertyDescriptorCollection> CustomPropertyDescriptors2 { get; set; }
+        public event Events.CustomPropertyDescriptorsEventHandler CustomPropertyDescriptors;
+        public event Events.CellValueChangedEventHandler CellValueChanged;
+        public event Events.GetCustomRowCellEditEventHandler CustomRecordCellEditForEditing;
+        public event Events.GetCustomRowCellEditEventHandler CustomRecordCellEdit;
+        public event XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event Events.InvalidValueExceptionEventHandler InvalidValueException;
+        public event Events.PopupMenuShowingEventHandler PopupMenuShowing;
+        public void BeginDataUpdate() { }
+        public void EndDataUpdate() { Refresh(); }
+        public void RetrieveFields() { Refresh(); }
+        public void UpdateData() { Refresh(); }
+        public void ExpandAllRows() { ExpandAllGridItems(); }
+        public void CollapseAllRows() { CollapseAllGridItems(); }
+        protected override void OnPropertyValueChanged(PropertyValueChangedEventArgs e) { base.OnPropertyValueChanged(e); CellValueChanged?.Invoke(this, new Events.CellValueChangedEventArgs(e.ChangedItem?.Label, e.ChangedItem?.Value)); }
+    }
+    /// <summary>Shows the description of the property grid's selected property.</summary>
+    public class PropertyDescriptionControl : Label
+    {
+        PropertyGridControl grid;
+        public PropertyGridControl PropertyGrid { get { return grid; } set { grid = value; if (value != null) value.SelectedGridItemChanged += (s, e) => Text = e.NewSelection?.PropertyDescriptor?.Description; } }
+    }
+    public class PropertyGridHitInfo { }
+}
+namespace DevExpress.XtraVerticalGrid.Editors
+{
+    public class DefaultEditor { public DefaultEditor(Type type, XtraEditors.Repository.RepositoryItem editor) { EditingType = type; Editor = editor; } public Type EditingType { get; } public XtraEditors.Repository.RepositoryItem Editor { get; } }
+    public class DefaultEditorCollection : List<DefaultEditor> { public void Add(Type type, XtraEditors.Repository.RepositoryItem editor) { Add(new DefaultEditor(type, editor)); } public void AddRange(DefaultEditor[] e) { base.AddRange(e); } }
+}
+namespace DevExpress.XtraVerticalGrid.Rows
+{
+    public class RowProperties { public string FieldName { get; set; } public string Caption { get; set; } public object Value { get; set; } public XtraEditors.Repository.RepositoryItem RowEdit { get; set; } public bool ReadOnly { get; set; } }
+    public class BaseRow { public RowProperties Properties { get; } = new RowProperties(); public string Name { get; set; } public bool Visible { get; set; } = true; public bool Expanded { get; set; } public object Tag { get; set; } }
+    public class EditorRow : BaseRow { }
+    public class CategoryRow : BaseRow { }
+}
+namespace DevExpress.XtraVerticalGrid.Data { public class DescriptorContext : ITypeDescriptorContext { public IContainer Container => null; public object Instance { get; set; } public PropertyDescriptor PropertyDescriptor { get; set; } public object GetService(Type t) => null; public void OnComponentChanged() { } public bool OnComponentChanging() => true; } }
+namespace DevExpress.XtraVerticalGrid.Events
+{
+    public class CustomPropertyDescriptorsEventArgs : EventArgs { public object Source { get; set; } public PropertyDescriptorCollection Properties { get; set; } public ITypeDescriptorContext Context { get; set; } }
+    public delegate void CustomPropertyDescriptorsEventHandler(object sender, CustomPropertyDescriptorsEventArgs e);
+    public class CellValueChangedEventArgs : EventArgs { public CellValueChangedEventArgs(string field, object value) { FieldName = field; Value = value; } public string FieldName { get; } public object Value { get; } public Rows.BaseRow Row { get; set; } public int RecordIndex { get; set; } }
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+    public class GetCustomRowCellEditEventArgs : EventArgs { public Rows.BaseRow Row { get; set; } public int RecordIndex { get; set; } public XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; } }
+    public delegate void GetCustomRowCellEditEventHandler(object sender, GetCustomRowCellEditEventArgs e);
+    public class InvalidValueExceptionEventArgs : EventArgs { public string ErrorText { get; set; } public object Value { get; set; } public XtraEditors.Controls.ExceptionMode ExceptionMode { get; set; } public string WindowCaption { get; set; } }
+    public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
+    public class PopupMenuShowingEventArgs : EventArgs { public Utils.Menu.DXPopupMenu Menu { get; set; } public bool Allow { get; set; } = true; public Rows.BaseRow Row { get; set; } }
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+}
+namespace DevExpress.XtraEditors.Controls { public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore } }
+
+namespace DevExpress.XtraSplashScreen
+{
+    public enum SplashFormStartPosition { Default, Manual }
+    /// <summary>Shows a wait/splash form of the given type (a Form) while work runs.</summary>
+    public class SplashScreenManager : Component
+    {
+        static Form current;
+        public SplashScreenManager() { }
+        public SplashScreenManager(Form parent, Type formType, bool useFadeIn, bool useFadeOut) { ParentForm = parent; FormType = formType; }
+        public Form ParentForm { get; set; }
+        public Type FormType { get; set; }
+        public static SplashScreenManager Default { get; private set; }
+        public bool IsSplashFormVisible => current != null && current.Visible;
+        public static void ShowForm(Type formType) { ShowForm(null, formType, false, false, false); }
+        public static void ShowForm(Form parent, Type formType, bool fadeIn, bool fadeOut, bool throwIfShown)
+        {
+            CloseForm(false);
+            current = (Form)Activator.CreateInstance(formType);
+            current.StartPosition = FormStartPosition.CenterScreen; current.TopMost = true;
+            Default = new SplashScreenManager { ParentForm = parent, FormType = formType };
+            current.Show(parent); current.Refresh();
+        }
+        public static void ShowForm(Form parent, Type formType, bool fadeIn, bool fadeOut) { ShowForm(parent, formType, fadeIn, fadeOut, false); }
+        public static void ShowDefaultWaitForm() { ShowForm(null, typeof(DemoWaitForm), false, false, false); }
+        public static void ShowDefaultWaitForm(string caption, string description) { ShowDefaultWaitForm(); Default.SetWaitFormCaption(caption); Default.SetWaitFormDescription(description); }
+        public static void CloseForm() { CloseForm(false); }
+        public static void CloseForm(bool throwIfNotShown) { current?.Close(); current = null; Default = null; }
+        public void ShowWaitForm() { ShowForm(ParentForm, FormType ?? typeof(DemoWaitForm), false, false, false); }
+        public void CloseWaitForm() { CloseForm(false); }
+        public void SetWaitFormCaption(string caption) { if (current is WaitForm w) w.SetCaption(caption); }
+        public void SetWaitFormDescription(string description) { if (current is WaitForm w) w.SetDescription(description); }
+        public void SendCommand(Enum cmd, object arg) { if (current is WaitForm w) w.ProcessCommand(cmd, arg); }
+    }
+    public class DemoWaitForm : WaitForm { }
+}
+namespace DevExpress.XtraWaitForm
+{
+    public class ProgressPanel : Panel { public string Caption { get; set; } public string Description { get; set; } public bool ShowCaption { get; set; } = true; public bool ShowDescription { get; set; } = true; public AppearanceObject Appearance { get; } = new AppearanceObject(); public AppearanceObject AppearanceCaption { get; } = new AppearanceObject(); public AppearanceObject AppearanceDescription { get; } = new AppearanceObject(); public object AnimationToTextDistance { get; set; } public object ImageHorzOffset { get; set; } public object WaitAnimationType { get; set; } public object LineAnimationElementType { get; set; } public bool ContentAlignment2 { get; set; } }
+}
+namespace DevExpress.XtraSplashScreen
+{
+    public class WaitForm : XtraEditors.XtraForm
+    {
+        readonly Label label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+        public WaitForm() { FormBorderStyle = FormBorderStyle.FixedToolWindow; ClientSize = new Size(260, 70); Controls.Add(label); ShowInTaskbar = false; }
+        public virtual void SetCaption(string caption) { Text = caption; }
+        public virtual void SetDescription(string description) { label.Text = description; }
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+    }
+    public class SplashScreen : XtraEditors.XtraForm { public virtual void ProcessCommand(Enum cmd, object arg) { } }
+}
+
+namespace DevExpress.XtraRichEdit
+{
+    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Mht, WordML, OpenDocument, Doc, Dotx, Docm, Dotm, Dot, Xml, FlatOpc }
+    public class CalculateDocumentVariableEventArgs : EventArgs
+    {
+        public CalculateDocumentVariableEventArgs(string name, API.Native.ArgumentCollection arguments) { VariableName = name; Arguments = arguments; }
+        public string VariableName { get; }
+        public API.Native.ArgumentCollection Arguments { get; }
+        public object Value { get; set; }
+        public bool Handled { get; set; }
+        public bool KeepLastParagraph { get; set; }
+    }
+    public delegate void CalculateDocumentVariableEventHandler(object sender, CalculateDocumentVariableEventArgs e);
+    /// <summary>A document server: the text kept in a RichTextBox, which reads and writes RTF and plain text.</summary>
+    public class RichEditDocumentServer : IDisposable
+    {
+        public RichEditDocumentServer() { Document = new API.Native.Document(this); }
+        internal readonly RichTextBox Box = new RichTextBox();
+        public API.Native.Document Document { get; }
+        public string Text { get { return Box.Text; } set { Box.Text = value; } }
+        public string RtfText { get { return Box.Rtf; } set { Box.Rtf = value; } }
+        public event CalculateDocumentVariableEventHandler CalculateDocumentVariable;
+        public bool LoadDocument(string path) => LoadDocument(path, System.IO.Path.GetExtension(path).ToLowerInvariant() == ".rtf" ? DocumentFormat.Rtf : DocumentFormat.PlainText);
+        public bool LoadDocument(string path, DocumentFormat format) { Box.LoadFile(path, format == DocumentFormat.Rtf ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText); return true; }
+        public void SaveDocument(string path, DocumentFormat format) { Box.SaveFile(path, format == DocumentFormat.PlainText ? RichTextBoxStreamType.PlainText : RichTextBoxStreamType.RichText); }
+        public void CreateNewDocument() { Box.Clear(); }
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        /// <summary>Replaces each DOCVARIABLE name found in the text with the value CalculateDocumentVariable gives.</summary>
+        public void UpdateDocVariables()
+        {
+            if (CalculateDocumentVariable == null) return;
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(Box.Text, @"\{\s*DOCVARIABLE\s+(\w+)([^}]*)\}"))
+            {
+                var a = new CalculateDocumentVariableEventArgs(m.Groups[1].Value, new API.Native.ArgumentCollection(m.Groups[2].Value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)));
+                CalculateDocumentVariable(this, a);
+                if (a.Handled || a.Value != null) Box.Text = Box.Text.Replace(m.Value, a.Value?.ToString() ?? "");
+            }
+        }
+        public void Dispose() { Box.Dispose(); }
+    }
+    public class RichEditControl : RichTextBox
+    {
+        public RichEditControl() { Server = new RichEditDocumentServer(); }
+        internal RichEditDocumentServer Server { get; }
+        public API.Native.Document Document => Server.Document;
+        public string RtfText { get { return Rtf; } set { Rtf = value; } }
+        public event CalculateDocumentVariableEventHandler CalculateDocumentVariable { add { Server.CalculateDocumentVariable += value; } remove { Server.CalculateDocumentVariable -= value; } }
+        public bool LoadDocument(string path, DocumentFormat format) { LoadFile(path, format == DocumentFormat.Rtf ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText); return true; }
+        public void SaveDocument(string path, DocumentFormat format) { SaveFile(path, format == DocumentFormat.PlainText ? RichTextBoxStreamType.PlainText : RichTextBoxStreamType.RichText); }
+        public object Options { get; } = new object();
+        public object ActiveViewType { get; set; }
+    }
+}
+namespace DevExpress.XtraRichEdit.API.Native
+{
+    public enum WidthType { None, Auto, FiftiethsOfPercent, Fixed }
+    public class Argument { public Argument(string value) { Value = value; } public string Value { get; } public override string ToString() => Value; }
+    public class ArgumentCollection : List<Argument> { public ArgumentCollection(IEnumerable<string> values) { AddRange(values.Select(v => new Argument(v))); } }
+    public class DocumentPosition { internal DocumentPosition(int pos) { ToInt = pos; } public int ToInt { get; } public override string ToString() => ToInt.ToString(); }
+    public class DocumentRange { internal DocumentRange(int start, int length) { Start = new DocumentPosition(start); End = new DocumentPosition(start + length); Length = length; } public DocumentPosition Start { get; } public DocumentPosition End { get; } public int Length { get; } }
+    public class CharacterProperties { internal int Start, Length; internal RichTextBox Box; public bool? Bold { get; set; } public Color? ForeColor { get; set; } public float? FontSize { get; set; } public string FontName { get; set; } public bool? Italic { get; set; } public Color? BackColor { get; set; } }
+    public class TableBorder { public Color LineColor { get; set; } public float LineThickness { get; set; } public object LineStyle { get; set; } }
+    public class TableCellBorders { public TableBorder Top { get; } = new TableBorder(); public TableBorder Bottom { get; } = new TableBorder(); public TableBorder Left { get; } = new TableBorder(); public TableBorder Right { get; } = new TableBorder(); }
+    /// <summary>A table of the document: its cells hold text ranges written into the text as tab-separated rows.</summary>
+    public class TableCell { internal TableCell(Document doc, int pos) { ContentRange = new DocumentRange(pos, 0); } public Color BackgroundColor { get; set; } public TableCellBorders Borders { get; } = new TableCellBorders(); public DocumentRange ContentRange { get; internal set; } public DocumentRange Range => ContentRange; public float PreferredWidth { get; set; } public WidthType PreferredWidthType { get; set; } }
+    public class TableCellCollection : List<TableCell> { }
+    public class TableRow { public TableCellCollection Cells { get; } = new TableCellCollection(); public TableCell this[int i] => Cells[i]; public float Height { get; set; } }
+    public class TableRowCollection : List<TableRow> { public TableRow First => this[0]; public TableRow Last => this[Count - 1]; }
+    public class Table
+    {
+        internal Table(DocumentRange range) { Range = range; }
+        public TableRowCollection Rows { get; } = new TableRowCollection();
+        public TableRow FirstRow => Rows[0];
+        public TableRow LastRow => Rows[Rows.Count - 1];
+        public TableCell this[int row, int column] => Rows[row].Cells[column];
+        public DocumentRange Range { get; }
+        public TableCellBorders Borders { get; } = new TableCellBorders();
+        public void SetPreferredWidth(float width, WidthType type) { }
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+    }
+    public class TableCollection : List<Table>
+    {
+        readonly Document doc;
+        internal TableCollection(Document doc) { this.doc = doc; }
+        /// <summary>Adds a table of empty rows at the position: each row a line of tab-separated cells.</summary>
+        public Table Create(DocumentPosition pos, int rows, int columns) => Create(pos, rows, columns, AutoFitBehaviorType.AutoFitToContents);
+        public Table Create(DocumentPosition pos, int rows, int columns, AutoFitBehaviorType fit)
+        {
+            var line = new string('\t', Math.Max(0, columns - 1)) + "\n";
+            var start = pos.ToInt;
+            doc.Insert(start, string.Concat(Enumerable.Repeat(line, rows)));
+            var t = new Table(new DocumentRange(start, line.Length * rows));
+            for (int r = 0; r < rows; r++) { var row = new TableRow(); for (int c = 0; c < columns; c++) row.Cells.Add(new TableCell(doc, start + r * line.Length + c)); t.Rows.Add(row); }
+            Add(t);
+            return t;
+        }
+    }
+    public enum AutoFitBehaviorType { AutoFitToContents, AutoFitToWindow, FixedColumnWidth }
+    public class Document
+    {
+        readonly RichEditDocumentServer server;
+        internal Document(RichEditDocumentServer server) { this.server = server; Tables = new TableCollection(this); }
+        RichTextBox Box => server.Box;
+        public TableCollection Tables { get; }
+        public DocumentRange Range => new DocumentRange(0, Box.TextLength);
+        public string Text { get { return Box.Text; } set { Box.Text = value; } }
+        public string RtfText { get { return Box.Rtf; } set { Box.Rtf = value; } }
+        internal void Insert(int pos, string text) { Box.Select(Math.Min(pos, Box.TextLength), 0); Box.SelectedText = text; }
+        public DocumentRange InsertText(DocumentPosition pos, string text) { Insert(pos.ToInt, text); return new DocumentRange(pos.ToInt, text.Length); }
+        public DocumentRange InsertSingleLineText(DocumentPosition pos, string text) => InsertText(pos, text.Replace("\r", "").Replace("\n", " "));
+        public DocumentRange AppendText(string text) => InsertText(Range.End, text);
+        public void AppendRtfText(string rtf) { Box.Select(Box.TextLength, 0); Box.SelectedRtf = rtf; }
+        public DocumentPosition CreatePosition(int pos) => new DocumentPosition(pos);
+        public CharacterProperties BeginUpdateCharacters(DocumentRange range) => new CharacterProperties { Start = range.Start.ToInt, Length = range.Length, Box = Box };
+        /// <summary>Applies the bold/colour/font settings to the range's text.</summary>
+        public void EndUpdateCharacters(CharacterProperties cp)
+        {
+            Box.Select(cp.Start, cp.Length);
+            var f = Box.SelectionFont ?? Box.Font;
+            var style = cp.Bold == true ? f.Style | FontStyle.Bold : cp.Bold == false ? f.Style & ~FontStyle.Bold : f.Style;
+            if (cp.Italic != null) style = cp.Italic.Value ? style | FontStyle.Italic : style & ~FontStyle.Italic;
+            Box.SelectionFont = new Font(cp.FontName ?? f.FontFamily.Name, cp.FontSize ?? f.Size, style);
+            if (cp.ForeColor != null) Box.SelectionColor = cp.ForeColor.Value;
+            if (cp.BackColor != null) Box.SelectionBackColor = cp.BackColor.Value;
+        }
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public void Delete(DocumentRange range) { Box.Select(range.Start.ToInt, range.Length); Box.SelectedText = ""; }
+        public string GetText(DocumentRange range) => Box.Text.Substring(range.Start.ToInt, Math.Min(range.Length, Box.TextLength - range.Start.ToInt));
+    }
+}
+
+namespace DevExpress.Utils.DragDrop
+{
+    public enum DragDropActions { None = 0, Move = 1, Copy = 2, Link = 4, All = 7, Cancel = 8 }
+    [Flags] public enum DragDropKeyState { None = 0, LeftMouseButton = 1, RightMouseButton = 2, ShiftKey = 4, CtrlKey = 8, MiddleMouseButton = 16, AltKey = 32 }
+    public enum InsertType { None, Before, After, AsChild }
+    public class DragDropEventArgsBase : EventArgs { public DragDropActions Action { get; set; } public object Data { get; set; } public object Source { get; set; } public object Target { get; set; } public Point Location { get; set; } public InsertType InsertType { get; set; } public DragDropKeyState KeyState { get; set; } public bool Handled { get; set; } public void Default() { } public T GetData<T>() => Data is T t ? t : default(T); }
+    public class BeginDragDropEventArgs : DragDropEventArgsBase { public bool Cancel { get; set; } public Image PreviewImage { get; set; } }
+    public class DragEnterEventArgs : DragDropEventArgsBase { public bool AllowDrop { get; set; } = true; }
+    public class DragOverEventArgs : DragDropEventArgsBase { public Cursor Cursor { get; set; } }
+    public class DragLeaveEventArgs : DragDropEventArgsBase { }
+    public class DragDropEventArgs : DragDropEventArgsBase { }
+    public class EndDragDropEventArgs : DragDropEventArgsBase { }
+    public delegate void BeginDragDropEventHandler(object sender, BeginDragDropEventArgs e);
+    public delegate void DragEnterEventHandler(object sender, DragEnterEventArgs e);
+    public delegate void DragOverEventHandler(object sender, DragOverEventArgs e);
+    public delegate void DragLeaveEventHandler(object sender, DragLeaveEventArgs e);
+    public delegate void DragDropEventHandler(object sender, DragDropEventArgs e);
+    public delegate void EndDragDropEventHandler(object sender, EndDragDropEventArgs e);
+    /// <summary>Drag-and-drop events for a control; raised from the control's own WinForms drag events.</summary>
+    public class DragDropEvents : Component
+    {
+        public DragDropEvents() { }
+        public DragDropEvents(IContainer container) { container?.Add(this); }
+        public event BeginDragDropEventHandler BeginDragDrop;
+        public event DragEnterEventHandler DragEnter;
+        public event DragOverEventHandler DragOver;
+        public event DragLeaveEventHandler DragLeave;
+        public event DragDropEventHandler DragDrop;
+        public event EndDragDropEventHandler EndDragDrop;
+        static DragDropKeyState Keys(int k) => (DragDropKeyState)k;
+        /// <summary>Hooks the control's WinForms drag events to these events.</summary>
+        public void Attach(Control c)
+        {
+            c.AllowDrop = true;
+            c.DragEnter += (s, e) => { var a = new DragEnterEventArgs { Data = e.Data.GetData(e.Data.GetFormats().FirstOrDefault() ?? "") , Target = c, Location = new Point(e.X, e.Y), KeyState = Keys(e.KeyState) }; DragEnter?.Invoke(c, a); e.Effect = a.AllowDrop ? DragDropEffects.Move : DragDropEffects.None; };
+            c.DragOver += (s, e) => { var a = new DragOverEventArgs { Data = e.Data.GetData(e.Data.GetFormats().FirstOrDefault() ?? ""), Target = c, Location = new Point(e.X, e.Y), KeyState = Keys(e.KeyState), Action = DragDropActions.Move }; DragOver?.Invoke(c, a); e.Effect = a.Action == DragDropActions.None ? DragDropEffects.None : a.Action == DragDropActions.Copy ? DragDropEffects.Copy : DragDropEffects.Move; };
+            c.DragLeave += (s, e) => DragLeave?.Invoke(c, new DragLeaveEventArgs { Target = c });
+            c.DragDrop += (s, e) => { DragDrop?.Invoke(c, new DragDropEventArgs { Data = e.Data.GetData(e.Data.GetFormats().FirstOrDefault() ?? ""), Target = c, Location = new Point(e.X, e.Y), KeyState = Keys(e.KeyState), Action = DragDropActions.Move }); EndDragDrop?.Invoke(c, new EndDragDropEventArgs { Target = c }); };
+        }
+        internal bool RaiseBegin(object source, object data) { var a = new BeginDragDropEventArgs { Source = source, Data = data }; BeginDragDrop?.Invoke(source, a); return !a.Cancel; }
+    }
+    public class DragDropBehavior : Behaviors.Behavior
+    {
+        public static DragDropBehavior Create(Type type, bool allowDrop, bool allowDrag, bool insertIndicator, DragDropEvents events) => new DragDropBehavior { Properties = new DragDropBehaviorProperties { AllowDrop = allowDrop, AllowDrag = allowDrag, InsertIndicatorVisible = insertIndicator }, Events = events };
+        public static DragDropBehavior Create(Type type, bool allowDrop, bool allowDrag, bool insertIndicator, bool previewVisible, DragDropEvents events) => Create(type, allowDrop, allowDrag, insertIndicator, events);
+        public DragDropBehaviorProperties Properties { get; set; } = new DragDropBehaviorProperties();
+        public DragDropEvents Events { get; set; }
+    }
+    public class DragDropBehaviorProperties { public bool AllowDrop { get; set; } = true; public bool AllowDrag { get; set; } = true; public bool InsertIndicatorVisible { get; set; } = true; public bool PreviewVisible { get; set; } = true; }
+}
+
+namespace DevExpress.Utils.Win { public interface IPopupControl { Control PopupWindow { get; } } }
+namespace DevExpress.Utils.Frames { public class NotePanel : Panel { } public class ApplicationCaption8_1 : Control { } }
+namespace DevExpress.Utils.Paint { public class XPaint { public static XPaint Graphics { get; } = new XPaint(); } }
+namespace DevExpress.Utils.Serializing { [AttributeUsage(AttributeTargets.Property)] public class XtraSerializableProperty : Attribute { public XtraSerializableProperty() { } public XtraSerializableProperty(int order) { } } }
+namespace DevExpress.Utils.Serializing.Helpers { public class XtraPropertyInfo { } }
+namespace DevExpress.Utils.MVVM.Services { public class MessageBoxService { } }
+namespace DevExpress.Utils.CommonDialogs { public class SaveFileDialog : XtraEditors.XtraSaveFileDialog { } }
+namespace DevExpress.Utils.Controls { public interface IXtraResizableControl { } }
+namespace DevExpress.Utils.ToolTip { public class ToolTipControllerBase { } }
+namespace DevExpress.Data.Mask { public enum MaskType { None, Numeric, DateTime, RegEx, Simple, Regular } }
+namespace DevExpress.Data.Extensions { public static class DataExtensions { } }
+namespace DevExpress.XtraGrid.Drawing { public class GridViewDrawArgs { } }
+namespace DevExpress.XtraGrid.Registrator { public class GridInfoRegistrator { } }
+namespace DevExpress.XtraGrid.Repository { public class RepositoryItemGridLookUpEdit2 { } }
+namespace DevExpress.XtraGrid.Views { }
+namespace DevExpress.XtraEditors.Filtering.Templates { public class FilterTemplate { } }
+namespace DevExpress.XtraDialogs { public class XtraDialogForm { } }
+namespace DevExpress.XtraBars.Docking2010.Customization { public class FlyoutDialog { } }
+namespace DevExpress.XtraTabbedMdi { public class XtraTabbedMdiManager : Component { public Form MdiParent { get; set; } } }
