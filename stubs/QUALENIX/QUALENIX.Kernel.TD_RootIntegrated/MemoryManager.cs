@@ -4,5 +4,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public MemoryManager() { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager GetMemoryManager() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction GetCurrentTransaction() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction StartTransaction() { return default; }
+    public void StopTransaction(global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction _memoryTransaction) { }
   }
 }

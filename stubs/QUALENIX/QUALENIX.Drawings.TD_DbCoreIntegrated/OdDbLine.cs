@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public partial class OdDbLine {
+    public OdDbLine() { }
+    public object startPoint() { return default; }
+    public object endPoint() { return default; }
+  }
+}

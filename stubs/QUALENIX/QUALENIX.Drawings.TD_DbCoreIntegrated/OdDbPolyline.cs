@@ -1,0 +1,11 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public partial class OdDbPolyline {
+    public OdDbPolyline() { }
+    public object numVerts() { return default; }
+    public object segType(uint i) { return default; }
+    public void getLineSegAt(uint i, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeLineSeg3d obLine) { }
+    public void getPointAt(uint i, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d pt) { }
+    public void getArcSegAt(uint i, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCircArc3d obArc) { }
+  }
+}

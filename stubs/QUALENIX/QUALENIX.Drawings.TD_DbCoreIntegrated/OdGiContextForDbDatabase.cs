@@ -1,0 +1,9 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public partial class OdGiContextForDbDatabase {
+    public OdGiContextForDbDatabase() { }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGiContextForDbDatabase createObject() { return default; }
+    public void setDatabase(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase pDb) { }
+    public void setPlotGeneration(bool arg1) { }
+  }
+}

@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class NativeBridgeApiInvoker {
+    public NativeBridgeApiInvoker() { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.NativeBridgeApiInvoker Instance;
+    public object GetEnvironmentFromCurrentThread() { return default; }
+  }
+}

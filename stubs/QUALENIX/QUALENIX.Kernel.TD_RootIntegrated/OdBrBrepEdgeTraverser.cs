@@ -1,0 +1,10 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdBrBrepEdgeTraverser {
+    public OdBrBrepEdgeTraverser() { }
+    public void setBrep(global::QUALENIX.Kernel.TD_RootIntegrated.OdBrBrep aBrep) { }
+    public bool done() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdBrEdge getEdge() { return default; }
+    public void next() { }
+  }
+}

@@ -1,0 +1,10 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdCmColor {
+    public OdCmColor() { }
+    public void setRGB(byte arg1, byte arg2, byte arg3) { }
+    public int red() { return default; }
+    public int green() { return default; }
+    public int blue() { return default; }
+  }
+}

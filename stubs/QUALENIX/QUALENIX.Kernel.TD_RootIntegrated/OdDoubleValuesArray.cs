@@ -1,0 +1,9 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdDoubleValuesArray {
+    public OdDoubleValuesArray() { }
+    public OdDoubleValuesArray(object arg1, bool arg2) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdDoubleValuesArray obj) { return default; }
+    public OdDoubleValuesArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}

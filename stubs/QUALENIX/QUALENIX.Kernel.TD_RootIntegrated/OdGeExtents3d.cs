@@ -1,0 +1,11 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdGeExtents3d {
+    public OdGeExtents3d() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d obj) { return default; }
+    public OdGeExtents3d(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public OdGeExtents3d(object arg1, bool arg2) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d minPoint() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d maxPoint() { return default; }
+  }
+}

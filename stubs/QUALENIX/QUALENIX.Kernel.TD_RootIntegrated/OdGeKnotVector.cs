@@ -1,0 +1,9 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdGeKnotVector {
+    public OdGeKnotVector() { }
+    public OdGeKnotVector(object arg1, bool arg2) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeKnotVector obj) { return default; }
+    public OdGeKnotVector(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}

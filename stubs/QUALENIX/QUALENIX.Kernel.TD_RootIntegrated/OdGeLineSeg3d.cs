@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdGeLineSeg3d {
+    public OdGeLineSeg3d() { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d startPoint() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d midPoint() { return default; }
+  }
+}

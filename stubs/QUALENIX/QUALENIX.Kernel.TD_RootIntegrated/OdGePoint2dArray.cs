@@ -1,0 +1,9 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdGePoint2dArray {
+    public OdGePoint2dArray() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2dArray obj) { return default; }
+    public OdGePoint2dArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public OdGePoint2dArray(object arg1, bool arg2) { }
+  }
+}

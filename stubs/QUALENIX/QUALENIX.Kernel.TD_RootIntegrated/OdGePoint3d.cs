@@ -1,0 +1,15 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdGePoint3d {
+    public OdGePoint3d() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d obj) { return default; }
+    public OdGePoint3d(object arg1, bool arg2) { }
+    public OdGePoint3d(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public OdGePoint3d(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d pt) { }
+    public double x { get; set; }
+    public double y { get; set; }
+    public double z { get; set; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d transformBy(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d mat) { return default; }
+    public OdGePoint3d(double arg1, double arg2, object arg3) { }
+  }
+}

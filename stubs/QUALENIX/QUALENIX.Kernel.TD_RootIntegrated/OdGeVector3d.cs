@@ -1,0 +1,9 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdGeVector3d {
+    public OdGeVector3d() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d obj) { return default; }
+    public OdGeVector3d(object arg1, bool arg2) { }
+    public OdGeVector3d(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}

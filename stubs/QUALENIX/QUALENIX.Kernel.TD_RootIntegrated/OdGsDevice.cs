@@ -1,0 +1,9 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdGsDevice {
+    public OdGsDevice() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDevice obj) { return default; }
+    public void onSize(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDCRect arg1) { }
+    public void update() { }
+  }
+}

@@ -1,0 +1,9 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdStringArray {
+    public OdStringArray() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdStringArray obj) { return default; }
+    public OdStringArray(object arg1, bool arg2) { }
+    public OdStringArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}

@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdUInt32ValuesArray {
+    public OdUInt32ValuesArray() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdUInt32ValuesArray obj) { return default; }
+    public OdUInt32ValuesArray(object arg1, bool arg2) { }
+  }
+}

@@ -1,0 +1,20 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public enum SnapMode {
+    Endpoint,
+    Midpoint,
+    Center,
+    Node,
+    Quadrant,
+    Intersection,
+    Insertion,
+    Perpendicular,
+    Tangent,
+    Nearest,
+    ApparentIntersection,
+    Parallel,
+    None,
+    Quick,
+    Extension,
+  }
+}
