@@ -409,9 +409,6 @@ namespace clm
         public ClmActionRequest request;
         public uint borrowDays;
         public byte notAvailable;
-
-        public static ClmBorrowableItemsRequest* create(ClmConnection* connection)
-            => (ClmBorrowableItemsRequest*)ClmActionRequest.create(ClmRequestTypeEnum.PLM_QUERY_BORROWABLE_LICENSES, connection, sizeof(ClmBorrowableItemsRequest));
     }
 
     public unsafe struct ClmHardwareComponent

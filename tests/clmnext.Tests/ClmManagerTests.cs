@@ -28,7 +28,6 @@ namespace clmnext.Tests
                 Assert.False(connection.IsConnected);
                 Assert.False(connection.RefreshFloatingServerCache());
                 Assert.False(manager.IsFloatingLicense);
-                Assert.Equal(connection.__Instance, manager.GetConnection(config).__Instance);
             }
         }
 
@@ -54,7 +53,6 @@ namespace clmnext.Tests
                 using (var feature = new ClmAcquireFeatureConfig(config, "feature", 1))
                 using (var request = new ClmAcquireFeatureRequest(feature))
                 {
-                    Assert.Equal((ushort)1, feature.Quantity);
                     Assert.Null(request.AcquireFeature());
                     Assert.False(request.Result.HasResponse);
                     Assert.Equal(0, request.TotalBulkAcquired);

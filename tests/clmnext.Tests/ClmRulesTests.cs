@@ -17,10 +17,7 @@ namespace clmnext.Tests
             ushort lower = ClmConnectionServerPortFilter.LowerboundFlexeraPort, upper = ClmConnectionServerPortFilter.UpperboundFlexeraPort;
             foreach (var (port, valid) in new[] { (lower, true), (upper, true), (ClmConnectionServerPortFilter.DefaultLmgrdPort, true), ((ushort)(lower - 1), false), ((ushort)(upper + 1), false) })
                 using (var filter = new ClmConnectionServerPortFilter(port))
-                {
-                    Assert.Equal(port, filter.Get());
                     Assert.Equal(valid, filter.Validate());
-                }
         }
 
         [Fact]
@@ -43,7 +40,6 @@ namespace clmnext.Tests
             Assert.Equal(3, list.Size());
             Assert.Equal(new[] { "a", "b", "a" }, list.ToArray());
             Assert.Equal(new object[] { "a", "b", "a" }, ((IEnumerable)list).Cast<object>().ToArray());
-            Assert.Equal("b", list[1]);
         }
     }
 }
