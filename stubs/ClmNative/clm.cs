@@ -230,7 +230,7 @@ namespace clm
     }
 
     /// <summary>Timeouts of the client's SOAP calls to the back office, in seconds.</summary>
-    public static class ClmBaseSoapOperation
+    public struct ClmBaseSoapOperation
     {
         public const int ConnectionTimeout = 30, SendTimeout = 30, ReceiveTimeout = 30;
     }
