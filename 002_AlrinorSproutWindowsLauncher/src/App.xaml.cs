@@ -19,7 +19,6 @@ using System.Windows.Threading;
 using System.Xml.Linq;
 using Alrinor.Sprout.Branding;
 using Alrinor.Sprout.Core.Modularity;
-using Alrinor.Sprout.Shell;
 using Alrinor.Sprout.Telemetry;
 using Alrinor.Sprout.Telemetry.Contracts;
 using Alrinor.Sprout.Telemetry.Contracts.Configuration;
@@ -89,7 +88,7 @@ namespace Alrinor.Sprout.Windows.Launcher
                 MessageBox.Show(global::Alrinor.Sprout.Windows.Launcher.Properties.Resources.Licensing_FailedToInitialize, Product.Name, MessageBoxButton.OK, MessageBoxImage.Error);
 
                 TelemetryClient.Instance.Flush(TelemetryConfiguration.AllowTimeForFlushing);
-                Environment.Exit(-1);
+                System.Environment.Exit(-1);
             }
 
         }
@@ -323,7 +322,7 @@ namespace Alrinor.Sprout.Windows.Launcher
                 var searchDuration = TimeSpan.FromSeconds(Debugger.IsAttached ? 1000 : 1);
                 
                 var stopwatch = Stopwatch.StartNew();
-                var fileName = System.IO.Path.GetFileName(Environment.ProcessPath);
+                var fileName = System.IO.Path.GetFileName(Process.GetCurrentProcess().MainModule.FileName);
 
                 var eventLogQuery = new EventLogQuery("Application", PathType.LogName, 
                     @"
@@ -341,13 +340,13 @@ namespace Alrinor.Sprout.Windows.Launcher
                     {
                         var message = eventdetail.FormatDescription();
 
-                        if (eventdetail.ProviderName == ".NET Runtime" && message.Contains("Alrinor Infinity started", StringComparison.OrdinalIgnoreCase))
+                        if (eventdetail.ProviderName == ".NET Runtime" && message.IndexOf("Alrinor Infinity started", StringComparison.OrdinalIgnoreCase) >= 0)
                         {
                             // We are on the previous application run, no more relevant history
                             break;
                         }
 
-                        if (message.Contains(fileName, StringComparison.OrdinalIgnoreCase))
+                        if (message.IndexOf(fileName, StringComparison.OrdinalIgnoreCase) >= 0)
                         {
                             var logData = new Dictionary<string, string>
                             {
