@@ -280,7 +280,7 @@ namespace QualenixLib.Extensions
         /// <param name="ptArray"></param>
         /// <param name="ptMid">This was used for labelling earlier, now not used</param>
         /// <param name="applyMat">This reorganizes the entity points</param>
-        public static void processBrepToEdgeOnly(OdBrBrep aBrep, OdGePoint3dArray ptArray, OdGePoint3dArray ptMid,
+        public static void processBrepToEdgeOnly(this OdBrBrep aBrep, OdGePoint3dArray ptArray, OdGePoint3dArray ptMid,
             bool applyMat = true)
         {
             OdBrBrepEdgeTraverser edgeTraverser = new OdBrBrepEdgeTraverser();
@@ -338,7 +338,7 @@ namespace QualenixLib.Extensions
         /// <param name="aBrep"></param>
         /// <param name="ptArray"></param>
         /// <param name="applyMat"></param>
-        public static void ProcessBrepToVertexOnly(OdBrBrep aBrep, OdGePoint3dArray ptArray, bool applyMat = true)
+        public static void ProcessBrepToVertexOnly(this OdBrBrep aBrep, OdGePoint3dArray ptArray, bool applyMat = true)
         {
             OdBrBrepVertexTraverser vTraverser = new OdBrBrepVertexTraverser();
             vTraverser.setBrep(aBrep);

@@ -60,7 +60,7 @@ namespace QualenixLib.Utils
         /// Returns how many attributes were written. Attributes with no matching key, or whose
         /// matched value is null or empty, keep their old text, so this cannot clear an attribute.
         /// </summary>
-        public static int SetBlockAttributes( OdDbObjectId blkId, Dictionary<string, string> attributes )
+        public static int SetBlockAttributes( this OdDbObjectId blkId, Dictionary<string, string> attributes )
         {
             int res = 0;
             if ( attributes == null || attributes.Keys.Count <= 0 )

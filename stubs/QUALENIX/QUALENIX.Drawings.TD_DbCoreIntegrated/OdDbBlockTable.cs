@@ -1,9 +1,7 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdDbBlockTable {
+  public partial class OdDbBlockTable : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSymbolTable {
     public OdDbBlockTable() { }
-    public object getModelSpaceId() { return default; }
-    public void Dispose() { }
-    public bool has(string blockName) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getModelSpaceId() { return default; }
   }
 }

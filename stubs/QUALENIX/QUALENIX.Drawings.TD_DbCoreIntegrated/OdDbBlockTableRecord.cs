@@ -1,11 +1,11 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public enum OdDbBlockTableRecord {
-    newIterator,
-    getName,
-    getGeomExtents,
-    upgradeOpen,
-    appendOdDbEntity,
-    getLayoutId,
+  public partial class OdDbBlockTableRecord : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSymbolTableRecord {
+    public OdDbBlockTableRecord() { }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIterator newIterator(bool atBeginning = true, bool skipErased = true) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId appendOdDbEntity(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity pEntity) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getLayoutId() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult getGeomExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d extents) { return default; }
   }
 }

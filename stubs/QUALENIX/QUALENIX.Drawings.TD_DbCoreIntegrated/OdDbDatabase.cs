@@ -1,32 +1,33 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdDbDatabase {
+  public partial class OdDbDatabase : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     public OdDbDatabase() { }
-    public object getModelSpaceId() { return default; }
-    public object getBlockTableId() { return default; }
-    public object getDimStyleTableId() { return default; }
-    public object getLayerTableId() { return default; }
-    public object getLinetypeTableId() { return default; }
-    public object getRegAppTableId() { return default; }
-    public object getTextStyleTableId() { return default; }
-    public object getUCSTableId() { return default; }
-    public object getViewTableId() { return default; }
-    public object getDetailViewStyleDictionaryId() { return default; }
-    public object getGroupDictionaryId() { return default; }
-    public object getMaterialDictionaryId() { return default; }
-    public object getMLStyleDictionaryId() { return default; }
-    public object getMLeaderStyleDictionaryId() { return default; }
-    public object getPlotStyleNameDictionaryId() { return default; }
-    public object getSectionViewStyleDictionaryId() { return default; }
-    public object getTableStyleDictionaryId() { return default; }
-    public object getVisualStyleDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getModelSpaceId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getBlockTableId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getDimStyleTableId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getLayerTableId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getLinetypeTableId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getRegAppTableId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getTextStyleTableId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getUCSTableId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getViewTableId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getDetailViewStyleDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getGroupDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getMaterialDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getMLStyleDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getMLeaderStyleDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getPlotStyleNameDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getSectionViewStyleDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getTableStyleDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getVisualStyleDictionaryId() { return default; }
     public void purge(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray purgeIds) { }
-    public object getActiveLayoutBTRId() { return default; }
-    public object getTILEMODE() { return default; }
-    public object isEMR() { return default; }
-    public object getSysVar(string arg1) { return default; }
-    public void setCurrentLayout(string arg1) { }
-    public object activeViewportId() { return default; }
-    public void writeFile(string dxffile, object arg2, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion frVersion, bool arg4) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getActiveLayoutBTRId() { return default; }
+    public bool getTILEMODE() { return default; }
+    public bool isEMR() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf getSysVar(string name) { return default; }
+    public void setCurrentLayout(string layoutName) { }
+    public void setCurrentLayout(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId layoutId) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId activeViewportId() { return default; }
+    public void writeFile(string filename, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType fileType, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion fileVersion, bool saveThumbnailImage = false, int dxfPrecision = 16) { }
   }
 }

@@ -1,8 +1,7 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public enum OdDbLayerTable {
-    newIterator,
-    has,
-    getAt,
+  public partial class OdDbLayerTable : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSymbolTable {
+    public OdDbLayerTable() { }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLayerTable cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) { return default; }
   }
 }

@@ -1,13 +1,15 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdDbObjectIdArray {
+  public partial class OdDbObjectIdArray : global::System.Collections.Generic.IEnumerable<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId>, global::System.IDisposable {
     public OdDbObjectIdArray() { }
-    public OdDbObjectIdArray(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray arr) { }
-    public global::System.Collections.IEnumerator GetEnumerator() { return default; }
-    public void Remove(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId purgeId) { }
-    public int Count { get; set; }
-    public OdDbObjectIdArray(bool arg1) { }
-    public void Remove(object id) { }
-    public void Add(object arg1) { }
+    public OdDbObjectIdArray(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray other) { }
+    public OdDbObjectIdArray(bool cMemoryOwn) { }
+    public void Dispose() { }
+    public global::System.Collections.Generic.IEnumerator<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId> GetEnumerator() { return new global::System.Collections.Generic.List<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId>().GetEnumerator(); }
+    global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    public int Count { get { return default; } }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId this[int index] { get { return default; } set { } }
+    public void Add(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId x) { }
+    public bool Remove(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId x) { return default; }
   }
 }

@@ -2,6 +2,9 @@
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDbSymbolTable : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject {
     public OdDbSymbolTable() { }
-    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSymbolTableIterator newIterator() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSymbolTableIterator newIterator(bool atBeginning = true, bool skipDeleted = true) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getAt(string recordName) { return default; }
+    public bool has(string recordName) { return default; }
+    public bool has(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId objectId) { return default; }
   }
 }

@@ -1,6 +1,7 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public enum OdDbViewportTableRecord {
-    zoomExtents,
+  public partial class OdDbViewportTableRecord : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSymbolTableRecord {
+    public OdDbViewportTableRecord() { }
+    public void zoomExtents() { }
   }
 }

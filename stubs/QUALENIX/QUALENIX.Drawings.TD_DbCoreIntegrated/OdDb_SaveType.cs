@@ -1,8 +1,8 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdDb_SaveType {
-    public OdDb_SaveType() { }
-    public static object kDxf;
-    public static object kDwg;
+  public enum OdDb_SaveType {
+    kDwg,
+    kDxf,
+    kDxb,
   }
 }

@@ -2,6 +2,6 @@
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDxfCode {
     public OdDxfCode() { }
-    public static int _getType(int arg1) { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDxfCode_Type _getType(int code) { return default; }
   }
 }

@@ -1,9 +1,9 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdGiContextForDbDatabase {
+  public partial class OdGiContextForDbDatabase : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     public OdGiContextForDbDatabase() { }
     public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGiContextForDbDatabase createObject() { return default; }
     public void setDatabase(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase pDb) { }
-    public void setPlotGeneration(bool arg1) { }
+    public void setPlotGeneration(bool plotGeneration) { }
   }
 }

@@ -1,19 +1,19 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdResBuf {
+  public partial class OdResBuf : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     public OdResBuf() { }
-    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf newRb(int code) { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf newRb(int resType = -1) { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf next() { return default; }
+    public void setNext(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf pNext) { }
     public int restype() { return default; }
-    public object getString() { return default; }
-    public object getBool() { return default; }
-    public object getInt8() { return default; }
-    public object getInt16() { return default; }
-    public object getInt32() { return default; }
-    public object getDouble() { return default; }
-    public object getVector3d() { return default; }
-    public object getBinaryChunk() { return default; }
-    public object getHandle() { return default; }
-    public void setNext(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf arg1) { }
+    public string getString() { return default; }
+    public bool getBool() { return default; }
+    public sbyte getInt8() { return default; }
+    public short getInt16() { return default; }
+    public int getInt32() { return default; }
+    public double getDouble() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d getVector3d() { return default; }
+    public byte[] getBinaryChunk() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdDbHandle getHandle() { return default; }
   }
 }

@@ -2,11 +2,7 @@
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class TD_DbCoreIntegrated_Globals {
     public TD_DbCoreIntegrated_Globals() { }
-    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.TD_DbCoreIntegrated_Globals OdDbGsManager_setupActiveLayoutViews(object device, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGiContextForDbDatabase context) { return default; }
-    public object numViews() { return default; }
-    public object viewAt(int num) { return default; }
-    public void onSize(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDCRect arg1) { }
-    public void update() { }
-    public object properties() { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDevice OdDbGsManager_setupActiveLayoutViews(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDevice pDevice, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGiContextForDbDatabase pGiCtx) { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSystemServices odSystemServices() { return default; }
   }
 }

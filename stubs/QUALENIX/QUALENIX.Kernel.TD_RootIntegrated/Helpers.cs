@@ -2,9 +2,11 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class Helpers {
     public Helpers() { }
-    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool memoryOwn, bool retain) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr cPtr, bool callNotOwnDtor, bool toTransaction) { return default; }
     public static T GetRXObject<T>(object arg1, bool takeOwnership) { return default; }
     public static T GetRXObject<T>(object arg1) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject GetRXObject(global::System.IntPtr ptr_pCRSD, bool memoryOwn, bool retain) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool own) { return default; }
     public static T GetObject<T>(global::System.IntPtr xfm, bool cMemoryOwn, bool registerOwner) { return default; }
     public static T GetObject<T>(global::System.IntPtr xfm, bool arg2) { return default; }
     public static global::System.IntPtr MarshalbyteFixedArray(byte[] pData) { return default; }
@@ -24,5 +26,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static double[] UnMarshaldoubleFixedArray(object arg1) { return default; }
     public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool print, bool checkDeleting, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0) { return default; }
     public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool retCast, bool retDirector, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr cPtr, bool callerOwnsReference, bool ownerCanBeNull, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0) { return default; }
   }
 }

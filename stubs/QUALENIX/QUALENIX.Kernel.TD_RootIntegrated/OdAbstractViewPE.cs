@@ -20,6 +20,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public virtual double viewTwist(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport) { return default; }
     public virtual void setView(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d target, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d direction, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d upVector, double fieldWidth, double fieldHeight, bool isPerspective, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d viewOffset) { }
     public virtual void setView(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d target, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d direction, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d upVector, double fieldWidth, double fieldHeight, bool isPerspective) { }
+    public virtual void setView(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pDestinationView, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pSourceView) { }
     public virtual void setLensLength(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport, double lensLength) { }
     public virtual double lensLength(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport) { return default; }
     public virtual bool isFrontClipOn(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport) { return default; }
@@ -54,6 +55,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     protected int orthoUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
     protected bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg3) { return default; }
     protected bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView arg2) { return default; }
+    protected bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub ucsId) { return default; }
     protected global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub ucsName(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
     protected void getUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg4) { }
     protected void setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg4) { }

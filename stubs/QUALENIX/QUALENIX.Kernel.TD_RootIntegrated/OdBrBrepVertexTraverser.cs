@@ -4,7 +4,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdBrBrepVertexTraverser() { }
     public void setBrep(global::QUALENIX.Kernel.TD_RootIntegrated.OdBrBrep aBrep) { }
     public bool done() { return default; }
-    public object getVertex() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdBrVertex getVertex() { return default; }
     public void next() { }
   }
 }

@@ -6,5 +6,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public int red() { return default; }
     public int green() { return default; }
     public int blue() { return default; }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor obj) { return default; }
+    public OdCmEntityColor(object arg1, bool arg2) { }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdDbGripDataPtrArray {
     public OdDbGripDataPtrArray() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdDbGripDataPtrArray obj) { return default; }
+    public OdDbGripDataPtrArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdDbVoidPtrArray {
     public OdDbVoidPtrArray() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdDbVoidPtrArray obj) { return default; }
+    public OdDbVoidPtrArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
   }
 }

@@ -2,9 +2,9 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdGeCircArc3d {
     public OdGeCircArc3d() { }
-    public object startAng() { return default; }
-    public object endAng() { return default; }
-    public object center() { return default; }
-    public object radius() { return default; }
+    public double startAng() { return default; }
+    public double endAng() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d center() { return default; }
+    public double radius() { return default; }
   }
 }

@@ -1,7 +1,10 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class OdGePoint3dArray {
+  public partial class OdGePoint3dArray : global::QUALENIX.Kernel.TD_RootIntegrated.OdDoubleArray, global::System.Collections.Generic.IEnumerable<global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d>, global::System.IDisposable {
     public OdGePoint3dArray() { }
+    public void Dispose() { }
+    public global::System.Collections.Generic.IEnumerator<global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d> GetEnumerator() { return new global::System.Collections.Generic.List<global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d>().GetEnumerator(); }
+    global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray obj) { return default; }
     public OdGePoint3dArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     public OdGePoint3dArray(object arg1, bool arg2) { }

@@ -1,7 +1,8 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class OdGeVector3d {
+  public partial class OdGeVector3d : global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d {
     public OdGeVector3d() { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d asPoint() { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d obj) { return default; }
     public OdGeVector3d(object arg1, bool arg2) { }
     public OdGeVector3d(global::System.IntPtr cPtr, bool cMemoryOwn) { }

@@ -1,6 +1,6 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class OdGiDrawable {
+  public partial class OdGiDrawable : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     public OdGiDrawable() { }
     protected global::System.Type[] swigMethodTypes141 { get; set; }
     protected global::System.Type[] swigMethodTypes142 { get; set; }
@@ -66,5 +66,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public virtual void setGsNode(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsCache pGsNode) { }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdGsCache gsNode() { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable obj) { return default; }
+    protected uint subSetAttributes(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawableTraits arg1) { return default; }
+    protected bool subWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw arg1) { return default; }
+    protected void subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw arg1) { }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdIntArray {
     public OdIntArray() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdIntArray obj) { return default; }
+    public OdIntArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
   }
 }

@@ -4,5 +4,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdMarshalHelper() { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdMarshalHelper ObjectToPtr(object arg1) { return default; }
     public static T PtrToObject<T>(global::System.IntPtr arg1) { return default; }
+    public static global::System.IntPtr ObjectToPtr<T>(object arg1) { return default; }
   }
 }

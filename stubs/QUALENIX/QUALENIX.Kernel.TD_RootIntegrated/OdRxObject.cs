@@ -1,6 +1,7 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class OdRxObject : global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionManager {
+  public partial class OdRxObject : global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionManager, global::System.IDisposable {
+    public void Dispose() { }
     public OdRxObject() { }
     protected bool swigCMemOwn;
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
@@ -11,5 +12,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public virtual void copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pSource) { }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject clone() { return default; }
     protected T GetObject<T>(global::System.IntPtr matTransform, bool arg2, bool arg3) { return default; }
+    protected virtual byte getDimTypeFlag() { return default; }
   }
 }

@@ -2,9 +2,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class TD_RootIntegrated_Globals {
     public TD_RootIntegrated_Globals() { }
-    public static global::QUALENIX.Kernel.TD_RootIntegrated.TD_RootIntegrated_Globals odrxDynamicLinker() { return default; }
-    public int loadApp(string sDevModuleName) { return default; }
-    public int loadModule(string arg1, bool arg2) { return default; }
-    public object loadApp(string arg1, bool arg2) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxDynamicLinker odrxDynamicLinker() { return default; }
   }
 }

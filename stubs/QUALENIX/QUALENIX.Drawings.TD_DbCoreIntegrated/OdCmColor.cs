@@ -1,0 +1,11 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public partial class OdCmColor {
+    public OdCmColor() { }
+    public void setRGB(byte arg1, byte arg2, byte arg3) { }
+    public int red() { return default; }
+    public int green() { return default; }
+    public int blue() { return default; }
+    public OdCmColor(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}

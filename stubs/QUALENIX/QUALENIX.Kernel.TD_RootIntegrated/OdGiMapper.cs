@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdGiMapper {
+    public OdGiMapper() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper obj) { return default; }
+    public OdGiMapper(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}
