@@ -509,5 +509,15 @@ namespace clm
 namespace middle_listener
 {
     /// <summary>The client's bridge that calls a managed listener back; the stand-in raises no events.</summary>
-    public struct InternalBridgeListener { }
+    public unsafe struct InternalBridgeListener
+    {
+        public IntPtr networkChanged, actionRequestExecuted, brokenEntitlementDetected, eidUpdateAvailable, eidDeleted;
+
+        public static InternalBridgeListener* create(IntPtr networkChanged, IntPtr actionRequestExecuted, IntPtr brokenEntitlementDetected, IntPtr eidUpdateAvailable, IntPtr eidDeleted)
+        {
+            var b = clm.Heap.New<InternalBridgeListener>();
+            *b = new InternalBridgeListener { networkChanged = networkChanged, actionRequestExecuted = actionRequestExecuted, brokenEntitlementDetected = brokenEntitlementDetected, eidUpdateAvailable = eidUpdateAvailable, eidDeleted = eidDeleted };
+            return b;
+        }
+    }
 }

@@ -112,6 +112,22 @@ namespace clmnext
 
     public unsafe partial class ClmEventListener
     {
+        /// <summary>
+        /// Hands the event methods to the licence client's callback bridge; the handler fields keep the
+        /// delegates alive as long as the listener.
+        /// </summary>
+        public ClmEventListener()
+        {
+            __ownsNativeInstance = true;
+            _networkChangedHandler = NetworkChanged;
+            _actionRequestExecutedHandler = ActionRequestExecuted;
+            _brokenEntitlementHandler = BrokenEntitlementDetected;
+            _eidUpdateHandler = EidUpdateAvailable;
+            _eidDeletedHandler = EidDeleted;
+            __native = middle_listener.InternalBridgeListener.create(handler(_networkChangedHandler), handler(_actionRequestExecutedHandler),
+                handler(_brokenEntitlementHandler), handler(_eidUpdateHandler), handler(_eidDeletedHandler));
+        }
+
         private void __ReleaseNative()
         {
             if (__ownsNativeInstance && __native != null)
