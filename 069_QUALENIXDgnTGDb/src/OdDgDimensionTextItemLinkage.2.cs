@@ -1,5 +1,5 @@
 namespace QUALENIX.Dgn.TG_Db {
-public partial class OdDgDimensionTextItemLinkage : OdDgDimensionLinkage {
+public partial class OdDgDimensionTextItemLinkage {
   public OdDgDimensionTextItemLinkage() : this(TG_Db_GlobalsPINVOKE.new_OdDgDimensionTextItemLinkage(), true) {
     // A native error raised during construction is queued rather than thrown, so it must be
     // rethrown before wiring callbacks to a failed object.

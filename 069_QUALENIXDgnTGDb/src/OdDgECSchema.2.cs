@@ -1,5 +1,5 @@
 namespace QUALENIX.Dgn.TG_Db {
-public partial class OdDgECSchema : OdDgElement {
+public partial class OdDgECSchema {
 
   public virtual bool setReference(uint uIndex, OdDgECSchemaReference newRef) {
     // Every virtual wrapper in this class picks its native entry point the same way. When a

@@ -4,7 +4,7 @@ using QUALENIX.Kernel.TD_RootIntegrated;
 
 namespace QUALENIX.Dgn.TG_Db {
 
-	public partial class OdDgECSchema : OdDgElement {
+	public partial class OdDgECSchema {
 		/// <summary>
 		/// This part of OdDgECSchema holds the callbacks the native side invokes on a managed
 		/// subclass. Each one turns raw pointers into wrappers and forwards them to the overridable

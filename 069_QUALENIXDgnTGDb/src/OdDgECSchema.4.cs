@@ -4,7 +4,7 @@ namespace QUALENIX.Dgn.TG_Db {
   using System.Runtime.InteropServices;
   using QUALENIX.Kernel.TD_RootIntegrated;
 
-  public partial class OdDgECSchema : OdDgElement {
+  public partial class OdDgECSchema {
     /// <summary>
     /// Director entry for the one-argument subHighlight overload. The two input-exception types are
     /// caught before OdError so each reaches throw_native_OdError as its own type.

@@ -2,8 +2,7 @@ using System;
 
 namespace QUALENIX.Dgn.TG_Db
 {
-  public partial class OdDgElement : QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable
-  {
+  public partial class OdDgElement   {
     /// <summary>
     /// The state queries below take nothing but the native pointer and return what native code
     /// reports at the moment of the call.

@@ -1,7 +1,7 @@
 namespace QUALENIX.Dgn.TG_Db {
  using System;
 
-public partial class OdDgElement : QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable {
+public partial class OdDgElement {
   /// <summary>
   /// The byte array goes through a fixed-array marshal helper, and dataSize is passed separately,
   /// so the native side works from dataSize, not from the array length. Keep the two consistent.

@@ -1,7 +1,7 @@
 namespace QUALENIX.Dgn.TG_Db {
   using System;
   
-  public partial class OdDgElement : QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable {
+  public partial class OdDgElement {
     
     /// <summary>
     /// Every protected virtual here follows one pattern. When a managed subclass overrides the

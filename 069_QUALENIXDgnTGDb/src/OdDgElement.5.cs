@@ -10,7 +10,7 @@ using QUALENIX.Kernel.TD_RootIntegrated;
 /// <para>corresponding C++ library: TG_Db</para>
 /// <para>&lt;group TG_Db_Classes&gt;</para>
 /// </summary>
-public partial class OdDgElement : OdGiDrawable {
+public partial class OdDgElement {
   /// <summary>
   /// This checks whether a derived class overrides a method. The lookup needs an exact name and
   /// exact parameter types, and covers public and non-public instance methods.

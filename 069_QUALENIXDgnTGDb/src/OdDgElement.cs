@@ -10,7 +10,7 @@ namespace QUALENIX.Dgn.TG_Db {
    
   <group TG_Classes
 */
-public partial class OdDgElement : QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable {
+public partial class OdDgElement {
   private HandleRef swigCPtr;
   [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
   public OdDgElement(IntPtr cPtr, bool cMemoryOwn) : base(TG_Db_GlobalsPINVOKE.OdDgElement_SWIGUpcast(cPtr), cMemoryOwn) {

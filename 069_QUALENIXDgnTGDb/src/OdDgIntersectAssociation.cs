@@ -92,7 +92,7 @@ public class OdDgIntersectAssociation : OdDgAssocPointRoot {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager gcHandler = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    if (gcHandler.GetCurrentTransaction() == IntPtr.Zero)
+    if (gcHandler.GetCurrentTransaction() == null)
       return;
   }
 

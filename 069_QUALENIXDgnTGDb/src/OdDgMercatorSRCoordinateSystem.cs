@@ -74,13 +74,13 @@ public class OdDgMercatorSRCoordinateSystem : OdDgGeoDataCoordinateSystem {
   public new static OdDgMercatorSRCoordinateSystem cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // The result owns and retains its reference. The native cast gives a null pointer when pObj is
     // not of this type.
-    OdDgMercatorSRCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgMercatorSRCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), memoryOwn: true, retain: true);     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve(); 
+    OdDgMercatorSRCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgMercatorSRCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve(); 
     return ret;
   }
 
   public new static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
     // The class descriptor is shared and never owned by the returned wrapper.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_desc(), memoryOwn: false, retain: true);     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve(); 
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_desc(), false, true);     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve(); 
     return ret;
   }
 
@@ -89,21 +89,21 @@ public class OdDgMercatorSRCoordinateSystem : OdDgGeoDataCoordinateSystem {
     // implementation. Otherwise native dispatch could route the call back into the managed
     // override and recurse. memoryOwn is false because the class descriptor is not owned by the
     // wrapper.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_isASwigExplicitOdDgMercatorSRCoordinateSystem(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_isA(swigCPtr), memoryOwn: false, retain: true);     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve(); 
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_isASwigExplicitOdDgMercatorSRCoordinateSystem(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_isA(swigCPtr), false, true);     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve(); 
     return ret;
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Uses the same Explicit-versus-virtual choice as isA. The returned object is wrapped without
     // taking ownership.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_queryXSwigExplicitOdDgMercatorSRCoordinateSystem(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), memoryOwn: false, retain: true);     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve(); 
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_queryXSwigExplicitOdDgMercatorSRCoordinateSystem(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, true);     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve(); 
     return ret;
   }
 
   public static OdDgMercatorSRCoordinateSystem createObject() {
     // The new native object is owned by the returned wrapper, so disposing that wrapper deletes
     // it.
-    OdDgMercatorSRCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgMercatorSRCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_createObject(), memoryOwn: true, retain: true);     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve(); 
+    OdDgMercatorSRCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgMercatorSRCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgMercatorSRCoordinateSystem_createObject(), true, true);     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve(); 
     return ret;
   }
 
@@ -292,7 +292,7 @@ public class OdDgMercatorSRCoordinateSystem : OdDgGeoDataCoordinateSystem {
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // The incoming class pointer is borrowed from native code, so its wrapper neither owns nor
     // retains it. Only the raw handle of the result goes back.
-    IntPtr ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, memoryOwn: false, retain: false))).Handle; 
+    IntPtr ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle; 
     return ret;
   }
 
@@ -311,7 +311,7 @@ public class OdDgMercatorSRCoordinateSystem : OdDgGeoDataCoordinateSystem {
     // error, and the method returns normally. The more specific OdError types are caught first, so
     // each keeps its own conversion.
     try {
-      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, memoryOwn: false, retain: false)); 
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false)); 
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput eEx) {
       TG_Db_Globals.throw_native_OdError(eEx);
       return;

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// and, through the director hooks below, lets a derived .NET class override the virtual methods
 /// that native code calls.
 /// </summary>
-public class OdDgMollweideCoordinateSystem : OdDgGeoDataCoordinateSystem {
+public partial class OdDgMollweideCoordinateSystem : OdDgGeoDataCoordinateSystem {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

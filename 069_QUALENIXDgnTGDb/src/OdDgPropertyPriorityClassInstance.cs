@@ -238,7 +238,7 @@ public class OdDgPropertyPriorityClassInstance : OdDgECClassInstance {
   private IntPtr SwigDirectorMethodgetECClassReference() {
     // Any exception from the override is rethrown natively first. The managed rethrow after it is
     // needed only so every path of the lambda returns or throws.
-    return (Func<IntPtr>)(new Func<IntPtr>(() => { try { HandleRef res = OdDgECClassReference.getCPtr(getECClassReference()); return res.Handle; } catch (OdEdEmptyInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (Exception e) { TG_Db_Globals.throw_native_exception_string(e.ToString()); throw e; } })).Invoke();
+    return (new Func<IntPtr>(() => { try { HandleRef res = OdDgECClassReference.getCPtr(getECClassReference()); return res.Handle; } catch (OdEdEmptyInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (Exception e) { TG_Db_Globals.throw_native_exception_string(e.ToString()); throw e; } })).Invoke();
   }
 
   private ulong SwigDirectorMethodgetECSchemaId() {
@@ -257,11 +257,11 @@ public class OdDgPropertyPriorityClassInstance : OdDgECClassInstance {
   private IntPtr SwigDirectorMethodgetPropertyInstance__SWIG_0(uint uIndex) {
     // Same rule as the getECClassReference callback: exceptions are turned into native errors
     // before control goes back to native code.
-    return (Func<IntPtr>)(new Func<IntPtr>(() => { try { HandleRef res = OdDgECPropertyInstance.getCPtr(getPropertyInstance(uIndex)); return res.Handle; } catch (OdEdEmptyInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (Exception e) { TG_Db_Globals.throw_native_exception_string(e.ToString()); throw e; } })).Invoke();
+    return (new Func<IntPtr>(() => { try { HandleRef res = OdDgECPropertyInstance.getCPtr(getPropertyInstance(uIndex)); return res.Handle; } catch (OdEdEmptyInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (Exception e) { TG_Db_Globals.throw_native_exception_string(e.ToString()); throw e; } })).Invoke();
   }
 
   private IntPtr SwigDirectorMethodgetPropertyInstance__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string strPropertyName) {
-    return (Func<IntPtr>)(new Func<IntPtr>(() => { try { HandleRef res = OdDgECPropertyInstance.getCPtr(getPropertyInstance(strPropertyName)); return res.Handle; } catch (OdEdEmptyInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (Exception e) { TG_Db_Globals.throw_native_exception_string(e.ToString()); throw e; } })).Invoke();
+    return (new Func<IntPtr>(() => { try { HandleRef res = OdDgECPropertyInstance.getCPtr(getPropertyInstance(strPropertyName)); return res.Handle; } catch (OdEdEmptyInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { TG_Db_Globals.throw_native_OdError(e); throw e; } catch (Exception e) { TG_Db_Globals.throw_native_exception_string(e.ToString()); throw e; } })).Invoke();
   }
 
   private bool SwigDirectorMethodsetPropertyInstance__SWIG_0(IntPtr pPropertyInstance) {

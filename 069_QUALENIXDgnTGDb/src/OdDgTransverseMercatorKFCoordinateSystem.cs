@@ -4,7 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 using QUALENIX.Kernel.TD_RootIntegrated;
 
-public class OdDgTransverseMercatorKFCoordinateSystem : OdDgGeoDataCoordinateSystem {
+public partial class OdDgTransverseMercatorKFCoordinateSystem : OdDgGeoDataCoordinateSystem {
   private HandleRef swigCPtr;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -56,7 +56,7 @@ public class OdDgItemTypePropertyUnits : IDisposable {
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
   }
     {
-      QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction.OdSmartPointer @own = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var @own = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     }
   }
 

@@ -376,7 +376,7 @@ namespace QUALENIX.Dgn.TG_Db
     {
       try
       {
-        setLinkageHeader(new OdDgAttributeLinkageHeader(hdr, owner: false));
+        setLinkageHeader(new OdDgAttributeLinkageHeader(hdr, false));
       }
       catch (OdEdEmptyInput ex2)
       {

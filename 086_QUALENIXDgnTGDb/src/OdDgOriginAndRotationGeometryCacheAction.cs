@@ -201,7 +201,7 @@ namespace QUALENIX.Dgn.TG_Db {
             // for as long as native code may call them.
             SwigDirectorConnect();
             QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);            QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-            IntPtr curTr = memManager.GetCurrentTransaction();
+            var curTr = memManager.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -4,7 +4,7 @@ namespace QUALENIX.Dgn.TG_Db {
 /// swigCPtr. When a managed subclass overrides one of the virtual members, the override is wired
 /// back so that native callers reach it.
 /// </summary>
-public class OdDgPolyconicModCoordinateSystem : OdDgGeoDataCoordinateSystem {
+public partial class OdDgPolyconicModCoordinateSystem : OdDgGeoDataCoordinateSystem {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   /// <summary>
   /// The delegates are kept in instance fields rather than locals because native code keeps

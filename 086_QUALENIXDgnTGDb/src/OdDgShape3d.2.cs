@@ -2,7 +2,7 @@ namespace QUALENIX.Dgn.TG_Db{
   using System;
   using System.Runtime.InteropServices;
 
-  public partial class OdDgShape3d : OdDgMultiVertex3d {
+  public partial class OdDgShape3d {
     /// <summary>
     /// Each delegate fixes the exact parameter and return layout that native code uses when it
     /// calls a managed override, so changing a type or the parameter order here breaks the call at

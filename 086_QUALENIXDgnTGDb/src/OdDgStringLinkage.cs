@@ -148,7 +148,7 @@ namespace QUALENIX.Dgn.TG_Db {
     // Hands this instance to DelegateHolder so the connected delegates stay reachable through it.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr pTransaction = memoryManager.GetCurrentTransaction();
+    var pTransaction = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

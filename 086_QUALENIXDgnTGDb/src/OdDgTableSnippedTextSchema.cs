@@ -1,5 +1,5 @@
 namespace QUALENIX.Dgn.TG_Db {
-public partial class OdDgTableSnippedTextSchema : OdDgPrototypeBasedElementSchema {
+public partial class OdDgTableSnippedTextSchema {
   /// <summary>
   /// Holds the pointer to this exact type; the base class is given the upcast pointer, so the two
   /// can differ.

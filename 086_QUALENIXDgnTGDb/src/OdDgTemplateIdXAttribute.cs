@@ -133,7 +133,7 @@ public class OdDgTemplateIdXAttribute : OdDgXAttribute {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgTemplateIdXAttribute>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    string trId = mgr.GetCurrentTransaction();
+    var trId = mgr.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -171,7 +171,7 @@ public class OdDgTerrainOptionsTriangleVertices : OdDgTerrainOptions {
     // delegates reachable while native code may call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    System.IntPtr currentAllocator = mgr.GetCurrentTransaction();
+    var currentAllocator = mgr.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -92,7 +92,7 @@ public class OdExDgnHostAppServices : OdDgHostAppServices {
     nint cPtr = SwigDerivedClassHasMethod("newProgressMeter", swigMethodTypes6) ? TG_Db_GlobalsPINVOKE.OdExDgnHostAppServices_newProgressMeterSwigExplicitOdExDgnHostAppServices(swigCPtr) : TG_Db_GlobalsPINVOKE.OdExDgnHostAppServices_newProgressMeter(swigCPtr);
     // The wrapper is built before the pending-exception check. If native code raised an error, the
     // partly returned pointer is wrapped but the exception still reaches the caller.
-    QUALENIX.Kernel.TD_RootIntegrated.OdDbHostAppProgressMeter ret = (cPtr == nint.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbHostAppProgressMeter(cPtr, false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdDbHostAppProgressMeter ret = (cPtr == IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbHostAppProgressMeter(cPtr, false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -567,7 +567,7 @@ public class OdExDgnHostAppServices : OdDgHostAppServices {
     try {
       // A zero pointer is passed to the override as null. Otherwise the wrapper does not own the
       // pointer, so it must not be used after the call.
-      this.releaseProgressMeter(pProgressMeter == nint.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbHostAppProgressMeter(pProgressMeter, false));
+      this.releaseProgressMeter(pProgressMeter == IntPtr.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdDbHostAppProgressMeter(pProgressMeter, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TG_Db_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -720,7 +720,7 @@ public class OdExDgnHostAppServices : OdDgHostAppServices {
     try {
       // A zero audit pointer becomes null. Otherwise the wrapper does not own the native object
       // and is valid only during the call.
-      this.auditPrintReport(pAuditInfo == nint.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdAuditInfo(pAuditInfo, false), strLine, printDest);
+      this.auditPrintReport(pAuditInfo == IntPtr.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdAuditInfo(pAuditInfo, false), strLine, printDest);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TG_Db_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

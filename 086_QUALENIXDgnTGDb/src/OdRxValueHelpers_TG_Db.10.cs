@@ -1,6 +1,6 @@
 namespace QUALENIX.Dgn.TG_Db {
 
-public partial class OdRxValueHelpers_TG_Db : global::System.IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
 	/// <summary>
 	/// Reports the native type name registered for this enum, so managed code can match generic
 	/// values to their native type.

@@ -1,7 +1,7 @@
 using System;
 
 namespace QUALENIX.Dgn.TG_Db {
-public partial class OdRxValueHelpers_TG_Db : global::System.IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
   /// <summary>
   /// Reads one generic property value as this enum. The value passed in is only read through its
   /// native pointer, and its lifetime stays with the caller.

@@ -2,7 +2,7 @@ namespace QUALENIX.Dgn.TG_Db {
 
 using System;
 
-public partial class OdRxValueHelpers_TG_Db : IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
   
   
   

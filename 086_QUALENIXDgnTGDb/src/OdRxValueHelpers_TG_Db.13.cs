@@ -1,7 +1,7 @@
 using System;
 
 namespace QUALENIX.Dgn.TG_Db {
-public partial class OdRxValueHelpers_TG_Db : global::System.IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
   /// <summary>
   /// Each helper here wraps one native entry point and then checks the pending-exception slot
   /// before returning. That check must stay after the native call, because a native failure is only

@@ -1,7 +1,7 @@
 namespace QUALENIX.Dgn.TG_Db {
 
 using System;
-public partial class OdRxValueHelpers_TG_Db : IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
   /// <summary>
   /// Reads a creation-mode member from a generic runtime value; this is the reverse of a create
   /// helper and should agree with the matching native type name.

@@ -1,7 +1,7 @@
 namespace QUALENIX.Dgn.TG_Db {
 using System;
 
-public partial class OdRxValueHelpers_TG_Db : global::System.IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
 
   /// <summary>
   /// Wraps a dimension text info in a generic value. The native side allocates the result, and a

@@ -1,6 +1,6 @@
 namespace QUALENIX.Dgn.TG_Db {
 
-public partial class OdRxValueHelpers_TG_Db : global::System.IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
   /// <summary>
   /// Wraps a terrain feature in a new OdRxValue. A native null result comes back as null, not as an
   /// empty wrapper. The wrapper is built with ownership false, so disposing it on the managed side

@@ -1,5 +1,5 @@
 namespace QUALENIX.Dgn.TG_Db {
-  public partial class OdRxValueHelpers_TG_Db : global::System.IDisposable {
+  public partial class OdRxValueHelpers_TG_Db {
     /// <summary>
     /// Each wrapped type has three private helpers: create wraps a typed value into an OdRxValue,
     /// cast turns an OdRxValue back into the typed value, and getNativeTypeName reports the type's

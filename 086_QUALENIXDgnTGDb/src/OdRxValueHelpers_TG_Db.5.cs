@@ -1,7 +1,6 @@
 namespace QUALENIX.Dgn.TG_Db
 {
-    public partial class OdRxValueHelpers_TG_Db : System.IDisposable
-    {
+    public partial class OdRxValueHelpers_TG_Db     {
       /// <summary>
       /// Each enum value crosses the native boundary as an int, and the cast back to the enum is
       /// unchecked. A native value with no named member still comes back as that raw number and is

@@ -5,7 +5,7 @@ using System;
 /// Wraps a set of functions that is used when managing values in OdRxValue instances using the 
 /// C# PInvoke and Marshalling services.
   /// </summary>
-public partial class OdRxValueHelpers_TG_Db : IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
   private static global::QUALENIX.Dgn.TG_Db.OdDgGraphicsElement_Class rxvalue_cast_TG_Db_OdDgGraphicsElement__Class(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue from) {
     // Enum values cross the boundary as plain int. The cast to OdDgGraphicsElement_Class does not
     // check the value against defined members, so an unexpected native value comes back as an

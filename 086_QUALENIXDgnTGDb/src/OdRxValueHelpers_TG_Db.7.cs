@@ -1,7 +1,7 @@
 using System;
 
 namespace QUALENIX.Dgn.TG_Db {
-public partial class OdRxValueHelpers_TG_Db : global::System.IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
   /// <summary>
   /// The returned wrapper is built with ownership true, so this object frees the native structure
   /// when disposed or finalized. Callers should dispose it rather than keep the native pointer

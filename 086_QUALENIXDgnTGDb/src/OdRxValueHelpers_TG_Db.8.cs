@@ -2,7 +2,7 @@ namespace QUALENIX.Dgn.TG_Db
 {
 using System;
 
-public partial class OdRxValueHelpers_TG_Db : IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
   /// <summary>
   /// Turns the enum into a generic runtime value. The enum travels to the native side as its
   /// underlying int, so the managed and native member values must stay in step.

@@ -1,7 +1,7 @@
 namespace QUALENIX.Dgn.TG_Db {
     using System;
     
-    public partial class OdRxValueHelpers_TG_Db : IDisposable {
+    public partial class OdRxValueHelpers_TG_Db {
         
         /// <summary>
         /// This returns the name the native type system uses for the PDF region type enumeration.

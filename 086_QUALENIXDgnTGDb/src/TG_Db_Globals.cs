@@ -4,52 +4,7 @@ namespace QUALENIX.Dgn.TG_Db {
     using System;
     using System.Runtime.InteropServices;
     
-    
-    /// <summary>
-    /// Opaque handle for a native type that has no managed wrapper. It only carries the pointer
-    /// between calls.
-    /// </summary>
-    public class SWIGTYPE_p_OdDgFilerController {
-        private global::System.Runtime.InteropServices.HandleRef swigCPtr;
-        
-        internal SWIGTYPE_p_OdDgFilerController(global::System.IntPtr cPtr, bool futureUse) {
-            // The HandleRef keeps this wrapper reachable while its pointer is in use by a native
-            // call.
-            swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
-        }
-
-        protected SWIGTYPE_p_OdDgFilerController() {
-            // The protected constructor gives a wrapper holding a zero pointer.
-            swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
-        }
-
-        internal static global::System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_OdDgFilerController obj) {
-            // A null wrapper is passed to native code as a zero pointer.
-            return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
-        }
-    }
-    
-    /// <summary>
-    /// Opaque handle for a native callback type, handled the same way as the controller handle
-    /// above.
-    /// </summary>
-    public class SWIGTYPE_p_OdMaterialCallback {
-        private global::System.Runtime.InteropServices.HandleRef swigCPtr;
-        
-        internal SWIGTYPE_p_OdMaterialCallback(global::System.IntPtr cPtr, bool futureUse) {
-            swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
-        }
-
-        protected SWIGTYPE_p_OdMaterialCallback() {
-            swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
-        }
-
-        internal static global::System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_OdMaterialCallback obj) {
-            return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
-        }
-    }
-    
-    public class TG_Db_Globals {
+    public partial class TG_Db_Globals {
 
         /// <summary>
         /// These values are read from the native library once, during type initialization, so they

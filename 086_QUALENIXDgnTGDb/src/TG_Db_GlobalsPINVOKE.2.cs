@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// then checks SWIGPendingException, because a native failure arrives as a parked exception rather
 /// than as a return value.
 /// </summary>
-class TG_Db_GlobalsPINVOKE {
+partial class TG_Db_GlobalsPINVOKE {
 
   /// <summary>
   /// Registers a managed callback with the native library so that native code can report an error

@@ -2,72 +2,7 @@ namespace QUALENIX.Dgn.TG_Db {
 using System;
 using System.Runtime.InteropServices;
 
-class TG_Db_GlobalsPINVOKE {
-
-  [Serializable]
-  public class SWIGPendingException {
-    /// <summary>
-    /// Each thread holds its own pending exception, so an error raised during one thread's native
-    /// call cannot surface on another thread.
-    /// </summary>
-    [ThreadStatic]
-    private static global::System.Exception pendingException = null;
-    /// <summary>
-    /// This counter is shared by all threads. It lets Pending skip the thread-static read in the
-    /// common case where nothing is pending anywhere.
-    /// </summary>
-    private static int numExceptionsPending = 0;
-
-    /// <summary>
-    /// Pending is true only when the shared count is above zero and this thread has an exception
-    /// stored. A count left by other threads alone never reports true here.
-    /// </summary>
-    public static bool Pending {
-      get {
-		    bool pending = false;
-        if (numExceptionsPending > 0)
-          if (pendingException != null)
-            pending = true;
-        return pending;
-      } 
-    }
-	
-	/// <summary>
-	/// At most one exception can be pending per thread. A second Set before Retrieve throws at
-	/// once, with the earlier exception in the message and the new one as the inner exception.
-	/// </summary>
-	public static void Set(global::System.Exception e) {
-      if (pendingException != null)
-        throw new global::System.ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
-      pendingException = e;
-      // The lock covers only the counter, because the stored exception is thread-local and needs
-      // no lock.
-      lock(typeof(TG_Db_GlobalsPINVOKE)) {
-        numExceptionsPending++;
-      }
-    }
-	
-	/// <summary>
-	/// Retrieve clears the slot and decrements the count, so a second call returns null. When
-	/// nothing is pending it returns null and leaves the count unchanged.
-	/// </summary>
-	public static global::System.Exception Retrieve() {
-		global::System.Exception e = null;
-      if (numExceptionsPending > 0) {
-        if (pendingException != null) {
-			e = pendingException;
-          pendingException = null;
-          lock(typeof(TG_Db_GlobalsPINVOKE)) {
-            numExceptionsPending--;
-          }
-        }
-      }
-      return e;
-    }
-  }
-
-  static TG_Db_GlobalsPINVOKE() {
-  }
+partial class TG_Db_GlobalsPINVOKE {
 
 
 	[DllImport("TG_Db_Mgd", EntryPoint="CSharp_OdDgTerrainOptionsSourceBoundary_createObject")]

@@ -5,7 +5,7 @@ using System;
 using QUALENIX.Kernel.TD_RootIntegrated;
 using QUALENIX.Kernel.BrepBuilderFiller;
 
-public partial class OdRxValueHelpers_TG_Db : global::System.IDisposable {
+public partial class OdRxValueHelpers_TG_Db {
   /// <summary>
   /// Reads an enumeration value back out of a generic OdRxValue; the native side decides how a
   /// value of another type is treated, and any error it raises comes back as a managed exception.

@@ -12,6 +12,5 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public global::System.IntPtr sysData() { return default; }
     protected void deleteModule() { }
     protected string moduleName() { return default; }
-    protected object std_map_OdDbStub__p_double { get; set; }
   }
 }
