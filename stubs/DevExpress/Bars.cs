@@ -22,11 +22,10 @@ namespace DevExpress.XtraBars
     public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
     public enum BarAutoPopupMode { Default, All, OnlyMenu, None }
     public enum BarMenuMerge { Add, MergeItems, Remove, Replace }
-    public enum TransparentEditorsMode { Default, True, False }
     public enum BarStaticItemSize { None, Content, Spring }
 
     public class BarItemImageOptions : ImageOptionsBase { }
-    public class BarOptions { public bool MultiLine { get; set; } public bool UseWholeRow { get; set; } public bool DrawDragBorder { get; set; } = true; public bool AllowQuickCustomization { get; set; } = true; public bool DrawSizeGrip { get; set; } public bool AllowRename { get; set; } public bool DisableClose { get; set; } public bool DisableCustomization { get; set; } public bool DrawBorder { get; set; } = true; public bool Hidden { get; set; } public bool AutoPopupMode2 { get; set; } public bool RotateWhenVertical { get; set; } = true; public bool AllowCollapse { get; set; } }
+    public class BarOptions { public bool MultiLine { get; set; } public bool UseWholeRow { get; set; } public bool DrawDragBorder { get; set; } = true; public bool AllowQuickCustomization { get; set; } = true; public bool DrawSizeGrip { get; set; } public bool AllowRename { get; set; } public bool DisableClose { get; set; } public bool DisableCustomization { get; set; } public bool DrawBorder { get; set; } = true; public bool Hidden { get; set; } public bool AutoPopupMode2 { get; set; } public bool RotateWhenVertical { get; set; } = true; public bool AllowCollapse { get; set; } public BarAutoPopupMode AutoPopupMode { get; set; } public int MinHeight { get; set; } }
 
     /// <summary>A bar command; each place that shows it (bar, menu, ribbon group) gets a ToolStripItem kept in step with it.</summary>
     public class BarItem : Component
@@ -56,6 +55,8 @@ namespace DevExpress.XtraBars
         public string AccessibleName { get; set; }
         public AppearanceObject ItemAppearance { get; } = new AppearanceObject();
         public BarItemLinkCollection Links { get; } = new BarItemLinkCollection();
+        public BarMenuMerge MergeType { get; set; }
+        public int MergeOrder { get; set; }
         public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemDoubleClick;
         public event ItemClickEventHandler ItemPress;
@@ -164,6 +165,9 @@ namespace DevExpress.XtraBars
         public RepositoryItem Edit { get; set; }
         public int EditWidth { get; set; } = 100;
         public int EditHeight { get; set; }
+        public bool CanOpenEdit { get; set; } = true;
+        public DefaultBoolean UseEditorPadding2 { get; set; }
+        public bool UseEditorPadding { get; set; } = true;
         public object EditValue { get { return editValue; } set { if (Equals(editValue, value)) return; editValue = value; Sync(); EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public AppearanceObject CaptionAlignment2 { get; } = new AppearanceObject();
         public HorzAlignment CaptionAlignment { get; set; }
@@ -193,7 +197,6 @@ namespace DevExpress.XtraBars
         public BarSubItem(BarManager manager, string caption) : base(manager, caption) { }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
-        public BarMenuMerge MergeType { get; set; }
         public event EventHandler Popup;
         public event EventHandler CloseUp;
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
@@ -229,6 +232,8 @@ namespace DevExpress.XtraBars
         public BarItemPaintStyle PaintStyle { get; set; }
         public BarManager Manager => Item.Manager;
         public object Data { get; set; }
+        public int ItemId => Item.Id;
+        public BarItemImageOptions ImageOptions => Item.ImageOptions;
         public Rectangle Bounds => Rectangle.Empty;
         public Rectangle ScreenBounds => Rectangle.Empty;
         public BarItemLinkCollection VisibleLinks => (Item as BarSubItem)?.ItemLinks ?? new BarItemLinkCollection();
@@ -256,7 +261,7 @@ namespace DevExpress.XtraBars
         public LinkPersistInfo(BarItem item) { Item = item; }
         public LinkPersistInfo(BarItem item, bool beginGroup) : this(item) { BeginGroup = beginGroup; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup, int width) : this(item, beginGroup) { Width = width; }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool b, bool b2, int width, Image glyph, BarItemPaintStyle style) : this(item, beginGroup) { Width = width; }
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool b, bool b2, int width, Image glyph = null, BarItemPaintStyle style = BarItemPaintStyle.Standard) : this(item, beginGroup) { Width = width; }
         public BarItem Item { get; }
         public bool BeginGroup { get; }
         public int Width { get; }
@@ -330,6 +335,7 @@ namespace DevExpress.XtraBars
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public BarItem this[string name] => this.FirstOrDefault(i => i.Name == name);
         public BarItem FindById(int id) => this.FirstOrDefault(i => i.Id == id);
+        public BarButtonItem CreateButton(string caption) { var b = new BarButtonItem { Caption = caption }; Add(b); return b; }
     }
     /// <summary>Where the bars of a side are placed on the form.</summary>
     public class BarDockControl : Panel
@@ -366,7 +372,7 @@ namespace DevExpress.XtraBars
         public bool AutoSaveInRegistry { get; set; }
         public string RegistryPath { get; set; }
         public PopupShowMode PopupShowMode { get; set; }
-        public TransparentEditorsMode TransparentEditorsMode { get; set; }
+        public DefaultBoolean TransparentEditorsMode { get; set; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public AppearanceObject Appearance2 { get; } = new AppearanceObject();
         public event ItemClickEventHandler ItemClick;
@@ -464,7 +470,6 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonPageGroupItemsLayout { Default, OneRow, TwoRows, ThreeRows }
     public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, Office2019, OfficeUniversal, TabletOffice, MacOffice }
     public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
-    public enum RibbonItemsVertAlign { Default, Top, Center, Bottom }
 
     public class RibbonPageGroup
     {
@@ -524,7 +529,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public bool Minimized { get; set; }
         public bool AutoSizeItems { get; set; }
-        public RibbonItemsVertAlign ItemsVertAlign { get; set; }
+        public VertAlignment ItemsVertAlign { get; set; }
         public RibbonControlStyle RibbonStyle { get; set; }
         public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowExpandCollapseButton { get; set; }
@@ -587,7 +592,8 @@ namespace DevExpress.XtraBars.Helpers
     public static class SkinHelper { public static void InitSkinGallery(object gallery) { } public static void InitSkinGallery(object gallery, bool useDefault) { } public static void InitSkinPopupMenu(object menu) { } }
 }
 namespace DevExpress.XtraBars.Localization { public class BarLocalizer { public static BarLocalizer Active { get; set; } = new BarLocalizer(); } }
-namespace DevExpress.XtraBars.ViewInfo.Paint { }
+namespace DevExpress.XtraBars.ViewInfo { public class BarLinkViewInfo { } }
+namespace DevExpress.XtraBars.ViewInfo.Paint { public class BarPainter { } }
 
 namespace DevExpress.XtraBars
 {
@@ -680,10 +686,10 @@ namespace DevExpress.XtraBars.Docking
         public event VisibilityChangedEventHandler VisibilityChanged;
         public event DockPanelCancelEventHandler ClosingPanel;
         public event DockPanelEventHandler ClosedPanel;
-        public event DockPanelEventHandler StartDocking;
+        public event DockPanelCancelEventHandler StartDocking;
         public event EventHandler EndDocking;
         public event SizingEventHandler Sizing;
-        public event LayoutUpgradeEventHandler LayoutUpgrade;
+        public event DevExpress.Utils.LayoutUpgradeEventHandler LayoutUpgrade;
         public event EventHandler ActivePanelChanged;
         internal void RaiseVisibilityChanged(VisibilityChangedEventArgs e) { VisibilityChanged?.Invoke(this, e); }
         internal void RaiseClosing(DockPanelCancelEventArgs e) { ClosingPanel?.Invoke(this, e); }
@@ -722,8 +728,6 @@ namespace DevExpress.XtraBars.Docking
     public delegate void VisibilityChangedEventHandler(object sender, VisibilityChangedEventArgs e);
     public class SizingEventArgs : CancelEventArgs { public SizingEventArgs(DockPanel panel, Size newSize) { Panel = panel; NewSize = newSize; } public DockPanel Panel { get; } public Size NewSize { get; } }
     public delegate void SizingEventHandler(object sender, SizingEventArgs e);
-    public class LayoutUpgradeEventArgs : EventArgs { public string PreviousVersion { get; set; } }
-    public delegate void LayoutUpgradeEventHandler(object sender, LayoutUpgradeEventArgs e);
 }
 namespace DevExpress.XtraBars.Docking.Helpers { public enum ResizeDirection { None, Horizontal, Vertical, All } }
 

@@ -13,7 +13,10 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, BeforeText, AfterText }
+    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
+    public enum TileItemImageScaleMode { Default, NoScale, Stretch, ZoomInside, ZoomOutside, StretchHorizontal, StretchVertical, Squeeze }
+    public enum NavigatorButtonsTextLocation { None, Center, End, Begin }
     public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
     public enum FolderBrowserDialogStyle { Default, Compact, Wide }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
@@ -38,8 +41,9 @@ namespace DevExpress.XtraEditors
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
     }
     public enum FormBorderEffect { Default, None, Shadow, Glow }
-    public class XtraUserControl : UserControl
+    public class XtraUserControl : UserControl, ISupportLookAndFeel
     {
+        public bool IgnoreChildren => false;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
@@ -101,6 +105,7 @@ namespace DevExpress.XtraEditors
     public class XtraInputBoxArgs
     {
         public XtraInputBoxArgs() { }
+        public XtraInputBoxArgs(IWin32Window owner, string prompt, string caption, object defaultResponse, DialogResult[] buttons, string[] buttonTexts, int defaultButtonIndex, DefaultBoolean showIcon, int timeout) : this(owner, prompt, caption, defaultResponse) { }
         public XtraInputBoxArgs(IWin32Window owner, string prompt, string caption, object defaultResponse) { Owner = owner; Prompt = prompt; Caption = caption; DefaultResponse = defaultResponse; }
         public IWin32Window Owner { get; set; }
         public string Prompt { get; set; }
@@ -111,7 +116,6 @@ namespace DevExpress.XtraEditors
     }
 
     // File dialogs: the Windows Forms dialogs behind the same properties.
-    public enum DialogViewMode { Default, List, Details, Tiles, Icons, LargeIcons, ExtraLargeIcons, Content }
     public abstract class XtraFileDialogBase : Component
     {
         protected abstract FileDialog Dialog { get; }
@@ -127,7 +131,7 @@ namespace DevExpress.XtraEditors
         public bool AddExtension { get { return Dialog.AddExtension; } set { Dialog.AddExtension = value; } }
         public bool RestoreDirectory { get { return Dialog.RestoreDirectory; } set { Dialog.RestoreDirectory = value; } }
         public bool DereferenceLinks { get { return Dialog.DereferenceLinks; } set { Dialog.DereferenceLinks = value; } }
-        public DialogViewMode DefaultViewMode { get; set; }
+        public DevExpress.Dialogs.Core.View.ViewMode DefaultViewMode { get; set; }
         public bool AutoUpdateFilterDescription { get; set; }
         public DialogResult ShowDialog() => Dialog.ShowDialog();
         public DialogResult ShowDialog(IWin32Window owner) => Dialog.ShowDialog(owner);
@@ -149,7 +153,7 @@ namespace DevExpress.XtraEditors
         protected override FileDialog Dialog => d;
         public bool OverwritePrompt { get { return d.OverwritePrompt; } set { d.OverwritePrompt = value; } }
         public bool CreatePrompt { get { return d.CreatePrompt; } set { d.CreatePrompt = value; } }
-        public bool CheckWritePermission { get; set; }
+        public DefaultBoolean CheckWritePermission { get; set; }
     }
     public class XtraFolderBrowserDialog : Component
     {
@@ -166,7 +170,8 @@ namespace DevExpress.XtraEditors
         public DialogResult ShowDialog(IWin32Window owner) => d.ShowDialog(owner);
     }
 
-    public class StyleController : Component
+    public interface IStyleController { }
+    public class StyleController : Component, IStyleController
     {
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
@@ -192,7 +197,7 @@ namespace DevExpress.XtraEditors
         public ToolTipIconType ToolTipIconType { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public ToolTipController ToolTipController { get; set; }
-        public StyleController StyleController { get; set; }
+        public IStyleController StyleController { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public PaintStyles PaintStyle { get; set; }
         public Color ButtonBackColor { get; set; }
@@ -237,7 +242,7 @@ namespace DevExpress.XtraEditors
         public ImageAlignToText ImageAlignToText { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
-        public StyleController StyleController { get; set; }
+        public IStyleController StyleController { get; set; }
         public bool ShowLineShadow { get; set; }
         public LabelLineOrientation LineOrientation { get; set; }
         public event HyperlinkClickEventHandler HyperlinkClick;
@@ -267,7 +272,7 @@ namespace DevExpress.XtraEditors
         public Locations CaptionLocation { get; set; }
         public ImageOptionsBase CaptionImageOptions { get; } = new ImageOptionsBase();
         public ButtonsPanelControl.GroupBoxButtonCollection CustomHeaderButtons { get; } = new ButtonsPanelControl.GroupBoxButtonCollection();
-        public BorderStyles GroupStyle { get; set; }
+        public GroupStyle GroupStyle { get; set; }
         public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
         public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
         /// <summary>Header buttons are shown as small buttons in the caption row.</summary>
@@ -284,7 +289,6 @@ namespace DevExpress.XtraEditors
             }
         }
     }
-    public enum Locations { Default, Top, Bottom, Left, Right }
 
     public class SplitGroupPanel : Panel
     {
@@ -327,7 +331,7 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
         public string ErrorText { get; set; }
         public TextBox MaskBox => this;
-        public StyleController StyleController { get; set; }
+        public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -486,7 +490,7 @@ namespace DevExpress.XtraEditors
         public string ErrorText { get; set; }
         public bool IsModified { get; set; }
         public string ToolTip { get; set; }
-        public StyleController StyleController { get; set; }
+        public IStyleController StyleController { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public event EventHandler EditValueChanged;
@@ -529,12 +533,13 @@ namespace DevExpress.XtraEditors
         public RepositoryItemCheckEdit Properties => properties;
         public object EditValue { get { return CheckState == CheckState.Indeterminate ? null : (object)Checked; } set { if (value == null || value is DBNull) CheckState = properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked; else Checked = Convert.ToBoolean(value); } }
         public string ToolTip { get; set; }
-        public StyleController StyleController { get; set; }
+        public IStyleController StyleController { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public bool IsModified { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
+        public void Toggle() { Checked = !Checked; }
         protected override void OnCheckStateChanged(EventArgs e) { base.OnCheckStateChanged(e); IsModified = true; EditValueChanged?.Invoke(this, e); properties.RaiseCheckedChanged(this, e); properties.RaiseEditValueChanged(this, e); }
     }
     public class ToggleSwitch : CheckBox, BaseEditLike
@@ -593,7 +598,7 @@ namespace DevExpress.XtraEditors
         public bool HotTrackItems { get; set; }
         public new event MeasureItemEventHandler MeasureItem { add { base.MeasureItem += value; DrawMode = DrawMode.OwnerDrawVariable; } remove { base.MeasureItem -= value; } }
         public BorderStyles BorderStyle { get; set; }
-        public StyleController StyleController { get; set; }
+        public IStyleController StyleController { get; set; }
         public int ItemAutoHeight { get; set; }
     }
     public delegate void ListBoxDrawItemEventHandler(object sender, ListBoxDrawItemEventArgs e);
@@ -636,13 +641,14 @@ namespace DevExpress.XtraEditors
             BeginInvoke(new Action(() => ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(ice.Index, ice.NewValue))));
         }
     }
-    public class CheckedListBoxViewInfo
+    public partial class CheckedListBoxViewInfo
     {
         readonly CheckedListBoxControl owner;
         public CheckedListBoxViewInfo(CheckedListBoxControl owner) { this.owner = owner; }
-        public CheckedListBoxItemInfo GetItemInfoByPoint(Point p) { var i = owner.IndexFromPoint(p); return i < 0 ? null : new CheckedListBoxItemInfo { Index = i, Item = owner.Items[i], Bounds = owner.GetItemRectangle(i) }; }
+        public CheckedListBoxItemInfo GetItemInfoByPoint(Point p) { var i = owner.IndexFromPoint(p); return i < 0 ? null : new CheckedItemInfo { Index = i, Item = owner.Items[i], Bounds = owner.GetItemRectangle(i) }; }
     }
     public class CheckedListBoxItemInfo { public int Index; public object Item; public Rectangle Bounds; }
+    public partial class CheckedListBoxViewInfo { public class CheckedItemInfo : CheckedListBoxItemInfo { public Utils.Drawing.ObjectInfoArgs CheckArgs => new Utils.Drawing.ObjectInfoArgs { Bounds = new Rectangle(Bounds.X, Bounds.Y, Bounds.Height, Bounds.Height) }; } }
     public class CheckedListBoxControlItems : IEnumerable<object>
     {
         readonly CheckedListBox owner;
@@ -719,17 +725,21 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public class DXValidationProvider : Component { }
 }
 
+namespace DevExpress.XtraEditors.ButtonPanel { public interface IBaseButton : XtraBars.Docking2010.IButton { } }
+
 namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class ButtonImageOptions : ImageOptionsBase { }
-    public class GroupBoxButton : XtraBars.Docking2010.BaseButton
+    public class GroupBoxButton : XtraBars.Docking2010.BaseButton, ButtonPanel.IBaseButton
     {
         public GroupBoxButton() { }
         public GroupBoxButton(string caption, Image image, int imageIndex, XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, SuperToolTip superTip, bool useCaption, bool isChecked, bool visible, object tag, object image2, int index, bool b2, bool b3)
         { Caption = caption; Properties.Caption = caption; Tag = tag; Visible = visible; }
         public GroupBoxButton(string caption, Image image, int imageIndex, XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, SuperToolTip superTip, bool useCaption, bool isChecked, bool visible, object tag, int index, bool b2, bool b3)
         { Caption = caption; Properties.Caption = caption; Tag = tag; Visible = visible; }
-        public ButtonImageOptions ImageOptions { get; } = new ButtonImageOptions();
+        public GroupBoxButton(string caption, bool useCaption, ButtonImageOptions imageOptions, XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, SuperToolTip superTip, bool visible, bool isChecked, bool b2, object tag, int index)
+        { Caption = caption; ImageOptions = imageOptions ?? new ButtonImageOptions(); ToolTip = toolTip; Enabled = enabled; Visible = visible; Checked = isChecked; Tag = tag; }
+        public ButtonImageOptions ImageOptions { get; private set; } = new ButtonImageOptions();
     }
     public class GroupBoxButtonCollection : List<XtraBars.Docking2010.BaseButton>
     {

@@ -22,12 +22,12 @@ namespace DevExpress.XtraGrid
     public class GridSummaryItem { public GridSummaryItem() { } public GridSummaryItem(SummaryItemType type, string field, string format) { SummaryType = type; FieldName = field; DisplayFormat = format; } public SummaryItemType SummaryType { get; set; } public string FieldName { get; set; } public string DisplayFormat { get; set; } public object Tag { get; set; } }
     public class GridColumnSummaryItem : GridSummaryItem { public GridColumnSummaryItem() { } public GridColumnSummaryItem(SummaryItemType type, string field, string format) : base(type, field, format) { } }
     public class GridLevelTree { }
-    public class ControlNavigator : Control { public object Buttons { get; } = new object(); public NavigatorButtonsTextLocation TextLocation { get; set; } }
-    public enum NavigatorButtonsTextLocation { None, Center, End, Begin }
+    public class ControlNavigator : Control { public object Buttons { get; } = new object(); public DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; } public string ToolTip { get; set; } public string ToolTipTitle { get; set; } public ToolTipIconType ToolTipIconType { get; set; } public DefaultBoolean AllowHtmlTextInToolTip { get; set; } }
 
     /// <summary>The grid: its MainView shows DataSource in a DataGridView.</summary>
-    public class GridControl : UserControl
+    public class GridControl : UserControl, LookAndFeel.ISupportLookAndFeel
     {
+        public bool IgnoreChildren => false;
         public const int InvalidRowHandle = int.MinValue, NewItemRowHandle = int.MinValue + 1, AutoFilterRowHandle = int.MinValue + 2;
         internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, VirtualMode = true, RowHeadersWidth = 24, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = false };
         BaseView mainView;
@@ -83,7 +83,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; }
         public bool AllowMove { get; set; } = true;
         public bool AllowShowHide { get; set; } = true;
         public bool AllowSize { get; set; } = true;
@@ -112,7 +112,7 @@ namespace DevExpress.XtraGrid.Columns
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
         public int VisibleWidth => Width;
-        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
+        public int AbsoluteIndex { get { return View?.Columns.IndexOf(this) ?? -1; } set { } }
         public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; if (value && visibleIndex < 0) visibleIndex = View?.Columns.Count(c => c.Visible && c != this) ?? 0; if (!value) visibleIndex = -1; View?.LayoutChanged(); } }
         public int VisibleIndex { get { return visible ? visibleIndex : -1; } set { visibleIndex = value; visible = value >= 0; View?.LayoutChanged(); } }
         public int GroupIndex { get; set; } = -1;
@@ -171,9 +171,9 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
     public enum GridAnimationType { Default, NeverAnimate, AnimateAllContent, AnimateFocusedItem }
-    public class ColumnViewOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } public bool AllowIncrementalSearch { get; set; } public bool AutoSelectAllInEditor { get; set; } = true; public bool AutoPopulateColumns { get; set; } = true; public bool AllowAddRows2 { get; set; } public DefaultBoolean AllowAddRows { get; set; } public DefaultBoolean AllowDeleteRows { get; set; } public object EditorShowMode { get; set; } public bool KeepFocusedRowOnUpdate { get; set; } = true; public bool AllowPixelScrolling2 { get; set; } public DefaultBoolean AllowPixelScrolling { get; set; } public bool AutoExpandAllGroups { get; set; } public bool AllowValidationErrors { get; set; } = true; public bool CacheValuesOnRowUpdating2 { get; set; } public bool SmartVertScrollBar { get; set; } = true; public DefaultBoolean AllowSortAnimation { get; set; } public bool AutoCalcPreviewLineCount { get; set; } public DefaultBoolean AllowGroupExpandAnimation { get; set; } public bool AllowPartialGroups2 { get; set; } public bool AllowFixedGroups2 { get; set; } public bool CopyToClipboardWithColumnHeaders { get; set; } }
+    public class ColumnViewOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } public bool AllowIncrementalSearch { get; set; } public bool AutoSelectAllInEditor { get; set; } = true; public bool AutoPopulateColumns { get; set; } = true; public bool AllowAddRows2 { get; set; } public DefaultBoolean AllowAddRows { get; set; } public DefaultBoolean AllowDeleteRows { get; set; } public object EditorShowMode { get; set; } public bool KeepFocusedRowOnUpdate { get; set; } = true; public bool AllowPixelScrolling2 { get; set; } public DefaultBoolean AllowPixelScrolling { get; set; } public bool AutoExpandAllGroups { get; set; } public bool AllowValidationErrors { get; set; } = true; public bool CacheValuesOnRowUpdating2 { get; set; } public bool SmartVertScrollBar { get; set; } = true; public DefaultBoolean AllowSortAnimation { get; set; } public bool AutoCalcPreviewLineCount { get; set; } public DefaultBoolean AllowGroupExpandAnimation { get; set; } public bool AllowPartialGroups2 { get; set; } public bool AllowFixedGroups2 { get; set; } public bool CopyToClipboardWithColumnHeaders { get; set; } public GridEditingMode EditingMode { get; set; } public bool AllowMousePanning { get; set; } public bool AllowSmoothScrolling { get; set; } }
     public class ColumnViewOptionsSelection { public bool MultiSelect { get; set; } public GridMultiSelectMode MultiSelectMode { get; set; } public bool EnableAppearanceFocusedCell { get; set; } = true; public bool EnableAppearanceFocusedRow { get; set; } = true; public bool EnableAppearanceHideSelection { get; set; } = true; public bool UseIndicatorForSelection { get; set; } = true; public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; } public DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; } public bool InvertSelection { get; set; } public bool CheckBoxSelectorColumnWidth2 { get; set; } public int CheckBoxSelectorColumnWidth { get; set; } public DefaultBoolean ResetSelectionClickOutsideCheckboxSelector { get; set; } }
-    public class ColumnViewOptionsView { public bool ShowGroupPanel { get; set; } = true; public bool ShowIndicator { get; set; } = true; public bool ShowAutoFilterRow { get; set; } public bool ShowDetailButtons { get; set; } = true; public ShowFilterPanelMode ShowFilterPanelMode { get; set; } public bool ShowColumnHeaders { get; set; } = true; public bool ColumnAutoWidth { get; set; } = true; public bool ShowHorizontalLines2 { get; set; } public DefaultBoolean ShowHorizontalLines { get; set; } public DefaultBoolean ShowVerticalLines { get; set; } public bool ShowFooter { get; set; } public bool ShowGroupedColumns { get; set; } public bool EnableAppearanceEvenRow { get; set; } public bool EnableAppearanceOddRow { get; set; } public bool ShowPreview { get; set; } public bool RowAutoHeight { get; set; } public bool ShowViewCaption { get; set; } public bool AllowCellMerge { get; set; } public bool ShowButtonMode2 { get; set; } public object ShowButtonMode { get; set; } public bool ShowNewItemRow2 { get; set; } public object NewItemRowPosition { get; set; } public bool AllowHtmlDrawHeaders { get; set; } public bool AllowHtmlDrawGroups { get; set; } public DefaultBoolean ShowErrorPanel { get; set; } public bool ShowEmbeddedLookAndFeel { get; set; } public object GroupDrawMode { get; set; } public object HeaderFilterButtonShowMode { get; set; } public DefaultBoolean ShowCheckBoxes { get; set; } public object Style { get; set; } public bool AnimationType2 { get; set; } public object ImageLayoutMode { get; set; } public bool ShowExpandCollapseButtons { get; set; } public bool ColumnHeaderAutoHeight2 { get; set; } public DefaultBoolean ColumnHeaderAutoHeight { get; set; } public int DrawFocusRect { get; set; } }
+    public class ColumnViewOptionsView { public bool ShowGroupPanel { get; set; } = true; public bool ShowIndicator { get; set; } = true; public bool ShowAutoFilterRow { get; set; } public bool ShowDetailButtons { get; set; } = true; public ShowFilterPanelMode ShowFilterPanelMode { get; set; } public bool ShowColumnHeaders { get; set; } = true; public bool ColumnAutoWidth { get; set; } = true; public bool ShowHorizontalLines2 { get; set; } public DefaultBoolean ShowHorizontalLines { get; set; } public DefaultBoolean ShowVerticalLines { get; set; } public bool ShowFooter { get; set; } public bool ShowGroupedColumns { get; set; } public bool EnableAppearanceEvenRow { get; set; } public bool EnableAppearanceOddRow { get; set; } public bool ShowPreview { get; set; } public bool RowAutoHeight { get; set; } public bool ShowViewCaption { get; set; } public bool AllowCellMerge { get; set; } public bool ShowButtonMode2 { get; set; } public object ShowButtonMode { get; set; } public bool ShowNewItemRow2 { get; set; } public object NewItemRowPosition { get; set; } public bool AllowHtmlDrawHeaders { get; set; } public bool AllowHtmlDrawGroups { get; set; } public DefaultBoolean ShowErrorPanel { get; set; } public bool ShowEmbeddedLookAndFeel { get; set; } public object GroupDrawMode { get; set; } public object HeaderFilterButtonShowMode { get; set; } public DefaultBoolean ShowCheckBoxes { get; set; } public object Style { get; set; } public bool AnimationType2 { get; set; } public object ImageLayoutMode { get; set; } public bool ShowExpandCollapseButtons { get; set; } public bool ColumnHeaderAutoHeight2 { get; set; } public DefaultBoolean ColumnHeaderAutoHeight { get; set; } public int DrawFocusRect { get; set; } public GridAnimationType AnimationType { get; set; } }
     public class ColumnViewOptionsCustomization { public bool AllowColumnMoving { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowGroup { get; set; } = true; public bool AllowQuickHideColumns { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowColumnResizing { get; set; } = true; public bool AllowRowSizing { get; set; } public bool AllowChangeColumnParent { get; set; } public DefaultBoolean AllowMergedGrouping { get; set; } public bool CustomizationFormSearchBoxVisible { get; set; } }
     public class ColumnViewOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; public bool EnableGroupRowMenu { get; set; } public bool ShowGroupSummaryEditorItem { get; set; } public bool ShowAutoFilterRowItem { get; set; } = true; public bool ShowSplitItem { get; set; } = true; public bool ShowAddNewSummaryItem2 { get; set; } public DefaultBoolean ShowAddNewSummaryItem { get; set; } public bool ShowConditionalFormattingItem { get; set; } public bool ShowGroupSortSummaryItems { get; set; } = true; public bool ShowDateTimeGroupIntervalItems { get; set; } = true; }
     public class ColumnViewOptionsFilter { public bool AllowFilterEditor { get; set; } = true; public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; public DefaultBoolean ShowCustomFunctions { get; set; } public bool AllowFilterIncrementalSearch { get; set; } public object DefaultFilterEditorView { get; set; } public object ColumnFilterPopupMode { get; set; } public bool UseNewCustomFilterDialog { get; set; } public bool AllowAutoFilterConditionChange2 { get; set; } public DefaultBoolean AllowAutoFilterConditionChange { get; set; } }
@@ -216,7 +216,8 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>A view of the grid's data; rows are numbered by their index in the data source (the row handle).</summary>
     public abstract class BaseView : Component
     {
-        public GridControl GridControl { get; internal set; }
+        public virtual object GetRow(int rowHandle) => null;
+        public GridControl GridControl { get; set; }
         public string Name { get; set; }
         public string ViewCaption { get; set; }
         public object Tag { get; set; }
@@ -286,7 +287,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public int LevelIndent { get; set; }
         public int PreviewIndent { get; set; }
         public int RowHeight { get; set; } = -1;
-        public int GroupCount => 0;
+        public int GroupCount { get; set; }
+        public string GroupFormat { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public object ActiveFilter { get; } = new object();
         public string ActiveFilterString { get; set; }
         public bool ActiveFilterEnabled { get; set; } = true;
@@ -446,7 +450,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetParentRowHandle(int rowHandle) => GridControl.InvalidRowHandle;
         public int GetChildRowHandle(int rowHandle, int index) => GridControl.InvalidRowHandle;
         public int GetChildRowCount(int rowHandle) => 0;
-        public object GetRow(int h) => IsValidRowHandle(h) ? rows[h] : null;
+        public override object GetRow(int h) => IsValidRowHandle(h) ? rows[h] : null;
         public System.Data.DataRow GetDataRow(int h) => (GetRow(h) as System.Data.DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public System.Data.DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
@@ -792,28 +796,32 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InGroupRow => false;
         public bool InFilterPanel => false;
         public bool IsValid => HitTest != GridHitTest.None;
+        public bool InDataRow => InRow && RowHandle >= 0;
     }
-    public class GridRowInfo { public int RowHandle { get; set; } public Rectangle Bounds { get; set; } public Rectangle DataBounds => Bounds; public bool IsGroupRow => false; }
+    public class GridCellInfo { public GridColumn Column { get; set; } public RepositoryItem Editor { get; set; } public Rectangle Bounds { get; set; } }
+    public class GridRowInfo { public int RowHandle { get; set; } public GridCellInfoCollection Cells { get; } = new GridCellInfoCollection(); public Rectangle Bounds { get; set; } public Rectangle DataBounds => Bounds; public bool IsGroupRow => false; }
     public class GridDataRowInfo : GridRowInfo { }
     public class GridGroupRowInfo : GridRowInfo { public string GroupValueText { get; set; } public string GroupText { get; set; } }
+    public class GridCellInfoCollection : List<GridCellInfo> { public GridCellInfo this[GridColumn c] => this.FirstOrDefault(x => x.Column == c); }
     public class GridRowInfoCollection : List<GridRowInfo>
     {
         public GridRowInfo FindRow(int h) => this.FirstOrDefault(r => r.RowHandle == h);
         public GridRowInfo GetInfoByHandle(int h) => FindRow(h);
     }
     public class GridColumnInfoArgs { public GridColumn Column { get; set; } public Rectangle Bounds { get; set; } }
+    public class GridColumnsInfo : List<GridColumnInfoArgs> { public GridColumnInfoArgs this[GridColumn c] => this.FirstOrDefault(x => x.Column == c); }
     public class GridViewInfo
     {
         public GridViewInfo(GridView view)
         {
             View = view;
             var g = view.Grid;
-            if (g != null) foreach (DataGridViewRow r in g.Rows) if (r.Displayed) RowsInfo.Add(new GridDataRowInfo { RowHandle = r.Index, Bounds = g.GetRowDisplayRectangle(r.Index, false) });
+            if (g != null) foreach (DataGridViewRow r in g.Rows) if (r.Displayed) { var ri = new GridDataRowInfo { RowHandle = r.Index, Bounds = g.GetRowDisplayRectangle(r.Index, false) }; foreach (DataGridViewColumn c in g.Columns) { var col = (GridColumn)c.Tag; ri.Cells.Add(new GridCellInfo { Column = col, Editor = view.GetRowCellRepositoryItem(r.Index, col), Bounds = g.GetCellDisplayRectangle(c.Index, r.Index, false) }); } RowsInfo.Add(ri); }
             if (g != null) foreach (DataGridViewColumn c in g.Columns) ColumnsInfo.Add(new GridColumnInfoArgs { Column = (GridColumn)c.Tag, Bounds = g.GetColumnDisplayRectangle(c.Index, false) });
         }
         public GridView View { get; }
         public GridRowInfoCollection RowsInfo { get; } = new GridRowInfoCollection();
-        public List<GridColumnInfoArgs> ColumnsInfo { get; } = new List<GridColumnInfoArgs>();
+        public GridColumnsInfo ColumnsInfo { get; } = new GridColumnsInfo();
         public Padding CellPadding { get; } = new Padding(2);
         public GridViewAppearances PaintAppearance => View.Appearance;
         public Rectangle ViewRects => View.Grid?.ClientRectangle ?? Rectangle.Empty;
@@ -832,13 +840,15 @@ namespace DevExpress.XtraGrid.Menu
         public GridMenuType MenuType { get; set; }
         public void Show(Point p) { if (View.GridControl != null) ShowPopup(View.GridControl.Grid, p); }
         public void Init(object hitInfo) { }
+        /// <summary>Hides the item whose Tag is the given string id.</summary>
+        public void Hide(Localization.GridStringId id) { foreach (var i in Items) if (Equals(i.Tag, id)) i.Visible = false; }
     }
     public class GridViewColumnMenu : GridViewMenu { public GridViewColumnMenu(GridView view) : base(view) { } }
 }
 
 namespace DevExpress.XtraGrid.Localization
 {
-    public enum GridStringId { MenuColumnBestFit, MenuColumnBestFitAllColumns, MenuGroupPanelClearSorting, MenuColumnSortAscending, MenuColumnSortDescending, MenuColumnClearSorting, MenuColumnGroup, MenuColumnUnGroup, MenuColumnRemoveColumn, MenuColumnColumnCustomization, MenuColumnFilterEditor, MenuColumnFindFilterShow, MenuColumnAutoFilterRowShow, MenuGroupPanelFullExpand, MenuGroupPanelFullCollapse, MenuColumnClearFilter }
+    public enum GridStringId { MenuColumnChooseColumns, MenuColumnBestFit, MenuColumnBestFitAllColumns, MenuGroupPanelClearSorting, MenuColumnSortAscending, MenuColumnSortDescending, MenuColumnClearSorting, MenuColumnGroup, MenuColumnUnGroup, MenuColumnRemoveColumn, MenuColumnColumnCustomization, MenuColumnFilterEditor, MenuColumnFindFilterShow, MenuColumnAutoFilterRowShow, MenuGroupPanelFullExpand, MenuGroupPanelFullCollapse, MenuColumnClearFilter }
     public class GridLocalizer
     {
         public static GridLocalizer Active { get; set; } = new GridLocalizer();
@@ -848,7 +858,7 @@ namespace DevExpress.XtraGrid.Localization
 
 namespace DevExpress.XtraGrid.Views.Tile
 {
-    public enum TileViewLayoutMode { Default, List, Kanban }
+    public enum TileViewLayoutMode { Default, List, Kanban, ItemSize }
     public class TileViewItemElement
     {
         public GridColumn Column { get; set; }
@@ -857,10 +867,10 @@ namespace DevExpress.XtraGrid.Views.Tile
         public string Name { get; set; }
         public string Text { get; set; }
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
-        public DevExpress.XtraEditors.TableLayout.TileItemContentAlignment TextAlignment { get; set; }
+        public DevExpress.XtraEditors.TileItemContentAlignment TextAlignment { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-    public class TileViewOptionsTiles { public Size ItemSize { get; set; } public TileViewLayoutMode LayoutMode { get; set; } public Padding Padding { get; set; } public Padding ItemPadding { get; set; } public int IndentBetweenItems { get; set; } public Orientation Orientation { get; set; } public int RowCount { get; set; } public int ColumnCount { get; set; } public bool HighlightFocusedTileOnGridLoad { get; set; } }
+    public class TileViewOptionsTiles { public Size ItemSize { get; set; } public TileViewLayoutMode LayoutMode { get; set; } public Padding Padding { get; set; } public Padding ItemPadding { get; set; } public int IndentBetweenItems { get; set; } public Orientation Orientation { get; set; } public int RowCount { get; set; } public int ColumnCount { get; set; } public bool HighlightFocusedTileOnGridLoad { get; set; } public bool AllowPressAnimation { get; set; } }
     public class TileView : ColumnView
     {
         public TileViewOptionsTiles OptionsTiles { get; } = new TileViewOptionsTiles();
@@ -872,10 +882,8 @@ namespace DevExpress.XtraGrid.Views.Tile
 
 namespace DevExpress.XtraEditors.TableLayout
 {
-    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
-    public enum TileItemImageScaleMode { Default, NoScale, Stretch, ZoomInside, ZoomOutside, StretchHorizontal, StretchVertical, Squeeze }
-    public class TableColumnDefinition { public TableDefinitionLength Length { get; set; } = new TableDefinitionLength(); }
-    public class TableRowDefinition { public TableDefinitionLength Length { get; set; } = new TableDefinitionLength(); }
+    public class TableColumnDefinition { public TableDefinitionLength Length { get; set; } = new TableDefinitionLength(); public float Width { get; set; } public bool UseColumnWidth { get; set; } }
+    public class TableRowDefinition { public TableDefinitionLength Length { get; set; } = new TableDefinitionLength(); public float Height { get; set; } }
     public class TableDefinitionLength { public double Value { get; set; } public TableDefinitionLengthType Type { get; set; } }
     public enum TableDefinitionLengthType { Pixel, Star }
 }
@@ -896,7 +904,7 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public GridColumn EnabledColumn { get; set; }
         public GridColumn SmallImageIndexColumn { get; set; }
     }
-    public class WinExplorerViewStyleOptions { public Size ImageSize { get; set; } public int ItemWidth { get; set; } public Padding ContentMargins { get; set; } public int HorizontalIndent { get; set; } public int VerticalIndent { get; set; } public int DescriptionLineCount { get; set; } public int MaxTextLineCount { get; set; } }
+    public class WinExplorerViewStyleOptions { public Size ImageSize { get; set; } public int ItemWidth { get; set; } public Padding ContentMargins { get; set; } public int HorizontalIndent { get; set; } public int VerticalIndent { get; set; } public int DescriptionLineCount { get; set; } public int MaxTextLineCount { get; set; } public int DescriptionMinOffset { get; set; } }
     public class WinExplorerViewOptionsViewStyles
     {
         public WinExplorerViewStyleOptions Default { get; } = new WinExplorerViewStyleOptions();
@@ -917,6 +925,7 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public new WinExplorerViewOptionsView OptionsView { get; } = new WinExplorerViewOptionsView();
         public List<Utils.ContextButton> ContextButtons { get; } = new List<Utils.ContextButton>();
         public Utils.ContextItemOptions ContextButtonOptions { get; } = new Utils.ContextItemOptions();
+        public WinExplorerViewOptionsStubGlyphs OptionsStubGlyphs { get; } = new WinExplorerViewOptionsStubGlyphs();
         public event Utils.ContextItemClickEventHandler ContextButtonClick;
         public event WinExplorerViewItemDoubleClickEventHandler ItemDoubleClick;
         public event EventHandler<WinExplorerViewDragEventArgs> ItemDrag;
@@ -935,10 +944,11 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
     }
     public enum WinExplorerViewHitTest { None, Item, ItemImage, ItemText, ItemDescription, ItemCheck, Group, EmptyRow, ContextButton }
     public class WinExplorerViewHitInfo : BaseHitInfo { public int RowHandle { get; set; } public WinExplorerViewHitTest HitTest { get; set; } public bool InItem => HitTest == WinExplorerViewHitTest.Item; public WinExplorerItemViewInfo ItemInfo { get; set; } public bool InGroup => false; }
-    public class WinExplorerItemViewInfo { public object Row { get; set; } public int RowHandle { get; set; } public Rectangle Bounds { get; set; } }
+    public class WinExplorerItemViewInfo { public object Row { get; set; } public int RowHandle { get; set; } public Rectangle Bounds { get; set; } public bool IsSelected { get; set; } public string Text { get; set; } }
+    public class WinExplorerViewOptionsStubGlyphs { public DefaultBoolean AllowStubGlyphs { get; set; } public bool RandomizeColors { get; set; } public int CornerRadius { get; set; } }
     public class WinExplorerViewItemDoubleClickEventArgs : EventArgs { public WinExplorerViewItemDoubleClickEventArgs(WinExplorerItemViewInfo info, Utils.DXMouseEventArgs mouse) { ItemInfo = info; MouseArgs = mouse; } public WinExplorerItemViewInfo ItemInfo { get; } public Utils.DXMouseEventArgs MouseArgs { get; } public bool Handled { get; set; } }
     public delegate void WinExplorerViewItemDoubleClickEventHandler(object sender, WinExplorerViewItemDoubleClickEventArgs e);
-    public class WinExplorerViewDragEventArgs : EventArgs { public int RowHandle { get; set; } public object Data { get; set; } }
+    public class WinExplorerViewDragEventArgs : EventArgs { public int RowHandle { get; set; } public object Data { get; set; } public int[] Items { get; set; } = new int[0]; }
 }
 
 namespace DevExpress.XtraGrid.Views.Layout { public class LayoutView : ColumnView { } }

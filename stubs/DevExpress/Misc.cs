@@ -126,7 +126,7 @@ namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
     public class TextAlignModeItem2 { }
-    public class OptionsCustomizationForm { public bool ShowLoadButton { get; set; } = true; public bool ShowSaveButton { get; set; } = true; public bool ShowPropertyGrid { get; set; } public bool ShowRedoButton { get; set; } = true; public bool ShowUndoButton { get; set; } = true; }
+    public class OptionsCustomizationForm { public bool ShowLoadButton { get; set; } = true; public bool ShowSaveButton { get; set; } = true; public bool ShowPropertyGrid { get; set; } public bool ShowRedoButton { get; set; } = true; public bool ShowUndoButton { get; set; } = true; public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
     /// <summary>An item of the layout; each control item puts its control on the layout control.</summary>
     public class BaseLayoutItem : Component
     {
@@ -143,9 +143,10 @@ namespace DevExpress.XtraLayout
         public Padding Padding { get; set; }
         public Padding Spacing { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public LayoutVisibility Visibility { get; set; }
+        public Utils.LayoutVisibility Visibility { get; set; }
+        public bool StartNewLine { get; set; }
         public object Tag { get; set; }
-        public bool Visible => Visibility != LayoutVisibility.Never;
+        public bool Visible => Visibility != Utils.LayoutVisibility.Never;
         public LayoutControlGroup Parent { get; internal set; }
         public object TextLocation { get; set; }
         public object TextAlignMode { get; set; }
@@ -155,7 +156,6 @@ namespace DevExpress.XtraLayout
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
         internal virtual void Place(Control host) { }
     }
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
     public class LayoutControlItem : BaseLayoutItem
     {
         public LayoutControlItem() { }
@@ -191,6 +191,7 @@ namespace DevExpress.XtraLayout
         public bool EnableIndentsWithoutBorders2 { get; set; }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
+        public bool AllowDrawBackground { get; set; } = true;
         public object LayoutMode { get; set; }
         public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
         public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
@@ -198,7 +199,7 @@ namespace DevExpress.XtraLayout
     }
     public class TabbedControlGroup : LayoutControlGroup { }
     /// <summary>Lays out its items' controls at their item locations (each caption to the left of its control).</summary>
-    public class LayoutControl : Panel, ISupportInitialize
+    public class LayoutControl : Panel, ISupportInitialize, XtraEditors.IStyleController
     {
         public LayoutControl() { Root = new LayoutControlGroup { Name = "Root" }; }
         public LayoutControlGroup Root { get; set; }
@@ -220,8 +221,8 @@ namespace DevExpress.XtraLayout
     }
     public class LayoutControlItemCollection { }
 }
-namespace DevExpress.XtraLayout.Utils { public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime } public enum Padding2 { } }
-namespace DevExpress.XtraLayout.Customization { }
+namespace DevExpress.XtraLayout.Utils { public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime } }
+namespace DevExpress.XtraLayout.Customization { public class CustomizationForm : Form { } }
 namespace DevExpress.XtraDataLayout
 {
     public class DataLayoutControl : XtraLayout.LayoutControl { public object DataSource { get; set; } public void RetrieveFields() { } }
@@ -231,7 +232,7 @@ namespace DevExpress.XtraVerticalGrid
 {
     public enum TreeButtonStyle { Default, ExplorerBar, TreeView }
     public enum PropertySort { NoSort, Alphabetical, Categorized, CategorizedAlphabetical }
-    public class PGridOptionsBehavior { public bool ResizeHeaderPanel { get; set; } = true; public bool ResizeRowHeaders { get; set; } = true; public bool ResizeRowValues { get; set; } = true; public bool Editable { get; set; } = true; public bool AllowSortProperties { get; set; } public bool PropertySort2 { get; set; } }
+    public class PGridOptionsBehavior { public bool ResizeHeaderPanel { get; set; } = true; public bool ResizeRowHeaders { get; set; } = true; public bool ResizeRowValues { get; set; } = true; public bool Editable { get; set; } = true; public bool AllowSortProperties { get; set; } public PropertySort PropertySort { get; set; } }
     public class PGridOptionsView { public bool ShowFocusedFrame { get; set; } = true; public bool ShowHorzLines { get; set; } = true; public bool ShowVertLines { get; set; } = true; public bool ShowRootCategories { get; set; } = true; public bool ShowButtons { get; set; } = true; public bool AllowReadOnlyRowAppearance2 { get; set; } }
     public class PGridOptionsMenu { public bool EnableContextMenu { get; set; } = true; }
     /// <summary>The property grid: a Windows Forms PropertyGrid showing SelectedObject.</summary>
@@ -243,7 +244,8 @@ namespace DevExpress.XtraVerticalGrid
         public TreeButtonStyle TreeButtonStyle { get; set; }
         public bool AutoGenerateRows { get; set; } = true;
         public new PropertySort PropertySort { get { return (PropertySort)(int)base.PropertySort; } set { base.PropertySort = (System.Windows.Forms.PropertySort)(int)value; } }
-        public Editors.DefaultEditorCollection DefaultEditors { get; } = new Editors.DefaultEditorCollection();
+        public PGridDefaultEditors DefaultEditors { get; } = new PGridDefaultEditors();
+        public Rows.BaseRow FocusedRow { get; set; }
         public XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new XtraEditors.Repository.RepositoryItemCollection();
         public Func<object, PropertyDescriptorCollection> CustomPropertyDescriptors2 { get; set; }
         public event Events.CustomPropertyDescriptorsEventHandler CustomPropertyDescriptors;
@@ -269,14 +271,15 @@ namespace DevExpress.XtraVerticalGrid
     }
     public class PropertyGridHitInfo { }
 }
-namespace DevExpress.XtraVerticalGrid.Editors
+namespace DevExpress.XtraVerticalGrid
 {
-    public class DefaultEditor { public DefaultEditor(Type type, XtraEditors.Repository.RepositoryItem editor) { EditingType = type; Editor = editor; } public Type EditingType { get; } public XtraEditors.Repository.RepositoryItem Editor { get; } }
-    public class DefaultEditorCollection : List<DefaultEditor> { public void Add(Type type, XtraEditors.Repository.RepositoryItem editor) { Add(new DefaultEditor(type, editor)); } public void AddRange(DefaultEditor[] e) { base.AddRange(e); } }
+    public class Tab { public string Caption { get; set; } public string Name { get; set; } }
+    public class PGridDefaultEditors : List<Rows.DefaultEditor> { public void Add(Type type, XtraEditors.Repository.RepositoryItem editor) { Add(new Rows.DefaultEditor(type, editor)); } public void AddRange(Rows.DefaultEditor[] e) { base.AddRange(e); } }
 }
 namespace DevExpress.XtraVerticalGrid.Rows
 {
-    public class RowProperties { public string FieldName { get; set; } public string Caption { get; set; } public object Value { get; set; } public XtraEditors.Repository.RepositoryItem RowEdit { get; set; } public bool ReadOnly { get; set; } }
+    public class DefaultEditor { public DefaultEditor(Type type, XtraEditors.Repository.RepositoryItem editor) { EditingType = type; Editor = editor; } public Type EditingType { get; } public XtraEditors.Repository.RepositoryItem Editor { get; } }
+    public class RowProperties { public Type RowType { get; set; } public string FieldName { get; set; } public string Caption { get; set; } public object Value { get; set; } public XtraEditors.Repository.RepositoryItem RowEdit { get; set; } public bool ReadOnly { get; set; } }
     public class BaseRow { public RowProperties Properties { get; } = new RowProperties(); public string Name { get; set; } public bool Visible { get; set; } = true; public bool Expanded { get; set; } public object Tag { get; set; } }
     public class EditorRow : BaseRow { }
     public class CategoryRow : BaseRow { }
@@ -485,6 +488,7 @@ namespace DevExpress.XtraRichEdit.API.Native
 
 namespace DevExpress.Utils.DragDrop
 {
+    public static class DragDropKeyStateExtensions { public static bool HasAnyFlag(this DragDropKeyState state, params DragDropKeyState[] flags) => flags.Any(f => (state & f) != 0); }
     public enum DragDropActions { None = 0, Move = 1, Copy = 2, Link = 4, All = 7, Cancel = 8 }
     [Flags] public enum DragDropKeyState { None = 0, LeftMouseButton = 1, RightMouseButton = 2, ShiftKey = 4, CtrlKey = 8, MiddleMouseButton = 16, AltKey = 32 }
     public enum InsertType { None, Before, After, AsChild }
@@ -535,8 +539,24 @@ namespace DevExpress.Utils.DragDrop
 }
 
 namespace DevExpress.Utils.Win { public interface IPopupControl { Control PopupWindow { get; } } }
-namespace DevExpress.Utils.Frames { public class NotePanel : Panel { } public class ApplicationCaption8_1 : Control { } }
-namespace DevExpress.Utils.Paint { public class XPaint { public static XPaint Graphics { get; } = new XPaint(); } }
+namespace DevExpress.Utils.Frames { public class NotePanel : Panel { } public static class FrameHelper { public static bool IsDarkSkin(object lookAndFeel) => false; } }
+namespace DevExpress.Utils.Paint
+{
+    /// <summary>Drawing helpers: a string with one part highlighted.</summary>
+    public class XPaint
+    {
+        public static XPaint Graphics { get; } = new XPaint();
+        public void DrawMultiColorString(Drawing.GraphicsCache cache, Rectangle bounds, string text, string part, AppearanceObject appearance, Color highlightFore, Color highlightBack, bool invert, int start)
+        {
+            appearance.DrawString(cache, text, bounds);
+            if (string.IsNullOrEmpty(part) || start < 0 || start >= (text ?? "").Length) return;
+            var before = TextRenderer.MeasureText(cache.Graphics, text.Substring(0, start), appearance.Font, bounds.Size, TextFormatFlags.NoPadding).Width;
+            var r = new Rectangle(bounds.X + before, bounds.Y, TextRenderer.MeasureText(cache.Graphics, text.Substring(start, Math.Min(part.Length, text.Length - start)), appearance.Font, bounds.Size, TextFormatFlags.NoPadding).Width, bounds.Height);
+            using (var b = new SolidBrush(highlightBack)) cache.Graphics.FillRectangle(b, r);
+            TextRenderer.DrawText(cache.Graphics, text.Substring(start, Math.Min(part.Length, text.Length - start)), appearance.Font, r, highlightFore, TextFormatFlags.NoPadding);
+        }
+    }
+}
 namespace DevExpress.Utils.Serializing { [AttributeUsage(AttributeTargets.Property)] public class XtraSerializableProperty : Attribute { public XtraSerializableProperty() { } public XtraSerializableProperty(int order) { } } }
 namespace DevExpress.Utils.Serializing.Helpers { public class XtraPropertyInfo { } }
 namespace DevExpress.Utils.MVVM.Services { public class MessageBoxService { } }
@@ -548,7 +568,9 @@ namespace DevExpress.Data.Extensions { public static class DataExtensions { } }
 namespace DevExpress.XtraGrid.Drawing { public class GridViewDrawArgs { } }
 namespace DevExpress.XtraGrid.Registrator { public class GridInfoRegistrator { } }
 namespace DevExpress.XtraGrid.Repository { public class RepositoryItemGridLookUpEdit2 { } }
-namespace DevExpress.XtraGrid.Views { }
+namespace DevExpress.XtraGrid.Views { public class ViewsPlaceholder { } }
+namespace DevExpress.XtraGrid.Views.WinExplorer.ViewInfo { public class WinExplorerViewInfo { } }
+namespace DevExpress.Dialogs.Core.View { public enum ViewMode { Default, List, Details, Grid, Tiles, Icons, LargeIcons, ExtraLargeIcons, Content } }
 namespace DevExpress.XtraEditors.Filtering.Templates { public class FilterTemplate { } }
 namespace DevExpress.XtraDialogs { public class XtraDialogForm { } }
 namespace DevExpress.XtraBars.Docking2010.Customization { public class FlyoutDialog { } }

@@ -178,7 +178,6 @@ namespace DevExpress.XtraEditors.Controls
     public class OpenLinkEventArgs : EventArgs { public OpenLinkEventArgs(object value) { EditValue = value; } public object EditValue { get; set; } public bool Handled { get; set; } }
     public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
     public class ConvertEditValueEventArgs : EventArgs { public object Value { get; set; } public bool Handled { get; set; } }
-    public class EditValueEventArgs : EventArgs { public object Value { get; set; } }
 }
 
 namespace DevExpress.XtraEditors.Mask
@@ -276,8 +275,9 @@ namespace DevExpress.XtraEditors.Repository
         public Mask.MaskType MaskType { get { return Mask.MaskType; } set { Mask.MaskType = value; } }
         public bool ValidateOnEnterKey { get; set; }
         public HorzAlignment HAlignment { get; set; }
-        public bool AllowNullInput { get; set; } = true;
-        public DefaultBoolean AllowNullInput2 { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; }
+        public MaskSettingsSet MaskSettings { get; } = new MaskSettingsSet();
+        public bool UseMaskAsDisplayFormat { get; set; }
         public object NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool HideSelection { get; set; }
@@ -286,6 +286,7 @@ namespace DevExpress.XtraEditors.Repository
         public event BeforeShowMenuEventHandler BeforeShowMenu;
         public override Control CreateEditor() => new TextEdit { Properties = { MaxLength = MaxLength, ReadOnly = ReadOnly } };
     }
+    public class MaskSettingsSet { readonly Dictionary<string, object> values = new Dictionary<string, object>(); public void Set(string name, object value) { values[name] = value; } public object Get(string name) => values.TryGetValue(name, out var v) ? v : null; public string MaskExpression { get { return Get("mask") as string; } set { Set("mask", value); } } }
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
         TextBox Box => OwnerEdit as TextBox;
@@ -428,8 +429,13 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowClear { get; set; } = true;
         public bool ShowToday { get; set; } = true;
         public DateOnError DateOnError { get; set; }
+        public DefaultBoolean ShowOk { get; set; }
+        public DefaultBoolean VistaDisplayMode { get; set; }
+        public bool HighlightTodayCellWhenSelected { get; set; }
+        public AdvancedModeOptions AdvancedModeOptions { get; } = new AdvancedModeOptions();
         public override Control CreateEditor() => new DateEdit();
     }
+    public class AdvancedModeOptions { public DefaultBoolean AllowSelectionAnimation { get; set; } public DefaultBoolean AllowCellSelectionAnimation { get; set; } }
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit { }
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
@@ -454,7 +460,10 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public HorzAlignment GlyphVAlignment { get; set; }
+        public VertAlignment GlyphVerticalAlignment { get; set; }
+        public string DisplayValueChecked { get; set; }
+        public string DisplayValueUnchecked { get; set; }
+        public string DisplayValueGrayed { get; set; }
         public bool FullFocusRect { get; set; }
         public int RadioGroupIndex { get; set; } = -1;
         public event EventHandler CheckedChanged;
@@ -477,7 +486,7 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get { return mode; } set { mode = value; if (Box != null) Box.SizeMode = value == PictureSizeMode.Zoom || value == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : value == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.StretchImage; } }
         public Size SvgImageSize { get; set; }
         public bool ShowMenu { get; set; } = true;
-        public bool ShowZoomSubMenu { get; set; }
+        public DefaultBoolean ShowZoomSubMenu { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public ContentAlignment PictureAlignment { get; set; }
         public int ZoomPercent { get; set; } = 100;
@@ -485,7 +494,7 @@ namespace DevExpress.XtraEditors.Repository
         public ImageOptionsBase InitialImageOptions { get; } = new ImageOptionsBase();
         public override Control CreateEditor() => new PictureEdit();
     }
-    public class RepositoryItemImageEdit : RepositoryItemPictureEdit { }
+    public class RepositoryItemImageEdit : RepositoryItemPictureEdit { public EditorButtonCollection Buttons { get; } = new EditorButtonCollection(); }
     public class RepositoryItemProgressBar : RepositoryItem
     {
         ProgressBar Bar => OwnerEdit as ProgressBar;
@@ -517,6 +526,8 @@ namespace DevExpress.XtraEditors.Repository
         public override Control CreateEditor() => new ColorPickEdit();
     }
     public class RepositoryItemColorEdit : RepositoryItemColorPickEdit { }
+    public class ClearButton : EditorButton { public ClearButton() : base(ButtonPredefines.Clear) { } }
+    public class SearchButton : EditorButton { public SearchButton() : base(ButtonPredefines.Search) { } }
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit
     {
         public bool ShowClearButton { get; set; } = true;

@@ -15,12 +15,14 @@ using DevExpress.XtraTreeList.Nodes.Operations;
 
 namespace DevExpress.XtraTreeList
 {
-    public enum HitInfoType { None, Empty, Cell, Row, RowIndicator, Column, ColumnButton, ColumnEdge, Button, StateImage, SelectImage, NodeCheckBox, Indicator, FilterPanel, SummaryFooter, RowPreview, VScrollBar, HScrollBar, AutoFilterRow }
+    public enum HitInfoType { CheckBox = 100, PreviewCell, None = 0, Empty, Cell, Row, RowIndicator, Column, ColumnButton, ColumnEdge, Button, StateImage, SelectImage, NodeCheckBox, Indicator, FilterPanel, SummaryFooter, RowPreview, VScrollBar, HScrollBar, AutoFilterRow }
     public enum TreeListState { Regular, Editing, NodePressed, ColumnPressed, ColumnDragging, Design }
     public enum TreeListEditingMode { Default, Inplace, EditForm }
     public enum TreeListEditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused, DoubleClick }
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum LineStyle { None, Percent50, Dark, Light, Solid, Large, Wide }
+    public enum LineStyle { None, Percent50, Dark, Light, Solid, Large, Wide, DotDot }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public class TreeListDragDropSource { }
     public enum DefaultNodeCheckBoxStyle { Default, Check, Radio }
     public enum NodeCheckBoxStyle { Default, Check, Radio, None }
     public enum ColumnFilterPopupMode { Default, Classic, Excel }
@@ -31,7 +33,7 @@ namespace DevExpress.XtraTreeList
     public enum TreeListFilterMode { Default, Standard, Extended, Smart, ParentBranch, EntireBranch, MatchedOnly }
     public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
 
-    public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } public bool AutoNodeHeight { get; set; } = true; public bool AllowExpandOnDblClick { get; set; } = true; public bool AllowIncrementalSearch { get; set; } public bool AllowIndeterminateCheckState { get; set; } public bool AllowRecursiveNodeChecking { get; set; } public bool AutoChangeParent { get; set; } = true; public bool AutoSelectAllInEditor { get; set; } = true; public bool EnableFiltering { get; set; } public bool ImmediateEditor { get; set; } = true; public bool KeepSelectedOnClick { get; set; } = true; public bool PopulateServiceColumns { get; set; } public bool ResizeNodes { get; set; } = true; public bool SmartMouseHover { get; set; } = true; public bool AllowBoundCheckBoxesInVirtualMode { get; set; } public bool AllowPixelScrolling2 { get; set; } public DefaultBoolean AllowPixelScrolling { get; set; } public TreeListEditingMode EditingMode { get; set; } public TreeListEditorShowMode EditorShowMode { get; set; } public bool ShowToolTips { get; set; } = true; public bool CloseEditorOnLostFocus { get; set; } = true; public bool AllowCopyToClipboard { get; set; } = true; public bool MoveOnEdit { get; set; } = true; public bool AllowValidationErrors { get; set; } = true; public bool AutoPopulateColumns { get; set; } = true; public DefaultBoolean AllowSort { get; set; } }
+    public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } public bool AutoNodeHeight { get; set; } = true; public bool AllowExpandOnDblClick { get; set; } = true; public bool AllowIncrementalSearch { get; set; } public bool AllowIndeterminateCheckState { get; set; } public bool AllowRecursiveNodeChecking { get; set; } public bool AutoChangeParent { get; set; } = true; public bool AutoSelectAllInEditor { get; set; } = true; public bool EnableFiltering { get; set; } public bool ImmediateEditor { get; set; } = true; public bool KeepSelectedOnClick { get; set; } = true; public bool PopulateServiceColumns { get; set; } public bool ResizeNodes { get; set; } = true; public bool SmartMouseHover { get; set; } = true; public bool AllowBoundCheckBoxesInVirtualMode { get; set; } public bool AllowPixelScrolling2 { get; set; } public DefaultBoolean AllowPixelScrolling { get; set; } public TreeListEditingMode EditingMode { get; set; } public TreeListEditorShowMode EditorShowMode { get; set; } public bool ShowToolTips { get; set; } = true; public bool CloseEditorOnLostFocus { get; set; } = true; public bool AllowCopyToClipboard { get; set; } = true; public bool MoveOnEdit { get; set; } = true; public bool AllowValidationErrors { get; set; } = true; public bool AutoPopulateColumns { get; set; } = true; public DefaultBoolean AllowSort { get; set; } public DefaultBoolean AllowExpandAnimation { get; set; } }
     public class TreeListOptionsView { public bool ShowCheckBoxes { get; set; } public bool ShowColumns { get; set; } = true; public bool ShowIndicator { get; set; } = true; public bool ShowHorzLines { get; set; } = true; public bool ShowVertLines { get; set; } = true; public bool ShowPreview { get; set; } public bool ShowSummaryFooter { get; set; } public bool ShowRoot { get; set; } = true; public bool ShowButtons { get; set; } = true; public bool ShowFocusedFrame { get; set; } = true; public bool ShowAutoFilterRow { get; set; } public bool ShowFilterPanelMode2 { get; set; } public object ShowFilterPanelMode { get; set; } public bool AutoWidth { get; set; } = true; public bool AutoCalcPreviewLineCount { get; set; } public bool EnableAppearanceEvenRow { get; set; } public bool EnableAppearanceOddRow { get; set; } public bool ShowRowFooterSummary { get; set; } public DefaultNodeCheckBoxStyle CheckBoxStyle { get; set; } public DrawFocusRectStyle FocusRectStyle { get; set; } public LineStyle TreeLineStyle { get; set; } public bool ShowTreeLines2 { get; set; } public DefaultBoolean ShowTreeLines { get; set; } public bool RootCheckBoxStyle2 { get; set; } public NodeCheckBoxStyle RootCheckBoxStyle { get; set; } public bool ShowCaption { get; set; } public ShowButtonModeEnum ShowButtonMode { get; set; } public bool ShowFirstLines { get; set; } = true; public bool ShowHierarchyIndentationLines2 { get; set; } public DefaultBoolean ShowHierarchyIndentationLines { get; set; } public bool BestFitNodes2 { get; set; } public object BestFitMode { get; set; } public bool AllowHtmlDrawHeaders { get; set; } public bool ShowBandsMode2 { get; set; } }
     public class TreeListOptionsSelection { public bool MultiSelect { get; set; } public bool EnableAppearanceFocusedCell { get; set; } = true; public bool EnableAppearanceFocusedRow { get; set; } = true; public bool InvertSelection { get; set; } public bool SelectNodesOnRightClick { get; set; } public bool UseIndicatorForSelection { get; set; } public bool EnableAppearanceHideSelection { get; set; } = true; public object MultiSelectMode { get; set; } }
     public class TreeListOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableNodeMenu { get; set; } = true; public bool ShowAutoFilterRowItem { get; set; } = true; public bool ShowExpandCollapseItems { get; set; } = true; public bool ShowConditionalFormattingItem { get; set; } }
@@ -75,6 +77,7 @@ namespace DevExpress.XtraTreeList
         public void Clear() { if (nodes.Count == 0) return; nodes.Clear(); owner.OnSelectionChanged(); }
         public void Set(TreeListNode n) { nodes.Clear(); if (n != null) nodes.Add(n); owner.OnSelectionChanged(); }
         public void Set(IEnumerable<TreeListNode> n) { nodes.Clear(); nodes.AddRange(n); owner.OnSelectionChanged(); }
+        public void Set(IEnumerable n) { Set(n.Cast<TreeListNode>()); }
         public bool Contains(TreeListNode n) => nodes.Contains(n);
         public TreeListNode LastSelectedNode => nodes.LastOrDefault();
         internal void SetQuiet(TreeListNode n) { nodes.Clear(); if (n != null) nodes.Add(n); }
@@ -107,8 +110,9 @@ namespace DevExpress.XtraTreeList
     }
 
     /// <summary>The tree list: nodes carry one value per column; the TreeView shows the visible columns' values.</summary>
-    public class TreeList : UserControl, ISupportInitialize
+    public class TreeList : UserControl, ISupportInitialize, LookAndFeel.ISupportLookAndFeel
     {
+        public bool IgnoreChildren => false;
         internal readonly TreeView View = new TreeView { Dock = DockStyle.Fill, HideSelection = false, FullRowSelect = true };
         int nextId, updating;
         object dataSource;
@@ -140,7 +144,7 @@ namespace DevExpress.XtraTreeList
         }
         public TreeListNodes Nodes { get; }
         public TreeListColumnCollection Columns { get; }
-        public TreeListMultiSelection Selection { get; }
+        public TreeListSelection Selection { get; }
         public TreeListNodesIterator NodesIterator { get; }
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
@@ -181,7 +185,7 @@ namespace DevExpress.XtraTreeList
         public string ActiveFilterString { get; set; }
         public bool ActiveFilterEnabled { get; set; } = true;
         public object ActiveFilterCriteria { get; set; }
-        public int SortedColumnCount => Columns.Count(c => c.SortOrder != ColumnSortOrder.None);
+        public int SortedColumnCount => Columns.Count(c => c.SortOrder != SortOrder.None);
         public TreeListColumn FocusedColumn { get; set; }
         public TreeListColumn[] VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
         public int VisibleNodesCount => NodesIterator.Visible.Count();
@@ -333,7 +337,7 @@ namespace DevExpress.XtraTreeList
         public List<TreeListNode> GetNodeList() => NodesIterator.All.ToList();
         public TreeListNode GetNodeByVisibleIndex(int i) => NodesIterator.Visible.ElementAtOrDefault(i);
         public int GetVisibleIndexByNode(TreeListNode n) => NodesIterator.Visible.ToList().IndexOf(n);
-        public TreeListColumn GetSortColumn(int i) => Columns.Where(c => c.SortOrder != ColumnSortOrder.None).ElementAtOrDefault(i);
+        public TreeListColumn GetSortColumn(int i) => Columns.Where(c => c.SortOrder != SortOrder.None).ElementAtOrDefault(i);
 
         /// <summary>Adds a node; nodeData is its column values (an array in column order) or a data row.</summary>
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
@@ -383,7 +387,7 @@ namespace DevExpress.XtraTreeList
         public void CloseEditor() { }
         public bool PostEditor() => true;
         public void HideEditor() { }
-        public void ClearSorting() { foreach (var c in Columns) c.SortOrder = ColumnSortOrder.None; }
+        public void ClearSorting() { foreach (var c in Columns) c.SortOrder = SortOrder.None; }
         public void ClearColumnsFilter() { ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         public void ClearFindFilter() { }
         public void ApplyFindFilter(string text) { }
@@ -447,7 +451,7 @@ namespace DevExpress.XtraTreeList
     public delegate void CustomDrawNodeImagesEventHandler(object sender, CustomDrawNodeImagesEventArgs e);
     public class HeaderObjectInfoArgs : Utils.Drawing.ObjectInfoArgs { public string Caption { get; set; } public int ImageIndex { get; set; } = -1; }
     public enum HeaderObjectType { Normal, Indicator, Band }
-    public class CustomDrawColumnHeaderEventArgs : CustomDrawEventArgsBase { public TreeListColumn Column { get; set; } public HeaderObjectType ColumnType { get; set; } public HeaderObjectInfoArgs Info { get; } = new HeaderObjectInfoArgs(); }
+    public class CustomDrawColumnHeaderEventArgs : CustomDrawEventArgsBase { public TreeListColumn Column { get; set; } public HitInfoType ColumnType { get; set; } public HeaderObjectInfoArgs Info { get; } = new HeaderObjectInfoArgs(); }
     public delegate void CustomDrawColumnHeaderEventHandler(object sender, CustomDrawColumnHeaderEventArgs e);
     public class CustomDrawNodeIndicatorEventArgs : CustomDrawEventArgsBase { public TreeListNode Node { get; set; } public HeaderObjectInfoArgs Info { get; } = new HeaderObjectInfoArgs(); public bool IsNodeIndicator => Node != null; }
     public delegate void CustomDrawNodeIndicatorEventHandler(object sender, CustomDrawNodeIndicatorEventArgs e);
@@ -467,7 +471,7 @@ namespace DevExpress.XtraTreeList
     public delegate void GetCustomSummaryValueEventHandler(object sender, GetCustomSummaryValueEventArgs e);
     public class PopupMenuShowingEventArgs : EventArgs { public PopupMenuShowingEventArgs(Menu.TreeListMenu menu, Point p, TreeListHitInfo hi) { Menu = menu; Point = p; HitInfo = hi; } public Menu.TreeListMenu Menu { get; set; } public Menu.TreeListMenuType MenuType => Menu.MenuType; public Point Point { get; } public TreeListHitInfo HitInfo { get; } public bool Allow { get; set; } }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
-    public class TreeListHitInfo { public TreeListNode Node { get; set; } public TreeListColumn Column { get; set; } public HitInfoType HitInfoType { get; set; } public Point MousePoint { get; set; } public Rectangle Bounds { get; set; } public bool InRow => Node != null; public bool InRowCell => HitInfoType == HitInfoType.Cell; public bool InColumn => HitInfoType == HitInfoType.Column; public bool InColumnPanel => InColumn; }
+    public class TreeListHitInfo { public TreeListNode Node { get; set; } public TreeListColumn Column { get; set; } public HitInfoType HitInfoType { get; set; } public Point MousePoint { get; set; } public Rectangle Bounds { get; set; } public bool InRow => Node != null; public bool InRowCell => HitInfoType == HitInfoType.Cell; public bool InColumn => HitInfoType == HitInfoType.Column; public bool InColumnPanel => InColumn; public TreeListHitInfo HitTest => this; }
 }
 
 namespace DevExpress.XtraTreeList.Nodes
@@ -520,7 +524,11 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode ParentNode => Owner?.ParentNode;
         public TreeListNode RootNode { get { var n = this; while (n.ParentNode != null) n = n.ParentNode; return n; } }
         public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
-        public bool HasChildren => Nodes.Count > 0 || ViewNode.Nodes.Count > 0;
+        public bool HasChildren { get { return Nodes.Count > 0 || hasChildren; } set { hasChildren = value; } }
+        bool hasChildren;
+        public bool IsSelected => Selected;
+        public void CheckAll() { foreach (var n in Nodes.Descendants()) n.Checked = true; Checked = true; }
+        public void UncheckAll() { foreach (var n in Nodes.Descendants()) n.Checked = false; Checked = false; }
         public bool HasAsParent(TreeListNode n) { for (var p = ParentNode; p != null; p = p.ParentNode) if (p == n) return true; return false; }
         public object Tag { get; set; }
         public object Data { get; internal set; }
@@ -608,8 +616,11 @@ namespace DevExpress.XtraTreeList.Columns
         public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; if (value && visibleIndex < 0) visibleIndex = TreeList?.Columns.Count(c => c.Visible && c != this) ?? 0; TreeList?.LayoutColumns(); } }
         public int VisibleIndex { get { return visible ? visibleIndex : -1; } set { visibleIndex = value; visible = value >= 0; TreeList?.LayoutColumns(); } }
         public FixedStyle Fixed { get; set; }
-        public ColumnSortOrder SortOrder { get; set; }
+        public SortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;
+        public int ColumnHandle => AbsoluteIndex;
+        public Type UnboundDataType { get; set; }
+        public TreeListColumnFilterInfo FilterInfo { get; set; } = new TreeListColumnFilterInfo();
         public SummaryItemType SummaryFooter { get; set; } = SummaryItemType.None;
         public string SummaryFooterStrFormat { get; set; }
         public SummaryItemType RowFooterSummary { get; set; } = SummaryItemType.None;
@@ -632,6 +643,7 @@ namespace DevExpress.XtraTreeList.Columns
         public string GetTextCaption() => Caption;
         public override string ToString() => Caption;
     }
+    public class TreeListColumnFilterInfo { public object AutoFilterRowValue { get; set; } public string FilterString { get; set; } }
     public class TreeListColumnCollection : List<TreeListColumn>
     {
         readonly TreeList owner;
@@ -676,6 +688,6 @@ namespace DevExpress.XtraTreeList.Localization
     }
 }
 namespace DevExpress.XtraTreeList.ViewInfo { public class TreeListViewInfo { } public class RowInfo { public TreeListNode Node { get; set; } public Rectangle Bounds { get; set; } } }
-namespace DevExpress.XtraTreeList.Tooltip { }
-namespace DevExpress.XtraTreeList.Blending { }
-namespace DevExpress.XtraTreeList.DragDrop { }
+namespace DevExpress.XtraTreeList.Tooltip { public class TreeListToolTipInfo { } }
+namespace DevExpress.XtraTreeList.Blending { public class XtraTreeListBlending { } }
+namespace DevExpress.XtraTreeList.DragDrop { public class TreeListDragDropHelper { } }

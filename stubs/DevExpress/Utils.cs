@@ -17,6 +17,10 @@ namespace DevExpress.Utils
     public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
     public enum ToolTipType { Default, Standard, SuperTip, Flyout }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
+    public enum Locations { Default, Top, Bottom, Left, Right }
+    public enum GroupStyle { Default, Title, Light, Card, Heavy }
+    public class LayoutUpgradeEventArgs : EventArgs { public string PreviousVersion { get; set; } public string NewVersion { get; set; } }
+    public delegate void LayoutUpgradeEventHandler(object sender, LayoutUpgradeEventArgs e);
     public enum LocationPosition { Default, TopLeft, TopRight, BottomLeft, BottomRight }
     public enum SvgImageColorizationMode { Default, None, Full, CommonPalette, Colored }
     public enum KeyShortcutKind { None }
@@ -29,6 +33,7 @@ namespace DevExpress.Utils
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
         public HKeyPrefix HotkeyPrefix { get; set; }
+        public StringFormat GetStringFormat() => new StringFormat { Alignment = HAlignment == HorzAlignment.Center ? StringAlignment.Center : HAlignment == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = WordWrap == WordWrap.NoWrap ? StringFormatFlags.NoWrap : 0 };
     }
     public enum HKeyPrefix { Default, None, Show, Hide }
 
@@ -55,6 +60,10 @@ namespace DevExpress.Utils
         public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+        public AppearanceObject Normal => this;
+        public AppearanceObject Hovered => this;
+        public AppearanceObject Pressed => this;
+        public AppearanceObject Disabled => this;
         public void Assign(AppearanceObject a) { BackColor = a.BackColor; ForeColor = a.ForeColor; Font = a.Font; }
         public void Reset() { }
         public void DrawString(Drawing.GraphicsCache cache, string text, Rectangle bounds)
@@ -87,6 +96,14 @@ namespace DevExpress.Utils
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; }
+        public string ImageKey { get; set; }
+        public Padding Padding { get; set; }
+        public StringAlignment Alignment { get; set; }
+        public DevExpress.XtraEditors.TileItemContentAlignment ImageAlignment { get; set; }
+        public DevExpress.XtraEditors.TileItemImageScaleMode ImageScaleMode { get; set; }
+        public Image ImageChecked { get; set; }
+        public Image ImageUnchecked { get; set; }
+        public Image ImageGrayed { get; set; }
     }
 
     public class ImageCollectionImages : List<Image>
@@ -96,6 +113,7 @@ namespace DevExpress.Utils
         public void Add(Image image, string key) { Add(image); keys.Add(key); }
         public Image this[string key] => keys.IndexOf(key) is int i && i >= 0 ? this[i] : null;
         public void AddImageStrip(Image strip) { Add(strip); }
+        public void SetKeyName(int index, string key) { while (keys.Count <= index) keys.Add(null); keys[index] = key; }
     }
 
     public class ImageCollection : Component
@@ -136,7 +154,7 @@ namespace DevExpress.Utils
     }
 
     // Tooltips: shown with a WinForms ToolTip.
-    public class ToolTipItem { public string Text { get; set; } public Image Image { get; set; } public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase(); }
+    public class ToolTipItem { public string Text { get; set; } public Image Image { get; set; } public int LeftIndent { get; set; } public bool AllowHtmlText2 { get; set; } public DefaultBoolean AllowHtmlText { get; set; } public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase(); }
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : ToolTipItem { }
     public class SuperToolTip
@@ -239,6 +257,8 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Svg
 {
+    public class SvgPalette { }
+    public static class SvgPaletteHelper { public static SvgPalette GetSvgPalette(object lookAndFeel, Drawing.ObjectState state) => new SvgPalette(); }
     /// <summary>An SVG image: kept as its bytes; drawn as nothing (look only).</summary>
     public class SvgImage
     {
@@ -247,6 +267,7 @@ namespace DevExpress.Utils.Svg
         public static SvgImage FromFile(string path) => new SvgImage();
         public static SvgImage FromStream(Stream stream) => new SvgImage(stream);
         public static SvgImage FromResources(string name, System.Reflection.Assembly asm) => new SvgImage();
+        public Image Render(Size size, SvgPalette palette, DefaultBoolean b = DefaultBoolean.Default) => Render(size, (object)palette);
         public double Width { get; set; } = 16;
         public double Height { get; set; } = 16;
         public Image Render(object palette, double scale = 1) => new Bitmap(Math.Max(1, (int)(Width * scale)), Math.Max(1, (int)(Height * scale)));
@@ -302,12 +323,9 @@ namespace DevExpress.Utils.Drawing
 
 namespace DevExpress.Utils.Text
 {
-    public static class NativeTextRenderer
+    public static class TextUtils
     {
-        public static void DrawString(Graphics g, string text, Font font, Color color, Rectangle bounds) { TextRenderer.DrawText(g, text, font, bounds, color); }
-        public static void DrawString(Graphics g, string text, Font font, Color color, Rectangle bounds, StringFormat format) { TextRenderer.DrawText(g, text, font, bounds, color); }
-        public static Size MeasureString(Graphics g, string text, Font font) => TextRenderer.MeasureText(g, text, font);
-        public static Size MeasureString(Graphics g, string text, Font font, int maxWidth) => TextRenderer.MeasureText(g, text, font, new Size(maxWidth, int.MaxValue), TextFormatFlags.WordBreak);
+        public static int GetStringHeight(Graphics g, string text, Font font, int width, StringFormat format) => (int)Math.Ceiling(g.MeasureString(text ?? "", font, Math.Max(1, width), format).Height);
     }
 }
 
@@ -520,24 +538,23 @@ namespace DevExpress.Skins
         public static bool AllowFormSkins => true;
         public static object Default => null;
     }
-    public enum CommonColors { Control, ControlText, Window, WindowText, ReadOnly, DisabledText, DisabledControl, Highlight, HighlightText, Critical, Warning, Information, Question }
+    public static class CommonColors { public const string Control = "Control", ControlText = "ControlText", Window = "Window", WindowText = "WindowText", ReadOnly = "ReadOnly", DisabledText = "DisabledText", DisabledControl = "DisabledControl", Highlight = "Highlight", HighlightText = "HighlightText", Critical = "Critical", Warning = "Warning", Information = "Information", Question = "Question"; }
     public class Skin
     {
         public SkinColors Colors { get; } = new SkinColors();
         public SkinColors SvgPalettes => Colors;
+        public Color TranslateColor(Color c) => c;
     }
     public class SkinColors
     {
-        public Color this[string name] => name == CommonColors.Critical.ToString() ? Color.Red : name == CommonColors.Warning.ToString() ? Color.Orange
-            : name == CommonColors.ReadOnly.ToString() || name == CommonColors.Control.ToString() ? SystemColors.Control : name == CommonColors.WindowText.ToString() || name == CommonColors.ControlText.ToString() ? SystemColors.ControlText : SystemColors.Window;
+        public Color this[string name] => name == CommonColors.Critical ? Color.Red : name == CommonColors.Warning ? Color.Orange
+            : name == CommonColors.ReadOnly || name == CommonColors.Control ? SystemColors.Control : name == CommonColors.WindowText || name == CommonColors.ControlText ? SystemColors.ControlText : SystemColors.Window;
         public Color GetColor(string name) => this[name];
-        public Color GetColor(CommonColors c) => this[c.ToString()];
     }
     public static class CommonSkins
     {
         public static Skin GetSkin(object provider) => new Skin();
     }
-    public static class FrameHelper { public static bool IsDarkSkin(object provider) => false; }
 }
 
 namespace DevExpress.UserSkins
@@ -563,7 +580,7 @@ namespace DevExpress.Data
 
 namespace DevExpress.Export
 {
-    public class XlCellFormatting { public Xl.XlCellFont Font { get; set; } = new Xl.XlCellFont(); }
+    public class XlCellFormatting { public XlCellFont Font { get; set; } = new XlCellFont(); }
     public class CustomizeCellEventArgs : EventArgs
     {
         public string ColumnFieldName { get; set; }
@@ -574,7 +591,7 @@ namespace DevExpress.Export
     }
     public delegate void CustomizeCellEventHandler(CustomizeCellEventArgs e);
 }
-namespace DevExpress.Export.Xl
+namespace DevExpress.Export
 {
     public class XlColor { public static implicit operator XlColor(Color c) => new XlColor { Color = c }; public Color Color { get; set; } }
     public class XlCellFont { public XlColor Color { get; set; } public bool Bold { get; set; } public bool Italic { get; set; } public double Size { get; set; } public string Name { get; set; } }
@@ -604,7 +621,8 @@ namespace DevExpress.Utils
         public ContextItemAlignmentOptions AlignmentOptions { get; } = new ContextItemAlignmentOptions();
     }
     public class ContextItemAlignmentOptions { public ContextItemPanel Panel { get; set; } public ContextItemPosition Position { get; set; } }
-    public class ContextButton : ContextItem { public int Width { get; set; } public int Height { get; set; } }
+    public class ContextButton : ContextItem { public int Width { get; set; } public int Height { get; set; } public Guid Id { get; set; } public Padding Padding { get; set; } public ContextItemImageOptionsCollection ImageOptionsCollection { get; } = new ContextItemImageOptionsCollection(); }
+    public class ContextItemImageOptionsCollection { public ImageOptionsBase ItemNormal { get; } = new ImageOptionsBase(); public ImageOptionsBase ItemHovered { get; } = new ImageOptionsBase(); public ImageOptionsBase ItemPressed { get; } = new ImageOptionsBase(); }
     public class CheckContextButton : ContextButton { public bool Checked { get; set; } }
     public class ContextItemOptions { public ContextAnimationType AnimationType { get; set; } public Color TopPanelColor { get; set; } public Color BottomPanelColor { get; set; } public Color FarPanelColor { get; set; } public Color NearPanelColor { get; set; } public Padding TopPanelPadding { get; set; } }
     public class ContextItemClickEventArgs : EventArgs { public ContextItemClickEventArgs(ContextItem item, object dataItem) { Item = item; DataItem = dataItem; } public ContextItem Item { get; } public object DataItem { get; } public Rectangle ScreenBounds { get; set; } }
