@@ -13,6 +13,14 @@ namespace Alrinor.Sprout.Windows.Launcher
     /// </summary>
     public sealed class InstancesCommunication : MarshalByRefObject
     {
+        /// <summary>
+        /// Hosted for the lifetime of the first instance: no lease expires.
+        /// </summary>
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
+
         public int GetSessionId()
         {
             return Process.GetCurrentProcess().SessionId;

@@ -1,8 +1,12 @@
 namespace Alrinor.Sprout.Windows.Launcher
 {
     using System;
+    using System.Collections;
     using System.Collections.Concurrent;
     using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.Remoting;
+    using System.Runtime.Remoting.Channels;
+    using System.Runtime.Remoting.Channels.Ipc;
     using System.Threading;
 
     using NLog;
@@ -13,6 +17,17 @@ namespace Alrinor.Sprout.Windows.Launcher
     internal sealed class SingleInstance
     {
         private const string AppStringPrefix = "com.alrinor.apps.infinity";
+        private const string CommunicationUri = "InstancesCommunication";
+        /// <summary>
+        /// The channel a later instance calls the first one through; registered on first use.
+        /// </summary>
+        private static readonly Lazy<IpcClientChannel> ClientChannel = new Lazy<IpcClientChannel>(() =>
+        {
+            // Named explicitly: Mono names both IPC channel kinds alike unless told.
+            var channel = new IpcClientChannel(new Hashtable { { "name", "ipc client" } }, null);
+            ChannelServices.RegisterChannel(channel, false);
+            return channel;
+        });
         /// <summary>
         /// One instance per profile name per process, so repeated lookups reuse one mutex. GetOrAdd
         /// may run the factory twice under contention, and the extra instance is discarded.
@@ -44,6 +59,7 @@ namespace Alrinor.Sprout.Windows.Launcher
                 {
                     // first application instance
                     this.IsFirstInstance = true;
+                    this.HostCommunication();
                     return;
                 }
             }
@@ -69,7 +85,7 @@ namespace Alrinor.Sprout.Windows.Launcher
         {
             try
             {
-                return new InstancesCommunication().GetSessionId();
+                return this.GetCommunication().GetSessionId();
             }
             catch (Exception ex)
             {
@@ -83,7 +99,7 @@ namespace Alrinor.Sprout.Windows.Launcher
         {
             try
             {
-                new InstancesCommunication().SendCommandLine(commandLine);
+                this.GetCommunication().SendCommandLine(commandLine);
             }
             catch (Exception ex)
             {
@@ -94,6 +110,32 @@ namespace Alrinor.Sprout.Windows.Launcher
         private static SingleInstance CreateNewInstance(string profileName)
         {
             return new SingleInstance(profileName);
+        }
+
+        /// <summary>
+        /// The first instance hosts its InstancesCommunication on an IPC channel named like the mutex, so later
+        /// instances reach its session id and its command relay.
+        /// </summary>
+        private void HostCommunication()
+        {
+            try
+            {
+                ChannelServices.RegisterChannel(new IpcServerChannel(new Hashtable { { "name", "ipc server" }, { "portName", this.AppString } }, null), false);
+                RemotingServices.Marshal(new InstancesCommunication(), CommunicationUri);
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(ex, "Couldn't host the instance communication: " + this.profileName);
+            }
+        }
+
+        /// <summary>
+        /// The first instance's InstancesCommunication; its calls run in that process.
+        /// </summary>
+        private InstancesCommunication GetCommunication()
+        {
+            _ = ClientChannel.Value;
+            return (InstancesCommunication)Activator.GetObject(typeof(InstancesCommunication), "ipc://" + this.AppString + "/" + CommunicationUri);
         }
     }
 }
