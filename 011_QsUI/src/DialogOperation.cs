@@ -7,7 +7,7 @@ namespace QsUI
   {
     Drop,
     Init,
-    AddFolder,
+    AddDir,
     AddFile,
   }
 }

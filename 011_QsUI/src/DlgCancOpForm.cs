@@ -40,7 +40,7 @@ namespace QsUI
                 {
                     return Task.Run(() =>
                     {
-                        return Invoke(new Func<bool>(() => base.Visible));
+                        return (bool)Invoke(new Func<bool>(() => base.Visible));
                     }).GetAwaiter().GetResult();
                 }
                 return base.Visible;
@@ -69,7 +69,7 @@ namespace QsUI
                 {
                     return Task.Run(() =>
                     {
-                        return Invoke(new Func<bool>(() => base.TopMost));
+                        return (bool)Invoke(new Func<bool>(() => base.TopMost));
                     }).GetAwaiter().GetResult();
                 }
                 return base.TopMost;
@@ -96,7 +96,7 @@ namespace QsUI
                 {
                     return Task.Run(() =>
                     {
-                        return Invoke(new Func<bool>(() => base.CloseBox));
+                        return (bool)Invoke(new Func<bool>(() => base.CloseBox));
                     }).GetAwaiter().GetResult();
                 }
                 return base.CloseBox;
@@ -123,7 +123,7 @@ namespace QsUI
                 {
                     return Task.Run(() =>
                     {
-                        return Invoke(new Func<Point>(() => base.Location));
+                        return (Point)Invoke(new Func<Point>(() => base.Location));
                     }).GetAwaiter().GetResult();
                 }
                 return base.Location;
@@ -150,7 +150,7 @@ namespace QsUI
                 {
                     return Task.Run(() =>
                     {
-                        return Invoke(new Func<Size>(() => base.Size));
+                        return (Size)Invoke(new Func<Size>(() => base.Size));
                     }).GetAwaiter().GetResult();
                 }
                 return base.Size;
@@ -176,7 +176,7 @@ namespace QsUI
                 {
                     return Task.Run(() =>
                     {
-                        return Invoke(new Func<FormWindowState>(() => base.WindowState));
+                        return (FormWindowState)Invoke(new Func<FormWindowState>(() => base.WindowState));
                     }).GetAwaiter().GetResult();
                 }
                 return base.WindowState;
@@ -202,7 +202,7 @@ namespace QsUI
                 {
                     return Task.Run(() =>
                     {
-                        return Invoke(new Func<string>(() => base.Text));
+                        return (string)Invoke(new Func<string>(() => base.Text));
                     }).GetAwaiter().GetResult();
                 }
                 return base.Text;
@@ -553,7 +553,7 @@ namespace QsUI
             {
                 return Task.Run(() =>
                 {
-                    return Invoke(new Func<bool>(() => (int)ctrProgBar.EditValue == ctrProgBar.Properties.Maximum));
+                    return (bool)Invoke(new Func<bool>(() => (int)ctrProgBar.EditValue == ctrProgBar.Properties.Maximum));
                 }).GetAwaiter().GetResult();
             }
             return (int)ctrProgBar.EditValue == ctrProgBar.Properties.Maximum;
@@ -643,7 +643,7 @@ namespace QsUI
                 {
                     return Task.Run(() =>
                     {
-                        return Invoke(new Func<bool?>(() =>
+                        return (bool?)Invoke(new Func<bool?>(() =>
                         {
                             if (IsOpen())
                             {

@@ -29,7 +29,7 @@ namespace QsUI
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(QsUI.EditList));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EditList));
             this.ctrlEditList = new DevExpress.XtraGrid.GridControl();
             this.viewEditList = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.btReset = new DevExpress.XtraEditors.SimpleButton();

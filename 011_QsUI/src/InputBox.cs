@@ -15,7 +15,6 @@ namespace QsUI
         /// The validator gets the entered text. It can reject it by setting Cancel and Message, or
         /// replace it through Text.
         /// </summary>
-        public delegate void InputBoxValidatingHandler(object sender, InputBoxValidatingArgs e);
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.TextEdit textBoxText;

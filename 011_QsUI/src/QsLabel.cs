@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.CodeDom.Compiler;
+using DevExpress.Utils.Text;
 
 namespace QsUI
 {

@@ -3,10 +3,6 @@ namespace QsUI
     using System.Windows.Forms;
 
     using System.Collections.Generic;
-    using QsUI;
-    using QsDialogs;
-    using QsConfigurations;
-    using QsReports;
     public class QsOptions
     {
         private static QsOptions _instance;

@@ -46,8 +46,8 @@ namespace QsUI
         {
             // The same message goes to the application log first and then to the global log. If
             // the first write throws, the second is not attempted.
-            QsLog.GetApplicationLog().Write(message, module: modulename, msgtype: LogMessageTypeEnum.Error);
-            QsLog.GetGlobalLog().Write(message, module: modulename, msgtype: LogMessageTypeEnum.Error);
+            QsLog.GetApplicationLog().Write(message, category: modulename, logMessageType: LogMessageTypeEnum.Error);
+            QsLog.GetGlobalLog().Write(message, category: modulename, logMessageType: LogMessageTypeEnum.Error);
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace QsUI
         public static void Log(string message)
         {
             // Same as the two-argument overload, with the module fixed to "QsUI".
-            QsLog.GetApplicationLog().Write(message, module: "QsUI", msgtype: LogMessageTypeEnum.Error);
-            QsLog.GetGlobalLog().Write(message, module: "QsUI", msgtype: LogMessageTypeEnum.Error);
+            QsLog.GetApplicationLog().Write(message, category: "QsUI", logMessageType: LogMessageTypeEnum.Error);
+            QsLog.GetGlobalLog().Write(message, category: "QsUI", logMessageType: LogMessageTypeEnum.Error);
         }
 
         /// <summary>
@@ -66,8 +66,8 @@ namespace QsUI
         public static void LogInfo(string message)
         {
           // Written as Info rather than Error; otherwise it matches Log(string).
-          QsLog.GetApplicationLog().Write(message, module: "QsUI", msgtype: LogMessageTypeEnum.Info);
-          QsLog.GetGlobalLog().Write(message, module: "QsUI", msgtype: LogMessageTypeEnum.Info);
+          QsLog.GetApplicationLog().Write(message, category: "QsUI", logMessageType: LogMessageTypeEnum.Information);
+          QsLog.GetGlobalLog().Write(message, category: "QsUI", logMessageType: LogMessageTypeEnum.Information);
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace QsUI
         {
             // The whole ex.ToString() is logged, including inner exceptions and stack trace.
             // Passing null throws before anything is written.
-            QsLog.GetApplicationLog().Write(ex.ToString(), module: "QsUI", msgtype: LogMessageTypeEnum.Error);
-            QsLog.GetGlobalLog().Write(ex.ToString(), module: "QsUI", msgtype: LogMessageTypeEnum.Error);
+            QsLog.GetApplicationLog().Write(ex.ToString(), category: "QsUI", logMessageType: LogMessageTypeEnum.Error);
+            QsLog.GetGlobalLog().Write(ex.ToString(), category: "QsUI", logMessageType: LogMessageTypeEnum.Error);
         }
 
         /// <summary>

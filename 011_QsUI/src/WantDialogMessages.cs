@@ -78,7 +78,7 @@ namespace QsUI
             // on key-down.
             if (flags.HasFlag(Flags.WantEscEnter) &&
                 wndMsg.message == (int)WindowsMessage.WM_KEYDOWN &&
-                (wndMsg.wParam == 27 || wndMsg.wParam == 13))
+                (wndMsg.wParam == (IntPtr)27 || wndMsg.wParam == (IntPtr)13))
             {
                 msg.Result = (IntPtr)(((int)msg.Result) | 4); //Want all keys
             }

@@ -1,4 +1,4 @@
-namespace LorriVel
+namespace QsUI
 {
     partial class EditAttrControlBase
     {
@@ -434,7 +434,7 @@ namespace LorriVel
             // 
             resources.ApplyResources(this.btnEdit, "btnEdit");
             this.tablePanel1.SetColumn(this.btnEdit, 0);
-            this.btnEdit.ImageOptions.SvgImage = global::LorriVel.Properties.Resources.edit_attributes;
+            this.btnEdit.ImageOptions.SvgImage = global::QsUI.Properties.Resources.edit_attributes;
             this.btnEdit.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
             this.btnEdit.Name = "btnEdit";
             this.tablePanel1.SetRow(this.btnEdit, 0);
@@ -447,7 +447,7 @@ namespace LorriVel
             resources.ApplyResources(this.btnReload, "btnReload");
             this.tablePanel1.SetColumn(this.btnReload, 1);
             this.btnReload.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            this.btnReload.ImageOptions.SvgImage = global::LorriVel.Properties.Resources.reload;
+            this.btnReload.ImageOptions.SvgImage = global::QsUI.Properties.Resources.reload;
             this.btnReload.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
             this.btnReload.Name = "btnReload";
             this.tablePanel1.SetRow(this.btnReload, 0);
@@ -459,7 +459,7 @@ namespace LorriVel
             resources.ApplyResources(this.btnEditAllConf, "btnEditAllConf");
             this.tablePanel1.SetColumn(this.btnEditAllConf, 3);
             this.btnEditAllConf.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            this.btnEditAllConf.ImageOptions.SvgImage = global::LorriVel.Properties.Resources.editallcfg_disabled;
+            this.btnEditAllConf.ImageOptions.SvgImage = global::QsUI.Properties.Resources.editallcfg_disabled;
             this.btnEditAllConf.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
             this.btnEditAllConf.Name = "btnEditAllConf";
             this.tablePanel1.SetRow(this.btnEditAllConf, 0);
@@ -562,7 +562,7 @@ namespace LorriVel
             this.cbFreeEditing.AllowFocus = false;
             resources.ApplyResources(this.cbFreeEditing, "cbFreeEditing");
             this.cbFreeEditing.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            this.cbFreeEditing.ImageOptions.SvgImage = global::LorriVel.Properties.Resources.edit;
+            this.cbFreeEditing.ImageOptions.SvgImage = global::QsUI.Properties.Resources.edit;
             this.cbFreeEditing.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
             this.cbFreeEditing.Name = "cbFreeEditing";
             this.cbFreeEditing.ToolTipController = this.ctrToolTip;

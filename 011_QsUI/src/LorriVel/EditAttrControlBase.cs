@@ -25,7 +25,7 @@ using System.IO;
 using System.Text;
 using System.Globalization;
 
-namespace LorriVel
+namespace QsUI
 {
     public partial class EditAttrControlBase : DevExpress.XtraEditors.XtraUserControl
     {
@@ -455,7 +455,7 @@ namespace LorriVel
             InitializeComponent();
             SetUserInterface();
             // lanciare evento di init controllo
-            LorriVel.OnEditAttrControlInit(this, EventArgs.Empty);
+            QsUI.OnEditAttrControlInit(this, EventArgs.Empty);
         }
         #endregion
 
@@ -578,7 +578,7 @@ namespace LorriVel
                     foreach (string prompt in prompts)
                         strMsg.AppendLine(prompt);
 
-                    LorriVel.VisMsg(ParentForm, strMsg.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    QsUI.VisMsg(ParentForm, strMsg.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
 
@@ -705,7 +705,7 @@ namespace LorriVel
             }
             catch (Exception ex)
             {
-                LorriVel.Log(ex);
+                QsUI.Log(ex);
             }
         }
 
@@ -722,7 +722,7 @@ namespace LorriVel
             }
             catch (Exception ex)
             {
-                LorriVel.Log(ex);
+                QsUI.Log(ex);
             }
         }
 
@@ -1441,7 +1441,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1647,7 +1647,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1688,7 +1688,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
 
         }
@@ -1738,7 +1738,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1756,7 +1756,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1776,7 +1776,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1803,7 +1803,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
             finally
             {
@@ -1859,7 +1859,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1872,7 +1872,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1895,7 +1895,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1913,7 +1913,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1935,7 +1935,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1951,7 +1951,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -1979,7 +1979,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -2006,7 +2006,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -2082,7 +2082,7 @@ namespace LorriVel
                 }
                 catch (Exception exc)
                 {
-                    LorriVel.Log(exc);
+                    QsUI.Log(exc);
                 }
                 finally
                 {
@@ -2125,7 +2125,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 
@@ -2372,7 +2372,7 @@ namespace LorriVel
             }
             catch (Exception exc)
             {
-                LorriVel.Log(exc);
+                QsUI.Log(exc);
             }
         }
 

@@ -20,7 +20,6 @@ namespace QsUI.Properties
     {
     }
 
-    [DebuggerBrowsable(DebuggerBrowsableState.Advanced)]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     internal static System.Resources.ResourceManager ResourceManager
     {
@@ -32,7 +31,6 @@ namespace QsUI.Properties
       }
     }
 
-    [DebuggerBrowsable(DebuggerBrowsableState.Advanced)]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     internal static CultureInfo Culture
     {
@@ -122,7 +120,7 @@ namespace QsUI.Properties
 
     internal static SvgImage play => (SvgImage) Resources.ResourceManager.GetObject("play", Resources.resourceCulture);
 
-    internal static Icon Bravebex => (Icon) Resources.ResourceManager.GetObject("Bravebex", Resources.resourceCulture);
+    internal static Icon Qs => (Icon) Resources.ResourceManager.GetObject("Qs", Resources.resourceCulture);
 
     internal static Bitmap QsInno => (Bitmap) Resources.ResourceManager.GetObject("QsInno", Resources.resourceCulture);
 

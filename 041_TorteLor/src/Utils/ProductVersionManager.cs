@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System;
-using System.Buffers;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -189,6 +188,18 @@ namespace TorteLor.Utils
             public override string ToString()
             {
                 return $"{CurrentVersion}.{InstalledHotfix}";
+            }
+        }
+
+        /// <summary>A dotted version ("21.0", "5.2.004"); Major is its first number, 0 when it has none.</summary>
+        public class VersionInfo
+        {
+            public int Major { get; }
+
+            public VersionInfo(string version)
+            {
+                int.TryParse((version ?? "").Split('.')[0], out int major);
+                Major = major;
             }
         }
     }

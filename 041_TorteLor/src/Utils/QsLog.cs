@@ -1,3 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using QsUI.form;
 using System.Diagnostics;
 using System.IO.Compression;
 using System.Text;
