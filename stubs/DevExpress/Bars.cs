@@ -126,7 +126,6 @@ namespace DevExpress.XtraBars
         }
         protected override void SyncView(ToolStripItem v) { base.SyncView(v); if (v is ToolStripButton b) b.Checked = Down; else if (v is ToolStripMenuItem m) m.Checked = Down; }
     }
-    public class BarLargeButtonItem : BarButtonItem { }
     public class BarCheckItem : BarItem
     {
         bool isChecked;
@@ -155,7 +154,6 @@ namespace DevExpress.XtraBars
         protected override ToolStripItem CreateToolStripItem(bool inMenu, BarItemLink link) { var l = new ToolStripLabel(); l.Click += (s, e) => OnClick(link); return l; }
         protected override void SyncView(ToolStripItem v) { base.SyncView(v); if (Width > 0) { v.AutoSize = false; v.Width = Width; } if (AutoSize == BarStaticItemSize.Spring && v is ToolStripStatusLabel s) s.Spring = true; }
     }
-    public class BarHeaderItem : BarStaticItem { }
     /// <summary>A bar item holding an editor (its Edit settings make the control).</summary>
     public class BarEditItem : BarItem
     {
@@ -212,13 +210,7 @@ namespace DevExpress.XtraBars
             return v;
         }
     }
-    public class BarLinkContainerItem : BarSubItem { }
-    public class BarListItem : BarItem { public List<string> Strings { get; } = new List<string>(); public int ItemIndex { get; set; } = -1; public event ListItemClickEventHandler ListItemClick; }
-    public class ListItemClickEventArgs : EventArgs { public int Index { get; set; } }
-    public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
     public class SkinDropDownButtonItem : BarItem { public SkinDropDownButtonItem() { } }
-    public class SkinBarSubItem : BarSubItem { }
-    public class SkinPaletteDropDownButtonItem : BarItem { }
 
     public class BarItemLink
     {
@@ -580,12 +572,9 @@ namespace DevExpress.XtraBars.Ribbon
         protected override void OnCreateControl() { base.OnCreateControl(); Build(); }
         void Build() { Items.Clear(); Bar.Fill(Items, ItemLinks, false); }
     }
-    public class RibbonForm : XtraForm { public RibbonControl Ribbon { get; set; } public RibbonStatusBar StatusBar { get; set; } }
-    public class RibbonGalleryBarItem : BarItem { public object Gallery { get; } = new object(); }
-    public class ApplicationMenu : PopupMenu { public ApplicationMenu() { } public ApplicationMenu(IContainer c) : base(c) { } }
 }
 
-namespace DevExpress.XtraBars.Ribbon.Gallery { public class GalleryItem { public string Caption { get; set; } public object Tag { get; set; } } }
+namespace DevExpress.XtraBars.Ribbon.Gallery { public class GalleryItemGroup { } }
 
 namespace DevExpress.XtraBars.Helpers
 {
@@ -626,7 +615,7 @@ namespace DevExpress.XtraBars.Docking
     {
         readonly Label caption = new Label { Dock = System.Windows.Forms.DockStyle.Top, Height = 20, BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText, TextAlign = ContentAlignment.MiddleLeft };
         DockingStyle dock; DockVisibility visibility;
-        public DockPanel() { Controls.Add(caption); var close = new Button { Text = "×", Dock = System.Windows.Forms.DockStyle.Right, Width = 20, FlatStyle = FlatStyle.Flat }; close.Click += (s, e) => Close(); caption.Controls.Add(close); }
+        public DockPanel() { Controls.Add(caption); var close = new Button { Text = "x", Dock = System.Windows.Forms.DockStyle.Right, Width = 20, FlatStyle = FlatStyle.Flat }; close.Click += (s, e) => Close(); caption.Controls.Add(close); }
         public Guid ID { get; set; } = Guid.NewGuid();
         public override string Text { get { return caption.Text; } set { caption.Text = value; } }
         public new DockingStyle Dock { get { return dock; } set { dock = value; base.Dock = value == DockingStyle.Left ? System.Windows.Forms.DockStyle.Left : value == DockingStyle.Right ? System.Windows.Forms.DockStyle.Right : value == DockingStyle.Top ? System.Windows.Forms.DockStyle.Top : value == DockingStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom : value == DockingStyle.Fill ? System.Windows.Forms.DockStyle.Fill : System.Windows.Forms.DockStyle.None; } }

@@ -22,7 +22,6 @@ namespace DevExpress.XtraEditors
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
     public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
-    public enum CheckState2 { }
     public enum PaintStyles { Default, Light }
 
     public class FormIconOptions { public Icon Icon { get; set; } public bool ShowIcon { get; set; } = true; public Utils.Svg.SvgImage SvgImage { get; set; } public Image Image { get; set; } }
@@ -250,7 +249,6 @@ namespace DevExpress.XtraEditors
     public enum LabelLineOrientation { Default, Horizontal, Vertical }
     public class HyperlinkClickEventArgs : EventArgs { public string Link { get; set; } public string Text { get; set; } }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
-    public class HyperlinkLabelControl : LabelControl { }
 
     public class PanelControl : Panel
     {
@@ -259,8 +257,6 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle { get; set; }
         public bool ContentImageAlignment { get; set; }
     }
-    public class SidePanel : PanelControl { }
-    public class SeparatorControl : Control { public int LineThickness { get; set; } public Color LineColor { get; set; } }
 
     public class GroupControl : GroupBox
     {
@@ -372,7 +368,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         public new string[] Lines { get { return base.Lines; } set { base.Lines = value; } }
     }
-    public class MemoExEdit : MemoEdit { }
 
     /// <summary>A text editor with buttons: the buttons are shown beside the text.</summary>
     public class ButtonEdit : TextEdit
@@ -415,7 +410,6 @@ namespace DevExpress.XtraEditors
             base.OnKeyDown(e);
         }
     }
-    public class CalcEdit : SpinEdit { }
     public class DateEdit : ButtonEdit
     {
         protected override RepositoryItemTextEdit CreateRepositoryItem() => new RepositoryItemDateEdit();
@@ -431,7 +425,6 @@ namespace DevExpress.XtraEditors
         public void ShowPopup() { BeforePopup?.Invoke(this, EventArgs.Empty); Popup?.Invoke(this, EventArgs.Empty); }
         public void ClosePopup() { Closed?.Invoke(this, new ClosedEventArgs(PopupCloseMode.Normal)); }
     }
-    public class TimeEdit : DateEdit { public DateTime Time { get { return DateTime; } set { DateTime = value; } } }
 
     /// <summary>A drop-down editor whose popup is the control of Properties.PopupControl, shown in a borderless form.</summary>
     public class PopupContainerEdit : ButtonEdit
@@ -523,8 +516,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItemComboBox CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
     }
-    public class SearchLookUpEdit : LookUpEdit { }
-    public class GridLookUpEdit : LookUpEdit { }
 
     public class CheckEdit : CheckBox, BaseEditLike
     {
@@ -553,15 +544,6 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
         protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); Text = Checked ? properties.OnText : properties.OffText; Toggled?.Invoke(this, e); EditValueChanged?.Invoke(this, e); }
     }
-    public class RadioGroup : GroupBox, BaseEditLike
-    {
-        public RepositoryItemRadioGroup Properties { get; } = new RepositoryItemRadioGroup();
-        public object EditValue { get; set; }
-        public int SelectedIndex { get; set; }
-        public event EventHandler SelectedIndexChanged;
-        public event EventHandler EditValueChanged;
-    }
-
     public class PictureEdit : PictureBox, BaseEditLike
     {
         readonly RepositoryItemPictureEdit properties = new RepositoryItemPictureEdit();
@@ -680,18 +662,12 @@ namespace DevExpress.XtraEditors
         public object Client { get; set; }
     }
 
-    public class BreadCrumbEdit : TextEdit { }
     public class ColorPickEdit : ButtonEdit
     {
         protected override RepositoryItemTextEdit CreateRepositoryItem() => new RepositoryItemColorPickEdit();
         public new RepositoryItemColorPickEdit Properties => (RepositoryItemColorPickEdit)base.Properties;
         public Color Color { get { return EditValue is Color c ? c : Color.Empty; } set { EditValue = value; } }
     }
-    public class FontEdit : ComboBoxEdit { }
-    public class TrackBarControl : TrackBar { public RepositoryItemTrackBar Properties { get; } = new RepositoryItemTrackBar(); public object EditValue { get { return Value; } set { Value = Convert.ToInt32(value); } } public event EventHandler EditValueChanged; }
-    public class RangeTrackBarControl : TrackBarControl { }
-    public class ZoomTrackBarControl : TrackBarControl { }
-    public class XtraScrollableControl : ScrollableControl { public AppearanceObject Appearance { get; } = new AppearanceObject(); }
 }
 
 namespace DevExpress.XtraEditors.Drawing
@@ -722,7 +698,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public bool HasErrors { get; private set; }
         public void SetErrorType(Control control, ErrorType type) { }
     }
-    public class DXValidationProvider : Component { }
 }
 
 namespace DevExpress.XtraEditors.ButtonPanel { public interface IBaseButton : XtraBars.Docking2010.IButton { } }

@@ -21,7 +21,6 @@ namespace DevExpress.XtraGrid
     public enum ColumnFilterMode { Value, DisplayText }
     public class GridSummaryItem { public GridSummaryItem() { } public GridSummaryItem(SummaryItemType type, string field, string format) { SummaryType = type; FieldName = field; DisplayFormat = format; } public SummaryItemType SummaryType { get; set; } public string FieldName { get; set; } public string DisplayFormat { get; set; } public object Tag { get; set; } }
     public class GridColumnSummaryItem : GridSummaryItem { public GridColumnSummaryItem() { } public GridColumnSummaryItem(SummaryItemType type, string field, string format) : base(type, field, format) { } }
-    public class GridLevelTree { }
     public class ControlNavigator : Control { public object Buttons { get; } = new object(); public DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; } public string ToolTip { get; set; } public string ToolTipTitle { get; set; } public ToolTipIconType ToolTipIconType { get; set; } public DefaultBoolean AllowHtmlTextInToolTip { get; set; } }
 
     /// <summary>The grid: its MainView shows DataSource in a DataGridView.</summary>
@@ -46,7 +45,6 @@ namespace DevExpress.XtraGrid
         public object MenuManager { get; set; }
         public bool UseEmbeddedNavigator { get; set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-        public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public bool ShowOnlyPredefinedDetails { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public event KeyEventHandler ProcessGridKey;
@@ -260,6 +258,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public abstract BaseHitInfo CalcHitInfo(Point p);
     }
     public class BaseHitInfo { }
+    /// <summary>The rows of a data source (a list, a DataTable, a list source) and their properties.</summary>
+    internal static class DataLists
+    {
+        internal static IList Of(object dataSource, string member)
+        {
+            if (dataSource == null) return null;
+            var l = string.IsNullOrEmpty(member) ? ListBindingHelper.GetList(dataSource) : ListBindingHelper.GetList(dataSource, member);
+            return l as IList ?? (l as IEnumerable)?.Cast<object>().ToList();
+        }
+        internal static PropertyDescriptorCollection ItemProperties(IList list) =>
+            list == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : list is ITypedList t ? t.GetItemProperties(null) : list.Count > 0 && list[0] != null && !(list is Array) && list.GetType().GetGenericArguments().Length == 0 ? TypeDescriptor.GetProperties(list[0]) : ListBindingHelper.GetListItemProperties(list);
+    }
 
     public class ColumnView : BaseView
     {
@@ -340,7 +350,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.Tag = this;
             g.CellValueNeeded += (s, e) => { if (e.RowIndex < rows.Count) e.Value = CellValue(e.RowIndex, (GridColumn)g.Columns[e.ColumnIndex].Tag, true); };
             g.CellValuePushed += (s, e) => SetRowCellValue(e.RowIndex, (GridColumn)g.Columns[e.ColumnIndex].Tag, e.Value);
-            g.CurrentCellChanged += (s, e) => { var r = g.CurrentCell?.RowIndex ?? GridControl.InvalidRowHandle; if (r != lastFocused) { var p = lastFocused; lastFocused = r; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(p, r)); } var c = FocusedColumn; if (c != lastColumn) { var pc = lastColumn; lastColumn = c; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(pc, c)); } };
+            g.CurrentCellChanged += (s, e) => { if (!rebuilding) SyncFocus(); };
             g.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, FocusedRowHandle));
             g.CellFormatting += (s, e) => FormatCell(e);
             g.CellBeginEdit += (s, e) => { var a = new CancelEventArgs(); ShowingEditor?.Invoke(this, a); e.Cancel = a.Cancel || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || ((GridColumn)g.Columns[e.ColumnIndex].Tag).OptionsColumn.ReadOnly || !((GridColumn)g.Columns[e.ColumnIndex].Tag).OptionsColumn.AllowEdit; };
@@ -361,14 +371,23 @@ namespace DevExpress.XtraGrid.Views.Base
             LayoutChanged();
         }
         void EditorKeyUp(object s, KeyEventArgs e) { GridControl?.RaiseEditorKeyUp(e); }
-        int lastFocused = GridControl.InvalidRowHandle; GridColumn lastColumn;
+        int lastFocused = GridControl.InvalidRowHandle; GridColumn lastColumn; bool rebuilding;
+        /// <summary>Raises FocusedRowChanged/FocusedColumnChanged when the current cell moved to another row or column.</summary>
+        void SyncFocus()
+        {
+            var g = Grid; if (g == null || g.CurrentCell == null && rows.Count > 0) return;
+            var r = g.CurrentCell?.RowIndex ?? GridControl.InvalidRowHandle;
+            if (r != lastFocused) { var p = lastFocused; lastFocused = r; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(p, r)); }
+            var c = FocusedColumn;
+            if (c != lastColumn) { var pc = lastColumn; lastColumn = c; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(pc, c)); }
+        }
         internal virtual void ShowMenu(Point p) { }
 
         internal override void SetData(object dataSource)
         {
-            var list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, GridControl?.DataMember) as IList;
+            var list = DataLists.Of(dataSource, GridControl?.DataMember);
             rows = list ?? new object[0];
-            props = dataSource == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : ListBindingHelper.GetListItemProperties(dataSource, GridControl?.DataMember, null);
+            props = DataLists.ItemProperties(list);
             if (list is IBindingList bl && list != boundList) { if (boundList != null) boundList.ListChanged -= OnListChanged; boundList = bl; bl.ListChanged += OnListChanged; }
             if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             unbound.Clear();
@@ -378,7 +397,7 @@ namespace DevExpress.XtraGrid.Views.Base
         IBindingList boundList;
         void OnListChanged(object s, ListChangedEventArgs e) { RefreshData(); }
         void DataSourceChanged2() { }
-        public void PopulateColumns() { foreach (PropertyDescriptor p in props) Columns.AddVisible(p.Name, p.DisplayName); }
+        public void PopulateColumns() { BeginUpdate(); foreach (PropertyDescriptor p in props) Columns.AddVisible(p.Name, p.DisplayName); updating--; }
         public void PopulateColumns(object dataSource) { SetData(dataSource); PopulateColumns(); }
         internal Type PropertyType(string field) => props.Find(field, false)?.PropertyType;
 
@@ -390,6 +409,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var g = Grid; if (g == null || updating > 0 || g.Tag != this) return;
             var vis = VisibleColumns;
             if (g.Columns.Count == vis.Length && vis.Select((c, i) => g.Columns[i].Tag == c).All(x => x)) { for (int i = 0; i < vis.Length; i++) StyleColumn(g.Columns[i], vis[i]); return; }
+            rebuilding = true;
             g.Columns.Clear();
             foreach (var c in vis)
             {
@@ -398,6 +418,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 StyleColumn(col, c);
                 g.Columns.Add(col);
             }
+            rebuilding = false;
+            SyncFocus();
         }
         void StyleColumn(DataGridViewColumn col, GridColumn c)
         {
@@ -416,7 +438,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             var old = g.RowCount;
-            if (old != rows.Count) { g.RowCount = rows.Count; RowCountChanged?.Invoke(this, EventArgs.Empty); }
+            if (old != rows.Count) { rebuilding = true; g.RowCount = rows.Count; rebuilding = false; SyncFocus(); RowCountChanged?.Invoke(this, EventArgs.Empty); }
             g.Invalidate();
         }
         public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid?.InvalidateRow(rowHandle); }
@@ -456,7 +478,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public System.Data.DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
         public int FocusedRowHandle
         {
-            get { return Grid?.CurrentCell?.RowIndex ?? (rows.Count > 0 && Grid == null ? 0 : GridControl.InvalidRowHandle); }
+            get { return Grid?.CurrentCell?.RowIndex ?? (IsValidRowHandle(lastFocused) ? lastFocused : rows.Count > 0 ? 0 : GridControl.InvalidRowHandle); }
             set { var g = Grid; if (g == null || !IsValidRowHandle(value) || g.ColumnCount == 0) return; var col = g.CurrentCell?.ColumnIndex ?? g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible)?.Index ?? 0; g.CurrentCell = g.Rows[value].Cells[col]; if (!OptionsSelection.MultiSelect) { g.ClearSelection(); g.Rows[value].Selected = true; } }
         }
         public int TopRowIndex { get { return Grid?.FirstDisplayedScrollingRowIndex ?? 0; } set { if (IsValidRowHandle(value)) Grid.FirstDisplayedScrollingRowIndex = value; } }
@@ -952,7 +974,6 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
 }
 
 namespace DevExpress.XtraGrid.Views.Layout { public class LayoutView : ColumnView { } }
-namespace DevExpress.XtraGrid.Views.Card { public class CardView : ColumnView { } }
 
 namespace DevExpress.XtraPrinting
 {
@@ -968,6 +989,4 @@ namespace DevExpress.XtraPrinting
         public DefaultBoolean ShowColumnHeaders { get; set; }
         internal void RaiseCustomizeCell(DevExpress.Export.CustomizeCellEventArgs e) { CustomizeCell?.Invoke(e); }
     }
-    public class CsvExportOptions { public string Separator { get; set; } = ","; }
-    public class PrintingSystem : Component { }
 }

@@ -118,14 +118,13 @@ namespace DevExpress.XtraTab
 }
 namespace DevExpress.XtraTab.ViewInfo
 {
-    public class BaseTabPageViewInfo { public BaseTabPageViewInfo(XtraTabPage page) { Page = page; } public XtraTabPage Page { get; } public string Text => Page?.Text; public Rectangle Bounds { get; set; } }
+    public class BaseTabPageViewInfo { public BaseTabPageViewInfo(XtraTabPage page) { Page = page; } public XtraTabPage Page { get; } public Rectangle Text => Bounds; public Rectangle Bounds { get; set; } }
     public class ClosePageButtonEventArgs : EventArgs { public object Page { get; set; } public object PrevPage { get; set; } }
 }
 
 namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
-    public class TextAlignModeItem2 { }
     public class OptionsCustomizationForm { public bool ShowLoadButton { get; set; } = true; public bool ShowSaveButton { get; set; } = true; public bool ShowPropertyGrid { get; set; } public bool ShowRedoButton { get; set; } = true; public bool ShowUndoButton { get; set; } = true; public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
     /// <summary>An item of the layout; each control item puts its control on the layout control.</summary>
     public class BaseLayoutItem : Component
@@ -175,8 +174,6 @@ namespace DevExpress.XtraLayout
     }
     public class EmptySpaceItem : BaseLayoutItem { }
     public class SimpleLabelItem : BaseLayoutItem { }
-    public class SimpleSeparator : BaseLayoutItem { }
-    public class SplitterItem : BaseLayoutItem { }
     public class LayoutItemCollection : List<BaseLayoutItem>
     {
         readonly LayoutControlGroup owner;
@@ -197,7 +194,6 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
         internal override void Place(Control host) { foreach (var i in Items) i.Place(host); }
     }
-    public class TabbedControlGroup : LayoutControlGroup { }
     /// <summary>Lays out its items' controls at their item locations (each caption to the left of its control).</summary>
     public class LayoutControl : Panel, ISupportInitialize, XtraEditors.IStyleController
     {
@@ -219,7 +215,6 @@ namespace DevExpress.XtraLayout
         public void SaveLayoutToXml(string path) { }
         public void RestoreLayoutFromXml(string path) { }
     }
-    public class LayoutControlItemCollection { }
 }
 namespace DevExpress.XtraLayout.Utils { public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime } }
 namespace DevExpress.XtraLayout.Customization { public class CustomizationForm : Form { } }
@@ -302,7 +297,6 @@ namespace DevExpress.XtraEditors.Controls { public enum ExceptionMode { DisplayE
 
 namespace DevExpress.XtraSplashScreen
 {
-    public enum SplashFormStartPosition { Default, Manual }
     /// <summary>Shows a wait/splash form of the given type (a Form) while work runs.</summary>
     public class SplashScreenManager : Component
     {

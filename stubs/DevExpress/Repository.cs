@@ -22,7 +22,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum DateOnError { Today, NullDate, Undo }
-    public enum NodeCheckState { }
 
     public class EditorButtonImageOptions : ImageOptionsBase { }
     public class EditorButton
@@ -404,7 +403,6 @@ namespace DevExpress.XtraEditors.Repository
         public GridLookUpViewType ViewType { get; set; }
         public bool ShowClearButton { get; set; }
     }
-    public class RepositoryItemGridLookUpEdit : RepositoryItemSearchLookUpEdit { }
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public decimal MinValue { get; set; }
@@ -478,7 +476,6 @@ namespace DevExpress.XtraEditors.Repository
         public string OffText { get; set; } = "Off";
         public bool ShowText { get; set; } = true;
     }
-    public class RepositoryItemRadioGroup : RepositoryItem { public List<object> Items { get; } = new List<object>(); }
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         PictureBox Box => OwnerEdit as PictureBox;
@@ -516,7 +513,6 @@ namespace DevExpress.XtraEditors.Repository
         public int MarqueeAnimationSpeed { get; set; } = 100;
         public bool Stopped { get; set; }
     }
-    public class RepositoryItemTrackBar : RepositoryItem { public int Maximum { get; set; } = 10; public int Minimum { get; set; } }
     public class RepositoryItemColorPickEdit : RepositoryItemButtonEdit
     {
         public bool ShowCustomColors { get; set; } = true;
@@ -525,7 +521,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowWebSafeColors { get; set; } = true;
         public override Control CreateEditor() => new ColorPickEdit();
     }
-    public class RepositoryItemColorEdit : RepositoryItemColorPickEdit { }
     public class ClearButton : EditorButton { public ClearButton() : base(ButtonPredefines.Clear) { } }
     public class SearchButton : EditorButton { public SearchButton() : base(ButtonPredefines.Search) { } }
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit
@@ -541,5 +536,4 @@ namespace DevExpress.XtraEditors.Repository
         public void AddRange(RepositoryItem[] items) { base.AddRange(items); }
         public RepositoryItem this[string name] => this.FirstOrDefault(i => i.Name == name);
     }
-    public class PersistentRepository : Component { public RepositoryItemCollection Items { get; } = new RepositoryItemCollection(); }
 }

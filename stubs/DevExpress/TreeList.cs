@@ -26,7 +26,6 @@ namespace DevExpress.XtraTreeList
     public enum DefaultNodeCheckBoxStyle { Default, Check, Radio }
     public enum NodeCheckBoxStyle { Default, Check, Radio, None }
     public enum ColumnFilterPopupMode { Default, Classic, Excel }
-    public enum TreeListMenuType2 { }
     public enum DragNodesMode { None, Single, Multiple }
     public enum DropNodesMode { Default, Standard, Advanced }
     public enum NodeChangeTypeEnum { Add, Remove, Expanded, Collapsed, CheckedState, Selected, Tag, ImageIndex, SelectImageIndex, StateImageIndex, User1, User2, User3 }
@@ -301,13 +300,13 @@ namespace DevExpress.XtraTreeList
         public void UnlockReloadNodes() { }
         public void ForceInitialize() { }
         public void PopulateColumns() { foreach (PropertyDescriptor p in ItemProperties()) if (p.Name != KeyFieldName && p.Name != ParentFieldName) Columns.AddVisible(p.Name); }
-        PropertyDescriptorCollection ItemProperties() => dataSource == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : ListBindingHelper.GetListItemProperties(dataSource, DataMember, null);
+        PropertyDescriptorCollection ItemProperties() => dataSource == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : DevExpress.XtraGrid.Views.Base.DataLists.ItemProperties(DevExpress.XtraGrid.Views.Base.DataLists.Of(dataSource, DataMember));
         /// <summary>Builds nodes from DataSource: KeyFieldName/ParentFieldName give the hierarchy.</summary>
         void LoadData()
         {
             BeginUpdate();
             ClearNodes();
-            var list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, DataMember) as IList;
+            var list = DevExpress.XtraGrid.Views.Base.DataLists.Of(dataSource, DataMember);
             if (list != null)
             {
                 if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();

@@ -21,9 +21,7 @@ namespace DevExpress.Utils
     public enum GroupStyle { Default, Title, Light, Card, Heavy }
     public class LayoutUpgradeEventArgs : EventArgs { public string PreviousVersion { get; set; } public string NewVersion { get; set; } }
     public delegate void LayoutUpgradeEventHandler(object sender, LayoutUpgradeEventArgs e);
-    public enum LocationPosition { Default, TopLeft, TopRight, BottomLeft, BottomRight }
     public enum SvgImageColorizationMode { Default, None, Full, CommonPalette, Colored }
-    public enum KeyShortcutKind { None }
     public enum FormatType { None, Numeric, DateTime, Custom }
 
     public class TextOptions
@@ -76,8 +74,6 @@ namespace DevExpress.Utils
         }
     }
     public class SerializableAppearanceObject : AppearanceObject { }
-    public class AppearanceObjectEx : AppearanceObject { }
-    public class AppearanceDefault : AppearanceObject { }
 
     /// <summary>Images for editors and bars: the plain image is used, SVG settings are kept only.</summary>
     public class ImageOptionsBase
@@ -156,7 +152,6 @@ namespace DevExpress.Utils
     // Tooltips: shown with a WinForms ToolTip.
     public class ToolTipItem { public string Text { get; set; } public Image Image { get; set; } public int LeftIndent { get; set; } public bool AllowHtmlText2 { get; set; } public DefaultBoolean AllowHtmlText { get; set; } public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase(); }
     public class ToolTipTitleItem : ToolTipItem { }
-    public class ToolTipSeparatorItem : ToolTipItem { }
     public class SuperToolTip
     {
         public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
@@ -241,10 +236,6 @@ namespace DevExpress.Utils
         public static KeyShortcut Empty { get; } = new KeyShortcut();
     }
 
-    public static class ResourceImageHelper
-    {
-        public static Image CreateImageFromResources(string name, System.Reflection.Assembly asm) => asm.GetManifestResourceStream(name) is Stream s ? Image.FromStream(s) : null;
-    }
 
     public class DXMouseEventArgs : MouseEventArgs
     {
@@ -398,7 +389,6 @@ namespace DevExpress.Utils.Menu
         }
         public void ShowPopup(Control control, Point pos) { ToContextMenuStrip().Show(control, pos); }
     }
-    public static class MenuManagerHelper { public static object GetMenuManager(object lookAndFeel) => null; }
 }
 
 namespace DevExpress.Utils.Layout
@@ -427,6 +417,8 @@ namespace DevExpress.Utils.Layout
         public new void Add(T item) { base.Add(item); changed(); }
         public new void AddRange(IEnumerable<T> items) { base.AddRange(items); changed(); }
         public new void RemoveAt(int i) { base.RemoveAt(i); changed(); }
+        /// <summary>Rows: drops the row's controls and moves the controls below it up.</summary>
+        public void RemoveAt(int i, bool deleteControls, bool updateControlPositions) { if (changed.Target is TablePanel p) foreach (Control c in new List<Control>(System.Linq.Enumerable.Cast<Control>(p.Controls))) { int r = p.GetRow(c); if (r == i && deleteControls) p.Controls.Remove(c); else if (r > i && updateControlPositions) p.SetRow(c, r - 1); } RemoveAt(i); }
         public new void Clear() { base.Clear(); changed(); }
     }
     /// <summary>A TableLayoutPanel whose rows and columns come from Rows/Columns.</summary>
@@ -526,7 +518,6 @@ namespace DevExpress.LookAndFeel
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
         public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
     }
-    public static class SkinSvgPalette { }
 }
 
 namespace DevExpress.Skins
@@ -623,7 +614,6 @@ namespace DevExpress.Utils
     public class ContextItemAlignmentOptions { public ContextItemPanel Panel { get; set; } public ContextItemPosition Position { get; set; } }
     public class ContextButton : ContextItem { public int Width { get; set; } public int Height { get; set; } public Guid Id { get; set; } public Padding Padding { get; set; } public ContextItemImageOptionsCollection ImageOptionsCollection { get; } = new ContextItemImageOptionsCollection(); }
     public class ContextItemImageOptionsCollection { public ImageOptionsBase ItemNormal { get; } = new ImageOptionsBase(); public ImageOptionsBase ItemHovered { get; } = new ImageOptionsBase(); public ImageOptionsBase ItemPressed { get; } = new ImageOptionsBase(); }
-    public class CheckContextButton : ContextButton { public bool Checked { get; set; } }
     public class ContextItemOptions { public ContextAnimationType AnimationType { get; set; } public Color TopPanelColor { get; set; } public Color BottomPanelColor { get; set; } public Color FarPanelColor { get; set; } public Color NearPanelColor { get; set; } public Padding TopPanelPadding { get; set; } }
     public class ContextItemClickEventArgs : EventArgs { public ContextItemClickEventArgs(ContextItem item, object dataItem) { Item = item; DataItem = dataItem; } public ContextItem Item { get; } public object DataItem { get; } public Rectangle ScreenBounds { get; set; } }
     public delegate void ContextItemClickEventHandler(object sender, ContextItemClickEventArgs e);
