@@ -516,6 +516,11 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItemComboBox CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
     }
+    public class SearchLookUpEdit : LookUpEdit
+    {
+        protected override RepositoryItemComboBox CreateRepositoryItem() => new RepositoryItemSearchLookUpEdit();
+        public new RepositoryItemSearchLookUpEdit Properties => (RepositoryItemSearchLookUpEdit)base.Properties;
+    }
 
     public class CheckEdit : CheckBox, BaseEditLike
     {

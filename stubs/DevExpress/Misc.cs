@@ -127,8 +127,10 @@ namespace DevExpress.XtraLayout
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
     public class OptionsCustomizationForm { public bool ShowLoadButton { get; set; } = true; public bool ShowSaveButton { get; set; } = true; public bool ShowPropertyGrid { get; set; } public bool ShowRedoButton { get; set; } = true; public bool ShowUndoButton { get; set; } = true; public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
     /// <summary>An item of the layout; each control item puts its control on the layout control.</summary>
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string Name { get; set; }
         public string Text { get; set; }
         public bool TextVisible { get; set; } = true;

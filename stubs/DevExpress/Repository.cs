@@ -397,7 +397,7 @@ namespace DevExpress.XtraEditors.Repository
     }
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase { }
     public enum GridLookUpViewType { Default, GridView, TileView }
-    public class RepositoryItemSearchLookUpEdit : RepositoryItemLookUpEditBase
+    public class RepositoryItemSearchLookUpEdit : RepositoryItemLookUpEdit
     {
         public XtraGrid.Views.Base.ColumnView PopupView { get; set; } = new XtraGrid.Views.Grid.GridView();
         public GridLookUpViewType ViewType { get; set; }
