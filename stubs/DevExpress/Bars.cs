@@ -261,8 +261,10 @@ namespace DevExpress.XtraBars
     public class LinksInfo : List<LinkPersistInfo> { public void AddRange(LinkPersistInfo[] items) { base.AddRange(items); } }
 
     /// <summary>A toolbar: shown as a ToolStrip (MenuStrip for the main menu, StatusStrip for the status bar).</summary>
-    public class Bar
+    public class Bar : ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         ToolStrip strip;
         public Bar() { ItemLinks.Changed += (s, e) => Rebuild(); }
         public Bar(BarManager manager) : this() { manager?.Bars.Add(this); }
@@ -414,7 +416,7 @@ namespace DevExpress.XtraBars
     public delegate void HighlightedLinkChangedEventHandler(object sender, HighlightedLinkChangedEventArgs e);
 
     /// <summary>A popup menu of bar items: shown as a ContextMenuStrip.</summary>
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         ContextMenuStrip strip;
         public PopupMenu() { }

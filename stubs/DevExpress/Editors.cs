@@ -250,16 +250,20 @@ namespace DevExpress.XtraEditors
     public class HyperlinkClickEventArgs : EventArgs { public string Link { get; set; } public string Text { get; set; } }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle { get; set; }
         public bool ContentImageAlignment { get; set; }
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -286,14 +290,18 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SplitGroupPanel : Panel
+    public class SplitGroupPanel : Panel, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public bool ShowCaption { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
     /// <summary>A SplitContainer whose panels hold SplitGroupPanels.</summary>
-    public class SplitContainerControl : SplitContainer
+    public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public SplitContainerControl()
         {
             base.Panel1.Controls.Add(Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill });
@@ -466,8 +474,10 @@ namespace DevExpress.XtraEditors
         public void CancelPopup() { Close(PopupCloseMode.Cancel); }
         protected override void OnClickButton(DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs buttonInfo) { base.OnClickButton(buttonInfo); if (popup == null) ShowPopup(); else ClosePopup(); }
     }
-    public class PopupContainerControl : Panel
+    public class PopupContainerControl : Panel, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public PopupContainerEdit OwnerEdit { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
@@ -578,8 +588,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>List box on a ListBox.</summary>
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new event ListBoxDrawItemEventHandler DrawItem;
         public bool HotTrackItems { get; set; }

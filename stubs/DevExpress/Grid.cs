@@ -24,7 +24,7 @@ namespace DevExpress.XtraGrid
     public class ControlNavigator : Control { public object Buttons { get; } = new object(); public DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; } public string ToolTip { get; set; } public string ToolTipTitle { get; set; } public ToolTipIconType ToolTipIconType { get; set; } public DefaultBoolean AllowHtmlTextInToolTip { get; set; } }
 
     /// <summary>The grid: its MainView shows DataSource in a DataGridView.</summary>
-    public class GridControl : UserControl, LookAndFeel.ISupportLookAndFeel
+    public class GridControl : UserControl, LookAndFeel.ISupportLookAndFeel, ISupportInitialize
     {
         public bool IgnoreChildren => false;
         public const int InvalidRowHandle = int.MinValue, NewItemRowHandle = int.MinValue + 1, AutoFilterRowHandle = int.MinValue + 2;
@@ -212,8 +212,10 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     /// <summary>A view of the grid's data; rows are numbered by their index in the data source (the row handle).</summary>
-    public abstract class BaseView : Component
+    public abstract class BaseView : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public virtual object GetRow(int rowHandle) => null;
         public GridControl GridControl { get; set; }
         public string Name { get; set; }

@@ -50,8 +50,10 @@ namespace DevExpress.XtraTab
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         internal List<XtraTabPage> List => pages;
     }
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         int updating; bool syncing;
         public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
         public new XtraTabPageCollection TabPages { get; }

@@ -208,7 +208,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     /// <summary>Settings of an editor (in a form or in a grid/tree cell). Where the owner control exists, settings that change behaviour are passed on to it.</summary>
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         public Control OwnerEdit { get; set; }
         public string Name { get; set; }

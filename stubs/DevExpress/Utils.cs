@@ -112,8 +112,10 @@ namespace DevExpress.Utils
         public void SetKeyName(int index, string key) { while (keys.Count <= index) keys.Add(null); keys[index] = key; }
     }
 
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
@@ -138,8 +140,10 @@ namespace DevExpress.Utils
         public object Stream { get; set; }
     }
     public class DPIAwareImageCollectionStreamer { public DPIAwareImageCollectionStreamer(object owner) { } }
-    public class SvgImageCollection : Component
+    public class SvgImageCollection : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public SvgImageCollection() { }
         public SvgImageCollection(IContainer container) { container?.Add(this); }
         readonly Dictionary<string, Svg.SvgImage> images = new Dictionary<string, Svg.SvgImage>();
@@ -422,8 +426,10 @@ namespace DevExpress.Utils.Layout
         public new void Clear() { base.Clear(); changed(); }
     }
     /// <summary>A TableLayoutPanel whose rows and columns come from Rows/Columns.</summary>
-    public class TablePanel : TableLayoutPanel
+    public class TablePanel : TableLayoutPanel, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public TablePanel()
         {
             Columns = new TablePanelEntityCollection<TablePanelColumn>(Sync);
@@ -477,8 +483,10 @@ namespace DevExpress.Utils.Helpers
 namespace DevExpress.Utils.Behaviors
 {
     public class Behavior { }
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         readonly Dictionary<object, Behavior[]> map = new Dictionary<object, Behavior[]>();
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
