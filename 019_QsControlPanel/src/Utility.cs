@@ -40,7 +40,7 @@ namespace QsControlPanel
                         byte[] buffer = new byte[4096];
                         using (var fs = File.OpenRead(file))
                         {
-                            ICSharpCode.SharpZipLib.Core.StreamUtils.Copy(s: fs, destination: zipStream, buffer: buffer);
+                            ICSharpCode.SharpZipLib.Core.StreamUtils.Copy(source: fs, destination: zipStream, buffer: buffer);
                         }
                         zipStream.CloseEntry();
                     }

@@ -138,7 +138,7 @@ namespace QsDumpSender
                 var qsCommonVersion = IniReader.GetValue(appHotfix, "CompleteVersion") ?? string.Empty;
                 var qsCommonHotfix = IniReader.GetValue(appHotfix, "installed") ?? string.Empty;
 
-                var httpClient = new HttpClient();
+                var httpClient = Utilities.ServiceClient();
 
                 // The three service calls block on .Result inside an async method. Their bodies
                 // are taken as the latest version and two hotfix numbers.
@@ -263,7 +263,7 @@ namespace QsDumpSender
                 var qsCommonVersion = IniReader.GetValue(commHotfixFile, "CompleteVersion");
                 var qsCommonHotfix = IniReader.GetValue(commHotfixFile, "installed") ?? string.Empty;
 
-                var httpClient = new HttpClient();
+                var httpClient = Utilities.ServiceClient();
 
                 var qsAppLatestVersion = httpClient.GetStringAsync("http://webservices.example/api/Update?major=" + qsAppVersion.Split('.')[0]).Result;
                 var qsAppAvailableHotfix = httpClient.GetStringAsync("http://webservices.example/api/Hotfix?platform=" + Utilities.GetPlatformCategory(platform) + "&version=" + qsAppVersion).Result;
@@ -318,11 +318,14 @@ namespace QsDumpSender
         }
 
         /// <summary>
-        /// Public entry point for dumps that already exist. It currently returns without doing
-        /// anything.
+        /// Public entry point for dumps that already exist: a package left in the watched folder
+        /// while no watcher ran is processed as a new one.
         /// </summary>
-        public static async void ScanForExistingDumps()
+        public static async Task ScanForExistingDumps()
         {
+            var existing = Path.Combine(_path, "QsDumpData.zip");
+            if (File.Exists(existing))
+                await ProcessDump(existing);
         }
     }
 }

@@ -108,6 +108,7 @@ namespace QsDumpSender
                 // Path is set before the existence check, so even a refused pack leaves Path on
                 // the existing archive that SendAsync will read.
                 this.Path = zipPath;
+                System.IO.Directory.CreateDirectory(directory);
 
                 if (!System.IO.File.Exists(zipPath) && !System.IO.File.Exists(sentFolder))
                 {
@@ -152,7 +153,7 @@ namespace QsDumpSender
         {
             try
             {
-                using (var client = new HttpClient())
+                using (var client = Utilities.ServiceClient())
                 {
                     var jsonData = new Dictionary<string, object>
                     {

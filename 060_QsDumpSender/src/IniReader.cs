@@ -23,7 +23,7 @@ class IniReader
                 }
 
                 // Splits on the first '=' only, so values may contain '='.
-                var parts = line.Split('=', 2);
+                var parts = line.Split(new[] { '=' }, 2);
                 if (parts.Length == 2)
                 {
                     var key = parts[0].Trim();

@@ -145,7 +145,7 @@ namespace QsDumpSender
                 qsAppHotfix = IniReader.GetValue(qsInventorIniData, "installed") ?? string.Empty;
 
 
-                HttpClient http = new HttpClient();
+                HttpClient http = Utilities.ServiceClient();
                 // These lookups block on .Result. A failed status leaves the field empty, but a
                 // network error throws and the whole report is lost.
                 var responseUpdate = http.GetAsync("http://webservices.vendor.example/api/Update?major=" + qsCommonVersion.Split('.')[0]).Result;

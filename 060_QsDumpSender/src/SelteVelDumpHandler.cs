@@ -96,7 +96,7 @@ namespace QsDumpSender
                 var qsCommonVersion = IniReader.GetValue(qsCommHotfix, "CompleteVersion");
                 var qsCommonHotfixNumber = IniReader.GetValue(qsCommHotfix, "installed") ?? string.Empty;
 
-                var httpClient = new HttpClient();
+                var httpClient = Utilities.ServiceClient();
 
                 // Here the update query uses the major version from the common hotfix.ini, not the
                 // app one.

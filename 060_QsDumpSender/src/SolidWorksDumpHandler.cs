@@ -136,7 +136,7 @@ public static class SolidWorksDumpHandler
                 var qsLatestInstalledVersion = IniReader.GetValue(hotfixIniContent2, "CompleteVersion") ?? string.Empty;
                 var appHotfix = IniReader.GetValue(hotfixIniContent2, "installed") ?? string.Empty;
 
-                var httpClient = new HttpClient();
+                var httpClient = Utilities.ServiceClient();
 
                 // All three update queries must succeed; any network failure drops the whole
                 // report.

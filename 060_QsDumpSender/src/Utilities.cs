@@ -15,6 +15,26 @@ public class Utilities
     /// </summary>
     public static Form _form = null!;
 
+    /// <summary>
+    /// Base address (e.g. http://127.0.0.1:5080) that the web-service requests go to instead of the
+    /// host their URLs name, keeping path and query; read from the appSettings key "ServiceHost".
+    /// </summary>
+    public static string ServiceHost = System.Configuration.ConfigurationManager.AppSettings["ServiceHost"];
+
+    public static HttpClient ServiceClient() => new HttpClient(new ServiceHostHandler());
+
+    private class ServiceHostHandler : DelegatingHandler
+    {
+        public ServiceHostHandler() : base(new HttpClientHandler()) { }
+
+        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+        {
+            if (!string.IsNullOrEmpty(ServiceHost))
+                request.RequestUri = new Uri(ServiceHost.TrimEnd('/') + request.RequestUri.PathAndQuery);
+            return base.SendAsync(request, cancellationToken);
+        }
+    }
+
     public static void ShowAlert(Dump dump)
     {
         _form.BeginInvoke(new Action(async () =>

@@ -1,6 +1,4 @@
 using QsControlPanel.Core;
-using QsControlPanel.Core.AttValue;
-using QsControlPanel.Core.Localization;
 using QsControlPanel.src.Forms;
 
 namespace QsControlPanel.Commands {

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Text.Json;
 using QsControlPanel.Core;
-using QsControlPanel.Core.AttValue;
 using QsControlPanel.src.Forms;
 using QsDumpSender;
 

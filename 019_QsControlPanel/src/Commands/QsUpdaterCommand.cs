@@ -1,4 +1,3 @@
-using QsControlPanelDefinitions;
 
 using System.Diagnostics;
 using System.IO;

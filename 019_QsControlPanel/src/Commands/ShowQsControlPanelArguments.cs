@@ -1,5 +1,4 @@
 using QsControlPanel.Core;
-using QsControlPanel.Core.AttValue;
 
 namespace QsControlPanel.Commands {
     public class ShowQsControlPanelArguments : Command {

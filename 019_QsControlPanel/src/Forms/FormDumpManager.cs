@@ -540,6 +540,8 @@ namespace QsControlPanel.src.Forms
 
             try
             {
+                // A crash package left in the temp folder while no watcher ran is packed now.
+                await Task.Run(LegacyAutodeskDumpHandler.ScanForExistingDumps);
             }
             finally
             {

@@ -9,14 +9,13 @@ namespace QsControlPanel.Forms
     using System.Text.Json;
     using System.Text.RegularExpressions;
     using Core;
-    using Core.Application;
+    using static Core.Application;
     using DevExpress.XtraBars;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using Microsoft.Win32;
     using QsControlPanel.Controls;
-    using QsControlPanel.src.Models;
 
     partial class FormLogs
     {

@@ -11,9 +11,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.Win32;
 using QsControlPanel.Controls;
-using QsControlPanel.Core.Application;
+using static QsControlPanel.Core.Application;
+using DevExpress.XtraGrid.Views.Base;
 using QsControlPanel.src.Forms;
-using Utility = Core.Utility;
+using Utility = QsControlPanel.Utility;
 
 public partial class FormLogs : XtraForm
 {
@@ -262,6 +263,14 @@ public partial class FormLogs : XtraForm
     private void btnReloadLog_ItemClick(object sender, ItemClickEventArgs e)
     {
         this.LoadListLogFile();
+        this.LoadFile(this.GetCurrentLogFileName());
+    }
+
+    /// <summary>
+    /// Another log file picked in the combo is loaded into the grid.
+    /// </summary>
+    private void repositoryItemComboBox1_SelectedValueChanged(object sender, EventArgs e)
+    {
         this.LoadFile(this.GetCurrentLogFileName());
     }
 

@@ -14,7 +14,7 @@ using QsControlPanel.Properties;
 using TheCodeKing.Net.Messaging;
 using Application = QsControlPanel.Core.Application;
 using ExternMethods = QsControlPanel.Core.ExternMethods;
-using Utility = QsControlPanel.Core.Utility.Utility;
+using Utility = QsControlPanel.Utility;
 
 // Dichiarazione namespace
 namespace QsControlPanel.Forms
@@ -342,7 +342,7 @@ namespace QsControlPanel.Forms
             try
             {
                 var appPath = Path.Combine(Environment.ExpandEnvironmentVariables("%localappdata%"),
-                    "Studio_Delta", "CrashDumps");
+                    "TorteLor", "CrashDumps");
                 // The dump folder is created on first use, so counting never fails just because it
                 // does not exist yet.
                 if (!Directory.Exists(appPath)) Directory.CreateDirectory(appPath);
