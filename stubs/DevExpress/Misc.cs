@@ -157,7 +157,7 @@ namespace DevExpress.XtraLayout
         public string CustomizationFormText { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
-        internal virtual void Place(Control host) { }
+        internal virtual void Place(Control host, Point origin, float sx) { }
     }
     public class LayoutControlItem : BaseLayoutItem
     {
@@ -165,14 +165,17 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem(LayoutControl layout, Control control) { Control = control; layout?.Root.Items.Add(this); }
         public Control Control { get; set; }
         public bool ControlAlignment2 { get; set; }
-        internal override void Place(Control host)
+        Label caption;
+        /// <summary>Puts the control (and its caption at the left) in the item's cell, widths scaled by sx to the layout's width.</summary>
+        internal override void Place(Control host, Point origin, float sx)
         {
             if (Control == null) return;
             var label = TextVisible && !string.IsNullOrEmpty(Text) ? Text : null;
-            var tw = label == null ? 0 : Math.Max(TextSize.Width, 0) > 0 ? TextSize.Width : TextRenderer.MeasureText(label, host.Font).Width + 6;
-            if (label != null) host.Controls.Add(new Label { Text = label, Location = Location, AutoSize = false, Size = new Size(tw, Math.Max(Size.Height, 20)) });
+            var x = origin.X + (int)(Location.X * sx); var w = (int)(Size.Width * sx); var y = origin.Y + Location.Y;
+            var tw = label == null ? 0 : TextSize.Width > 0 ? TextSize.Width : TextRenderer.MeasureText(label, host.Font).Width + 6;
+            if (label != null) { if (caption == null) host.Controls.Add(caption = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft }); caption.Text = label; caption.Bounds = new Rectangle(x + 2, y + 2, tw, Math.Max(Size.Height - 4, 20)); caption.Visible = Visible; }
             if (Control.Parent != host) host.Controls.Add(Control);
-            if (Size.Width > 0) Control.Bounds = new Rectangle(Location.X + tw, Location.Y, Math.Max(10, Size.Width - tw), Math.Max(Control.Height, Size.Height - 4));
+            if (Size.Width > 0) Control.Bounds = new Rectangle(x + tw + 2, y + 2, Math.Max(10, w - tw - 4), Math.Max(10, Size.Height - 4));
             Control.Visible = Visible;
         }
     }
@@ -196,7 +199,7 @@ namespace DevExpress.XtraLayout
         public object LayoutMode { get; set; }
         public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
         public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
-        internal override void Place(Control host) { foreach (var i in Items) i.Place(host); }
+        internal override void Place(Control host, Point origin, float sx) { var o = Parent == null ? origin : new Point(origin.X + (int)(Location.X * sx), origin.Y + Location.Y); foreach (var i in Items) i.Place(host, o, sx); }
     }
     /// <summary>Lays out its items' controls at their item locations (each caption to the left of its control).</summary>
     public class LayoutControl : Panel, ISupportInitialize, XtraEditors.IStyleController
@@ -213,7 +216,8 @@ namespace DevExpress.XtraLayout
         public void BeginUpdate() { }
         public void EndUpdate() { Arrange(); }
         protected override void OnCreateControl() { base.OnCreateControl(); Arrange(); }
-        void Arrange() { SuspendLayout(); Root.Place(this); ResumeLayout(); }
+        void Arrange() { if (!IsHandleCreated) return; SuspendLayout(); Root.Place(this, Point.Empty, Root.Size.Width > 0 ? ClientSize.Width / (float)Root.Size.Width : 1f); ResumeLayout(); }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); Arrange(); }
         public LayoutControlItem AddItem(string text, Control control) => Root.AddItem(text, control);
         public void BestFit() { }
         public void SaveLayoutToXml(string path) { }
