@@ -25,7 +25,7 @@ namespace DevExpress.XtraBars
     public enum BarStaticItemSize { None, Content, Spring }
 
     public class BarItemImageOptions : ImageOptionsBase { }
-    public class BarOptions { public bool MultiLine { get; set; } public bool UseWholeRow { get; set; } public bool DrawDragBorder { get; set; } = true; public bool AllowQuickCustomization { get; set; } = true; public bool DrawSizeGrip { get; set; } public bool AllowRename { get; set; } public bool DisableClose { get; set; } public bool DisableCustomization { get; set; } public bool DrawBorder { get; set; } = true; public bool Hidden { get; set; } public bool AutoPopupMode2 { get; set; } public bool RotateWhenVertical { get; set; } = true; public bool AllowCollapse { get; set; } public BarAutoPopupMode AutoPopupMode { get; set; } public int MinHeight { get; set; } }
+    public class BarOptions { public bool MultiLine { get; set; } public bool UseWholeRow { get; set; } public bool DrawDragBorder { get; set; } = true; public bool AllowQuickCustomization { get; set; } = true; public bool DrawSizeGrip { get; set; } public bool AllowRename { get; set; } public bool DisableClose { get; set; } public bool DisableCustomization { get; set; } public bool DrawBorder { get; set; } = true; public bool Hidden { get; set; } public bool RotateWhenVertical { get; set; } = true; public bool AllowCollapse { get; set; } public BarAutoPopupMode AutoPopupMode { get; set; } public int MinHeight { get; set; } }
 
     /// <summary>A bar command; each place that shows it (bar, menu, ribbon group) gets a ToolStripItem kept in step with it.</summary>
     public class BarItem : Component
@@ -145,7 +145,7 @@ namespace DevExpress.XtraBars
     public class BarStaticItem : BarItem
     {
         public int Width { get; set; }
-        public bool AutoSize2 { get; set; }
+       
         public BarStaticItemSize AutoSize { get; set; }
         public StringAlignment TextAlignment { get; set; }
         public bool ShowImageInToolbar { get; set; }
@@ -164,10 +164,9 @@ namespace DevExpress.XtraBars
         public int EditWidth { get; set; } = 100;
         public int EditHeight { get; set; }
         public bool CanOpenEdit { get; set; } = true;
-        public DefaultBoolean UseEditorPadding2 { get; set; }
+       
         public bool UseEditorPadding { get; set; } = true;
         public object EditValue { get { return editValue; } set { if (Equals(editValue, value)) return; editValue = value; Sync(); EditValueChanged?.Invoke(this, EventArgs.Empty); } }
-        public AppearanceObject CaptionAlignment2 { get; } = new AppearanceObject();
         public HorzAlignment CaptionAlignment { get; set; }
         public event EventHandler EditValueChanged;
         public event EventHandler ShowingEditor;
@@ -338,7 +337,7 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
     }
     public class BarDockControls : List<BarDockControl> { }
-    public class BarAndDockingController : Component { public BarAndDockingController() { } public BarAndDockingController(IContainer c) { c?.Add(this); } public object PropertiesBar { get; } = new object(); public AppearanceObject AppearancesBar2 { get; } = new AppearanceObject(); }
+    public class BarAndDockingController : Component { public BarAndDockingController() { } public BarAndDockingController(IContainer c) { c?.Add(this); } public object PropertiesBar { get; } = new object(); }
 
     public class BarManager : Component, ISupportInitialize
     {
@@ -368,7 +367,6 @@ namespace DevExpress.XtraBars
         public PopupShowMode PopupShowMode { get; set; }
         public DefaultBoolean TransparentEditorsMode { get; set; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public AppearanceObject Appearance2 { get; } = new AppearanceObject();
         public event ItemClickEventHandler ItemClick;
         public event HighlightedLinkChangedEventHandler HighlightedLinkChanged;
         public event EventHandler Load;
@@ -474,7 +472,7 @@ namespace DevExpress.XtraBars.Ribbon
         public bool Visible { get; set; } = true;
         public bool AllowTextClipping { get; set; } = true;
         public bool ShowCaptionButton { get; set; } = true;
-        public bool CaptionButtonVisible2 { get; set; }
+       
         public DevExpress.Utils.DefaultBoolean CaptionButtonVisible { get; set; }
         public RibbonPageGroupState State { get; set; }
         public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
@@ -527,9 +525,9 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControlStyle RibbonStyle { get; set; }
         public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowExpandCollapseButton { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowToolbarCustomizeItem2 { get; set; }
+       
         public bool ShowToolbarCustomizeItem { get; set; }
-        public bool ShowDisplayOptionsMenuButton2 { get; set; }
+       
         public DevExpress.Utils.DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowQatLocationSelector { get; set; }
         public bool ShowCategoryInCaption { get; set; }
@@ -739,7 +737,7 @@ namespace DevExpress.XtraBars.Alerter
     public class AlertFormControl : Form { public AlertInfo Info { get; internal set; } public AlertControl AlertControl { get; internal set; } }
     public class AlertClickEventArgs : EventArgs { public AlertClickEventArgs(AlertInfo info, AlertFormControl form) { Info = info; AlertForm = form; } public AlertInfo Info { get; } public AlertFormControl AlertForm { get; } }
     public delegate void AlertClickEventHandler(object sender, AlertClickEventArgs e);
-    public class AlertFormClosingEventArgs : FormClosingEventArgs { public AlertFormClosingEventArgs(AlertFormControl form, CloseReason reason) : base(reason, false) { AlertForm = form; } public AlertFormControl AlertForm { get; } public AlertFormCloseReason CloseReason2 { get; set; } }
+    public class AlertFormClosingEventArgs : FormClosingEventArgs { public AlertFormClosingEventArgs(AlertFormControl form, CloseReason reason) : base(reason, false) { AlertForm = form; } public AlertFormControl AlertForm { get; } public new AlertFormCloseReason CloseReason { get; set; } }
     public delegate void AlertFormClosingEventHandler(object sender, AlertFormClosingEventArgs e);
     public enum AlertFormCloseReason { UserClosing, TimeUp }
     public enum AlertFormLocation { TopLeft, TopRight, BottomLeft, BottomRight }
@@ -759,7 +757,7 @@ namespace DevExpress.XtraBars.Alerter
         public bool ShowToolTips { get; set; } = true;
         public AlertFormLocation FormLocation { get; set; } = AlertFormLocation.BottomRight;
         public object FormShowingEffect { get; set; }
-        public int FormDisplaySpeed2 { get; set; }
+       
         public object FormDisplaySpeed { get; set; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceText { get; } = new AppearanceObject();
@@ -785,7 +783,7 @@ namespace DevExpress.XtraBars.Alerter
             var timer = new Timer { Interval = Math.Max(1, AutoFormDelay) };
             var reason = CloseReason.UserClosing;
             timer.Tick += (s, e) => { timer.Stop(); reason = CloseReason.None; f.Close(); };
-            f.FormClosing += (s, e) => FormClosing?.Invoke(this, new AlertFormClosingEventArgs(f, reason) { CloseReason2 = reason == CloseReason.None ? AlertFormCloseReason.TimeUp : AlertFormCloseReason.UserClosing });
+            f.FormClosing += (s, e) => FormClosing?.Invoke(this, new AlertFormClosingEventArgs(f, reason) { CloseReason = reason == CloseReason.None ? AlertFormCloseReason.TimeUp : AlertFormCloseReason.UserClosing });
             f.FormClosed += (s, e) => { timer.Dispose(); AlertFormList.Remove(f); };
             BeforeFormShow?.Invoke(this, EventArgs.Empty);
             AlertFormList.Add(f);

@@ -38,6 +38,15 @@ namespace DevExpress.XtraEditors
         public DefaultBoolean AllowMdiBar { get; set; }
         public FormBorderEffect FormBorderEffect { get; set; }
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
+        bool closing;
+        /// <summary>Mono validates every child on WM_CLOSE; a Close() called from a Validating handler then recurses without end. The nested close is left to the one running.</summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg != 0x10) { base.WndProc(ref m); return; }
+            if (closing) return;
+            closing = true;
+            try { base.WndProc(ref m); } finally { closing = false; }
+        }
     }
     public enum FormBorderEffect { Default, None, Shadow, Glow }
     public class XtraUserControl : UserControl, ISupportLookAndFeel

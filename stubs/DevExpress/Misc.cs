@@ -19,13 +19,11 @@ namespace DevExpress.XtraTab
         public bool PageVisible { get; set; } = true;
         public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
         public string Tooltip { get; set; }
-        public AppearanceObject Appearance2 { get; } = new AppearanceObject();
         public new XtraTabPageAppearance Appearance { get; } = new XtraTabPageAppearance();
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
         public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public new int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
         public DefaultBoolean ShowCloseButton { get; set; }
-        public XtraTabControl TabControl2 => Parent as XtraTabControl;
     }
     public class XtraTabPageAppearance { public AppearanceObject Header { get; } = new AppearanceObject(); public AppearanceObject HeaderActive { get; } = new AppearanceObject(); public AppearanceObject PageClient { get; } = new AppearanceObject(); }
     /// <summary>The pages of an XtraTabControl; pages with PageVisible false are kept but not shown.</summary>
@@ -164,7 +162,7 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem() { }
         public LayoutControlItem(LayoutControl layout, Control control) { Control = control; layout?.Root.Items.Add(this); }
         public Control Control { get; set; }
-        public bool ControlAlignment2 { get; set; }
+       
         Label caption;
         /// <summary>Puts the control (and its caption at the left) in the item's cell, widths scaled by sx to the layout's width.</summary>
         internal override void Place(Control host, Point origin, float sx)
@@ -192,7 +190,7 @@ namespace DevExpress.XtraLayout
     {
         public LayoutControlGroup() { Items = new LayoutItemCollection(this); }
         public LayoutItemCollection Items { get; }
-        public bool EnableIndentsWithoutBorders2 { get; set; }
+       
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
         public bool AllowDrawBackground { get; set; } = true;
@@ -236,7 +234,7 @@ namespace DevExpress.XtraVerticalGrid
     public enum TreeButtonStyle { Default, ExplorerBar, TreeView }
     public enum PropertySort { NoSort, Alphabetical, Categorized, CategorizedAlphabetical }
     public class PGridOptionsBehavior { public bool ResizeHeaderPanel { get; set; } = true; public bool ResizeRowHeaders { get; set; } = true; public bool ResizeRowValues { get; set; } = true; public bool Editable { get; set; } = true; public bool AllowSortProperties { get; set; } public PropertySort PropertySort { get; set; } }
-    public class PGridOptionsView { public bool ShowFocusedFrame { get; set; } = true; public bool ShowHorzLines { get; set; } = true; public bool ShowVertLines { get; set; } = true; public bool ShowRootCategories { get; set; } = true; public bool ShowButtons { get; set; } = true; public bool AllowReadOnlyRowAppearance2 { get; set; } }
+    public class PGridOptionsView { public bool ShowFocusedFrame { get; set; } = true; public bool ShowHorzLines { get; set; } = true; public bool ShowVertLines { get; set; } = true; public bool ShowRootCategories { get; set; } = true; public bool ShowButtons { get; set; } = true; }
     public class PGridOptionsMenu { public bool EnableContextMenu { get; set; } = true; }
     /// <summary>The property grid: a Windows Forms PropertyGrid showing SelectedObject.</summary>
     public class PropertyGridControl : PropertyGrid
@@ -250,7 +248,6 @@ namespace DevExpress.XtraVerticalGrid
         public PGridDefaultEditors DefaultEditors { get; } = new PGridDefaultEditors();
         public Rows.BaseRow FocusedRow { get; set; }
         public XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new XtraEditors.Repository.RepositoryItemCollection();
-        public Func<object, PropertyDescriptorCollection> CustomPropertyDescriptors2 { get; set; }
         public event Events.CustomPropertyDescriptorsEventHandler CustomPropertyDescriptors;
         public event Events.CellValueChangedEventHandler CellValueChanged;
         public event Events.GetCustomRowCellEditEventHandler CustomRecordCellEditForEditing;
@@ -339,7 +336,7 @@ namespace DevExpress.XtraSplashScreen
 }
 namespace DevExpress.XtraWaitForm
 {
-    public class ProgressPanel : Panel { public string Caption { get; set; } public string Description { get; set; } public bool ShowCaption { get; set; } = true; public bool ShowDescription { get; set; } = true; public AppearanceObject Appearance { get; } = new AppearanceObject(); public AppearanceObject AppearanceCaption { get; } = new AppearanceObject(); public AppearanceObject AppearanceDescription { get; } = new AppearanceObject(); public object AnimationToTextDistance { get; set; } public object ImageHorzOffset { get; set; } public object WaitAnimationType { get; set; } public object LineAnimationElementType { get; set; } public bool ContentAlignment2 { get; set; } }
+    public class ProgressPanel : Panel { public string Caption { get; set; } public string Description { get; set; } public bool ShowCaption { get; set; } = true; public bool ShowDescription { get; set; } = true; public AppearanceObject Appearance { get; } = new AppearanceObject(); public AppearanceObject AppearanceCaption { get; } = new AppearanceObject(); public AppearanceObject AppearanceDescription { get; } = new AppearanceObject(); public object AnimationToTextDistance { get; set; } public object ImageHorzOffset { get; set; } public object WaitAnimationType { get; set; } public object LineAnimationElementType { get; set; } }
 }
 namespace DevExpress.XtraSplashScreen
 {
@@ -569,7 +566,7 @@ namespace DevExpress.Data.Mask { public enum MaskType { None, Numeric, DateTime,
 namespace DevExpress.Data.Extensions { public static class DataExtensions { } }
 namespace DevExpress.XtraGrid.Drawing { public class GridViewDrawArgs { } }
 namespace DevExpress.XtraGrid.Registrator { public class GridInfoRegistrator { } }
-namespace DevExpress.XtraGrid.Repository { public class RepositoryItemGridLookUpEdit2 { } }
+namespace DevExpress.XtraGrid.Repository { public class RepositoryItemGridLookUpEdit : XtraEditors.Repository.RepositoryItemSearchLookUpEdit { } }
 namespace DevExpress.XtraGrid.Views { public class ViewsPlaceholder { } }
 namespace DevExpress.XtraGrid.Views.WinExplorer.ViewInfo { public class WinExplorerViewInfo { } }
 namespace DevExpress.Dialogs.Core.View { public enum ViewMode { Default, List, Details, Grid, Tiles, Icons, LargeIcons, ExtraLargeIcons, Content } }

@@ -342,7 +342,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public bool ShowIcon { get; set; }
         public bool WordWrap { get; set; } = true;
-        public ScrollBars ScrollBars2 { get; set; }
+       
         public override Control CreateEditor() => new MemoEdit();
     }
     public class RepositoryItemComboBox : RepositoryItemPopupBase
@@ -409,8 +409,7 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
         public bool IsFloatValue { get; set; } = true;
-        public bool AllowNullInput3 { get; set; }
-        public HorzAlignment EditValueChangedFiringMode { get; set; }
+       
         public override Control CreateEditor() => new SpinEdit();
     }
     public enum CalendarSelectionMode { Single, Multiple }

@@ -154,7 +154,7 @@ namespace DevExpress.Utils
     }
 
     // Tooltips: shown with a WinForms ToolTip.
-    public class ToolTipItem { public string Text { get; set; } public Image Image { get; set; } public int LeftIndent { get; set; } public bool AllowHtmlText2 { get; set; } public DefaultBoolean AllowHtmlText { get; set; } public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase(); }
+    public class ToolTipItem { public string Text { get; set; } public Image Image { get; set; } public int LeftIndent { get; set; } public DefaultBoolean AllowHtmlText { get; set; } public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase(); }
     public class ToolTipTitleItem : ToolTipItem { }
     public class SuperToolTip
     {
@@ -239,7 +239,6 @@ namespace DevExpress.Utils
         public Keys Key { get; }
         public static KeyShortcut Empty { get; } = new KeyShortcut();
     }
-
 
     public class DXMouseEventArgs : MouseEventArgs
     {
@@ -607,7 +606,7 @@ namespace DevExpress.Utils
         public string Name { get; set; }
         public string Caption { get; set; }
         public object Tag { get; set; }
-        public ContentAlignment AlignmentOptions2 { get; set; }
+       
         public ContextItemPanel AlignmentPanel { get; set; }
         public ContextItemPosition AlignmentPosition { get; set; }
         public ContextItemVisibility Visibility { get; set; }
