@@ -706,7 +706,7 @@ namespace QsUpdater
                     {
                         try
                         {
-                            process.Kill(true);
+                            process.Kill();
                         }
                         catch { }
                     }

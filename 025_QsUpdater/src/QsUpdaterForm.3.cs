@@ -134,7 +134,7 @@ namespace QsUpdater
 
         }
 
-        private async Task DownloadFile(string remoteFilename, string remoteFilenameWebServices, string localFilename, HtfToDwnl htf, bool isServer = false, string unpublishedHotfixUrl = null)
+        private async Task DownloadFile(string remoteFilename, string remoteFilenameWebServices, string localFilename, HtfToDwnl htf = null, bool isServer = false, string unpublishedHotfixUrl = null)
         {
             bool res = false;
             string exMsg = string.Empty;

@@ -21,7 +21,6 @@ using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraEditors.Repository;
 using Microsoft.Win32;
 using Newtonsoft.Json.Linq;
-using QsUpdater.Events;
 using XDMessaging;
 #pragma warning disable CS0162
 

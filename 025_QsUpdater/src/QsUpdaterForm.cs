@@ -230,6 +230,51 @@ namespace QsUpdater
             Icon = Resources.QsUpdater;
         }
 
+        public QsUpdaterForm(string majorver, bool silent, bool server, bool onlycheck, bool test, bool disablepopup) : this()
+        {
+            Majorver = majorver;
+            Silent = silent;
+            Server = server;
+            OnlyCheck = onlycheck;
+            DisableHotfixPopup = disablepopup;
+            UseServiceAddress(System.Configuration.ConfigurationManager.AppSettings["ServiceAddress"]);
+
+            InitializeBroadcaster();
+            Initialize();
+            InitializeTestMode(test);
+            LoadSizeAndPosition();
+
+            if (OnlyCheck)
+            {
+                Check();
+                // The alert's click or close handlers clear wait.
+                while (wait)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Points the web service and download addresses at the host the ServiceAddress setting
+        /// names (for example http://127.0.0.1:8090/), keeping their paths and queries.
+        /// </summary>
+        private void UseServiceAddress(string address)
+        {
+            if (string.IsNullOrEmpty(address))
+                return;
+            Func<string, string> rebase = url => address.TrimEnd('/') + url.Substring(url.IndexOf('/', url.IndexOf("//") + 2));
+            _hotfixrep = rebase(_hotfixrep);
+            _updaterep = rebase(_updaterep);
+            _updaterepTest = rebase(_updaterepTest);
+            _webServicesHotfix = rebase(_webServicesHotfix);
+            _webServicesHotfixTest = rebase(_webServicesHotfixTest);
+            _webServicesUpdate = rebase(_webServicesUpdate);
+            _webServicesUpdateTest = rebase(_webServicesUpdateTest);
+            _aggRelDocs = rebase(_aggRelDocs);
+        }
+
         private void InitializeTestMode(bool test)
         {
             _test = test;

@@ -104,6 +104,23 @@ namespace QsUpdater
         {
             SaveToExcelFile();
         }
+
+        /// <summary>
+        /// The status column shows whether the row's hotfix is already installed for the
+        /// application: its number, the last part of the name ("QsHotfix_24.1.0.005" gives 5), is
+        /// not above the installed hotfix.
+        /// </summary>
+        private void gvHotfixInfo_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
+        {
+            if (e.Column != colDwnlStatus || !e.IsGetData)
+                return;
+            var hotfix = e.Row as Hotfix;
+            int number, installed;
+            bool isInstalled = hotfix != null
+                && int.TryParse(hotfix.Name.Substring(hotfix.Name.LastIndexOf('.') + 1).TrimEnd('*'), out number)
+                && int.TryParse(_htfdwnl.HotfixVer, out installed) && number <= installed;
+            e.Value = (isInstalled ? Properties.Resources.check : Properties.Resources.to_update).Render(null);
+        }
     }
 
 }
