@@ -1,5 +1,5 @@
 namespace QUALENIX.Drawings.AcIdViewObj {
-    public class OdIdViewArc : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbArc {
+    public partial class OdIdViewArc {
     /// <summary>
     /// Native code calls this director callback, and it forwards to the managed getOdGeCurve
     /// override with the tolerance wrapped as OdGeTol.

@@ -6,8 +6,7 @@ using QUALENIX.Kernel.TD_RootIntegrated;
 
 namespace QUALENIX.Drawings.AcIdViewObj
 {
-public partial class OdIdBlockReference : OdDbBlockReference
-{
+public partial class OdIdBlockReference {
     /// <summary>
     /// SWIG director callback: native code calls this when the native override of modifyUndone
     /// runs. Every managed exception is caught and handed to throw_native_*, so none is left to

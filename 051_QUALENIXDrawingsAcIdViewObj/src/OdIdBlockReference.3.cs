@@ -5,7 +5,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.Runtime;
-	public partial class OdIdBlockReference : OdDbBlockReference {
+	public partial class OdIdBlockReference {
 		/// <summary>
 		/// Native code calls this to read the ECS matrix. It hands back the raw native pointer held
 		/// by the wrapper that getEcs returns, not a copy.

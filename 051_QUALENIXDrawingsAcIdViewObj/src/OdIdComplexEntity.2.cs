@@ -6,8 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace QUALENIX.Drawings.AcIdViewObj
 {
-    public partial class OdIdComplexEntity : OdDbEntity
-    {
+    public partial class OdIdComplexEntity     {
         /// <summary>
         /// Each SwigDirectorMethod member is called from native code and forwards to the
         /// overridable managed method of the same name. Native pointers are wrapped with the

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using QUALENIX.Kernel.TD_RootIntegrated;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 
-public partial class OdIdComplexEntity : OdDbEntity {
+public partial class OdIdComplexEntity {
   /// <summary>
   /// A native error must cross back as a native exception rather than unwind managed frames. So
   /// every failure from getEcs is reported through the globals before leaving.

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace QUALENIX.Drawings.AcIdViewObj;
 
-public partial class OdIdViewArc : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbArc {
+public partial class OdIdViewArc {
   private void SwigDirectorMethodmodifyUndone(IntPtr pObject) {
     // Catch clauses are tried from top to bottom and the first match wins. The specific SDK error
     // types come first so that they reach throw_native_OdError as OdError values, and only other

@@ -5,7 +5,7 @@ namespace QUALENIX.Drawings.AcIdViewObj {
 /// calls. Each one rebuilds managed wrappers from the raw pointers it receives, runs the matching
 /// override or base method, and returns the status code as an int.
 /// </summary>
-public class OdIdViewArc : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbArc {
+public partial class OdIdViewArc {
   /// <summary>
   /// Void callbacks cannot return a status, so a failure goes back as a native error instead of
   /// escaping into unmanaged frames. The catch order matters because C# uses the first matching

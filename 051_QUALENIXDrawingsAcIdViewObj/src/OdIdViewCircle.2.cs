@@ -1,5 +1,5 @@
 namespace QUALENIX.Drawings.AcIdViewObj {
-  public partial class OdIdViewCircle : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCircle {
+  public partial class OdIdViewCircle {
     /// <summary>
     /// The native engine calls this when an undo reverts a change on the observed object. The
     /// pointer is wrapped without taking ownership, so the native side keeps the object alive.

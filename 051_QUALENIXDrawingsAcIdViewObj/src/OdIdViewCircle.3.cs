@@ -5,7 +5,7 @@ namespace QUALENIX.Drawings.AcIdViewObj {
     using QUALENIX.Kernel.TD_RootIntegrated;
     using QUALENIX.Drawings.TD_DbCoreIntegrated;
     
-    public partial class OdIdViewCircle : OdDbCircle {
+    public partial class OdIdViewCircle {
     
         /// <summary>
         /// Exceptions must not unwind across the native boundary. Each one is caught and reported

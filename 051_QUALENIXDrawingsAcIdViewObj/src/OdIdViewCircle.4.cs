@@ -1,6 +1,6 @@
 namespace QUALENIX.Drawings.AcIdViewObj {
 
-public partial class OdIdViewCircle : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCircle { 
+public partial class OdIdViewCircle { 
   private int SwigDirectorMethodreverseCurve() {
     // Native callers get the override's result as a plain int.
     return (int)reverseCurve();

@@ -1,5 +1,5 @@
 namespace QUALENIX.Drawings.AcIdViewObj {
-  public partial class OdIdViewEllipse : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEllipse {
+  public partial class OdIdViewEllipse {
     /// <summary>
     /// Native undo calls land here. Every managed exception is turned into a native error so that
     /// none crosses back into the engine as a managed exception. The handlers are ordered from the

@@ -2,7 +2,7 @@ namespace QUALENIX.Drawings.AcIdViewObj {
     using System;
     using System.Runtime.InteropServices;
     
-    public partial class OdIdViewEllipse : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEllipse {
+    public partial class OdIdViewEllipse {
 		/// <summary>
 		/// Managed exceptions must not escape into the native caller. Each one is caught and
 		/// converted into a native error instead.

@@ -5,7 +5,7 @@ using QUALENIX.Kernel.TD_RootIntegrated;
 
 namespace QUALENIX.Drawings.AcIdViewObj {
 
-public partial class OdIdViewLine : OdDbLine {
+public partial class OdIdViewLine {
   /// <summary>
   /// Native code calls this when an undo reverses a change to pObject. Catch clauses are tested top
   /// to bottom, so the two input exceptions are checked before OdError, and System.Exception comes

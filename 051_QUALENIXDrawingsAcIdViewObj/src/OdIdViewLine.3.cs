@@ -5,7 +5,7 @@ using QUALENIX.Drawings.TD_DbCoreIntegrated;
 
 namespace QUALENIX.Drawings.AcIdViewObj {
 
-public partial class OdIdViewLine : OdDbLine {
+public partial class OdIdViewLine {
   /// <summary>
   /// Every failure from the override is reported to the native side instead of escaping into native
   /// code.

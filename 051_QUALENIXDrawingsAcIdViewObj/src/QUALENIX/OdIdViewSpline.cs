@@ -3,7 +3,7 @@ namespace Drawings {
 namespace AcIdViewObj {
 using System;
 
-public partial class OdIdViewSpline : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline {
+public partial class OdIdViewSpline {
 
 
   /// <summary>

@@ -144,7 +144,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected object swigMethodTypes20 { get; set; }
     public virtual bool SubWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw pWd) { return default; }
     public virtual void SubViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw pViewportDraw) { }
-    protected int removeField(string fieldName) { return default; }
+    protected global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId removeField(string fieldName) { return default; }
     protected int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2) { return default; }
     protected int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1) { return default; }
     protected int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents, bool allowHiddenLayer) { return default; }

@@ -5,42 +5,42 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockReference cast(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity ent) { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId blockTableRecord() { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIterator attributeIterator() { return default; }
-    protected int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1, bool doSubents) { return default; }
-    protected int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor entityColor() { return default; }
-    protected int setColorIndex(ushort colorIndex, bool doSubents) { return default; }
-    protected int setColorIndex(ushort colorIndex) { return default; }
-    protected int setColorId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
-    protected int setColorId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
-    protected int setTransparency(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency arg1, bool doSubents) { return default; }
-    protected int setTransparency(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency arg1) { return default; }
-    protected int setPlotStyleName(string plotStyleName, bool doSubents) { return default; }
-    protected int setPlotStyleName(string plotStyleName) { return default; }
-    protected int setLayer(string layerName, bool doSubents, bool allowHiddenLayer) { return default; }
-    protected int setLayer(string layerName, bool doSubents) { return default; }
-    protected int setLayer(string layerName) { return default; }
-    protected int setLinetype(string linetypeName, bool doSubents) { return default; }
-    protected int setLinetype(string linetypeName) { return default; }
-    protected int setMaterial(string materialName, bool doSubents) { return default; }
-    protected int setMaterial(string materialName) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper materialMapper() { return default; }
-    protected int setLinetypeScale(double linetypeScale, bool doSubents) { return default; }
-    protected int setLinetypeScale(double linetypeScale) { return default; }
-    protected int setLineWeight(global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight arg1, bool doSubents) { return default; }
-    protected int setLineWeight(global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight arg1) { return default; }
-    protected bool castShadows() { return default; }
-    protected void setCastShadows(bool castShadows) { }
-    protected bool receiveShadows() { return default; }
-    protected void setReceiveShadows(bool receiveShadows) { }
-    protected int collisionType() { return default; }
-    protected bool isPlanar() { return default; }
-    protected int explodeToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray arg2) { return default; }
-    protected int explodeToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1) { return default; }
-    protected int explodeGeometry(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray arg1) { return default; }
+    public int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1, bool doSubents) { return default; }
+    public int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor entityColor() { return default; }
+    public int setColorIndex(ushort colorIndex, bool doSubents) { return default; }
+    public int setColorIndex(ushort colorIndex) { return default; }
+    public int setColorId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
+    public int setColorId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
+    public int setTransparency(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency arg1, bool doSubents) { return default; }
+    public int setTransparency(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency arg1) { return default; }
+    public int setPlotStyleName(string plotStyleName, bool doSubents) { return default; }
+    public int setPlotStyleName(string plotStyleName) { return default; }
+    public int setLayer(string layerName, bool doSubents, bool allowHiddenLayer) { return default; }
+    public int setLayer(string layerName, bool doSubents) { return default; }
+    public int setLayer(string layerName) { return default; }
+    public int setLinetype(string linetypeName, bool doSubents) { return default; }
+    public int setLinetype(string linetypeName) { return default; }
+    public int setMaterial(string materialName, bool doSubents) { return default; }
+    public int setMaterial(string materialName) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper materialMapper() { return default; }
+    public int setLinetypeScale(double linetypeScale, bool doSubents) { return default; }
+    public int setLinetypeScale(double linetypeScale) { return default; }
+    public int setLineWeight(global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight arg1, bool doSubents) { return default; }
+    public int setLineWeight(global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight arg1) { return default; }
+    public bool castShadows() { return default; }
+    public void setCastShadows(bool castShadows) { }
+    public bool receiveShadows() { return default; }
+    public void setReceiveShadows(bool receiveShadows) { }
+    public int collisionType() { return default; }
+    public bool isPlanar() { return default; }
+    public int explodeToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray arg2) { return default; }
+    public int explodeToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1) { return default; }
+    public int explodeGeometry(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray arg1) { return default; }
     protected void subSetDatabaseDefaults(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase arg1, bool doSubents) { }
     protected void subList() { }
-    protected void saveAs(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2) { }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d getEcs() { return default; }
+    public void saveAs(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d getEcs() { return default; }
     protected bool subCloneMeForDragging() { return default; }
     protected bool subHideMeForDragging() { return default; }
     protected int subGetOsnapPoints(global::QUALENIX.Kernel.TD_RootIntegrated.OsnapMode arg1, global::System.IntPtr gsSelectionMark, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg4, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg5, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray arg6) { return default; }
@@ -55,15 +55,15 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected void subHighlight(bool bDoIt) { }
     protected void subHighlight() { }
     protected int subVisibility() { return default; }
-    protected void setBlockTableRecord(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d position() { return default; }
-    protected void setPosition(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg1) { }
-    protected void setScaleFactors(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeScale3d arg1) { }
-    protected void setRotation(double angle) { }
-    protected void setNormal(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg1) { }
-    protected int setBlockTransform(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg1) { return default; }
-    protected bool treatAsOdDbBlockRefForExplode() { return default; }
-    protected int explodeToOwnerSpace() { return default; }
+    public void setBlockTableRecord(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d position() { return default; }
+    public void setPosition(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg1) { }
+    public void setScaleFactors(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeScale3d arg1) { }
+    public void setRotation(double angle) { }
+    public void setNormal(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg1) { }
+    public int setBlockTransform(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg1) { return default; }
+    public bool treatAsOdDbBlockRefForExplode() { return default; }
+    public int explodeToOwnerSpace() { return default; }
     public OdDbBlockReference(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     protected object swigMethodTypes1 { get; set; }
     protected object swigMethodTypes0 { get; set; }
@@ -76,21 +76,21 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public virtual bool SubWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw pWd) { return default; }
     public virtual void SubViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw pViewportDraw) { }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdResult SubExplode(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray entitySet) { return default; }
-    protected int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2, bool doSubents) { return default; }
-    protected int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2) { return default; }
-    protected int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1) { return default; }
-    protected int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents, bool allowHiddenLayer) { return default; }
-    protected int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
-    protected int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
-    protected int setLinetype(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
-    protected int setLinetype(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
-    protected int setMaterial(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
-    protected int setMaterial(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
-    protected int setVisualStyle(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType arg2, bool doSubents) { return default; }
-    protected void setMaterialMapper(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper arg1, bool doSubents) { }
-    protected void setMaterialMapper(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper arg1) { }
-    protected int getPlane(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane arg1, out global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) { planarity = default; return default; }
-    protected void dragStatus(global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_DragStat arg1) { }
+    public int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2, bool doSubents) { return default; }
+    public int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2) { return default; }
+    public int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1) { return default; }
+    public int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents, bool allowHiddenLayer) { return default; }
+    public int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
+    public int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
+    public int setLinetype(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
+    public int setLinetype(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
+    public int setMaterial(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
+    public int setMaterial(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
+    public int setVisualStyle(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType arg2, bool doSubents) { return default; }
+    public void setMaterialMapper(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper arg1, bool doSubents) { }
+    public void setMaterialMapper(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper arg1) { }
+    public int getPlane(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane arg1, out global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) { planarity = default; return default; }
+    public void dragStatus(global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_DragStat arg1) { }
     protected void subGripStatus(global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_GripStat arg1) { }
     protected int subIntersectWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity arg1, global::QUALENIX.Kernel.TD_RootIntegrated.Intersect arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray arg3, global::System.IntPtr thisGsMarker, global::System.IntPtr otherGsMarker) { return default; }
     protected int subIntersectWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity arg1, global::QUALENIX.Kernel.TD_RootIntegrated.Intersect arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray arg3, global::System.IntPtr thisGsMarker) { return default; }
@@ -113,5 +113,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected int subIntersectWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity arg1, global::QUALENIX.Kernel.TD_RootIntegrated.Intersect arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray arg4) { return default; }
     protected void subHighlight(bool bDoIt, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath arg2, bool highlightAll) { }
     protected void subHighlight(bool bDoIt, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath arg2) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d blockTransform() { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockReference createObject() { return default; }
+    public void explode(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray objColl) { }
   }
 }

@@ -7,5 +7,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId appendOdDbEntity(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity pEntity) { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getLayoutId() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult getGeomExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d extents) { return default; }
+    public string pathName() { return default; }
+    public void setPathName(string relativePath) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_XrefStatus xrefStatus() { return default; }
+    public void setName(string finalRefName) { }
   }
 }

@@ -29,5 +29,22 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void setCurrentLayout(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId layoutId) { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId activeViewportId() { return default; }
     public void writeFile(string filename, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType fileType, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion fileVersion, bool saveThumbnailImage = false, int dxfPrecision = 16) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion originalFileVersion() { return default; }
+    public void setRetainOriginalThumbnailBitmap(bool arg1) { }
+    public void setLTSCALE(double arg1) { }
+    public void setDimscale(double arg1) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getCLAYER() { return default; }
+    public void setCLAYER(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId plId) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getNamedObjectsDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId addOdDbObject(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDictionary pDict) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId insert(string blockName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase newDb, bool arg3) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.MeasurementValue getMEASUREMENT() { return default; }
+    public void updateExt() { }
+    public void auditDatabase(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo auditInfo) { }
+    public void save(string dwgFilePath) { }
+    public string getFilename() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDictionary dataLinkDictionary(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode mode) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId addOdDbObject(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord pNewEntry) { return default; }
+    public void wblock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase destDb, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray entsId, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d basePoint, object arg4) { }
   }
 }

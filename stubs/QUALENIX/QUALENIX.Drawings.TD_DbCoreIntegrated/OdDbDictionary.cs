@@ -3,5 +3,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDbDictionary : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject {
     public OdDbDictionary() { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDictionaryIterator newIterator() { return default; }
+    public bool has(string TopMasterKey) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getAt(string TopMasterKey) { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDictionary createObject() { return default; }
+    public void setAt(string TopPrtDictKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDictionary pDict) { }
+    public void remove(string s) { }
+    public void setAt(string TopMasterKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord pNewEntry) { }
+    public void setAt(string newDicKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject selectedObject) { }
   }
 }

@@ -1,7 +1,9 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdDbDimension {
+  public partial class OdDbDimension : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity {
     public OdDbDimension() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDimension obj) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf xData() { return default; }
+    public void setXData(object xdata) { }
   }
 }

@@ -7,44 +7,44 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public string layer() { return default; }
     public void recordGraphicsModified() { }
     public void highlight(bool bDoIt = true) { }
-    protected int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1, bool doSubents) { return default; }
-    protected int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor entityColor() { return default; }
-    protected int setColorIndex(ushort colorIndex, bool doSubents) { return default; }
-    protected int setColorIndex(ushort colorIndex) { return default; }
-    protected int setColorId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
-    protected int setColorId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
-    protected int setTransparency(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency arg1, bool doSubents) { return default; }
-    protected int setTransparency(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency arg1) { return default; }
-    protected int setPlotStyleName(string plotStyleName, bool doSubents) { return default; }
-    protected int setPlotStyleName(string plotStyleName) { return default; }
-    protected int setLayer(string layerName, bool doSubents, bool allowHiddenLayer) { return default; }
-    protected int setLayer(string layerName, bool doSubents) { return default; }
-    protected int setLayer(string layerName) { return default; }
-    protected int setLinetype(string linetypeName, bool doSubents) { return default; }
-    protected int setLinetype(string linetypeName) { return default; }
-    protected int setMaterial(string materialName, bool doSubents) { return default; }
-    protected int setMaterial(string materialName) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper materialMapper() { return default; }
-    protected int setLinetypeScale(double linetypeScale, bool doSubents) { return default; }
-    protected int setLinetypeScale(double linetypeScale) { return default; }
-    protected int setLineWeight(global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight arg1, bool doSubents) { return default; }
-    protected int setLineWeight(global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight arg1) { return default; }
-    protected bool castShadows() { return default; }
-    protected void setCastShadows(bool castShadows) { }
-    protected bool receiveShadows() { return default; }
-    protected void setReceiveShadows(bool receiveShadows) { }
-    protected int collisionType() { return default; }
-    protected bool isPlanar() { return default; }
-    protected int explodeToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray arg2) { return default; }
-    protected int explodeToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1) { return default; }
-    protected int explodeGeometry(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray arg1) { return default; }
-    protected int explodeGeometryToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray arg2) { return default; }
-    protected int explodeGeometryToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1) { return default; }
+    public int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1, bool doSubents) { return default; }
+    public int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor entityColor() { return default; }
+    public int setColorIndex(ushort colorIndex, bool doSubents) { return default; }
+    public int setColorIndex(ushort colorIndex) { return default; }
+    public int setColorId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
+    public int setColorId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
+    public int setTransparency(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency arg1, bool doSubents) { return default; }
+    public int setTransparency(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency arg1) { return default; }
+    public int setPlotStyleName(string plotStyleName, bool doSubents) { return default; }
+    public int setPlotStyleName(string plotStyleName) { return default; }
+    public int setLayer(string layerName, bool doSubents, bool allowHiddenLayer) { return default; }
+    public int setLayer(string layerName, bool doSubents) { return default; }
+    public int setLayer(string layerName) { return default; }
+    public int setLinetype(string linetypeName, bool doSubents) { return default; }
+    public int setLinetype(string linetypeName) { return default; }
+    public int setMaterial(string materialName, bool doSubents) { return default; }
+    public int setMaterial(string materialName) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper materialMapper() { return default; }
+    public int setLinetypeScale(double linetypeScale, bool doSubents) { return default; }
+    public int setLinetypeScale(double linetypeScale) { return default; }
+    public int setLineWeight(global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight arg1, bool doSubents) { return default; }
+    public int setLineWeight(global::QUALENIX.Kernel.TD_RootIntegrated.LineWeight arg1) { return default; }
+    public bool castShadows() { return default; }
+    public void setCastShadows(bool castShadows) { }
+    public bool receiveShadows() { return default; }
+    public void setReceiveShadows(bool receiveShadows) { }
+    public int collisionType() { return default; }
+    public bool isPlanar() { return default; }
+    public int explodeToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray arg2) { return default; }
+    public int explodeToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1) { return default; }
+    public int explodeGeometry(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray arg1) { return default; }
+    public int explodeGeometryToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray arg2) { return default; }
+    public int explodeGeometryToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord arg1) { return default; }
     protected void subSetDatabaseDefaults(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase arg1, bool doSubents) { }
     protected void subList() { }
-    protected void saveAs(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2) { }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d getEcs() { return default; }
+    public void saveAs(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d getEcs() { return default; }
     protected int subTransformBy(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg1) { return default; }
     protected int subGetTransformedCopy(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg1, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity arg2) { return default; }
     protected int subGetCompoundObjectTransform(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg1) { return default; }
@@ -69,21 +69,21 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected object swigMethodTypes19 { get; set; }
     protected object swigMethodTypes20 { get; set; }
     public virtual bool SubWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw pWd) { return default; }
-    protected int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2, bool doSubents) { return default; }
-    protected int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2) { return default; }
-    protected int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1) { return default; }
-    protected int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents, bool allowHiddenLayer) { return default; }
-    protected int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
-    protected int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
-    protected int setLinetype(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
-    protected int setLinetype(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
-    protected int setMaterial(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
-    protected int setMaterial(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
-    protected int setVisualStyle(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType arg2, bool doSubents) { return default; }
-    protected void setMaterialMapper(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper arg1, bool doSubents) { }
-    protected void setMaterialMapper(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper arg1) { }
-    protected int getPlane(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane arg1, out global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) { planarity = default; return default; }
-    protected void dragStatus(global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_DragStat arg1) { }
+    public int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2, bool doSubents) { return default; }
+    public int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2) { return default; }
+    public int setPlotStyleName(global::QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType arg1) { return default; }
+    public int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents, bool allowHiddenLayer) { return default; }
+    public int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
+    public int setLayer(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
+    public int setLinetype(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
+    public int setLinetype(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
+    public int setMaterial(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool doSubents) { return default; }
+    public int setMaterial(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
+    public int setVisualStyle(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType arg2, bool doSubents) { return default; }
+    public void setMaterialMapper(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper arg1, bool doSubents) { }
+    public void setMaterialMapper(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper arg1) { }
+    public int getPlane(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane arg1, out global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) { planarity = default; return default; }
+    public void dragStatus(global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_DragStat arg1) { }
     protected void subGripStatus(global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_GripStat arg1) { }
     protected int subIntersectWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity arg1, global::QUALENIX.Kernel.TD_RootIntegrated.Intersect arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray arg3, global::System.IntPtr thisGsMarker, global::System.IntPtr otherGsMarker) { return default; }
     protected int subIntersectWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity arg1, global::QUALENIX.Kernel.TD_RootIntegrated.Intersect arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray arg3, global::System.IntPtr thisGsMarker) { return default; }
@@ -108,5 +108,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected int subIntersectWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity arg1, global::QUALENIX.Kernel.TD_RootIntegrated.Intersect arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray arg4) { return default; }
     protected void subHighlight(bool bDoIt, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath arg2, bool highlightAll) { }
     protected void subHighlight(bool bDoIt, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath arg2) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor color() { return default; }
+    public string linetype() { return default; }
+    public void transformBy(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d transform) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray getPersistentReactors() { return default; }
   }
 }

@@ -1,6 +1,6 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdDbIdMapping {
+  public partial class OdDbIdMapping : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     public OdDbIdMapping() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping obj) { return default; }
   }

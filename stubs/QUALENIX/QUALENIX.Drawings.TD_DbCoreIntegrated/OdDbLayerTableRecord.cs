@@ -5,5 +5,17 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLayerTableRecord cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) { return default; }
     public bool isLocked() { return default; }
     public void setIsLocked(bool isLocked) { }
+    public string description() { return default; }
+    public bool isFrozen() { return default; }
+    public bool isHidden() { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLayerTableRecord createObject() { return default; }
+    public void setName(string partLayer) { }
+    public void setDescription(string arg1) { }
+    public bool isOff() { return default; }
+    public void setIsOff(bool arg1) { }
+    public void setIsFrozen(bool arg1) { }
+    public ushort colorIndex() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId linetypeObjectId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor color() { return default; }
   }
 }

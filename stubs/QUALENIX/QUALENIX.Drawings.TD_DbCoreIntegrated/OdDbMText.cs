@@ -3,5 +3,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDbMText {
     public OdDbMText() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbMText obj) { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbMText createObject() { return default; }
+    public void setContents(string cellText) { }
+    public delegate int FragmentCallback(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbMTextFragment fragment, global::System.IntPtr param);
+    public void explodeFragments(FragmentCallback fragmentFn, global::System.IntPtr param) { }
   }
 }

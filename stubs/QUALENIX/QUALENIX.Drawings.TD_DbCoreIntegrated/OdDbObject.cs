@@ -62,6 +62,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public int getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1) { return default; }
     public void composeForLoad(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg3) { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId setField(string fieldName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField arg2) { return default; }
-    public int removeField(string fieldName) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId removeField(string fieldName) { return default; }
+    public virtual bool SubWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw pWd) { return default; }
   }
 }

@@ -10,5 +10,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId obj) { return default; }
     public OdDbObjectId(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(int arg1) { return default; }
+    public OdDbObjectId(global::System.IntPtr otherId) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(object arg1) { return default; }
   }
 }

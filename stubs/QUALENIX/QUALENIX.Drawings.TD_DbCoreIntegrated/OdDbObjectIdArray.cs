@@ -4,6 +4,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public OdDbObjectIdArray() { }
     public OdDbObjectIdArray(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray other) { }
     public OdDbObjectIdArray(bool cMemoryOwn) { }
+    public OdDbObjectIdArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray obj) { return default; }
     public void Dispose() { }
     public global::System.Collections.Generic.IEnumerator<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId> GetEnumerator() { return new global::System.Collections.Generic.List<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId>().GetEnumerator(); }
     global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }

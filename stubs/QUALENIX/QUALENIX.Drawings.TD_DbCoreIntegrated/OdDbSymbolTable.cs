@@ -6,5 +6,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getAt(string recordName) { return default; }
     public bool has(string recordName) { return default; }
     public bool has(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId objectId) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLayerTableRecord getAt(string layName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode arg2) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getAt(string blockName, bool arg2) { return default; }
   }
 }

@@ -13,7 +13,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public int getInt32() { return default; }
     public double getDouble() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d getVector3d() { return default; }
-    public byte[] getBinaryChunk() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData getBinaryChunk() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdDbHandle getHandle() { return default; }
+    public void setString(string arg1) { }
+    public void setInt16(int TopPrtVer) { }
+    public void setInt8(sbyte totChunks) { }
+    public void setBinaryChunk(global::QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData pBinTestData) { }
+    public void setPoint3d(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg1) { }
   }
 }

@@ -1,6 +1,6 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class MemoryTransaction : global::QUALENIX.Kernel.TD_RootIntegrated.RootTransaction {
+  public partial class MemoryTransaction : global::QUALENIX.Kernel.TD_RootIntegrated.OdTrMemoryTransactionBase {
     public MemoryTransaction() { }
     public void AddObject(object arg1) { }
     public partial class OdSmartPointer {

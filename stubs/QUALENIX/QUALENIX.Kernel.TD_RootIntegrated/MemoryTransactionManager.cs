@@ -2,5 +2,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class MemoryTransactionManager {
     public MemoryTransactionManager() { }
+    public void GetCurrentTransaction() { }
   }
 }

@@ -3,5 +3,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdAuditInfo {
     public OdAuditInfo() { }
     public OdAuditInfo(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public partial class MsgInfo {
+      public MsgInfo() { }
+    }
   }
 }

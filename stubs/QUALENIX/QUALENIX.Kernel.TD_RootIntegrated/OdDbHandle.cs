@@ -5,5 +5,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdDbHandle obj) { return default; }
     public OdDbHandle(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     public OdDbHandle(object arg1, bool arg2) { }
+    public string ascii() { return default; }
   }
 }

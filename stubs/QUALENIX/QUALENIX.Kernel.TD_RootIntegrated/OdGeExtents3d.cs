@@ -7,5 +7,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGeExtents3d(object arg1, bool arg2) { }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d minPoint() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d maxPoint() { return default; }
+    public void addExt(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d entExt) { }
   }
 }

@@ -2,8 +2,12 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdGeMatrix3d {
     public OdGeMatrix3d() { }
+    public void getCoordSystem(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d origin, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d xAxis, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d yAxis, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d zAxis) { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d operator *(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d point) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d operator *(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d vector) { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d obj) { return default; }
     public OdGeMatrix3d(object arg1, bool arg2) { }
     public OdGeMatrix3d(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d setToAlignCoordSys(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg4, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg5, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg6, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg7, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg8) { return default; }
   }
 }

@@ -11,5 +11,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public double z { get; set; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d transformBy(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d mat) { return default; }
     public OdGePoint3d(double arg1, double arg2, object arg3) { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d kOrigin;
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d asVector() { return default; }
   }
 }

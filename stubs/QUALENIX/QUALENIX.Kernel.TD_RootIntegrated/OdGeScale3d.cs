@@ -5,5 +5,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGeScale3d(object arg1, bool arg2) { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeScale3d obj) { return default; }
     public OdGeScale3d(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public OdGeScale3d(double scale) { }
   }
 }

@@ -6,5 +6,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d obj) { return default; }
     public OdGeVector3d(object arg1, bool arg2) { }
     public OdGeVector3d(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d normalize() { return default; }
+    public OdGeVector3d(double arg1, double arg2, double arg3) { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d kXAxis;
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d kYAxis;
   }
 }

@@ -69,5 +69,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     protected uint subSetAttributes(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawableTraits arg1) { return default; }
     protected bool subWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw arg1) { return default; }
     protected void subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw arg1) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(object arg1) { return default; }
   }
 }

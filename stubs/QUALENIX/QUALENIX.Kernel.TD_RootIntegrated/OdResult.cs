@@ -2,5 +2,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public enum OdResult {
     eOk,
+    eFileNotFound,
   }
 }

@@ -4,5 +4,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdRxDynamicLinker() { }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxModule loadModule(string moduleFileName, bool silent = true) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxModule loadApp(string applicationName, bool silent = true) { return default; }
+    public bool unloadModule(string recomputedimblock) { return default; }
+    public object getModule(string recomputedimblock) { return default; }
   }
 }

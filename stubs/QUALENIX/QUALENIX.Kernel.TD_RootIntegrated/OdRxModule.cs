@@ -12,5 +12,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public global::System.IntPtr sysData() { return default; }
     protected void deleteModule() { }
     protected string moduleName() { return default; }
+    public virtual void initApp() { }
+    public virtual void uninitApp() { }
   }
 }

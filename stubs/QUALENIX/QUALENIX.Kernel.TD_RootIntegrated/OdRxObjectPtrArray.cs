@@ -4,5 +4,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdRxObjectPtrArray() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray obj) { return default; }
     public OdRxObjectPtrArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public OdRxObjectPtrArray(bool arg1) { }
+    public global::System.Collections.Generic.IEnumerator<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject> GetEnumerator() { return default; }
   }
 }

@@ -4,5 +4,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdRxValue() { }
     public OdRxValue(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue obj) { return default; }
+    public OdRxValue(global::System.IntPtr value) { }
   }
 }

@@ -4,5 +4,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdString2StringConvHelper() { }
     public static string OdStringToString(global::System.IntPtr newAppName) { return default; }
     public static void AssignStringToOdString(global::System.IntPtr newAppName, string newAppName_cs) { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdString2StringConvHelper StringToOdAnsiString(object arg1) { return default; }
   }
 }

@@ -5,5 +5,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdStringArray obj) { return default; }
     public OdStringArray(object arg1, bool arg2) { }
     public OdStringArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public OdStringArray(bool arg1) { }
+    public int Count { get; set; }
+    public string this[int arg1] { get { return default; } set { } }
   }
 }

@@ -2,5 +2,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public enum Qualenix_FileAccessMode {
     eFileAccessModeWrite,
+    kFileWrite,
   }
 }

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace QUALENIX.Drawings {
 namespace AcIdViewObj {
 
-public partial class OdIdViewSpline : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline {
+public partial class OdIdViewSpline {
   /// <summary>
   /// Native callback for saveAs. Every managed error is turned into a native one here so that no
   /// managed exception crosses back into native code.

@@ -1,0 +1,42 @@
+// Generated from its callers.
+namespace QUALENIX.Drawings.AcIdViewObj {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SwigDelegateOdIdComplexEntity_53 : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public SwigDelegateOdIdComplexEntity_53(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(SwigDelegateOdIdComplexEntity_53 obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~SwigDelegateOdIdComplexEntity_53() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          AcIdViewObj_GlobalsPINVOKE.delete_SwigDelegateOdIdComplexEntity_53(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+}
+
+}

@@ -1,0 +1,42 @@
+// Generated from its callers.
+namespace QUALENIX.Drawings.AcIdViewObj {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SwigDelegateOdIdViewArc_91 : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public SwigDelegateOdIdViewArc_91(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(SwigDelegateOdIdViewArc_91 obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~SwigDelegateOdIdViewArc_91() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          AcIdViewObj_GlobalsPINVOKE.delete_SwigDelegateOdIdViewArc_91(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+}
+
+}

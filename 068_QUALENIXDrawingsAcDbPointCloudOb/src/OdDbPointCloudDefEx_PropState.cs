@@ -1,0 +1,10 @@
+// Generated from its callers.
+namespace QUALENIX.Drawings.AcDbPointCloudObj {
+
+using System;
+using System.Runtime.InteropServices;
+
+public enum OdDbPointCloudDefEx_PropState {
+}
+
+}

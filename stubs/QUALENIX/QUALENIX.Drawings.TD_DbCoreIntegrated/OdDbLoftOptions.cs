@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public partial class OdDbLoftOptions {
+    public OdDbLoftOptions() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLoftOptions obj) { return default; }
+    public OdDbLoftOptions(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}

@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public partial class OdDbRevolveOptions {
+    public OdDbRevolveOptions() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbRevolveOptions obj) { return default; }
+    public OdDbRevolveOptions(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}

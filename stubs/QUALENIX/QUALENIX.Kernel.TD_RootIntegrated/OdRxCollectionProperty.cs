@@ -1,0 +1,13 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdRxCollectionProperty : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxPropertyBase {
+    public OdRxCollectionProperty() { }
+    public OdRxCollectionProperty(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    protected virtual void Dispose(bool disposing) { }
+    protected bool swigCMemOwn;
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() { return default; }
+    public void copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
+    public bool isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+  }
+}

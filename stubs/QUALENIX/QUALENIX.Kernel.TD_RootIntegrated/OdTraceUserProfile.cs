@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class OdTraceUserProfile {
+    public OdTraceUserProfile() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdTraceUserProfile obj) { return default; }
+    public OdTraceUserProfile(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}
