@@ -25,7 +25,7 @@ namespace DevExpress.XtraBars
     public enum BarStaticItemSize { None, Content, Spring }
 
     public class BarItemImageOptions : ImageOptionsBase { }
-    public class BarOptions { public bool MultiLine { get; set; } public bool UseWholeRow { get; set; } public bool DrawDragBorder { get; set; } = true; public bool AllowQuickCustomization { get; set; } = true; public bool DrawSizeGrip { get; set; } public bool AllowRename { get; set; } public bool DisableClose { get; set; } public bool DisableCustomization { get; set; } public bool DrawBorder { get; set; } = true; public bool Hidden { get; set; } public bool RotateWhenVertical { get; set; } = true; public bool AllowCollapse { get; set; } public BarAutoPopupMode AutoPopupMode { get; set; } public int MinHeight { get; set; } }
+    public class BarOptions { public bool UseWholeRow { get; set; } public bool DrawDragBorder { get; set; } = true; public bool AllowQuickCustomization { get; set; } = true; public bool DisableClose { get; set; } public bool DisableCustomization { get; set; } public bool Hidden { get; set; } public BarAutoPopupMode AutoPopupMode { get; set; } public int MinHeight { get; set; } }
 
     /// <summary>A bar command; each place that shows it (bar, menu, ribbon group) gets a ToolStripItem kept in step with it.</summary>
     public class BarItem : Component
@@ -50,13 +50,13 @@ namespace DevExpress.XtraBars
         public BarItemLinkAlignment Alignment { get; set; }
         public Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
-        public BarShortcut ItemShortcut { get; set; }
+
         public BarManager Manager { get; set; }
         public string AccessibleName { get; set; }
         public AppearanceObject ItemAppearance { get; } = new AppearanceObject();
         public BarItemLinkCollection Links { get; } = new BarItemLinkCollection();
         public BarMenuMerge MergeType { get; set; }
-        public int MergeOrder { get; set; }
+
         public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemDoubleClick;
         public event ItemClickEventHandler ItemPress;
@@ -109,10 +109,10 @@ namespace DevExpress.XtraBars
         public BarButtonStyle ButtonStyle { get; set; }
         public bool Down { get { return down; } set { down = value; Sync(); DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
         public bool ActAsDropDown { get; set; }
-        public bool AllowAllUp { get; set; }
+
         public int GroupIndex { get; set; }
         public object DropDownControl { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
+
         public event ItemClickEventHandler DownChanged;
         protected internal override void OnClick(BarItemLink link) { if (ButtonStyle == BarButtonStyle.Check) Down = !Down; base.OnClick(link); }
         protected override ToolStripItem CreateToolStripItem(bool inMenu, BarItemLink link)
@@ -135,7 +135,7 @@ namespace DevExpress.XtraBars
         public bool BindableChecked { get { return Checked; } set { Checked = value; } }
         public CheckBoxVisibility CheckBoxVisibility { get; set; }
         public int GroupIndex { get; set; }
-        public CheckStyles CheckStyle { get; set; }
+
         public event ItemClickEventHandler CheckedChanged;
         protected internal override void OnClick(BarItemLink link) { Checked = !Checked; base.OnClick(link); }
         protected override void SyncView(ToolStripItem v) { base.SyncView(v); if (v is ToolStripButton b) b.Checked = Checked; else if (v is ToolStripMenuItem m) m.Checked = Checked; }
@@ -145,12 +145,11 @@ namespace DevExpress.XtraBars
     public class BarStaticItem : BarItem
     {
         public int Width { get; set; }
-       
         public BarStaticItemSize AutoSize { get; set; }
         public StringAlignment TextAlignment { get; set; }
-        public bool ShowImageInToolbar { get; set; }
+
         public int LeftIndent { get; set; }
-        public int RightIndent { get; set; }
+
         protected override ToolStripItem CreateToolStripItem(bool inMenu, BarItemLink link) { var l = new ToolStripLabel(); l.Click += (s, e) => OnClick(link); return l; }
         protected override void SyncView(ToolStripItem v) { base.SyncView(v); if (Width > 0) { v.AutoSize = false; v.Width = Width; } if (AutoSize == BarStaticItemSize.Spring && v is ToolStripStatusLabel s) s.Spring = true; }
     }
@@ -164,10 +163,9 @@ namespace DevExpress.XtraBars
         public int EditWidth { get; set; } = 100;
         public int EditHeight { get; set; }
         public bool CanOpenEdit { get; set; } = true;
-       
         public bool UseEditorPadding { get; set; } = true;
         public object EditValue { get { return editValue; } set { if (Equals(editValue, value)) return; editValue = value; Sync(); EditValueChanged?.Invoke(this, EventArgs.Empty); } }
-        public HorzAlignment CaptionAlignment { get; set; }
+
         public event EventHandler EditValueChanged;
         public event EventHandler ShowingEditor;
         public event EventHandler ShownEditor;
@@ -219,7 +217,7 @@ namespace DevExpress.XtraBars
         public string Caption { get { return Item.Caption; } set { Item.Caption = value; } }
         public bool Visible { get; set; } = true;
         public int Width { get; set; }
-        public BarLinkUserDefines UserDefine { get; set; }
+
         public BarItemPaintStyle PaintStyle { get; set; }
         public BarManager Manager => Item.Manager;
         public object Data { get; set; }
@@ -337,7 +335,7 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
     }
     public class BarDockControls : List<BarDockControl> { }
-    public class BarAndDockingController : Component { public BarAndDockingController() { } public BarAndDockingController(IContainer c) { c?.Add(this); } public object PropertiesBar { get; } = new object(); }
+    public class BarAndDockingController : Component { public BarAndDockingController() { } public BarAndDockingController(IContainer c) { c?.Add(this); } }
 
     public class BarManager : Component, ISupportInitialize
     {
@@ -358,12 +356,10 @@ namespace DevExpress.XtraBars
         public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
         public bool AllowShowToolbarsPopup { get; set; } = true;
-        public bool AllowMoveBarOnToolbar { get; set; } = true;
+
         public bool ShowScreenTipsInMenus { get; set; }
-        public bool ShowFullMenus { get; set; }
-        public bool ShowFullMenusAfterDelay { get; set; }
-        public bool AutoSaveInRegistry { get; set; }
-        public string RegistryPath { get; set; }
+
+
         public PopupShowMode PopupShowMode { get; set; }
         public DefaultBoolean TransparentEditorsMode { get; set; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
@@ -472,7 +468,6 @@ namespace DevExpress.XtraBars.Ribbon
         public bool Visible { get; set; } = true;
         public bool AllowTextClipping { get; set; } = true;
         public bool ShowCaptionButton { get; set; } = true;
-       
         public DevExpress.Utils.DefaultBoolean CaptionButtonVisible { get; set; }
         public RibbonPageGroupState State { get; set; }
         public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
@@ -516,7 +511,7 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItemLinkCollection PageHeaderItemLinks { get; } = new BarItemLinkCollection();
         public BarItemLinkCollection QuickToolbarItemLinks => PageHeaderItemLinks;
         public BarButtonItem ExpandCollapseItem { get; } = new BarButtonItem();
-        public BarItem SearchEditItem { get; } = new BarItem();
+
         public DevExpress.Utils.DefaultBoolean ShowApplicationButton { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public bool Minimized { get; set; }
@@ -524,19 +519,14 @@ namespace DevExpress.XtraBars.Ribbon
         public VertAlignment ItemsVertAlign { get; set; }
         public RibbonControlStyle RibbonStyle { get; set; }
         public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowExpandCollapseButton { get; set; }
        
-        public bool ShowToolbarCustomizeItem { get; set; }
-       
-        public DevExpress.Utils.DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowQatLocationSelector { get; set; }
-        public bool ShowCategoryInCaption { get; set; }
-        public bool ShowSearchItem { get; set; }
+
+
         public object Images { get; set; }
         public object LargeImages { get; set; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public RibbonStatusBar StatusBar { get; set; }
-        public object ApplicationButtonDropDownControl { get; set; }
+
         public RibbonPage SelectedPage { get { return SelectedIndex >= 0 && SelectedIndex < Pages.Count ? Pages[SelectedIndex] : null; } set { var i = Pages.IndexOf(value); if (i >= 0 && i < TabPages.Count) SelectedIndex = i; } }
         public event ItemClickEventHandler ItemClick { add { Manager.ItemClick += value; } remove { Manager.ItemClick -= value; } }
         public event EventHandler SelectedPageChanged;
@@ -600,7 +590,7 @@ namespace DevExpress.XtraBars.Docking
         public bool AllowDockLeft { get; set; } = true;
         public bool AllowDockRight { get; set; } = true;
         public bool AllowDockTop { get; set; } = true;
-        public bool AllowDockBottom { get; set; } = true;
+
         public bool AllowFloating { get; set; } = true;
         public bool FloatOnDblClick { get; set; } = true;
         public Helpers.ResizeDirection ResizeDirection { get; set; } = Helpers.ResizeDirection.All;
@@ -621,7 +611,7 @@ namespace DevExpress.XtraBars.Docking
         public new DockingStyle Dock { get { return dock; } set { dock = value; base.Dock = value == DockingStyle.Left ? System.Windows.Forms.DockStyle.Left : value == DockingStyle.Right ? System.Windows.Forms.DockStyle.Right : value == DockingStyle.Top ? System.Windows.Forms.DockStyle.Top : value == DockingStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom : value == DockingStyle.Fill ? System.Windows.Forms.DockStyle.Fill : System.Windows.Forms.DockStyle.None; } }
         public DockingStyle SavedDock { get; set; }
         public int SavedIndex { get; set; }
-        public object SavedParent { get; set; }
+
         public Point FloatLocation { get; set; }
         public Size FloatSize { get; set; }
         public bool FloatVertical { get; set; }
@@ -629,7 +619,7 @@ namespace DevExpress.XtraBars.Docking
         public int Index { get; set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
-        public string TabText { get; set; }
+
         public string Hint { get; set; }
         public DockManager DockManager { get; private set; }
         public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
@@ -671,7 +661,7 @@ namespace DevExpress.XtraBars.Docking
         public string LayoutVersion { get; set; }
         public object MenuManager { get; set; }
         public BarAndDockingController Controller { get; set; }
-        public object DockingOptions { get; } = new object();
+
         public event VisibilityChangedEventHandler VisibilityChanged;
         public event DockPanelCancelEventHandler ClosingPanel;
         public event DockPanelEventHandler ClosedPanel;
@@ -752,16 +742,13 @@ namespace DevExpress.XtraBars.Alerter
         public int AutoFormDelay { get; set; } = 7000;
         public bool AllowHotTrack { get; set; } = true;
         public bool AutoHeight { get; set; }
-        public bool ShowPinButton { get; set; } = true;
+
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowToolTips { get; set; } = true;
         public AlertFormLocation FormLocation { get; set; } = AlertFormLocation.BottomRight;
-        public object FormShowingEffect { get; set; }
-       
-        public object FormDisplaySpeed { get; set; }
+
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceText { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHotTrackedText { get; } = new AppearanceObject();
+
         public PopupMenu PopupMenu { get; set; }
         public List<AlertFormControl> AlertFormList { get; } = new List<AlertFormControl>();
         public event AlertClickEventHandler AlertClick;

@@ -34,10 +34,9 @@ namespace DevExpress.XtraEditors
         public bool IgnoreChildren => false;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool CloseBox { get { return ControlBox; } set { ControlBox = value; } }
-        public bool AllowFormGlass { get; set; }
-        public DefaultBoolean AllowMdiBar { get; set; }
+
         public FormBorderEffect FormBorderEffect { get; set; }
-        public bool ShowMdiChildCaptionInParentTitle { get; set; }
+
         bool closing;
         /// <summary>Mono validates every child on WM_CLOSE; a Close() called from a Validating handler then recurses without end. The nested close is left to the one running.</summary>
         protected override void WndProc(ref Message m)
@@ -59,7 +58,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Message boxes: shown by Windows Forms' MessageBox, whose answer is returned.</summary>
     public static class XtraMessageBox
     {
-        public static bool AllowCustomLookAndFeel { get; set; }
+
         public static DialogResult Show(string text) => MessageBox.Show(text);
         public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
@@ -82,7 +81,7 @@ namespace DevExpress.XtraEditors
         public string Text { get; set; }
         public string Caption { get; set; }
         public DialogResult[] Buttons { get; set; } = { DialogResult.OK };
-        public int AutoCloseOptions { get; set; }
+
     }
 
     /// <summary>A small prompt: a label, a text box and OK/Cancel.</summary>
@@ -120,7 +119,7 @@ namespace DevExpress.XtraEditors
         public string Caption { get; set; }
         public object DefaultResponse { get; set; }
         public object Editor { get; set; }
-        public DefaultBoolean DefaultButtonIndex { get; set; }
+
     }
 
     // File dialogs: the Windows Forms dialogs behind the same properties.
@@ -140,7 +139,7 @@ namespace DevExpress.XtraEditors
         public bool RestoreDirectory { get { return Dialog.RestoreDirectory; } set { Dialog.RestoreDirectory = value; } }
         public bool DereferenceLinks { get { return Dialog.DereferenceLinks; } set { Dialog.DereferenceLinks = value; } }
         public DevExpress.Dialogs.Core.View.ViewMode DefaultViewMode { get; set; }
-        public bool AutoUpdateFilterDescription { get; set; }
+
         public DialogResult ShowDialog() => Dialog.ShowDialog();
         public DialogResult ShowDialog(IWin32Window owner) => Dialog.ShowDialog(owner);
         protected override void Dispose(bool disposing) { if (disposing) Dialog.Dispose(); base.Dispose(disposing); }
@@ -195,8 +194,7 @@ namespace DevExpress.XtraEditors
     {
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
         public DefaultBoolean ShowFocusRectangle { get; set; }
@@ -208,7 +206,7 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public PaintStyles PaintStyle { get; set; }
-        public Color ButtonBackColor { get; set; }
+
         public bool AllowHtmlDraw { get; set; }
         public new Image Image { get { return ImageOptions.Image ?? base.Image; } set { ImageOptions.Image = value; base.Image = value; } }
         protected override void OnCreateControl() { if (ImageOptions.Image != null && base.Image == null) { base.Image = ImageOptions.Image; TextImageRelation = TextImageRelation.ImageBeforeText; } base.OnCreateControl(); }
@@ -244,15 +242,13 @@ namespace DevExpress.XtraEditors
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
-        public bool LineVisible { get; set; }
-        public DefaultBoolean AllowHtmlString { get; set; }
+
         public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
         public ImageAlignToText ImageAlignToText { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
         public IStyleController StyleController { get; set; }
-        public bool ShowLineShadow { get; set; }
-        public LabelLineOrientation LineOrientation { get; set; }
+
         public event HyperlinkClickEventHandler HyperlinkClick;
     }
     public enum LabelLineOrientation { Default, Horizontal, Vertical }
@@ -266,7 +262,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle { get; set; }
-        public bool ContentImageAlignment { get; set; }
+
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
@@ -278,7 +274,7 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool ShowCaption { get; set; } = true;
         public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
-        public Locations CaptionLocation { get; set; }
+
         public ImageOptionsBase CaptionImageOptions { get; } = new ImageOptionsBase();
         public ButtonsPanelControl.GroupBoxButtonCollection CustomHeaderButtons { get; } = new ButtonsPanelControl.GroupBoxButtonCollection();
         public GroupStyle GroupStyle { get; set; }
@@ -322,7 +318,7 @@ namespace DevExpress.XtraEditors
         public int SplitterPosition { get { return SplitterDistance; } set { if (value > 0) try { SplitterDistance = value; } catch (Exception) { } } }
         public new SplitFixedPanel FixedPanel { get { return (SplitFixedPanel)(int)base.FixedPanel; } set { base.FixedPanel = (FixedPanel)(int)value; } }
         public SplitPanelVisibility PanelVisibility { get { return Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; } set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; } }
-        public bool CollapsePanel { get; set; }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -603,11 +599,11 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new event ListBoxDrawItemEventHandler DrawItem;
-        public bool HotTrackItems { get; set; }
+
         public new event MeasureItemEventHandler MeasureItem { add { base.MeasureItem += value; DrawMode = DrawMode.OwnerDrawVariable; } remove { base.MeasureItem -= value; } }
         public BorderStyles BorderStyle { get; set; }
         public IStyleController StyleController { get; set; }
-        public int ItemAutoHeight { get; set; }
+
     }
     public delegate void ListBoxDrawItemEventHandler(object sender, ListBoxDrawItemEventArgs e);
     public class ListBoxDrawItemEventArgs : EventArgs
@@ -721,7 +717,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXErrorProvider(IContainer container) : base(container) { }
         public void SetError(Control control, string text, ErrorType type) { SetError(control, text); }
         public void ClearErrors() { Clear(); }
-        public bool HasErrors { get; private set; }
+
         public void SetErrorType(Control control, ErrorType type) { }
     }
 }

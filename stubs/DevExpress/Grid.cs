@@ -38,14 +38,14 @@ namespace DevExpress.XtraGrid
         public List<BaseView> Views { get; } = new List<BaseView>();
         public List<BaseView> ViewCollection => Views;
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public object ExternalRepository { get; set; }
+
         public BaseView FocusedView { get { return MainView; } set { } }
         public BaseView DefaultView => MainView;
         public ToolTipController ToolTipController { get; set; }
         public object MenuManager { get; set; }
         public bool UseEmbeddedNavigator { get; set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-        public bool ShowOnlyPredefinedDetails { get; set; }
+
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public event KeyEventHandler ProcessGridKey;
         public event KeyEventHandler EditorKeyUp;
@@ -90,8 +90,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool ReadOnly { get; set; }
         public bool ShowCaption { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool AllowMerge { get; set; }
-        public bool Printable { get; set; } = true;
+
         public bool TabStop { get; set; } = true;
     }
     public class OptionsColumnFilter { public bool AllowAutoFilter { get; set; } = true; public bool AllowFilter { get; set; } = true; public object FilterPopupMode { get; set; } }
@@ -108,7 +107,7 @@ namespace DevExpress.XtraGrid.Columns
         public object Tag { get; set; }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; }
-        public int MaxWidth { get; set; }
+
         public int VisibleWidth => Width;
         public int AbsoluteIndex { get { return View?.Columns.IndexOf(this) ?? -1; } set { } }
         public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; if (value && visibleIndex < 0) visibleIndex = View?.Columns.Count(c => c.Visible && c != this) ?? 0; if (!value) visibleIndex = -1; View?.LayoutChanged(); } }
@@ -129,7 +128,7 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public GridSummaryItemCollection Summary { get; } = new GridSummaryItemCollection();
-        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
+
         public ColumnFilterMode FilterMode { get; set; }
         public bool Fixed { get; set; }
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
@@ -169,21 +168,21 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
     public enum GridAnimationType { Default, NeverAnimate, AnimateAllContent, AnimateFocusedItem }
-    public class ColumnViewOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } public bool AllowIncrementalSearch { get; set; } public bool AutoSelectAllInEditor { get; set; } = true; public bool AutoPopulateColumns { get; set; } = true; public DefaultBoolean AllowAddRows { get; set; } public DefaultBoolean AllowDeleteRows { get; set; } public object EditorShowMode { get; set; } public bool KeepFocusedRowOnUpdate { get; set; } = true; public DefaultBoolean AllowPixelScrolling { get; set; } public bool AutoExpandAllGroups { get; set; } public bool AllowValidationErrors { get; set; } = true; public bool SmartVertScrollBar { get; set; } = true; public DefaultBoolean AllowSortAnimation { get; set; } public bool AutoCalcPreviewLineCount { get; set; } public DefaultBoolean AllowGroupExpandAnimation { get; set; } public bool CopyToClipboardWithColumnHeaders { get; set; } public GridEditingMode EditingMode { get; set; } public bool AllowMousePanning { get; set; } public bool AllowSmoothScrolling { get; set; } }
-    public class ColumnViewOptionsSelection { public bool MultiSelect { get; set; } public GridMultiSelectMode MultiSelectMode { get; set; } public bool EnableAppearanceFocusedCell { get; set; } = true; public bool EnableAppearanceFocusedRow { get; set; } = true; public bool EnableAppearanceHideSelection { get; set; } = true; public bool UseIndicatorForSelection { get; set; } = true; public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; } public DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; } public bool InvertSelection { get; set; } public int CheckBoxSelectorColumnWidth { get; set; } public DefaultBoolean ResetSelectionClickOutsideCheckboxSelector { get; set; } }
-    public class ColumnViewOptionsView { public bool ShowGroupPanel { get; set; } = true; public bool ShowIndicator { get; set; } = true; public bool ShowAutoFilterRow { get; set; } public bool ShowDetailButtons { get; set; } = true; public ShowFilterPanelMode ShowFilterPanelMode { get; set; } public bool ShowColumnHeaders { get; set; } = true; public bool ColumnAutoWidth { get; set; } = true; public DefaultBoolean ShowHorizontalLines { get; set; } public DefaultBoolean ShowVerticalLines { get; set; } public bool ShowFooter { get; set; } public bool ShowGroupedColumns { get; set; } public bool EnableAppearanceEvenRow { get; set; } public bool EnableAppearanceOddRow { get; set; } public bool ShowPreview { get; set; } public bool RowAutoHeight { get; set; } public bool ShowViewCaption { get; set; } public bool AllowCellMerge { get; set; } public object ShowButtonMode { get; set; } public object NewItemRowPosition { get; set; } public bool AllowHtmlDrawHeaders { get; set; } public bool AllowHtmlDrawGroups { get; set; } public DefaultBoolean ShowErrorPanel { get; set; } public bool ShowEmbeddedLookAndFeel { get; set; } public object GroupDrawMode { get; set; } public object HeaderFilterButtonShowMode { get; set; } public DefaultBoolean ShowCheckBoxes { get; set; } public object Style { get; set; } public object ImageLayoutMode { get; set; } public bool ShowExpandCollapseButtons { get; set; } public DefaultBoolean ColumnHeaderAutoHeight { get; set; } public int DrawFocusRect { get; set; } public GridAnimationType AnimationType { get; set; } }
-    public class ColumnViewOptionsCustomization { public bool AllowColumnMoving { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowGroup { get; set; } = true; public bool AllowQuickHideColumns { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowColumnResizing { get; set; } = true; public bool AllowRowSizing { get; set; } public bool AllowChangeColumnParent { get; set; } public DefaultBoolean AllowMergedGrouping { get; set; } public bool CustomizationFormSearchBoxVisible { get; set; } }
-    public class ColumnViewOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; public bool EnableGroupRowMenu { get; set; } public bool ShowGroupSummaryEditorItem { get; set; } public bool ShowAutoFilterRowItem { get; set; } = true; public bool ShowSplitItem { get; set; } = true; public DefaultBoolean ShowAddNewSummaryItem { get; set; } public bool ShowConditionalFormattingItem { get; set; } public bool ShowGroupSortSummaryItems { get; set; } = true; public bool ShowDateTimeGroupIntervalItems { get; set; } = true; }
-    public class ColumnViewOptionsFilter { public bool AllowFilterEditor { get; set; } = true; public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; public DefaultBoolean ShowCustomFunctions { get; set; } public bool AllowFilterIncrementalSearch { get; set; } public object DefaultFilterEditorView { get; set; } public object ColumnFilterPopupMode { get; set; } public bool UseNewCustomFilterDialog { get; set; } public DefaultBoolean AllowAutoFilterConditionChange { get; set; } }
+    public class ColumnViewOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } public bool AllowIncrementalSearch { get; set; } public bool AutoSelectAllInEditor { get; set; } = true; public bool AutoPopulateColumns { get; set; } = true; public object EditorShowMode { get; set; } public DefaultBoolean AllowPixelScrolling { get; set; } public bool AllowValidationErrors { get; set; } = true; public bool AutoCalcPreviewLineCount { get; set; } public GridEditingMode EditingMode { get; set; } public bool AllowMousePanning { get; set; } public bool AllowSmoothScrolling { get; set; } }
+    public class ColumnViewOptionsSelection { public bool MultiSelect { get; set; } public GridMultiSelectMode MultiSelectMode { get; set; } public bool EnableAppearanceFocusedCell { get; set; } = true; public bool EnableAppearanceFocusedRow { get; set; } = true; public bool EnableAppearanceHideSelection { get; set; } = true; public bool UseIndicatorForSelection { get; set; } = true; public bool InvertSelection { get; set; } public int CheckBoxSelectorColumnWidth { get; set; } }
+    public class ColumnViewOptionsView { public bool ShowGroupPanel { get; set; } = true; public bool ShowIndicator { get; set; } = true; public bool ShowAutoFilterRow { get; set; } public bool ShowDetailButtons { get; set; } = true; public ShowFilterPanelMode ShowFilterPanelMode { get; set; } public bool ShowColumnHeaders { get; set; } = true; public bool ColumnAutoWidth { get; set; } = true; public DefaultBoolean ShowHorizontalLines { get; set; } public DefaultBoolean ShowVerticalLines { get; set; } public bool ShowFooter { get; set; } public bool EnableAppearanceEvenRow { get; set; } public bool EnableAppearanceOddRow { get; set; } public bool ShowPreview { get; set; } public bool RowAutoHeight { get; set; } public object ShowButtonMode { get; set; } public bool AllowHtmlDrawHeaders { get; set; } public DefaultBoolean ShowCheckBoxes { get; set; } public object Style { get; set; } public GridAnimationType AnimationType { get; set; } }
+    public class ColumnViewOptionsCustomization { public bool AllowColumnMoving { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowGroup { get; set; } = true; public bool AllowQuickHideColumns { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowColumnResizing { get; set; } = true; }
+    public class ColumnViewOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; public bool ShowAutoFilterRowItem { get; set; } = true; public bool ShowConditionalFormattingItem { get; set; } }
+    public class ColumnViewOptionsFilter { public bool AllowFilterEditor { get; set; } = true; public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; public object DefaultFilterEditorView { get; set; } public object ColumnFilterPopupMode { get; set; } }
     public class ColumnViewOptionsFind { public bool AllowFindPanel { get; set; } = true; public bool AlwaysVisible { get; set; } public bool ShowCloseButton { get; set; } = true; public bool ShowClearButton { get; set; } = true; public bool ShowFindButton { get; set; } = true; public bool ClearFindOnClose { get; set; } = true; public object FindMode { get; set; } public int FindDelay { get; set; } = 1000; public string FindNullPrompt { get; set; } public bool HighlightFindResults { get; set; } = true; public object Condition { get; set; } }
-    public class ColumnViewOptionsLayout { public bool StoreAllOptions { get; set; } public bool StoreAppearance { get; set; } public bool StoreDataSettings { get; set; } = true; public bool StoreVisualOptions { get; set; } = true; public object Columns { get; } = new OptionsColumnLayout(); }
-    public class OptionsColumnLayout { public bool StoreAllOptions { get; set; } public bool AddNewColumns { get; set; } = true; public bool RemoveOldColumns { get; set; } = true; public bool StoreAppearance { get; set; } public bool StoreLayout { get; set; } = true; }
-    public class GridOptionsClipboard { public DefaultBoolean CopyColumnHeaders { get; set; } public DefaultBoolean AllowCopy { get; set; } public DefaultBoolean AllowFormattedMode { get; set; } public object ClipboardMode { get; set; } }
-    public class GridOptionsDetail { public bool EnableMasterViewMode { get; set; } = true; public bool ShowDetailTabs { get; set; } = true; public bool SmartDetailExpand { get; set; } = true; public bool AllowExpandEmptyDetails { get; set; } }
-    public class GridOptionsNavigation { public bool EnterMoveNextColumn { get; set; } public bool AutoFocusNewRow { get; set; } public bool AutoMoveRowFocus { get; set; } = true; public bool UseTabKey { get; set; } = true; }
-    public class GridOptionsEditForm { public EditFormUserControl CustomEditFormLayout { get; set; } public object ShowOnDoubleClick { get; set; } public object ShowOnEnterKey { get; set; } public object ShowOnF2Key { get; set; } public string FormCaptionFormat { get; set; } public int EditFormColumnCount { get; set; } = 3; public object ActionOnModifiedRowChange { get; set; } public object ShowUpdateCancelPanel { get; set; } public int PopupEditFormWidth { get; set; } }
-    public class GridOptionsPrint { public bool PrintHeader { get; set; } = true; public bool PrintFooter { get; set; } = true; public bool AutoWidth { get; set; } = true; public bool PrintDetails { get; set; } public bool ExpandAllDetails { get; set; } public bool EnableAppearanceEvenRow { get; set; } public bool UsePrintStyles { get; set; } = true; public bool PrintGroupFooter { get; set; } = true; public bool PrintPreview { get; set; } public bool AllowMultilineHeaders { get; set; } public bool PrintSelectedRowsOnly { get; set; } }
-    public class GridOptionsHint { public bool ShowCellHints { get; set; } = true; public bool ShowColumnHeaderHints { get; set; } = true; public bool ShowFooterHints { get; set; } = true; }
+    public class ColumnViewOptionsLayout { public bool StoreAllOptions { get; set; } public bool StoreAppearance { get; set; } public bool StoreVisualOptions { get; set; } = true; public object Columns { get; } = new OptionsColumnLayout(); }
+    public class OptionsColumnLayout { public bool StoreAllOptions { get; set; } public bool AddNewColumns { get; set; } = true; public bool RemoveOldColumns { get; set; } = true; public bool StoreAppearance { get; set; } }
+    public class GridOptionsClipboard { public DefaultBoolean CopyColumnHeaders { get; set; } }
+    public class GridOptionsDetail { public bool EnableMasterViewMode { get; set; } = true; public bool ShowDetailTabs { get; set; } = true; }
+    public class GridOptionsNavigation { public bool EnterMoveNextColumn { get; set; } public bool AutoMoveRowFocus { get; set; } = true; public bool UseTabKey { get; set; } = true; }
+    public class GridOptionsEditForm { public EditFormUserControl CustomEditFormLayout { get; set; } public object ShowUpdateCancelPanel { get; set; } }
+    public class GridOptionsPrint { public bool AutoWidth { get; set; } = true; public bool EnableAppearanceEvenRow { get; set; } public bool PrintPreview { get; set; } }
+    public class GridOptionsHint { }
     public class GridViewAppearances
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
@@ -192,7 +191,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
+
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
         public AppearanceObject EvenRow { get; } = new AppearanceObject();
         public AppearanceObject OddRow { get; } = new AppearanceObject();
@@ -201,13 +200,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject ItemNormal { get; } = new AppearanceObject();
-        public AppearanceObject ItemSelected { get; } = new AppearanceObject();
-        public AppearanceObject ItemFocused { get; } = new AppearanceObject();
+
         public AppearanceObject ItemHovered { get; } = new AppearanceObject();
-        public AppearanceObject ItemDescriptionNormal { get; } = new AppearanceObject();
-        public AppearanceObject ItemDescriptionSelected { get; } = new AppearanceObject();
-        public AppearanceObject ItemDescriptionHovered { get; } = new AppearanceObject();
-        public AppearanceObject ItemDescriptionFocused { get; } = new AppearanceObject();
+
+
         public AppearanceObject ItemPressed { get; } = new AppearanceObject();
     }
 
@@ -294,7 +290,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
-        public GridOptionsHint OptionsHint { get; } = new GridOptionsHint();
+
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int LevelIndent { get; set; }
         public int PreviewIndent { get; set; }
@@ -306,7 +302,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object ActiveFilter { get; } = new object();
         public string ActiveFilterString { get; set; }
         public bool ActiveFilterEnabled { get; set; } = true;
-        public object FindFilterText { get; set; }
+
         public GridColumn FocusedColumn { get { var c = Grid?.CurrentCell; return c == null ? null : (GridColumn)Grid.Columns[c.ColumnIndex].Tag; } set { if (Grid == null || value == null) return; var col = Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == value); if (col != null && Grid.CurrentCell != null) Grid.CurrentCell = Grid.Rows[Grid.CurrentCell.RowIndex].Cells[col.Index]; } }
         public object ActiveEditor => Grid?.EditingControl;
         public string EditingValue => Grid?.EditingControl?.Text;
@@ -704,8 +700,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowEventHandler RowClick2;
         public event RowClickEventHandler RowClick;
         public new GridViewOptionsView OptionsView { get; } = new GridViewOptionsView();
-        public GridEditingMode OptionsBehaviorEditingMode { get; set; }
-        public int GroupRowHeight { get; set; }
+
         public int IndicatorWidth { get; set; } = -1;
         public bool IsDetailView => false;
         public GridViewInfo GetViewInfo() => new GridViewInfo(this);
@@ -792,7 +787,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
-    public class RowStyleEventArgs : EventArgs { public RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; } public int RowHandle { get; } public AppearanceObject Appearance { get; } = new AppearanceObject(); public bool HighPriority { get; set; } public int State { get; set; } }
+    public class RowStyleEventArgs : EventArgs { public RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; } public int RowHandle { get; } public AppearanceObject Appearance { get; } = new AppearanceObject(); public int State { get; set; } }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
     public class CustomRowCellEditEventArgs : EventArgs { public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem item) { RowHandle = rowHandle; Column = column; RepositoryItem = item; } public int RowHandle { get; } public GridColumn Column { get; } public RepositoryItem RepositoryItem { get; set; } }
     public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
@@ -825,7 +820,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridCellInfo { public GridColumn Column { get; set; } public RepositoryItem Editor { get; set; } public Rectangle Bounds { get; set; } }
     public class GridRowInfo { public int RowHandle { get; set; } public GridCellInfoCollection Cells { get; } = new GridCellInfoCollection(); public Rectangle Bounds { get; set; } public Rectangle DataBounds => Bounds; public bool IsGroupRow => false; }
     public class GridDataRowInfo : GridRowInfo { }
-    public class GridGroupRowInfo : GridRowInfo { public string GroupValueText { get; set; } public string GroupText { get; set; } }
+    public class GridGroupRowInfo : GridRowInfo { public string GroupValueText { get; set; } }
     public class GridCellInfoCollection : List<GridCellInfo> { public GridCellInfo this[GridColumn c] => this.FirstOrDefault(x => x.Column == c); }
     public class GridRowInfoCollection : List<GridRowInfo>
     {
@@ -894,7 +889,7 @@ namespace DevExpress.XtraGrid.Views.Tile
         public DevExpress.XtraEditors.TileItemContentAlignment TextAlignment { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-    public class TileViewOptionsTiles { public Size ItemSize { get; set; } public TileViewLayoutMode LayoutMode { get; set; } public Padding Padding { get; set; } public Padding ItemPadding { get; set; } public int IndentBetweenItems { get; set; } public Orientation Orientation { get; set; } public int RowCount { get; set; } public int ColumnCount { get; set; } public bool HighlightFocusedTileOnGridLoad { get; set; } public bool AllowPressAnimation { get; set; } }
+    public class TileViewOptionsTiles { public Size ItemSize { get; set; } public TileViewLayoutMode LayoutMode { get; set; } public Padding Padding { get; set; } public Orientation Orientation { get; set; } public int RowCount { get; set; } public int ColumnCount { get; set; } public bool AllowPressAnimation { get; set; } }
     public class TileView : ColumnView
     {
         public TileViewOptionsTiles OptionsTiles { get; } = new TileViewOptionsTiles();
@@ -919,16 +914,14 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
     {
         public GridColumn TextColumn { get; set; }
         public GridColumn DescriptionColumn { get; set; }
-        public GridColumn CheckBoxColumn { get; set; }
-        public GridColumn GroupColumn { get; set; }
+
         public GridColumn SmallImageColumn { get; set; }
         public GridColumn MediumImageColumn { get; set; }
         public GridColumn LargeImageColumn { get; set; }
         public GridColumn ExtraLargeImageColumn { get; set; }
-        public GridColumn EnabledColumn { get; set; }
-        public GridColumn SmallImageIndexColumn { get; set; }
+
     }
-    public class WinExplorerViewStyleOptions { public Size ImageSize { get; set; } public int ItemWidth { get; set; } public Padding ContentMargins { get; set; } public int HorizontalIndent { get; set; } public int VerticalIndent { get; set; } public int DescriptionLineCount { get; set; } public int MaxTextLineCount { get; set; } public int DescriptionMinOffset { get; set; } }
+    public class WinExplorerViewStyleOptions { public Size ImageSize { get; set; } public int ItemWidth { get; set; } public int DescriptionMinOffset { get; set; } }
     public class WinExplorerViewOptionsViewStyles
     {
         public WinExplorerViewStyleOptions Default { get; } = new WinExplorerViewStyleOptions();
@@ -940,7 +933,7 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public WinExplorerViewStyleOptions Tiles { get; } = new WinExplorerViewStyleOptions();
         public WinExplorerViewStyleOptions Content { get; } = new WinExplorerViewStyleOptions();
     }
-    public class WinExplorerViewOptionsView : ColumnViewOptionsView { public new WinExplorerViewStyle Style { get; set; } public bool DrawCheckedItemsAsSelected { get; set; } public bool ShowHoverItems { get; set; } }
+    public class WinExplorerViewOptionsView : ColumnViewOptionsView { public new WinExplorerViewStyle Style { get; set; } }
     /// <summary>An explorer-style view: shown as the grid's rows (text and description columns).</summary>
     public class WinExplorerView : ColumnView
     {
@@ -948,7 +941,7 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public WinExplorerViewOptionsViewStyles OptionsViewStyles { get; } = new WinExplorerViewOptionsViewStyles();
         public new WinExplorerViewOptionsView OptionsView { get; } = new WinExplorerViewOptionsView();
         public List<Utils.ContextButton> ContextButtons { get; } = new List<Utils.ContextButton>();
-        public Utils.ContextItemOptions ContextButtonOptions { get; } = new Utils.ContextItemOptions();
+
         public WinExplorerViewOptionsStubGlyphs OptionsStubGlyphs { get; } = new WinExplorerViewOptionsStubGlyphs();
         public event Utils.ContextItemClickEventHandler ContextButtonClick;
         public event WinExplorerViewItemDoubleClickEventHandler ItemDoubleClick;
@@ -969,7 +962,7 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
     public enum WinExplorerViewHitTest { None, Item, ItemImage, ItemText, ItemDescription, ItemCheck, Group, EmptyRow, ContextButton }
     public class WinExplorerViewHitInfo : BaseHitInfo { public int RowHandle { get; set; } public WinExplorerViewHitTest HitTest { get; set; } public bool InItem => HitTest == WinExplorerViewHitTest.Item; public WinExplorerItemViewInfo ItemInfo { get; set; } public bool InGroup => false; }
     public class WinExplorerItemViewInfo { public object Row { get; set; } public int RowHandle { get; set; } public Rectangle Bounds { get; set; } public bool IsSelected { get; set; } public string Text { get; set; } }
-    public class WinExplorerViewOptionsStubGlyphs { public DefaultBoolean AllowStubGlyphs { get; set; } public bool RandomizeColors { get; set; } public int CornerRadius { get; set; } }
+    public class WinExplorerViewOptionsStubGlyphs { public DefaultBoolean AllowStubGlyphs { get; set; } }
     public class WinExplorerViewItemDoubleClickEventArgs : EventArgs { public WinExplorerViewItemDoubleClickEventArgs(WinExplorerItemViewInfo info, Utils.DXMouseEventArgs mouse) { ItemInfo = info; MouseArgs = mouse; } public WinExplorerItemViewInfo ItemInfo { get; } public Utils.DXMouseEventArgs MouseArgs { get; } public bool Handled { get; set; } }
     public delegate void WinExplorerViewItemDoubleClickEventHandler(object sender, WinExplorerViewItemDoubleClickEventArgs e);
     public class WinExplorerViewDragEventArgs : EventArgs { public int RowHandle { get; set; } public object Data { get; set; } public int[] Items { get; set; } = new int[0]; }
@@ -980,14 +973,13 @@ namespace DevExpress.XtraGrid.Views.Layout { public class LayoutView : ColumnVie
 namespace DevExpress.XtraPrinting
 {
     public enum TextExportMode { Value, Text }
-    public class XlsxExportOptions { public TextExportMode TextExportMode { get; set; } public bool ShowGridLines { get; set; } public string SheetName { get; set; } }
+    public class XlsxExportOptions { public TextExportMode TextExportMode { get; set; } }
     /// <summary>Options of a grid's xlsx export: CustomizeCell is called for each data cell.</summary>
     public class XlsxExportOptionsEx : XlsxExportOptions
     {
         public event DevExpress.Export.CustomizeCellEventHandler CustomizeCell;
-        public object ExportType { get; set; }
-        public DefaultBoolean AllowGrouping { get; set; }
-        public DefaultBoolean AllowFixedColumns { get; set; }
+
+
         public DefaultBoolean ShowColumnHeaders { get; set; }
         internal void RaiseCustomizeCell(DevExpress.Export.CustomizeCellEventArgs e) { CustomizeCell?.Invoke(e); }
     }

@@ -25,7 +25,7 @@ namespace DevExpress.XtraTab
         public new int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
         public DefaultBoolean ShowCloseButton { get; set; }
     }
-    public class XtraTabPageAppearance { public AppearanceObject Header { get; } = new AppearanceObject(); public AppearanceObject HeaderActive { get; } = new AppearanceObject(); public AppearanceObject PageClient { get; } = new AppearanceObject(); }
+    public class XtraTabPageAppearance { public AppearanceObject Header { get; } = new AppearanceObject(); }
     /// <summary>The pages of an XtraTabControl; pages with PageVisible false are kept but not shown.</summary>
     public class XtraTabPageCollection : IEnumerable<XtraTabPage>
     {
@@ -56,13 +56,13 @@ namespace DevExpress.XtraTab
         public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
         public new XtraTabPageCollection TabPages { get; }
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
-        public XtraTabPageAppearance AppearancePage { get; } = new XtraTabPageAppearance();
+
         public DefaultBoolean ShowTabHeader { get; set; }
-        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
+
         public TabHeaderLocation HeaderLocation { get { return (TabHeaderLocation)(int)Alignment; } set { Alignment = (TabAlignment)(int)value; } }
-        public DefaultBoolean ShowHeaderFocus { get; set; }
+
         public DefaultBoolean ShowToolTips { get; set; }
-        public object ClosePageButtonShowMode { get; set; }
+
         public object Images { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public XtraTabPage SelectedTabPage { get { return base.SelectedTab as XtraTabPage; } set { if (value != null && base.TabPages.Contains(value)) base.SelectedTab = value; } }
@@ -125,7 +125,7 @@ namespace DevExpress.XtraTab.ViewInfo
 namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
-    public class OptionsCustomizationForm { public bool ShowLoadButton { get; set; } = true; public bool ShowSaveButton { get; set; } = true; public bool ShowPropertyGrid { get; set; } public bool ShowRedoButton { get; set; } = true; public bool ShowUndoButton { get; set; } = true; public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
+    public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
     /// <summary>An item of the layout; each control item puts its control on the layout control.</summary>
     public class BaseLayoutItem : Component, ISupportInitialize
     {
@@ -142,17 +142,15 @@ namespace DevExpress.XtraLayout
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public bool AllowHotTrack { get; set; }
         public Padding Padding { get; set; }
-        public Padding Spacing { get; set; }
-        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+
         public Utils.LayoutVisibility Visibility { get; set; }
         public bool StartNewLine { get; set; }
         public object Tag { get; set; }
         public bool Visible => Visibility != Utils.LayoutVisibility.Never;
         public LayoutControlGroup Parent { get; internal set; }
         public object TextLocation { get; set; }
-        public object TextAlignMode { get; set; }
-        public object ContentVisible { get; set; }
-        public string CustomizationFormText { get; set; }
+
+
         public bool ShowInCustomizationForm { get; set; } = true;
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
         internal virtual void Place(Control host, Point origin, float sx) { }
@@ -162,7 +160,6 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem() { }
         public LayoutControlItem(LayoutControl layout, Control control) { Control = control; layout?.Root.Items.Add(this); }
         public Control Control { get; set; }
-       
         Label caption;
         /// <summary>Puts the control (and its caption at the left) in the item's cell, widths scaled by sx to the layout's width.</summary>
         internal override void Place(Control host, Point origin, float sx)
@@ -190,7 +187,6 @@ namespace DevExpress.XtraLayout
     {
         public LayoutControlGroup() { Items = new LayoutItemCollection(this); }
         public LayoutItemCollection Items { get; }
-       
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
         public bool AllowDrawBackground { get; set; } = true;
@@ -207,7 +203,7 @@ namespace DevExpress.XtraLayout
         public bool AllowCustomization { get; set; }
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public object OptionsView { get; } = new object();
-        public object OptionsFocus { get; } = new object();
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void BeginInit() { }
         public void EndInit() { }
@@ -233,8 +229,8 @@ namespace DevExpress.XtraVerticalGrid
 {
     public enum TreeButtonStyle { Default, ExplorerBar, TreeView }
     public enum PropertySort { NoSort, Alphabetical, Categorized, CategorizedAlphabetical }
-    public class PGridOptionsBehavior { public bool ResizeHeaderPanel { get; set; } = true; public bool ResizeRowHeaders { get; set; } = true; public bool ResizeRowValues { get; set; } = true; public bool Editable { get; set; } = true; public bool AllowSortProperties { get; set; } public PropertySort PropertySort { get; set; } }
-    public class PGridOptionsView { public bool ShowFocusedFrame { get; set; } = true; public bool ShowHorzLines { get; set; } = true; public bool ShowVertLines { get; set; } = true; public bool ShowRootCategories { get; set; } = true; public bool ShowButtons { get; set; } = true; }
+    public class PGridOptionsBehavior { public bool ResizeHeaderPanel { get; set; } = true; public bool ResizeRowHeaders { get; set; } = true; public bool ResizeRowValues { get; set; } = true; public bool Editable { get; set; } = true; public PropertySort PropertySort { get; set; } }
+    public class PGridOptionsView { public bool ShowFocusedFrame { get; set; } = true; public bool ShowHorzLines { get; set; } = true; public bool ShowVertLines { get; set; } = true; public bool ShowButtons { get; set; } = true; }
     public class PGridOptionsMenu { public bool EnableContextMenu { get; set; } = true; }
     /// <summary>The property grid: a Windows Forms PropertyGrid showing SelectedObject.</summary>
     public class PropertyGridControl : PropertyGrid
@@ -279,7 +275,7 @@ namespace DevExpress.XtraVerticalGrid
 namespace DevExpress.XtraVerticalGrid.Rows
 {
     public class DefaultEditor { public DefaultEditor(Type type, XtraEditors.Repository.RepositoryItem editor) { EditingType = type; Editor = editor; } public Type EditingType { get; } public XtraEditors.Repository.RepositoryItem Editor { get; } }
-    public class RowProperties { public Type RowType { get; set; } public string FieldName { get; set; } public string Caption { get; set; } public object Value { get; set; } public XtraEditors.Repository.RepositoryItem RowEdit { get; set; } public bool ReadOnly { get; set; } }
+    public class RowProperties { public Type RowType { get; set; } public string FieldName { get; set; } public string Caption { get; set; } public object Value { get; set; } public bool ReadOnly { get; set; } }
     public class BaseRow { public RowProperties Properties { get; } = new RowProperties(); public string Name { get; set; } public bool Visible { get; set; } = true; public bool Expanded { get; set; } public object Tag { get; set; } }
     public class EditorRow : BaseRow { }
     public class CategoryRow : BaseRow { }
@@ -293,7 +289,7 @@ namespace DevExpress.XtraVerticalGrid.Events
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
     public class GetCustomRowCellEditEventArgs : EventArgs { public Rows.BaseRow Row { get; set; } public int RecordIndex { get; set; } public XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; } }
     public delegate void GetCustomRowCellEditEventHandler(object sender, GetCustomRowCellEditEventArgs e);
-    public class InvalidValueExceptionEventArgs : EventArgs { public string ErrorText { get; set; } public object Value { get; set; } public XtraEditors.Controls.ExceptionMode ExceptionMode { get; set; } public string WindowCaption { get; set; } }
+    public class InvalidValueExceptionEventArgs : EventArgs { public string ErrorText { get; set; } public object Value { get; set; } public XtraEditors.Controls.ExceptionMode ExceptionMode { get; set; } }
     public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
     public class PopupMenuShowingEventArgs : EventArgs { public Utils.Menu.DXPopupMenu Menu { get; set; } public bool Allow { get; set; } = true; public Rows.BaseRow Row { get; set; } }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
@@ -336,7 +332,7 @@ namespace DevExpress.XtraSplashScreen
 }
 namespace DevExpress.XtraWaitForm
 {
-    public class ProgressPanel : Panel { public string Caption { get; set; } public string Description { get; set; } public bool ShowCaption { get; set; } = true; public bool ShowDescription { get; set; } = true; public AppearanceObject Appearance { get; } = new AppearanceObject(); public AppearanceObject AppearanceCaption { get; } = new AppearanceObject(); public AppearanceObject AppearanceDescription { get; } = new AppearanceObject(); public object AnimationToTextDistance { get; set; } public object ImageHorzOffset { get; set; } public object WaitAnimationType { get; set; } public object LineAnimationElementType { get; set; } }
+    public class ProgressPanel : Panel { public string Caption { get; set; } public string Description { get; set; } public bool ShowCaption { get; set; } = true; public AppearanceObject Appearance { get; } = new AppearanceObject(); public AppearanceObject AppearanceCaption { get; } = new AppearanceObject(); }
 }
 namespace DevExpress.XtraSplashScreen
 {
@@ -361,7 +357,7 @@ namespace DevExpress.XtraRichEdit
         public API.Native.ArgumentCollection Arguments { get; }
         public object Value { get; set; }
         public bool Handled { get; set; }
-        public bool KeepLastParagraph { get; set; }
+
     }
     public delegate void CalculateDocumentVariableEventHandler(object sender, CalculateDocumentVariableEventArgs e);
     /// <summary>A document server: the text kept in a RichTextBox, which reads and writes RTF and plain text.</summary>
@@ -402,7 +398,7 @@ namespace DevExpress.XtraRichEdit
         public bool LoadDocument(string path, DocumentFormat format) { LoadFile(path, format == DocumentFormat.Rtf ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText); return true; }
         public void SaveDocument(string path, DocumentFormat format) { SaveFile(path, format == DocumentFormat.PlainText ? RichTextBoxStreamType.PlainText : RichTextBoxStreamType.RichText); }
         public object Options { get; } = new object();
-        public object ActiveViewType { get; set; }
+
     }
 }
 namespace DevExpress.XtraRichEdit.API.Native
@@ -413,10 +409,10 @@ namespace DevExpress.XtraRichEdit.API.Native
     public class DocumentPosition { internal DocumentPosition(int pos) { ToInt = pos; } public int ToInt { get; } public override string ToString() => ToInt.ToString(); }
     public class DocumentRange { internal DocumentRange(int start, int length) { Start = new DocumentPosition(start); End = new DocumentPosition(start + length); Length = length; } public DocumentPosition Start { get; } public DocumentPosition End { get; } public int Length { get; } }
     public class CharacterProperties { internal int Start, Length; internal RichTextBox Box; public bool? Bold { get; set; } public Color? ForeColor { get; set; } public float? FontSize { get; set; } public string FontName { get; set; } public bool? Italic { get; set; } public Color? BackColor { get; set; } }
-    public class TableBorder { public Color LineColor { get; set; } public float LineThickness { get; set; } public object LineStyle { get; set; } }
+    public class TableBorder { public Color LineColor { get; set; } public object LineStyle { get; set; } }
     public class TableCellBorders { public TableBorder Top { get; } = new TableBorder(); public TableBorder Bottom { get; } = new TableBorder(); public TableBorder Left { get; } = new TableBorder(); public TableBorder Right { get; } = new TableBorder(); }
     /// <summary>A table of the document: its cells hold text ranges written into the text as tab-separated rows.</summary>
-    public class TableCell { internal TableCell(Document doc, int pos) { ContentRange = new DocumentRange(pos, 0); } public Color BackgroundColor { get; set; } public TableCellBorders Borders { get; } = new TableCellBorders(); public DocumentRange ContentRange { get; internal set; } public DocumentRange Range => ContentRange; public float PreferredWidth { get; set; } public WidthType PreferredWidthType { get; set; } }
+    public class TableCell { internal TableCell(Document doc, int pos) { ContentRange = new DocumentRange(pos, 0); } public Color BackgroundColor { get; set; } public TableCellBorders Borders { get; } = new TableCellBorders(); public DocumentRange ContentRange { get; internal set; } public DocumentRange Range => ContentRange; }
     public class TableCellCollection : List<TableCell> { }
     public class TableRow { public TableCellCollection Cells { get; } = new TableCellCollection(); public TableCell this[int i] => Cells[i]; public float Height { get; set; } }
     public class TableRowCollection : List<TableRow> { public TableRow First => this[0]; public TableRow Last => this[Count - 1]; }
@@ -492,7 +488,7 @@ namespace DevExpress.Utils.DragDrop
     [Flags] public enum DragDropKeyState { None = 0, LeftMouseButton = 1, RightMouseButton = 2, ShiftKey = 4, CtrlKey = 8, MiddleMouseButton = 16, AltKey = 32 }
     public enum InsertType { None, Before, After, AsChild }
     public class DragDropEventArgsBase : EventArgs { public DragDropActions Action { get; set; } public object Data { get; set; } public object Source { get; set; } public object Target { get; set; } public Point Location { get; set; } public InsertType InsertType { get; set; } public DragDropKeyState KeyState { get; set; } public bool Handled { get; set; } public void Default() { } public T GetData<T>() => Data is T t ? t : default(T); }
-    public class BeginDragDropEventArgs : DragDropEventArgsBase { public bool Cancel { get; set; } public Image PreviewImage { get; set; } }
+    public class BeginDragDropEventArgs : DragDropEventArgsBase { public bool Cancel { get; set; } }
     public class DragEnterEventArgs : DragDropEventArgsBase { public bool AllowDrop { get; set; } = true; }
     public class DragOverEventArgs : DragDropEventArgsBase { public Cursor Cursor { get; set; } }
     public class DragLeaveEventArgs : DragDropEventArgsBase { }
@@ -534,7 +530,7 @@ namespace DevExpress.Utils.DragDrop
         public DragDropBehaviorProperties Properties { get; set; } = new DragDropBehaviorProperties();
         public DragDropEvents Events { get; set; }
     }
-    public class DragDropBehaviorProperties { public bool AllowDrop { get; set; } = true; public bool AllowDrag { get; set; } = true; public bool InsertIndicatorVisible { get; set; } = true; public bool PreviewVisible { get; set; } = true; }
+    public class DragDropBehaviorProperties { public bool AllowDrop { get; set; } = true; public bool AllowDrag { get; set; } = true; public bool InsertIndicatorVisible { get; set; } = true; }
 }
 
 namespace DevExpress.Utils.Win { public interface IPopupControl { Control PopupWindow { get; } } }
@@ -573,4 +569,4 @@ namespace DevExpress.Dialogs.Core.View { public enum ViewMode { Default, List, D
 namespace DevExpress.XtraEditors.Filtering.Templates { public class FilterTemplate { } }
 namespace DevExpress.XtraDialogs { public class XtraDialogForm { } }
 namespace DevExpress.XtraBars.Docking2010.Customization { public class FlyoutDialog { } }
-namespace DevExpress.XtraTabbedMdi { public class XtraTabbedMdiManager : Component { public Form MdiParent { get; set; } } }
+namespace DevExpress.XtraTabbedMdi { public class XtraTabbedMdiManager : Component { } }

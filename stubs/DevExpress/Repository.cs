@@ -39,7 +39,7 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool IsLeft { get; set; }
-        public bool IsDefaultButton { get; set; }
+
         public string ToolTip { get; set; }
         public object Tag { get; set; }
         public int Index { get; internal set; }
@@ -153,7 +153,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public BeforeShowMenuEventArgs(Utils.Menu.DXPopupMenu menu) { Menu = menu; }
         public Utils.Menu.DXPopupMenu Menu { get; }
-        public bool RestoreMenu { get; set; }
+
         public Point Location { get; set; }
     }
     public delegate void BeforeShowMenuEventHandler(object sender, BeforeShowMenuEventArgs e);
@@ -185,15 +185,13 @@ namespace DevExpress.XtraEditors.Mask
     public class MaskProperties
     {
         public MaskType MaskType { get; set; }
-        public string EditMask { get; set; }
+
         public bool UseMaskAsDisplayFormat { get; set; }
         public CultureInfo Culture { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
+
+
         public DefaultBoolean AutoComplete { get; set; }
-        public bool BeepOnError { get; set; }
+
     }
 }
 
@@ -216,17 +214,17 @@ namespace DevExpress.XtraEditors.Repository
         bool readOnly;
         public bool AutoHeight { get; set; } = true;
         public bool AllowFocused { get; set; } = true;
-        public bool AllowMouseWheel { get; set; } = true;
+
         public string NullText { get; set; } = "";
         public object Tag { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
+
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
+
         public DefaultBoolean AllowHtmlDraw { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public string EditorTypeName => GetType().Name.Replace("RepositoryItem", "");
@@ -277,10 +275,9 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowNullInput { get; set; }
         public MaskSettingsSet MaskSettings { get; } = new MaskSettingsSet();
         public bool UseMaskAsDisplayFormat { get; set; }
-        public object NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
+
         public bool HideSelection { get; set; }
-        public bool AutoFocus { get; set; }
+
         public ScrollBars ScrollBars { get; set; }
         public event BeforeShowMenuEventHandler BeforeShowMenu;
         public override Control CreateEditor() => new TextEdit { Properties = { MaxLength = MaxLength, ReadOnly = ReadOnly } };
@@ -293,8 +290,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool WordWrap { get { return wordWrap; } set { wordWrap = value; if (Box != null) Box.WordWrap = value; } }
         public new ScrollBars ScrollBars { get { return Box?.ScrollBars ?? ScrollBars.None; } set { if (Box != null) Box.ScrollBars = value; } }
         public bool AcceptsReturn { get; set; } = true;
-        public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
+
         public override Control CreateEditor() => new MemoEdit();
     }
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -319,11 +315,10 @@ namespace DevExpress.XtraEditors.Repository
         public event ClosedEventHandler Closed;
         public event CancelEventHandler QueryPopUp;
         public event CancelEventHandler QueryCloseUp;
-        public bool ShowPopupShadow { get; set; }
-        public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
+
+
         public ShowDropDown ShowDropDown { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; } = true;
+
         internal void RaisePopup(object s) { BeforePopup?.Invoke(s, EventArgs.Empty); Popup?.Invoke(s, EventArgs.Empty); }
         internal void RaiseClosed(object s, ClosedEventArgs e) { Closed?.Invoke(s, e); }
         internal void RaiseCloseUp(object s, CloseUpEventArgs e) { CloseUp?.Invoke(s, e); }
@@ -331,8 +326,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
-        public bool ShowPopupCloseButton { get; set; }
-        public bool PopupSizeable { get; set; }
+
         public event QueryResultValueEventHandler QueryResultValue;
         public event EventHandler QueryDisplayText;
         internal void RaiseQueryResultValue(object s, QueryResultValueEventArgs e) { QueryResultValue?.Invoke(s, e); }
@@ -342,7 +336,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public bool ShowIcon { get; set; }
         public bool WordWrap { get; set; } = true;
-       
         public override Control CreateEditor() => new MemoEdit();
     }
     public class RepositoryItemComboBox : RepositoryItemPopupBase
@@ -354,11 +347,10 @@ namespace DevExpress.XtraEditors.Repository
         public new TextEditStyles TextEditStyle { get { return style; } set { style = value; if (OwnerEdit is ComboBox c) c.DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; } }
         TextEditStyles style;
         public int DropDownRows { get; set; } = 7;
-        public bool Sorted { get; set; }
+
         public bool AutoComplete { get; set; } = true;
-        public bool ImmediatePopup { get; set; }
-        public bool CycleOnDblClick { get; set; }
-        public bool UseCtrlScroll { get; set; }
+
+
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
         public override Control CreateEditor() { var c = new ComboBoxEdit(); c.Properties.Items.AddRange(Items.ToArray()); c.Properties.TextEditStyle = TextEditStyle; return c; }
@@ -379,8 +371,7 @@ namespace DevExpress.XtraEditors.Repository
         public new CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
         public bool AllowMultiSelect { get; set; } = true;
-        public bool SelectAllItemVisible { get; set; } = true;
-        public string SelectAllItemCaption { get; set; }
+
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
@@ -392,7 +383,7 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
-        public bool ShowHeader { get; set; }
+
         public bool ShowFooter { get; set; }
     }
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase { }
@@ -409,7 +400,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
         public bool IsFloatValue { get; set; } = true;
-       
         public override Control CreateEditor() => new SpinEdit();
     }
     public enum CalendarSelectionMode { Single, Multiple }
@@ -421,10 +411,9 @@ namespace DevExpress.XtraEditors.Repository
         public CalendarView CalendarView { get; set; }
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
-        public DefaultBoolean CalendarTimeEditing { get; set; }
+
         public DateTime NullDate { get; set; }
-        public bool ShowClear { get; set; } = true;
-        public bool ShowToday { get; set; } = true;
+
         public DateOnError DateOnError { get; set; }
         public DefaultBoolean ShowOk { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
@@ -432,13 +421,13 @@ namespace DevExpress.XtraEditors.Repository
         public AdvancedModeOptions AdvancedModeOptions { get; } = new AdvancedModeOptions();
         public override Control CreateEditor() => new DateEdit();
     }
-    public class AdvancedModeOptions { public DefaultBoolean AllowSelectionAnimation { get; set; } public DefaultBoolean AllowCellSelectionAnimation { get; set; } }
+    public class AdvancedModeOptions { public DefaultBoolean AllowSelectionAnimation { get; set; } }
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit { }
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
         public bool SingleClick { get; set; }
         public string Caption { get; set; }
-        public Color LinkColor { get; set; }
+
         public event OpenLinkEventHandler OpenLink;
         public override Control CreateEditor() => new HyperLinkEdit();
     }
@@ -453,22 +442,20 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowGrayed { get { return Box?.ThreeState ?? grayed; } set { grayed = value; if (Box != null) Box.ThreeState = value; } }
         bool grayed;
         public StyleIndeterminate NullStyle { get; set; }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
+
+
         public HorzAlignment GlyphAlignment { get; set; }
         public VertAlignment GlyphVerticalAlignment { get; set; }
         public string DisplayValueChecked { get; set; }
         public string DisplayValueUnchecked { get; set; }
         public string DisplayValueGrayed { get; set; }
-        public bool FullFocusRect { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
+
         public event EventHandler CheckedChanged;
         public event CancelEventHandler QueryCheckStateByValue;
         internal void RaiseCheckedChanged(object s, EventArgs e) { CheckedChanged?.Invoke(s, e); }
         public override Control CreateEditor() => new CheckEdit();
     }
-    public class CheckBoxOptions { public CheckBoxStyle Style { get; set; } public Size SvgImageSize { get; set; } public Color SvgColorChecked { get; set; } public Color SvgColorUnchecked { get; set; } }
+    public class CheckBoxOptions { public CheckBoxStyle Style { get; set; } public Size SvgImageSize { get; set; } }
     public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
     {
         public string OnText { get; set; } = "On";
@@ -484,10 +471,9 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowMenu { get; set; } = true;
         public DefaultBoolean ShowZoomSubMenu { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public ContentAlignment PictureAlignment { get; set; }
-        public int ZoomPercent { get; set; } = 100;
+
         public ImageOptionsBase ErrorImageOptions { get; } = new ImageOptionsBase();
-        public ImageOptionsBase InitialImageOptions { get; } = new ImageOptionsBase();
+
         public override Control CreateEditor() => new PictureEdit();
     }
     public class RepositoryItemImageEdit : RepositoryItemPictureEdit { public EditorButtonCollection Buttons { get; } = new EditorButtonCollection(); }
@@ -499,18 +485,16 @@ namespace DevExpress.XtraEditors.Repository
         public int Minimum { get { return min; } set { min = value; if (Bar != null) Bar.Minimum = value; } }
         public int Step { get { return step; } set { step = value; if (Bar != null) Bar.Step = value; } }
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
+
         public ProgressViewStyle ProgressViewStyle { get; set; }
-        public Color StartColor { get; set; }
-        public Color EndColor { get; set; }
+
         public ProgressKind ProgressKind { get; set; }
         public override Control CreateEditor() => new ProgressBarControl();
     }
     public enum ProgressKind { Horizontal, Vertical }
     public class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar
     {
-        public int MarqueeAnimationSpeed { get; set; } = 100;
-        public bool Stopped { get; set; }
+
     }
     public class RepositoryItemColorPickEdit : RepositoryItemButtonEdit
     {
@@ -525,8 +509,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit
     {
         public bool ShowClearButton { get; set; } = true;
-        public bool ShowSearchButton { get; set; } = true;
-        public bool ShowMRUButton { get; set; }
+
         public int FindDelay { get; set; } = 1000;
         public override Control CreateEditor() => new SearchControl();
     }

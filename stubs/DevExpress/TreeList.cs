@@ -32,16 +32,16 @@ namespace DevExpress.XtraTreeList
     public enum TreeListFilterMode { Default, Standard, Extended, Smart, ParentBranch, EntireBranch, MatchedOnly }
     public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
 
-    public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } public bool AutoNodeHeight { get; set; } = true; public bool AllowExpandOnDblClick { get; set; } = true; public bool AllowIncrementalSearch { get; set; } public bool AllowIndeterminateCheckState { get; set; } public bool AllowRecursiveNodeChecking { get; set; } public bool AutoChangeParent { get; set; } = true; public bool AutoSelectAllInEditor { get; set; } = true; public bool EnableFiltering { get; set; } public bool ImmediateEditor { get; set; } = true; public bool KeepSelectedOnClick { get; set; } = true; public bool PopulateServiceColumns { get; set; } public bool ResizeNodes { get; set; } = true; public bool SmartMouseHover { get; set; } = true; public bool AllowBoundCheckBoxesInVirtualMode { get; set; } public DefaultBoolean AllowPixelScrolling { get; set; } public TreeListEditingMode EditingMode { get; set; } public TreeListEditorShowMode EditorShowMode { get; set; } public bool ShowToolTips { get; set; } = true; public bool CloseEditorOnLostFocus { get; set; } = true; public bool AllowCopyToClipboard { get; set; } = true; public bool MoveOnEdit { get; set; } = true; public bool AllowValidationErrors { get; set; } = true; public bool AutoPopulateColumns { get; set; } = true; public DefaultBoolean AllowSort { get; set; } public DefaultBoolean AllowExpandAnimation { get; set; } }
-    public class TreeListOptionsView { public bool ShowCheckBoxes { get; set; } public bool ShowColumns { get; set; } = true; public bool ShowIndicator { get; set; } = true; public bool ShowHorzLines { get; set; } = true; public bool ShowVertLines { get; set; } = true; public bool ShowPreview { get; set; } public bool ShowSummaryFooter { get; set; } public bool ShowRoot { get; set; } = true; public bool ShowButtons { get; set; } = true; public bool ShowFocusedFrame { get; set; } = true; public bool ShowAutoFilterRow { get; set; } public object ShowFilterPanelMode { get; set; } public bool AutoWidth { get; set; } = true; public bool AutoCalcPreviewLineCount { get; set; } public bool EnableAppearanceEvenRow { get; set; } public bool EnableAppearanceOddRow { get; set; } public bool ShowRowFooterSummary { get; set; } public DefaultNodeCheckBoxStyle CheckBoxStyle { get; set; } public DrawFocusRectStyle FocusRectStyle { get; set; } public LineStyle TreeLineStyle { get; set; } public DefaultBoolean ShowTreeLines { get; set; } public NodeCheckBoxStyle RootCheckBoxStyle { get; set; } public bool ShowCaption { get; set; } public ShowButtonModeEnum ShowButtonMode { get; set; } public bool ShowFirstLines { get; set; } = true; public DefaultBoolean ShowHierarchyIndentationLines { get; set; } public object BestFitMode { get; set; } public bool AllowHtmlDrawHeaders { get; set; } }
+    public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } public bool AutoNodeHeight { get; set; } = true; public bool AllowExpandOnDblClick { get; set; } = true; public bool AllowIncrementalSearch { get; set; } public bool AllowIndeterminateCheckState { get; set; } public bool AutoSelectAllInEditor { get; set; } = true; public DefaultBoolean AllowPixelScrolling { get; set; } public TreeListEditingMode EditingMode { get; set; } public TreeListEditorShowMode EditorShowMode { get; set; } public bool ShowToolTips { get; set; } = true; public bool MoveOnEdit { get; set; } = true; public bool AllowValidationErrors { get; set; } = true; public bool AutoPopulateColumns { get; set; } = true; public DefaultBoolean AllowSort { get; set; } public DefaultBoolean AllowExpandAnimation { get; set; } }
+    public class TreeListOptionsView { public bool ShowCheckBoxes { get; set; } public bool ShowColumns { get; set; } = true; public bool ShowIndicator { get; set; } = true; public bool ShowHorzLines { get; set; } = true; public bool ShowVertLines { get; set; } = true; public bool ShowPreview { get; set; } public bool ShowSummaryFooter { get; set; } public bool ShowRoot { get; set; } = true; public bool ShowButtons { get; set; } = true; public bool ShowFocusedFrame { get; set; } = true; public bool ShowAutoFilterRow { get; set; } public object ShowFilterPanelMode { get; set; } public bool AutoWidth { get; set; } = true; public bool AutoCalcPreviewLineCount { get; set; } public bool EnableAppearanceEvenRow { get; set; } public bool EnableAppearanceOddRow { get; set; } public DefaultNodeCheckBoxStyle CheckBoxStyle { get; set; } public DrawFocusRectStyle FocusRectStyle { get; set; } public LineStyle TreeLineStyle { get; set; } public DefaultBoolean ShowTreeLines { get; set; } public NodeCheckBoxStyle RootCheckBoxStyle { get; set; } public bool ShowCaption { get; set; } public ShowButtonModeEnum ShowButtonMode { get; set; } public bool AllowHtmlDrawHeaders { get; set; } }
     public class TreeListOptionsSelection { public bool MultiSelect { get; set; } public bool EnableAppearanceFocusedCell { get; set; } = true; public bool EnableAppearanceFocusedRow { get; set; } = true; public bool InvertSelection { get; set; } public bool SelectNodesOnRightClick { get; set; } public bool UseIndicatorForSelection { get; set; } public bool EnableAppearanceHideSelection { get; set; } = true; public object MultiSelectMode { get; set; } }
-    public class TreeListOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableNodeMenu { get; set; } = true; public bool ShowAutoFilterRowItem { get; set; } = true; public bool ShowExpandCollapseItems { get; set; } = true; public bool ShowConditionalFormattingItem { get; set; } }
-    public class TreeListOptionsLayout { public DefaultBoolean StoreVisualOptions { get; set; } public bool StoreAppearance { get; set; } public bool StoreAllOptions { get; set; } public bool AddNewColumns { get; set; } = true; public bool RemoveOldColumns { get; set; } = true; public bool StoreFormatRules { get; set; } }
-    public class TreeListOptionsFilter { public bool AllowFilterEditor { get; set; } = true; public TreeListFilterMode FilterMode { get; set; } public bool ShowAllValuesInFilterPopup { get; set; } public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; public ColumnFilterPopupMode ColumnFilterPopupMode { get; set; } public object DefaultFilterEditorView { get; set; } public bool ExpandNodesOnFiltering { get; set; } }
-    public class TreeListOptionsDragAndDrop { public DragNodesMode DragNodesMode { get; set; } public DropNodesMode DropNodesMode { get; set; } public bool AcceptOuterNodes { get; set; } public bool CanCloneNodesOnDrop { get; set; } public bool ExpandNodeOnDrag { get; set; } = true; }
-    public class TreeListOptionsPrint { public bool PrintTree { get; set; } = true; public bool PrintPreview { get; set; } public bool AutoWidth { get; set; } = true; }
-    public class TreeListOptionsCustomization { public bool AllowColumnMoving { get; set; } = true; public bool AllowColumnResizing { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowQuickHideColumns { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowBandMoving { get; set; } = true; public bool ShowBandsInCustomizationForm { get; set; } = true; }
-    public class TreeListOptionsNavigation { public bool AutoMoveRowFocus { get; set; } public bool EnterMovesNextColumn { get; set; } public bool AutoFocusNewNode { get; set; } public bool MoveOnEdit { get; set; } = true; public bool UseTabKey { get; set; } = true; }
+    public class TreeListOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool ShowAutoFilterRowItem { get; set; } = true; public bool ShowConditionalFormattingItem { get; set; } }
+    public class TreeListOptionsLayout { public DefaultBoolean StoreVisualOptions { get; set; } public bool StoreAppearance { get; set; } public bool StoreAllOptions { get; set; } public bool AddNewColumns { get; set; } = true; public bool RemoveOldColumns { get; set; } = true; }
+    public class TreeListOptionsFilter { public bool AllowFilterEditor { get; set; } = true; public TreeListFilterMode FilterMode { get; set; } public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; public ColumnFilterPopupMode ColumnFilterPopupMode { get; set; } public object DefaultFilterEditorView { get; set; } public bool ExpandNodesOnFiltering { get; set; } }
+    public class TreeListOptionsDragAndDrop { public DragNodesMode DragNodesMode { get; set; } public DropNodesMode DropNodesMode { get; set; } }
+    public class TreeListOptionsPrint { public bool PrintPreview { get; set; } public bool AutoWidth { get; set; } = true; }
+    public class TreeListOptionsCustomization { public bool AllowColumnMoving { get; set; } = true; public bool AllowColumnResizing { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowQuickHideColumns { get; set; } = true; public bool AllowSort { get; set; } = true; }
+    public class TreeListOptionsNavigation { public bool AutoMoveRowFocus { get; set; } public bool MoveOnEdit { get; set; } = true; public bool UseTabKey { get; set; } = true; }
     public class TreeListAppearanceCollection
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
@@ -54,11 +54,10 @@ namespace DevExpress.XtraTreeList
         public AppearanceObject Empty { get; } = new AppearanceObject();
         public AppearanceObject EvenRow { get; } = new AppearanceObject();
         public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject TreeLine { get; } = new AppearanceObject();
+
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupButton { get; } = new AppearanceObject();
-        public AppearanceObject HorzLine { get; } = new AppearanceObject();
-        public AppearanceObject VertLine { get; } = new AppearanceObject();
+
+
         public AppearanceObject Caption { get; } = new AppearanceObject();
     }
 
@@ -169,21 +168,19 @@ namespace DevExpress.XtraTreeList
         public string ImageIndexFieldName { get; set; }
         public string CheckBoxFieldName { get; set; }
         public string PreviewFieldName { get; set; }
-        public object RootValue { get; set; } = 0;
+
         public string DataMember { get; set; }
         public int FixedLineWidth { get; set; }
         public int IndicatorWidth { get; set; }
-        public int TreeLevelWidth { get; set; }
+
         public int RowHeight { get; set; }
-        public int ColumnPanelRowHeight { get; set; }
-       
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public TreeListState State => TreeListState.Regular;
         public object ActiveEditor => null;
         public object ActiveFilter { get; } = new object();
         public string ActiveFilterString { get; set; }
         public bool ActiveFilterEnabled { get; set; } = true;
-        public object ActiveFilterCriteria { get; set; }
+
         public int SortedColumnCount => Columns.Count(c => c.SortOrder != SortOrder.None);
         public TreeListColumn FocusedColumn { get; set; }
         public TreeListColumn[] VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
@@ -429,7 +426,7 @@ namespace DevExpress.XtraTreeList
     public delegate void NodeEventHandler(object sender, NodeEventArgs e);
     public class FocusedNodeChangedEventArgs : NodeEventArgs { public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) : base(node) { OldNode = oldNode; } public TreeListNode OldNode { get; } }
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
-    public class FocusedColumnChangedEventArgs : EventArgs { public TreeListColumn Column { get; set; } public TreeListColumn OldColumn { get; set; } }
+    public class FocusedColumnChangedEventArgs : EventArgs { public TreeListColumn Column { get; set; } }
     public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
     public class BeforeExpandEventArgs : NodeEventArgs { public BeforeExpandEventArgs(TreeListNode node) : base(node) { } public bool CanExpand { get; set; } = true; }
     public delegate void BeforeExpandEventHandler(object sender, BeforeExpandEventArgs e);
@@ -437,7 +434,7 @@ namespace DevExpress.XtraTreeList
     public delegate void BeforeCollapseEventHandler(object sender, BeforeCollapseEventArgs e);
     public class CheckNodeEventArgs : NodeEventArgs { public CheckNodeEventArgs(TreeListNode node, CheckState prev, CheckState state) : base(node) { PrevState = prev; State = state; } public CheckState PrevState { get; } public CheckState State { get; set; } public bool CanCheck { get; set; } = true; }
     public delegate void CheckNodeEventHandler(object sender, CheckNodeEventArgs e);
-    public class CellValueChangedEventArgs : NodeEventArgs { public CellValueChangedEventArgs(TreeListColumn column, TreeListNode node, object value) : base(node) { Column = column; Value = value; } public TreeListColumn Column { get; } public object Value { get; } public object OldValue { get; set; } public bool ChangedByUser { get; set; } }
+    public class CellValueChangedEventArgs : NodeEventArgs { public CellValueChangedEventArgs(TreeListColumn column, TreeListNode node, object value) : base(node) { Column = column; Value = value; } public TreeListColumn Column { get; } public object Value { get; } public object OldValue { get; set; } }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
     public class CustomColumnDisplayTextEventArgs : EventArgs { public CustomColumnDisplayTextEventArgs(TreeListColumn column, TreeListNode node, object value, string text) { Column = column; Node = node; Value = value; DisplayText = text; } public TreeListColumn Column { get; } public TreeListNode Node { get; } public object Value { get; } public string DisplayText { get; set; } }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
@@ -466,7 +463,7 @@ namespace DevExpress.XtraTreeList
     public delegate void ColumnChangedEventHandler(object sender, ColumnChangedEventArgs e);
     public class CalcNodeHeightEventArgs : NodeEventArgs { public CalcNodeHeightEventArgs(TreeListNode node, int height) : base(node) { NodeHeight = height; } public int NodeHeight { get; set; } }
     public delegate void CalcNodeHeightEventHandler(object sender, CalcNodeHeightEventArgs e);
-    public class GetCustomSummaryValueEventArgs : EventArgs { public TreeListColumn Column { get; set; } public object CustomValue { get; set; } public TreeListNodes Nodes { get; set; } public bool IsSummaryFooter { get; set; } }
+    public class GetCustomSummaryValueEventArgs : EventArgs { public TreeListColumn Column { get; set; } public object CustomValue { get; set; } public TreeListNodes Nodes { get; set; } }
     public delegate void GetCustomSummaryValueEventHandler(object sender, GetCustomSummaryValueEventArgs e);
     public class PopupMenuShowingEventArgs : EventArgs { public PopupMenuShowingEventArgs(Menu.TreeListMenu menu, Point p, TreeListHitInfo hi) { Menu = menu; Point = p; HitInfo = hi; } public Menu.TreeListMenu Menu { get; set; } public Menu.TreeListMenuType MenuType => Menu.MenuType; public Point Point { get; } public TreeListHitInfo HitInfo { get; } public bool Allow { get; set; } }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
@@ -594,9 +591,9 @@ namespace DevExpress.XtraTreeList.Nodes.Operations
 namespace DevExpress.XtraTreeList.Columns
 {
     public enum FixedStyle { None, Left, Right }
-    public class TreeListOptionsColumn { public bool AllowEdit { get; set; } = true; public bool AllowFocus { get; set; } = true; public bool AllowMove { get; set; } = true; public bool AllowMoveToCustomizationForm { get; set; } = true; public bool AllowSize { get; set; } = true; public bool AllowSort { get; set; } = true; public bool ReadOnly { get; set; } public bool ShowInCustomizationForm { get; set; } = true; public bool FixedWidth { get; set; } public bool ShowCaption { get; set; } = true; public bool ShowInExpressionEditor { get; set; } = true; }
-    public class TreeListOptionsColumnFilter { public bool AllowFilter { get; set; } = true; public bool AllowAutoFilter { get; set; } = true; public object FilterPopupMode { get; set; } public bool ImmediateUpdateAutoFilter { get; set; } = true; }
-    public class TreeListOptionsFind { public bool AllowFindPanel { get; set; } public bool AlwaysVisible { get; set; } public bool ClearFindOnClose { get; set; } = true; public bool ShowClearButton { get; set; } = true; public bool ShowCloseButton { get; set; } = true; public bool ShowFindButton { get; set; } = true; public object FindMode { get; set; } public string FindNullPrompt { get; set; } public int FindDelay { get; set; } = 1000; public bool HighlightFindResults { get; set; } = true; public object Condition { get; set; } public object FilterMode { get; set; } public bool ExpandNodesOnIncrementalSearch { get; set; } }
+    public class TreeListOptionsColumn { public bool AllowEdit { get; set; } = true; public bool AllowFocus { get; set; } = true; public bool AllowMove { get; set; } = true; public bool AllowMoveToCustomizationForm { get; set; } = true; public bool AllowSize { get; set; } = true; public bool AllowSort { get; set; } = true; public bool ReadOnly { get; set; } public bool ShowInCustomizationForm { get; set; } = true; public bool FixedWidth { get; set; } public bool ShowCaption { get; set; } = true; }
+    public class TreeListOptionsColumnFilter { public bool AllowFilter { get; set; } = true; public bool AllowAutoFilter { get; set; } = true; public object FilterPopupMode { get; set; } }
+    public class TreeListOptionsFind { public bool AllowFindPanel { get; set; } public bool AlwaysVisible { get; set; } public bool ClearFindOnClose { get; set; } = true; public bool ShowClearButton { get; set; } = true; public bool ShowCloseButton { get; set; } = true; public bool ShowFindButton { get; set; } = true; public object FindMode { get; set; } public string FindNullPrompt { get; set; } public int FindDelay { get; set; } = 1000; public bool HighlightFindResults { get; set; } = true; public object Condition { get; set; } public object FilterMode { get; set; } }
 
     public class TreeListColumn
     {
@@ -621,8 +618,7 @@ namespace DevExpress.XtraTreeList.Columns
         public Type UnboundDataType { get; set; }
         public TreeListColumnFilterInfo FilterInfo { get; set; } = new TreeListColumnFilterInfo();
         public SummaryItemType SummaryFooter { get; set; } = SummaryItemType.None;
-        public string SummaryFooterStrFormat { get; set; }
-        public SummaryItemType RowFooterSummary { get; set; } = SummaryItemType.None;
+
         public Data.UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; }
         public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
@@ -636,13 +632,13 @@ namespace DevExpress.XtraTreeList.Columns
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
         public int ImageIndex { get; set; } = -1;
         public Type ColumnType => typeof(object);
-        public object ColumnEditName { get; set; }
+
         public void BestFit() { }
         public string GetCaption() => Caption;
         public string GetTextCaption() => Caption;
         public override string ToString() => Caption;
     }
-    public class TreeListColumnFilterInfo { public object AutoFilterRowValue { get; set; } public string FilterString { get; set; } }
+    public class TreeListColumnFilterInfo { public object AutoFilterRowValue { get; set; } }
     public class TreeListColumnCollection : List<TreeListColumn>
     {
         readonly TreeList owner;

@@ -19,7 +19,7 @@ namespace DevExpress.Utils
     public enum GroupElementLocation { Default, BeforeText, AfterText }
     public enum Locations { Default, Top, Bottom, Left, Right }
     public enum GroupStyle { Default, Title, Light, Card, Heavy }
-    public class LayoutUpgradeEventArgs : EventArgs { public string PreviousVersion { get; set; } public string NewVersion { get; set; } }
+    public class LayoutUpgradeEventArgs : EventArgs { }
     public delegate void LayoutUpgradeEventHandler(object sender, LayoutUpgradeEventArgs e);
     public enum SvgImageColorizationMode { Default, None, Full, CommonPalette, Colored }
     public enum FormatType { None, Numeric, DateTime, Custom }
@@ -30,7 +30,7 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
-        public HKeyPrefix HotkeyPrefix { get; set; }
+
         public StringFormat GetStringFormat() => new StringFormat { Alignment = HAlignment == HorzAlignment.Center ? StringAlignment.Center : HAlignment == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = WordWrap == WordWrap.NoWrap ? StringFormatFlags.NoWrap : 0 };
     }
     public enum HKeyPrefix { Default, None, Show, Hide }
@@ -41,8 +41,7 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
+
     }
 
     public class AppearanceObject
@@ -50,11 +49,10 @@ namespace DevExpress.Utils
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
         public Color ForeColor { get; set; }
-        public Color BorderColor { get; set; }
+
         public Font Font { get; set; } = Control.DefaultFont;
         public FontStyle FontStyleDelta { get; set; }
-        public int FontSizeDelta { get; set; }
-        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
+
         public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
@@ -88,10 +86,9 @@ namespace DevExpress.Utils
         public object Images { get; set; }
         public object LargeImages { get; set; }
         public string ImageUri { get; set; }
-        public bool AllowGlyphSkinning { get; set; }
+
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
-        public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
-        public int ImageToTextIndent { get; set; }
+
         public string ImageKey { get; set; }
         public Padding Padding { get; set; }
         public StringAlignment Alignment { get; set; }
@@ -99,7 +96,7 @@ namespace DevExpress.Utils
         public DevExpress.XtraEditors.TileItemImageScaleMode ImageScaleMode { get; set; }
         public Image ImageChecked { get; set; }
         public Image ImageUnchecked { get; set; }
-        public Image ImageGrayed { get; set; }
+
     }
 
     public class ImageCollectionImages : List<Image>
@@ -121,7 +118,7 @@ namespace DevExpress.Utils
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public Size ImageSize { get; set; } = new Size(16, 16);
         public object ImageStream { get; set; }
-        public Color TransparentColor { get; set; }
+
         public void AddImage(Image image) { Images.Add(image); }
         public void AddImage(Image image, string key) { Images.Add(image, key); }
         public void Clear() { Images.Clear(); Images.Keys.Clear(); }
@@ -202,13 +199,13 @@ namespace DevExpress.Utils
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
         public bool KeepWhileHovered { get; set; }
         public bool AllowHtmlText { get; set; }
-        public bool Rounded { get; set; }
+
         public int AutoPopDelay { get; set; } = 5000;
-        public int InitialDelay { get; set; } = 500;
+
         public ToolTipType ToolTipType { get; set; }
         public ToolTipIconType IconType { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
+
         /// <summary>Hooks a control: on hover asks GetActiveObjectInfo for the text to show.</summary>
         public void Attach(Control control)
         {
@@ -436,8 +433,7 @@ namespace DevExpress.Utils.Layout
         }
         public new TablePanelEntityCollection<TablePanelColumn> Columns { get; }
         public new TablePanelEntityCollection<TablePanelRow> Rows { get; }
-        public bool UseSkinIndents { get; set; }
-        public bool ShowGrid { get; set; }
+
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         static SizeType Kind(TablePanelEntityStyle s) => s == TablePanelEntityStyle.Absolute ? SizeType.Absolute : s == TablePanelEntityStyle.Relative ? SizeType.Percent : SizeType.AutoSize;
@@ -503,12 +499,11 @@ namespace DevExpress.LookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; set; } = "DevExpress Style";
-        public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
+
         public LookAndFeelStyle Style { get; set; }
         public UserLookAndFeel ActiveLookAndFeel => this;
         public string ActiveSkinName => SkinName;
-        public object ParentLookAndFeel { get; set; }
+
         public event EventHandler StyleChanged;
         public void SetSkinStyle(string skinName) { SkinName = skinName; StyleChanged?.Invoke(this, EventArgs.Empty); }
         public void SetSkinStyle(string skinName, string palette) { SetSkinStyle(skinName); }
@@ -606,22 +601,20 @@ namespace DevExpress.Utils
         public string Name { get; set; }
         public string Caption { get; set; }
         public object Tag { get; set; }
-       
-        public ContextItemPanel AlignmentPanel { get; set; }
-        public ContextItemPosition AlignmentPosition { get; set; }
+
+
         public ContextItemVisibility Visibility { get; set; }
         public string ToolTip { get; set; }
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
         public Image Glyph { get; set; }
         public Svg.SvgImage SvgImage { get; set; }
-        public AppearanceObject AppearanceNormal { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHover { get; } = new AppearanceObject();
+
         public ContextItemAlignmentOptions AlignmentOptions { get; } = new ContextItemAlignmentOptions();
     }
     public class ContextItemAlignmentOptions { public ContextItemPanel Panel { get; set; } public ContextItemPosition Position { get; set; } }
     public class ContextButton : ContextItem { public int Width { get; set; } public int Height { get; set; } public Guid Id { get; set; } public Padding Padding { get; set; } public ContextItemImageOptionsCollection ImageOptionsCollection { get; } = new ContextItemImageOptionsCollection(); }
     public class ContextItemImageOptionsCollection { public ImageOptionsBase ItemNormal { get; } = new ImageOptionsBase(); public ImageOptionsBase ItemHovered { get; } = new ImageOptionsBase(); public ImageOptionsBase ItemPressed { get; } = new ImageOptionsBase(); }
-    public class ContextItemOptions { public ContextAnimationType AnimationType { get; set; } public Color TopPanelColor { get; set; } public Color BottomPanelColor { get; set; } public Color FarPanelColor { get; set; } public Color NearPanelColor { get; set; } public Padding TopPanelPadding { get; set; } }
+    public class ContextItemOptions { public ContextAnimationType AnimationType { get; set; } }
     public class ContextItemClickEventArgs : EventArgs { public ContextItemClickEventArgs(ContextItem item, object dataItem) { Item = item; DataItem = dataItem; } public ContextItem Item { get; } public object DataItem { get; } public Rectangle ScreenBounds { get; set; } }
     public delegate void ContextItemClickEventHandler(object sender, ContextItemClickEventArgs e);
 }
