@@ -62,7 +62,6 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler ItemPress;
         public void PerformClick() { OnClick(null); }
         public virtual void Refresh() { Sync(); }
-        public void ResetSuperTip() { SuperTip = null; }
         protected internal virtual void OnClick(BarItemLink link)
         {
             var a = new ItemClickEventArgs(this, link);
@@ -325,7 +324,6 @@ namespace DevExpress.XtraBars
         public new void Add(BarItem item) { item.Manager = owner; if (item.Id < 0) item.Id = owner.GetNewItemId(); base.Add(item); }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public BarItem this[string name] => this.FirstOrDefault(i => i.Name == name);
-        public BarItem FindById(int id) => this.FirstOrDefault(i => i.Id == id);
         public BarButtonItem CreateButton(string caption) { var b = new BarButtonItem { Caption = caption }; Add(b); return b; }
     }
     /// <summary>Where the bars of a side are placed on the form.</summary>
@@ -375,12 +373,10 @@ namespace DevExpress.XtraBars
         public void BeginUpdate() { }
         public void EndUpdate() { }
         public void ForceInitialize() { Build(); }
-        public void ForceLinkCreate() { }
         public void SaveLayoutToRegistry(string path) { }
         public void RestoreLayoutFromRegistry(string path) { }
         public void SaveLayoutToXml(string path) { }
         public void RestoreLayoutFromXml(string path) { }
-        public void SetPopupContextMenu(Control control, PopupMenu menu) { control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) menu.ShowPopup(control.PointToScreen(e.Location)); }; }
         /// <summary>Puts each bar's ToolStrip on the form (into the BarDockControl of its side when there is one).</summary>
         void Build()
         {
@@ -446,7 +442,6 @@ namespace DevExpress.XtraBars
             strip.Show(screenPoint);
         }
         public void ShowPopup(BarManager manager, Point screenPoint) { Manager = manager; ShowPopup(screenPoint); }
-        public void HidePopup() { strip?.Close(); }
     }
 }
 
@@ -643,8 +638,6 @@ namespace DevExpress.XtraBars.Docking
             Visibility = DockVisibility.Hidden;
             ClosedPanel?.Invoke(this, new DockPanelEventArgs(this)); DockManager?.RaiseClosed(new DockPanelEventArgs(this));
         }
-        public void DockTo(DockingStyle style) { Dock = style; }
-        public void MakeFloat() { }
         public void Restore() { Show(); }
     }
     public class DockPanelCollection : List<DockPanel> { public void AddRange(DockPanel[] p) { base.AddRange(p); } public DockPanel this[string name] => this.FirstOrDefault(x => x.Name == name); }
@@ -677,8 +670,6 @@ namespace DevExpress.XtraBars.Docking
         public void EndInit() { Place(); }
         public void BeginUpdate() { }
         public void EndUpdate() { Place(); }
-        public DockPanel AddPanel(DockingStyle style) { var p = new DockPanel { Dock = style, Width = 200, Height = 200 }; RootPanels.Add(p); Place(); return p; }
-        public void RemovePanel(DockPanel p) { RootPanels.Remove(p); p.Parent?.Controls.Remove(p); }
         /// <summary>Puts the panels on the form, in front of the fill content.</summary>
         void Place()
         {
@@ -695,7 +686,6 @@ namespace DevExpress.XtraBars.Docking
         public void SaveLayoutToXml(string path) { }
         public void RestoreLayoutFromXml(string path) { }
         public void RestoreFromXml(string path) { }
-        public void SaveToXml(string path) { }
         public void SaveLayoutToStream(System.IO.Stream s) { }
         public void RestoreLayoutFromStream(System.IO.Stream s) { }
     }

@@ -364,7 +364,6 @@ namespace DevExpress.XtraEditors
         protected virtual object ParseText(string text) => text;
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); if (!e.Handled) properties.RaiseKeyDown(this, e); }
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); properties.RaiseMouseUp(this, e); }
-        public bool DoValidate() { var c = new CancelEventArgs(); OnValidating(c); if (!c.Cancel) OnValidated(EventArgs.Empty); return !c.Cancel; }
     }
     public class ChangingEventArgs : CancelEventArgs
     {
@@ -523,7 +522,6 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItemComboBox CreateRepositoryItem() => new RepositoryItemCheckedComboBoxEdit();
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
-        public void SetEditValue(object value) { EditValue = value; }
         public void CheckAll() { }
     }
     public class LookUpEdit : ComboBoxEdit
@@ -634,7 +632,6 @@ namespace DevExpress.XtraEditors
         public CheckedListBoxViewInfo GetViewInfo() => new CheckedListBoxViewInfo(this);
         public void SetItemChecked(int index, bool value, bool raise) { SetItemChecked(index, value); }
         public void CheckAll() { for (int i = 0; i < base.Items.Count; i++) SetItemChecked(i, true); }
-        public void UnCheckAll() { for (int i = 0; i < base.Items.Count; i++) SetItemChecked(i, false); }
         protected override void OnItemCheck(System.Windows.Forms.ItemCheckEventArgs ice)
         {
             var a = new ItemCheckingEventArgs(ice.Index, ice.NewValue, ice.CurrentValue);
@@ -716,9 +713,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : base(container) { }
         public void SetError(Control control, string text, ErrorType type) { SetError(control, text); }
-        public void ClearErrors() { Clear(); }
 
-        public void SetErrorType(Control control, ErrorType type) { }
     }
 }
 

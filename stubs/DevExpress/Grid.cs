@@ -59,7 +59,6 @@ namespace DevExpress.XtraGrid
         public void ForceInitialize() { MainView.Attach(); }
         public void RefreshDataSource() { MainView.SetData(dataSource); }
         public BaseView GetViewAt(Point p) => MainView;
-        public void ShowPrintPreview() { }
         public void Print() { }
         public void ExportToXlsx(string path) { MainView.ExportToXlsx(path); }
         public void ExportToXls(string path) { MainView.ExportToXlsx(path); }
@@ -138,7 +137,6 @@ namespace DevExpress.XtraGrid.Columns
         public void BestFit() { }
         public void Group() { GroupIndex = 0; }
         public void UnGroup() { GroupIndex = -1; }
-        public void ClearFilter() { }
         public override string ToString() => GetCaption();
     }
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
@@ -446,7 +444,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void CloseEditor() { Grid?.EndEdit(); }
         public void HideEditor() { Grid?.CancelEdit(); }
         public void ShowEditor() { Grid?.BeginEdit(true); }
-        public void ShowEditorByMouse() { ShowEditor(); }
         public void ClearColumnsFilter() { }
         public void ClearSorting() { SortInfo.Clear(); }
         public void ClearFindFilter() { }
@@ -462,18 +459,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsDataRow(int h) => IsValidRowHandle(h);
         public bool IsGroupRow(int h) => false;
         public bool IsFilterRow(int h) => h == GridControl.AutoFilterRowHandle;
-        public bool IsNewItemRow(int h) => h == GridControl.NewItemRowHandle;
         public int GetRowHandle(int listSourceIndex) => listSourceIndex;
-        public int GetDataSourceRowIndex(int rowHandle) => rowHandle;
-        public int GetVisibleIndex(int rowHandle) => rowHandle;
-        public int GetVisibleRowHandle(int visibleIndex) => visibleIndex;
         public int GetParentRowHandle(int rowHandle) => GridControl.InvalidRowHandle;
-        public int GetChildRowHandle(int rowHandle, int index) => GridControl.InvalidRowHandle;
-        public int GetChildRowCount(int rowHandle) => 0;
         public override object GetRow(int h) => IsValidRowHandle(h) ? rows[h] : null;
         public System.Data.DataRow GetDataRow(int h) => (GetRow(h) as System.Data.DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
-        public System.Data.DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
         public int FocusedRowHandle
         {
             get { return Grid?.CurrentCell?.RowIndex ?? (IsValidRowHandle(lastFocused) ? lastFocused : rows.Count > 0 ? 0 : GridControl.InvalidRowHandle); }
@@ -483,13 +473,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MakeRowVisible(int h) { MakeRowVisible(h, false); }
         public void MakeRowVisible(int h, bool invalidate) { if (IsValidRowHandle(h) && Grid != null && !Grid.Rows[h].Displayed) Grid.FirstDisplayedScrollingRowIndex = h; }
         public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = rows.Count - 1; }
         public void MoveNext() { FocusedRowHandle = FocusedRowHandle + 1; }
         public void MovePrev() { FocusedRowHandle = FocusedRowHandle - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = FocusedRowHandle + delta; }
         public int LocateByValue(string fieldName, object value) { var c = Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName, View = this }; for (int i = 0; i < rows.Count; i++) if (Equals(CellValue(i, c, false), value)) return i; return GridControl.InvalidRowHandle; }
         public int LocateByValue(int start, GridColumn column, object value) { for (int i = Math.Max(0, start); i < rows.Count; i++) if (Equals(CellValue(i, column, false), value)) return i; return GridControl.InvalidRowHandle; }
-        public int LocateByDisplayText(int start, GridColumn column, string text) { for (int i = Math.Max(0, start); i < rows.Count; i++) if (GetRowCellDisplayText(i, column) == text) return i; return GridControl.InvalidRowHandle; }
 
         // Selection.
         public int[] GetSelectedRows() { var g = Grid; if (g == null) return new int[0]; var r = g.SelectedRows.Cast<DataGridViewRow>().Select(x => x.Index).Union(g.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct().OrderBy(i => i).ToArray(); return r.Length == 0 && g.CurrentCell != null ? new[] { g.CurrentCell.RowIndex } : r; }
@@ -497,10 +484,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsRowSelected(int h) => GetSelectedRows().Contains(h);
         public void SelectRow(int h) { if (IsValidRowHandle(h) && Grid != null) Grid.Rows[h].Selected = true; }
         public void UnselectRow(int h) { if (IsValidRowHandle(h) && Grid != null) Grid.Rows[h].Selected = false; }
-        public void SelectRows(int from, int to) { for (int i = Math.Min(from, to); i <= Math.Max(from, to); i++) SelectRow(i); }
         public void SelectAll() { Grid?.SelectAll(); }
         public void ClearSelection() { Grid?.ClearSelection(); }
-        public void InvertRowSelection(int h) { if (IsRowSelected(h)) UnselectRow(h); else SelectRow(h); }
 
         // Cells.
         GridColumn Col(string fieldName) => Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName, View = this };
@@ -527,8 +512,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string GetRowCellDisplayText(int h, string fieldName) => GetRowCellDisplayText(h, Col(fieldName));
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
-        public string GetFocusedDisplayText() => FocusedColumn == null ? "" : GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
-        public object GetFocusedValue() => FocusedColumn == null ? null : GetRowCellValue(FocusedRowHandle, FocusedColumn);
         public void SetRowCellValue(int h, GridColumn c, object value)
         {
             if (c == null || !IsValidRowHandle(h)) return;
@@ -543,7 +526,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetRowCellValue(int h, string fieldName, object value) { SetRowCellValue(h, Col(fieldName), value); }
         public void SetFocusedRowCellValue(GridColumn c, object value) { SetRowCellValue(FocusedRowHandle, c, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
-        public void SetFocusedValue(object value) { SetRowCellValue(FocusedRowHandle, FocusedColumn, value); }
 
         // Rows added/removed through the data source.
         public void AddNewRow() { if (rows is IBindingList bl && bl.AllowNew) { bl.AddNew(); RefreshData(); var h = rows.Count - 1; InitNewRow?.Invoke(this, new InitNewRowEventArgs(h)); FocusedRowHandle = h; } }
@@ -707,21 +689,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public new GridHitInfo CalcHitInfo(Point p) => (GridHitInfo)base.CalcHitInfo(p);
         public new GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
         public void ExpandGroupRow(int h) { GroupRowExpanded?.Invoke(this, new RowEventArgs(h)); }
         public void ExpandGroupRow(int h, bool expand, bool recursive) { }
         public void CollapseGroupRow(int h) { GroupRowCollapsed?.Invoke(this, new RowEventArgs(h)); }
-        public bool GetRowExpanded(int h) => false;
         public object GetGroupRowValue(int h) => null;
         public object GetGroupRowValue(int h, GridColumn column) => null;
-        public string GetGroupRowDisplayText(int h) => "";
-        public void ExpandMasterRow(int h) { }
-        public void CollapseMasterRow(int h) { }
         public void ShowCustomization() { }
         public void ShowFindPanel() { }
-        public void HideFindPanel() { }
-        public void ShowFilterEditor(GridColumn column) { }
-        public void FocusInvalidRow() { }
         internal override void ShowMenu(Point p)
         {
             var hi = CalcHitInfo(p);
@@ -845,7 +819,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridViewAppearances PaintAppearance => View.Appearance;
         public Rectangle ViewRects => View.Grid?.ClientRectangle ?? Rectangle.Empty;
         public int CalcRowHeight(Graphics g, int h, int level) => View.Grid?.RowTemplate.Height ?? 22;
-        public object GetGridCellInfo(int h, GridColumn c) => null;
     }
 }
 

@@ -192,7 +192,6 @@ namespace DevExpress.XtraLayout
         public bool AllowDrawBackground { get; set; } = true;
         public object LayoutMode { get; set; }
         public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
-        public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
         internal override void Place(Control host, Point origin, float sx) { var o = Parent == null ? origin : new Point(origin.X + (int)(Location.X * sx), origin.Y + Location.Y); foreach (var i in Items) i.Place(host, o, sx); }
     }
     /// <summary>Lays out its items' controls at their item locations (each caption to the left of its control).</summary>
@@ -254,9 +253,6 @@ namespace DevExpress.XtraVerticalGrid
         public void BeginDataUpdate() { }
         public void EndDataUpdate() { Refresh(); }
         public void RetrieveFields() { Refresh(); }
-        public void UpdateData() { Refresh(); }
-        public void ExpandAllRows() { ExpandAllGridItems(); }
-        public void CollapseAllRows() { CollapseAllGridItems(); }
         protected override void OnPropertyValueChanged(PropertyValueChangedEventArgs e) { base.OnPropertyValueChanged(e); CellValueChanged?.Invoke(this, new Events.CellValueChangedEventArgs(e.ChangedItem?.Label, e.ChangedItem?.Value)); }
     }
     /// <summary>Shows the description of the property grid's selected property.</summary>
@@ -322,11 +318,8 @@ namespace DevExpress.XtraSplashScreen
         public static void ShowDefaultWaitForm(string caption, string description) { ShowDefaultWaitForm(); Default.SetWaitFormCaption(caption); Default.SetWaitFormDescription(description); }
         public static void CloseForm() { CloseForm(false); }
         public static void CloseForm(bool throwIfNotShown) { current?.Close(); current = null; Default = null; }
-        public void ShowWaitForm() { ShowForm(ParentForm, FormType ?? typeof(DemoWaitForm), false, false, false); }
-        public void CloseWaitForm() { CloseForm(false); }
         public void SetWaitFormCaption(string caption) { if (current is WaitForm w) w.SetCaption(caption); }
         public void SetWaitFormDescription(string description) { if (current is WaitForm w) w.SetDescription(description); }
-        public void SendCommand(Enum cmd, object arg) { if (current is WaitForm w) w.ProcessCommand(cmd, arg); }
     }
     public class DemoWaitForm : WaitForm { }
 }
@@ -372,7 +365,6 @@ namespace DevExpress.XtraRichEdit
         public bool LoadDocument(string path) => LoadDocument(path, System.IO.Path.GetExtension(path).ToLowerInvariant() == ".rtf" ? DocumentFormat.Rtf : DocumentFormat.PlainText);
         public bool LoadDocument(string path, DocumentFormat format) { Box.LoadFile(path, format == DocumentFormat.Rtf ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText); return true; }
         public void SaveDocument(string path, DocumentFormat format) { Box.SaveFile(path, format == DocumentFormat.PlainText ? RichTextBoxStreamType.PlainText : RichTextBoxStreamType.RichText); }
-        public void CreateNewDocument() { Box.Clear(); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
         /// <summary>Replaces each DOCVARIABLE name found in the text with the value CalculateDocumentVariable gives.</summary>
@@ -459,9 +451,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         internal void Insert(int pos, string text) { Box.Select(Math.Min(pos, Box.TextLength), 0); Box.SelectedText = text; }
         public DocumentRange InsertText(DocumentPosition pos, string text) { Insert(pos.ToInt, text); return new DocumentRange(pos.ToInt, text.Length); }
         public DocumentRange InsertSingleLineText(DocumentPosition pos, string text) => InsertText(pos, text.Replace("\r", "").Replace("\n", " "));
-        public DocumentRange AppendText(string text) => InsertText(Range.End, text);
-        public void AppendRtfText(string rtf) { Box.Select(Box.TextLength, 0); Box.SelectedRtf = rtf; }
-        public DocumentPosition CreatePosition(int pos) => new DocumentPosition(pos);
         public CharacterProperties BeginUpdateCharacters(DocumentRange range) => new CharacterProperties { Start = range.Start.ToInt, Length = range.Length, Box = Box };
         /// <summary>Applies the bold/colour/font settings to the range's text.</summary>
         public void EndUpdateCharacters(CharacterProperties cp)
@@ -477,7 +466,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public void BeginUpdate() { }
         public void EndUpdate() { }
         public void Delete(DocumentRange range) { Box.Select(range.Start.ToInt, range.Length); Box.SelectedText = ""; }
-        public string GetText(DocumentRange range) => Box.Text.Substring(range.Start.ToInt, Math.Min(range.Length, Box.TextLength - range.Start.ToInt));
     }
 }
 

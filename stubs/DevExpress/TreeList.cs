@@ -293,8 +293,6 @@ namespace DevExpress.XtraTreeList
         public void EndSelection() { }
         public void BeginDelete() { }
         public void EndDelete() { }
-        public void LockReloadNodes() { }
-        public void UnlockReloadNodes() { }
         public void ForceInitialize() { }
         public void PopulateColumns() { foreach (PropertyDescriptor p in ItemProperties()) if (p.Name != KeyFieldName && p.Name != ParentFieldName) Columns.AddVisible(p.Name); }
         PropertyDescriptorCollection ItemProperties() => dataSource == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : DevExpress.XtraGrid.Views.Base.DataLists.ItemProperties(DevExpress.XtraGrid.Views.Base.DataLists.Of(dataSource, DataMember));
@@ -328,10 +326,8 @@ namespace DevExpress.XtraTreeList
         public object GetRow(int id) => FindNodeByID(id)?.Data;
         public TreeListNode FindNodeByID(int id) => NodesIterator.All.FirstOrDefault(n => n.Id == id);
         public TreeListNode FindNodeByKeyID(object key) => NodesIterator.All.FirstOrDefault(n => Equals(n.GetValue(KeyFieldName), key));
-        public TreeListNode FindNodeByFieldValue(string field, object value) => NodesIterator.All.FirstOrDefault(n => Equals(n.GetValue(field), value));
         public TreeListNode FindNode(Predicate<TreeListNode> match) => NodesIterator.All.FirstOrDefault(n => match(n));
         public List<TreeListNode> GetNodeList() => NodesIterator.All.ToList();
-        public TreeListNode GetNodeByVisibleIndex(int i) => NodesIterator.Visible.ElementAtOrDefault(i);
         public int GetVisibleIndexByNode(TreeListNode n) => NodesIterator.Visible.ToList().IndexOf(n);
         public TreeListColumn GetSortColumn(int i) => Columns.Where(c => c.SortOrder != SortOrder.None).ElementAtOrDefault(i);
 
@@ -351,7 +347,6 @@ namespace DevExpress.XtraTreeList
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, int imageIndex, int selectImageIndex, int stateImageIndex, object tag) { var n = AppendNode(nodeData, parentNode, tag); n.ImageIndex = imageIndex; n.SelectImageIndex = selectImageIndex; n.StateImageIndex = stateImageIndex; return n; }
         public void ClearNodes() { Nodes.Clear(); focused = null; Selection.SetQuiet(null); }
         public void DeleteNode(TreeListNode n) { n?.Owner?.Remove(n); if (n == focused) focused = null; }
-        public void DeleteSelectedNodes() { foreach (var n in Selection.ToList()) DeleteNode(n); }
         public bool MoveNode(TreeListNode n, TreeListNode destination) => MoveNode(n, destination, false);
         public bool MoveNode(TreeListNode n, TreeListNode destination, bool modifySource) { n.Owner?.Remove(n); (destination?.Nodes ?? Nodes).Attach(n); return true; }
         public bool MoveNode(TreeListNode n, TreeListNode destination, bool modifySource, int index) { n.Owner?.Remove(n); (destination?.Nodes ?? Nodes).Attach(n, index); return true; }
@@ -375,8 +370,6 @@ namespace DevExpress.XtraTreeList
         public void ClearSelection() { Selection.Clear(); }
         public void CheckAll() { foreach (var n in NodesIterator.All) n.Checked = true; }
         public void UncheckAll() { foreach (var n in NodesIterator.All) n.Checked = false; }
-        public List<TreeListNode> GetAllCheckedNodes() => NodesIterator.All.Where(n => n.Checked).ToList();
-        public void SetNodeCheckState(TreeListNode n, CheckState state, bool recursive) { n.CheckState = state; if (recursive) foreach (var c in n.Nodes.Descendants()) c.CheckState = state; }
 
         // Editing, filtering, layout: cell editors are not shown; the calls keep their meaning where they have one.
         public void ShowEditor() { }
@@ -387,7 +380,6 @@ namespace DevExpress.XtraTreeList
         public void ClearColumnsFilter() { ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         public void ClearFindFilter() { }
         public void ApplyFindFilter(string text) { }
-        public void FilterNodes() { }
         public void BestFitColumns() { }
         public void BestFitColumns(bool b) { }
         public void SaveLayoutToXml(string path) { }

@@ -105,7 +105,6 @@ namespace DevExpress.Utils
         public List<string> Keys => keys;
         public void Add(Image image, string key) { Add(image); keys.Add(key); }
         public Image this[string key] => keys.IndexOf(key) is int i && i >= 0 ? this[i] : null;
-        public void AddImageStrip(Image strip) { Add(strip); }
         public void SetKeyName(int index, string key) { while (keys.Count <= index) keys.Add(null); keys[index] = key; }
     }
 
@@ -218,8 +217,6 @@ namespace DevExpress.Utils
             };
         }
         public void SetToolTip(Control control, string text) { tip.SetToolTip(control, text); }
-        public void SetSuperTip(Control control, SuperToolTip superTip) { tip.SetToolTip(control, superTip?.ToString()); }
-        public void SetTitle(Control control, string title) { }
         public void ShowHint(string text) { ShowHint(text, Cursor.Position); }
         public void ShowHint(string text, Point location) { var f = Form.ActiveForm; if (f != null) tip.Show(text, f, f.PointToClient(location), AutoPopDelay); }
         public void ShowHint(ToolTipControlInfo info) { ShowHint(info.SuperTip?.ToString() ?? info.Text); }
@@ -257,7 +254,6 @@ namespace DevExpress.Utils.Svg
         public SvgImage(Stream stream) { }
         public static SvgImage FromFile(string path) => new SvgImage();
         public static SvgImage FromStream(Stream stream) => new SvgImage(stream);
-        public static SvgImage FromResources(string name, System.Reflection.Assembly asm) => new SvgImage();
         public Image Render(Size size, SvgPalette palette, DefaultBoolean b = DefaultBoolean.Default) => Render(size, (object)palette);
         public double Width { get; set; } = 16;
         public double Height { get; set; } = 16;
@@ -276,8 +272,6 @@ namespace DevExpress.Utils.Drawing
         public GraphicsCache(Graphics g) { Graphics = g; }
         public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
         public Graphics Graphics { get; }
-        public Pen GetPen(Color c) => new Pen(c);
-        public Brush GetSolidBrush(Color c) => new SolidBrush(c);
         public void DrawRectangle(Pen pen, Rectangle r) { Graphics.DrawRectangle(pen, r); }
         public void DrawRectangle(Rectangle r, Color c, int width) { using (var p = new Pen(c, width)) Graphics.DrawRectangle(p, r); }
         public void FillRectangle(Brush b, Rectangle r) { Graphics.FillRectangle(b, r); }
@@ -487,7 +481,6 @@ namespace DevExpress.Utils.Behaviors
         public BehaviorManager(IContainer container) { container?.Add(this); }
         public void Attach<T>(object target, Action<T> setup = null) where T : Behavior { }
         public void SetBehaviors(object target, Behavior[] behaviors) { map[target] = behaviors; }
-        public Behavior[] GetBehaviors(object target) => map.TryGetValue(target, out var b) ? b : new Behavior[0];
         public IEnumerable<Behavior> GetAllBehaviors() { foreach (var b in map.Values) foreach (var x in b) yield return x; }
     }
 }
@@ -527,7 +520,6 @@ namespace DevExpress.Skins
     public static class SkinManager
     {
         public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
         public static bool AllowFormSkins => true;
         public static object Default => null;
     }
