@@ -139,7 +139,6 @@ namespace DevExpress.XtraBars
         protected internal override void OnClick(BarItemLink link) { Checked = !Checked; base.OnClick(link); }
         protected override void SyncView(ToolStripItem v) { base.SyncView(v); if (v is ToolStripButton b) b.Checked = Checked; else if (v is ToolStripMenuItem m) m.Checked = Checked; }
     }
-    public enum CheckStyles { Standard, Radio }
     public class BarToggleSwitchItem : BarCheckItem { }
     public class BarStaticItem : BarItem
     {

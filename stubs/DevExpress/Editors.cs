@@ -251,7 +251,6 @@ namespace DevExpress.XtraEditors
 
         public event HyperlinkClickEventHandler HyperlinkClick;
     }
-    public enum LabelLineOrientation { Default, Horizontal, Vertical }
     public class HyperlinkClickEventArgs : EventArgs { public string Link { get; set; } public string Text { get; set; } }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
@@ -696,7 +695,6 @@ namespace DevExpress.XtraEditors.Drawing
         public EditorButtonObjectInfoArgs(EditorButton button) { Button = button; }
         public EditorButton Button { get; }
     }
-    public class BaseEditPainter { }
 }
 
 namespace DevExpress.XtraEditors.ViewInfo

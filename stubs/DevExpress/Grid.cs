@@ -180,7 +180,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class GridOptionsNavigation { public bool EnterMoveNextColumn { get; set; } public bool AutoMoveRowFocus { get; set; } = true; public bool UseTabKey { get; set; } = true; }
     public class GridOptionsEditForm { public EditFormUserControl CustomEditFormLayout { get; set; } public object ShowUpdateCancelPanel { get; set; } }
     public class GridOptionsPrint { public bool AutoWidth { get; set; } = true; public bool EnableAppearanceEvenRow { get; set; } public bool PrintPreview { get; set; } }
-    public class GridOptionsHint { }
     public class GridViewAppearances
     {
         public AppearanceObject Row { get; } = new AppearanceObject();

@@ -10,7 +10,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public enum TabButtonShowMode { Default, Always, WhenNeeded, Never }
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
     public class XtraTabPage : TabPage
     {
@@ -119,7 +118,6 @@ namespace DevExpress.XtraTab
 namespace DevExpress.XtraTab.ViewInfo
 {
     public class BaseTabPageViewInfo { public BaseTabPageViewInfo(XtraTabPage page) { Page = page; } public XtraTabPage Page { get; } public Rectangle Text => Bounds; public Rectangle Bounds { get; set; } }
-    public class ClosePageButtonEventArgs : EventArgs { public object Page { get; set; } public object PrevPage { get; set; } }
 }
 
 namespace DevExpress.XtraLayout
@@ -261,7 +259,6 @@ namespace DevExpress.XtraVerticalGrid
         PropertyGridControl grid;
         public PropertyGridControl PropertyGrid { get { return grid; } set { grid = value; if (value != null) value.SelectedGridItemChanged += (s, e) => Text = e.NewSelection?.PropertyDescriptor?.Description; } }
     }
-    public class PropertyGridHitInfo { }
 }
 namespace DevExpress.XtraVerticalGrid
 {
@@ -273,8 +270,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
     public class DefaultEditor { public DefaultEditor(Type type, XtraEditors.Repository.RepositoryItem editor) { EditingType = type; Editor = editor; } public Type EditingType { get; } public XtraEditors.Repository.RepositoryItem Editor { get; } }
     public class RowProperties { public Type RowType { get; set; } public string FieldName { get; set; } public string Caption { get; set; } public object Value { get; set; } public bool ReadOnly { get; set; } }
     public class BaseRow { public RowProperties Properties { get; } = new RowProperties(); public string Name { get; set; } public bool Visible { get; set; } = true; public bool Expanded { get; set; } public object Tag { get; set; } }
-    public class EditorRow : BaseRow { }
-    public class CategoryRow : BaseRow { }
 }
 namespace DevExpress.XtraVerticalGrid.Data { public class DescriptorContext : ITypeDescriptorContext { public IContainer Container => null; public object Instance { get; set; } public PropertyDescriptor PropertyDescriptor { get; set; } public object GetService(Type t) => null; public void OnComponentChanged() { } public bool OnComponentChanging() => true; } }
 namespace DevExpress.XtraVerticalGrid.Events
@@ -325,7 +320,6 @@ namespace DevExpress.XtraSplashScreen
 }
 namespace DevExpress.XtraWaitForm
 {
-    public class ProgressPanel : Panel { public string Caption { get; set; } public string Description { get; set; } public bool ShowCaption { get; set; } = true; public AppearanceObject Appearance { get; } = new AppearanceObject(); public AppearanceObject AppearanceCaption { get; } = new AppearanceObject(); }
 }
 namespace DevExpress.XtraSplashScreen
 {

@@ -438,7 +438,6 @@ namespace DevExpress.XtraTreeList
     public class CustomDrawNodeImagesEventArgs : CustomDrawEventArgsBase { public TreeListNode Node { get; set; } public int SelectImageIndex { get; set; } public int StateImageIndex { get; set; } }
     public delegate void CustomDrawNodeImagesEventHandler(object sender, CustomDrawNodeImagesEventArgs e);
     public class HeaderObjectInfoArgs : Utils.Drawing.ObjectInfoArgs { public string Caption { get; set; } public int ImageIndex { get; set; } = -1; }
-    public enum HeaderObjectType { Normal, Indicator, Band }
     public class CustomDrawColumnHeaderEventArgs : CustomDrawEventArgsBase { public TreeListColumn Column { get; set; } public HitInfoType ColumnType { get; set; } public HeaderObjectInfoArgs Info { get; } = new HeaderObjectInfoArgs(); }
     public delegate void CustomDrawColumnHeaderEventHandler(object sender, CustomDrawColumnHeaderEventArgs e);
     public class CustomDrawNodeIndicatorEventArgs : CustomDrawEventArgsBase { public TreeListNode Node { get; set; } public HeaderObjectInfoArgs Info { get; } = new HeaderObjectInfoArgs(); public bool IsNodeIndicator => Node != null; }

@@ -33,7 +33,6 @@ namespace DevExpress.Utils
 
         public StringFormat GetStringFormat() => new StringFormat { Alignment = HAlignment == HorzAlignment.Center ? StringAlignment.Center : HAlignment == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = WordWrap == WordWrap.NoWrap ? StringFormatFlags.NoWrap : 0 };
     }
-    public enum HKeyPrefix { Default, None, Show, Hide }
 
     public class AppearanceOptions
     {
@@ -303,7 +302,6 @@ namespace DevExpress.Utils.Drawing
         public static void DrawObject(GraphicsCache cache, ObjectPainter painter, ObjectInfoArgs e) { }
         public virtual void DrawObject(ObjectInfoArgs e) { }
     }
-    public class StyleObjectInfoArgs : ObjectInfoArgs { }
 }
 
 namespace DevExpress.Utils.Text
@@ -606,7 +604,6 @@ namespace DevExpress.Utils
     public class ContextItemAlignmentOptions { public ContextItemPanel Panel { get; set; } public ContextItemPosition Position { get; set; } }
     public class ContextButton : ContextItem { public int Width { get; set; } public int Height { get; set; } public Guid Id { get; set; } public Padding Padding { get; set; } public ContextItemImageOptionsCollection ImageOptionsCollection { get; } = new ContextItemImageOptionsCollection(); }
     public class ContextItemImageOptionsCollection { public ImageOptionsBase ItemNormal { get; } = new ImageOptionsBase(); public ImageOptionsBase ItemHovered { get; } = new ImageOptionsBase(); public ImageOptionsBase ItemPressed { get; } = new ImageOptionsBase(); }
-    public class ContextItemOptions { public ContextAnimationType AnimationType { get; set; } }
     public class ContextItemClickEventArgs : EventArgs { public ContextItemClickEventArgs(ContextItem item, object dataItem) { Item = item; DataItem = dataItem; } public ContextItem Item { get; } public object DataItem { get; } public Rectangle ScreenBounds { get; set; } }
     public delegate void ContextItemClickEventHandler(object sender, ContextItemClickEventArgs e);
 }
