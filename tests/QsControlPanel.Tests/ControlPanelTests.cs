@@ -1,0 +1,166 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using QsControlPanel.Forms;
+using QsControlPanel.src.Forms;
+using QsDumpSender;
+using TheCodeKing.Net.Messaging;
+using Xunit;
+
+namespace QsControlPanel.Tests
+{
+    public class ControlPanelTests
+    {
+        public ControlPanelTests() => Env.Init();
+
+        private static string NewDump(string platformVersion, string created)
+        {
+            var file = Path.Combine(Env.Temp, "stacktrace.txt");
+            File.WriteAllText(file, "stack");
+            var dump = new Dump { Platform = "AutoCAD", PlatformVersion = platformVersion, QsAppVersion = "24.1.3", CreationDate = DateTime.Parse(created), Files = { file } };
+            Assert.True(dump.Pack());
+            return dump.Path;
+        }
+
+        [Fact]
+        public void MainFormHidesWithSilentAndFollowsUpdaterMessages()
+        {
+            var main = new FormMain("24.1.3", true) { HideOnLoad = true };
+            Core.Application.QsControlPanelMainForm = main;
+            new QsDumpSender.QsDumpSender(main);
+            var handle = main.Handle;
+            Assert.False(main.Visible);
+
+            var btnUpdate = Env.Field<DevExpress.XtraBars.BarButtonItem>(main, "btnUpdate");
+            var broadcast = XDBroadcast.CreateBroadcast(XDTransportMode.HighPerformanceUI, false);
+            broadcast.SendToChannel("QsUpdaterCommands", "hotfix");
+            Assert.True(Env.Pump(() => !btnUpdate.Enabled));
+            broadcast.SendToChannel("QsUpdaterCommands", "updated");
+            Assert.True(Env.Pump(() => btnUpdate.Enabled));
+        }
+
+        [Fact]
+        public void HelpListsEveryCommand()
+        {
+            var help = Core.Application.Commands.GetCommandsHelp();
+            foreach (var name in new[] { "/openticket", "/runsupremo", "/runteamviewer", "/runqsupdater", "/showlogform", "/showdumpmanagerform", "/showdumpsenderform", "/?" })
+                Assert.Contains(name + ": ", help);
+        }
+
+        [Fact]
+        public void LogViewerReadsTheEntriesOfALogFile()
+        {
+            var file = Path.Combine(Env.Root, "acadQsApplications.log");
+            File.WriteAllText(file, "- 2026-12-13 10:00:00 (Error) acad [Export]: first\n- 2026-12-13 10:00:05 (Info) acad [Export]: second: part\n");
+
+            var entries = LogEntry.LogEntriesFromFile(file);
+
+            Assert.Equal(new[] { "Error", "Info" }, entries.Select(e => e.ErrorLevel));
+            Assert.Equal("second: part", entries[1].Text);
+            Assert.Equal("Export", entries[0].Module);
+        }
+
+        [Fact]
+        public void DumpSenderSendsTheNewestReportAndMovesItToSent()
+        {
+            var zip = NewDump("2025", "2026-12-13 09:30");
+            File.SetCreationTime(zip, DateTime.Now.AddMinutes(1));
+
+            Env.WhenOpen<FormDumpSend>(f =>
+            {
+                f.Controls.Find("emailTextEdit", true)[0].Text = "user@example.org";
+                f.Controls.Find("notesMemoEdit", true)[0].Text = "crash on export";
+                ((Button)f.Controls.Find("sendButton", true)[0]).PerformClick();
+            });
+            Core.Application.Commands.Run("/showdumpsenderform");
+
+            var stored = Path.Combine(Env.Root, "reports", Path.GetFileNameWithoutExtension(zip) + ".json");
+            Assert.Contains("\"user@example.org\"", File.ReadAllText(stored));
+            Assert.Contains("crash on export", File.ReadAllText(stored));
+            Assert.True(File.Exists(Path.Combine(Env.CrashDumps, "Sent", Path.GetFileName(zip))));
+            Assert.False(File.Exists(zip));
+        }
+
+        [Fact]
+        public void DumpManagerListsReportsAndDeletesOneThatFailsToParse()
+        {
+            var good = NewDump("2024", "2026-12-12 08:00");
+            var bad = Path.Combine(Env.CrashDumps, "QsDump_broken.json");
+            File.WriteAllText(bad, "{ not json");
+            File.WriteAllText(Path.ChangeExtension(bad, ".zip"), "");
+
+            var rows = 0;
+            Env.WhenOpen<FormDumpManager>(f =>
+            {
+                rows = ((List<Dump>)Env.Field<DevExpress.XtraGrid.GridControl>(f, "dumpsGridControl").DataSource).Count(d => d.Path == good);
+                f.Close();
+            });
+            Core.Application.Commands.Run("/showdumpmanagerform");
+
+            Assert.Equal(1, rows);
+            Assert.False(File.Exists(bad));
+            Assert.False(File.Exists(Path.ChangeExtension(bad, ".zip")));
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task SendWithoutItsArchiveFailsAndKeepsTheErrorInTheReport()
+        {
+            var zip = NewDump("2023", "2026-12-11 07:00");
+            File.Delete(zip);
+            var dump = new Dump { Path = zip, Name = Path.GetFileName(zip) };
+
+            Assert.False(await dump.SendAsync("user@example.org", ""));
+            Assert.NotEmpty(dump.SendError);
+            Assert.Contains("SendError", File.ReadAllText(Path.ChangeExtension(zip, ".json")));
+        }
+
+        [Fact]
+        public void LegacyWatcherPacksACrashPackageIntoTheCrashDumpsFolder()
+        {
+            var main = new Form();
+            var handle = main.Handle;
+            Utilities._form = main;
+            LegacyAutodeskDumpHandler.Initialize();
+            var before = Directory.Exists(Env.CrashDumps) ? Directory.GetFiles(Env.CrashDumps, "QsDump_QsMech24_A2026_*.zip").Length : 0;
+
+            var package = Path.Combine(Env.Root, "QsDumpData.zip");
+            using (var zip = ZipFile.Open(package, ZipArchiveMode.Create))
+            {
+                void Add(string name, string text) { using (var w = new StreamWriter(zip.CreateEntry(name).Open())) w.Write(text); }
+                Add("minidump.dmp", "MDMP");
+                Add("cerdata.txt", "<cer><name>ACD</name><registry_version>25.1</registry_version><build_version>S.51</build_version><session_uptime>120</session_uptime></cer>");
+                Add("stacktrace.txt", "stack");
+                Add("app_hotfix.ini", "CompleteVersion=24.1.3\r\ninstalled=002\r\n");
+                Add("comm_hotfix.ini", "CompleteVersion=24.1.0\r\ninstalled=001\r\n");
+            }
+            File.Move(package, Path.Combine(Env.Temp, "QsDumpData.zip"));
+
+            Assert.True(Env.Pump(() => Directory.Exists(Env.CrashDumps) && Directory.GetFiles(Env.CrashDumps, "QsDump_QsMech24_A2026_*.zip").Length > before, 20000));
+            Assert.False(File.Exists(Path.Combine(Env.Temp, "QsDumpData.zip")));
+            var json = File.ReadAllText(Directory.GetFiles(Env.CrashDumps, "QsDump_QsMech24_A2026_*.json").Last());
+            Assert.Contains("\"24.0.0\"", json);
+        }
+
+        [Fact]
+        public void TechnicalSupportChecksThatQsReteIsConfiguredAndReachable()
+        {
+            var script = Path.Combine(Environment.CurrentDirectory, @"QS\\LUA2\\QS_PERS_VARS.lua");
+            File.Delete(script);
+            Assert.Equal(Properties.Resources.IlQSRETENonÈImpostatoSullaMacchina, FormTecSupport.CheckQsRete());
+
+            var rete = Path.Combine(Env.Root, "rete");
+            File.WriteAllText(script, "QS_PERS_VARS.QsRetePath = \"" + rete + "\"\n");
+            Assert.Equal(Properties.Resources.IlQSRETENonÈRaggiungibile0, FormTecSupport.CheckQsRete());
+
+            Directory.CreateDirectory(rete);
+            Assert.Equal(rete, FormTecSupport.CheckQsRete());
+            File.Delete(script);
+        }
+    }
+}
