@@ -669,16 +669,18 @@ namespace DevExpress.XtraBars.Docking
         public void EndInit() { Place(); }
         public void BeginUpdate() { }
         public void EndUpdate() { Place(); }
-        /// <summary>Puts the panels on the form, in front of the fill content.</summary>
+        /// <summary>Puts the panels on the form's edges, inside the bars named in TopZIndexControls.</summary>
         void Place()
         {
             if (form == null) return;
             foreach (var p in RootPanels.Concat(HiddenPanels))
             {
                 p.Register(this);
-                if (p.Parent == null) { form.Controls.Add(p); p.BringToFront(); }
+                if (p.Parent == null) { form.Controls.Add(p); p.SendToBack(); }
                 p.Visible = p.Visibility != DockVisibility.Hidden;
             }
+            // Bars, menus and status bars listed here stay outside the docked panels.
+            foreach (var c in form.Controls.Cast<Control>().Where(c => TopZIndexControls.Contains(c.GetType().FullName) || c.GetType().BaseType != null && TopZIndexControls.Contains(c.GetType().BaseType.FullName)).ToList()) c.SendToBack();
         }
         public void SaveLayoutToRegistry(string path) { }
         public void RestoreLayoutFromRegistry(string path) { }
