@@ -174,14 +174,18 @@ namespace DevExpress.XtraBars
             if (Edit is RepositoryItemProgressBar pb) return new ToolStripProgressBar { Maximum = pb.Maximum, Minimum = pb.Minimum };
             var c = Edit?.CreateEditor() ?? new TextEdit();
             var h = new ToolStripControlHost(c) { AutoSize = false, Width = EditWidth };
-            if (c is BaseEditLike b) { b.EditValue = editValue; EventHandler changed = (s, e) => { if (!Equals(editValue, b.EditValue)) EditValue = b.EditValue; }; c.TextChanged += changed; if (c is CheckBox cb) cb.CheckedChanged += changed; }
+            if (c is BaseEditLike b) { b.EditValue = editValue; EventHandler changed = (s, e) => { if (!syncing && !Equals(editValue, b.EditValue)) EditValue = b.EditValue; }; c.TextChanged += changed; if (c is CheckBox cb) cb.CheckedChanged += changed; }
             return h;
         }
+        // The caption and value written into the hosted editor here are not the user's edits.
+        bool syncing;
         protected override void SyncView(ToolStripItem v)
         {
+            syncing = true;
             var text = Caption; base.SyncView(v);
             if (v is ToolStripProgressBar p) { v.Text = null; try { if (editValue != null) p.Value = Math.Max(p.Minimum, Math.Min(p.Maximum, Convert.ToInt32(editValue))); } catch (FormatException) { } }
             else if (v is ToolStripControlHost h) { h.Text = null; if (h.Control is BaseEditLike b && !Equals(b.EditValue, editValue)) b.EditValue = editValue; h.Width = EditWidth; }
+            syncing = false;
         }
     }
     public class BarSubItem : BarItem

@@ -618,9 +618,14 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Checked list on a CheckedListBox; items are CheckedListBoxItems or plain values.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public CheckedListBoxControl() { Items = new CheckedListBoxControlItems(this); }
+        SelectionMode selectionMode = SelectionMode.One;
+        /// <summary>The CheckedListBox selects one row at a time; a multiple mode is kept and shown as single selection.</summary>
+        public new SelectionMode SelectionMode { get { return selectionMode; } set { selectionMode = value; base.SelectionMode = value == SelectionMode.None ? SelectionMode.None : SelectionMode.One; } }
         public new CheckedListBoxControlItems Items { get; }
         public new IEnumerable<object> CheckedItems => base.CheckedItems.Cast<object>();
         public string CheckMember { get; set; }

@@ -230,8 +230,10 @@ namespace DevExpress.XtraVerticalGrid
     public class PGridOptionsView { public bool ShowFocusedFrame { get; set; } = true; public bool ShowHorzLines { get; set; } = true; public bool ShowVertLines { get; set; } = true; public bool ShowButtons { get; set; } = true; }
     public class PGridOptionsMenu { public bool EnableContextMenu { get; set; } = true; }
     /// <summary>The property grid: a Windows Forms PropertyGrid showing SelectedObject.</summary>
-    public class PropertyGridControl : PropertyGrid
+    public class PropertyGridControl : PropertyGrid, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public PGridOptionsBehavior OptionsBehavior { get; } = new PGridOptionsBehavior();
         public PGridOptionsView OptionsView { get; } = new PGridOptionsView();
         public PGridOptionsMenu OptionsMenu { get; } = new PGridOptionsMenu();
