@@ -1,4 +1,4 @@
-using DwgSession;
+using static DwgParts.DwgSession;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using System;
 using System.Collections.Generic;

@@ -8,5 +8,10 @@ public enum LayerAction
     Show = 0,
     Hide = 1,
     Thaw = 2,
-    Freeze = 3
+    Freeze = 3,
+    // The layers panel's names for the same four actions.
+    ShowLayerAddVisible = Show,
+    HideLayerRemoveVisible = Hide,
+    ThawLayerAddVisible = Thaw,
+    FreezeLayerRemoveVisible = Freeze
 }

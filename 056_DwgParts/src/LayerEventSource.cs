@@ -8,6 +8,7 @@ public enum LayerEventSource
     /// </summary>
     Unknown = -1,
     GridControl = 0,
+    LayersPanel = GridControl,
     Drawing = 1,
     Lua = 2
 }

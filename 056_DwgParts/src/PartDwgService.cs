@@ -1437,7 +1437,7 @@ public static class PartDwgService
     }
 
 
-    public static void SetLayersVisibility(List<string> layers, bool visible, OdDbDatabase db, bool partEvent = true)
+    public static void SetLayersVisibility(List<string> layers, bool setOnOff, OdDbDatabase db, bool setFreezeIfZero = true)
     {
         if (layers == null || db == null || layers.Count == 0)
             return;
@@ -1464,27 +1464,27 @@ public static class PartDwgService
                 {
                     bool areOff = pLTR.isOff();
 
-                    if (visible && (areOff || areFrozen))
+                    if (setOnOff && (areOff || areFrozen))
                     {
                         pLTR.upgradeOpen();
                         pLTR.setIsOff(false);
 
                         //TopLinks use Freeze for Off
-                        if (partEvent)
+                        if (setFreezeIfZero)
                             pLTR.setIsFrozen(false);
                     }
-                    else if (!visible && !areOff)
+                    else if (!setOnOff && !areOff)
                     {
                         pLTR.upgradeOpen();
                         pLTR.setIsOff(true);
                     }
                 }
-                else if (visible && areFrozen)
+                else if (setOnOff && areFrozen)
                 {
                     pLTR.upgradeOpen();
                     pLTR.setIsFrozen(false);
                 }
-                else if (!visible && !areFrozen)
+                else if (!setOnOff && !areFrozen)
                 {
                     pLTR.upgradeOpen();
                     pLTR.setIsFrozen(true);
@@ -1772,14 +1772,14 @@ public static class PartDwgService
     /// </summary>
     /// <param name="prt"></param>
     /// <param name="db"></param>
-    /// <param name="withChildren"></param>
+    /// <param name="recurse"></param>
     /// <returns></returns>
-    public static OdDbObjectIdArray GetEntities(this Part prt, bool withChildren, OdDbDatabase db)
+    public static OdDbObjectIdArray GetEntities(this Part prt, bool recurse, OdDbDatabase db)
     {
         OdDbObjectIdArray alEnts = new OdDbObjectIdArray(false);
         List<string> partLayers = new List<string>();
 
-        if (withChildren)
+        if (recurse)
         {
             partLayers.AddRange(prt.DepthFirstTopDownTraversal().Select(part => part.GetLayer().ToUpperInvariant()));
         }

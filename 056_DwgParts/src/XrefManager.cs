@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using QualenixLib;
 using QualenixLib.Extensions;

@@ -15,10 +15,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected void objectClosed(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { }
     protected void modifiedGraphics(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
     protected void copyMeFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
-    protected int getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) { return default; }
-    protected int getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable decomposeForSave(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2, ref bool exchangeXData) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable decomposeForSave(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg3, ref bool exchangeXData) { return default; }
     protected void composeForLoad(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg3) { }
     protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable drawable() { return default; }
     protected global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId setField(string fieldName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField arg2) { return default; }

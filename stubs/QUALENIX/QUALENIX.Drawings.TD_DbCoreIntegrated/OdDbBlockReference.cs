@@ -71,7 +71,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected object swigMethodTypes20 { get; set; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdResult explodeGeometryToBlock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord pBlockRecord, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray ids) { return default; }
     protected object swigMethodTypes105 { get; set; }
-    public virtual global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject decomposeForSave(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType format, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion ver, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId replaceId, out bool exchangeXData) { exchangeXData = default; return default; }
     protected object swigMethodTypes52 { get; set; }
     public virtual bool SubWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw pWd) { return default; }
     public virtual void SubViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw pViewportDraw) { }

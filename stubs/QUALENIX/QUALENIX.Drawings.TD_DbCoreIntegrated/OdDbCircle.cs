@@ -2,9 +2,6 @@
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDbCircle : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve {
     public OdDbCircle() { }
-    public int getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) { return default; }
-    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable decomposeForSave(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2, ref bool exchangeXData) { return default; }
-    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable decomposeForSave(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg3, ref bool exchangeXData) { return default; }
     public int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1, bool doSubents) { return default; }
     public int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor entityColor() { return default; }

@@ -41,10 +41,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected void objectClosed(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { }
     protected void modifiedGraphics(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
     protected void copyMeFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
-    protected int getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) { pMaintVer = default; return default; }
-    protected int getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1) { return default; }
-    protected object decomposeForSave(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2, out bool exchangeXData) { exchangeXData = default; return default; }
-    protected object decomposeForSave(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg3, out bool exchangeXData) { exchangeXData = default; return default; }
     protected void composeForLoad(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg3) { }
     protected object drawable() { return default; }
     protected object setField(string fieldName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField arg2) { return default; }

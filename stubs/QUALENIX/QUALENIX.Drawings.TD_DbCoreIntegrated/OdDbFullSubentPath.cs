@@ -3,5 +3,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDbFullSubentPath {
     public OdDbFullSubentPath() { }
     public OdDbFullSubentPath(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath obj) { return default; }
   }
 }

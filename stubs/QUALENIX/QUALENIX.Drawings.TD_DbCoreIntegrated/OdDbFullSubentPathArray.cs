@@ -3,5 +3,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDbFullSubentPathArray {
     public OdDbFullSubentPathArray() { }
     public OdDbFullSubentPathArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray obj) { return default; }
   }
 }

@@ -27,9 +27,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void removePersistentReactor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { }
     public void recvPropagateModify(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
     public void xmitPropagateModify() { }
-    public void copied(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg2) { }
+    public virtual void copied(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg2) { }
     public virtual void erased(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1, bool erasing) { }
-    public void erased(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
+    public virtual void erased(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
     public void goodbye(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
     public void openedForModify(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
     public virtual void modified(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
@@ -41,8 +41,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void objectClosed(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { }
     public void modifiedGraphics(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
     public void copyMeFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
-    public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject decomposeForSave(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg2, ref bool exchangeXData) { return default; }
-    public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject decomposeForSave(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg3, ref bool exchangeXData) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable drawable() { return default; }
     public int removeField(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass saveAsClass(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
@@ -51,18 +49,20 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public virtual void dwgOutFields(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler pFiler) { }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdResult dxfInFields(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler pFiler) { return default; }
     public virtual void dxfOutFields(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler pFiler) { }
-    public void audit(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg1) { }
+    public virtual void audit(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg1) { }
     public int dxfIn(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { return default; }
     public void dxfOut(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { }
     public int dxfInFields_R12(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { return default; }
     public void dxfOutFields_R12(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { }
     public void applyPartialUndo(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg2) { }
-    public void appendToOwner(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg2, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping tempRef1) { }
+    public virtual void appendToOwner(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg2, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping tempRef1) { }
     public int getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) { return default; }
     public int getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1) { return default; }
-    public void composeForLoad(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg3) { }
+    public virtual void composeForLoad(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg3) { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId setField(string fieldName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField arg2) { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId removeField(string fieldName) { return default; }
     public virtual bool SubWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw pWd) { return default; }
+    public virtual global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject decomposeForSave(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion ver, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId replaceId, out bool exchangeXData) { exchangeXData = default; return default; }
+    public virtual global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject decomposeForSave(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType format, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion ver, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId replaceId, out bool exchangeXData) { exchangeXData = default; return default; }
   }
 }

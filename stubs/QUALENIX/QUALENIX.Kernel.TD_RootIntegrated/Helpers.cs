@@ -2,12 +2,12 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class Helpers {
     public Helpers() { }
-    public static T GetRXObject<T>(global::System.IntPtr cPtr, bool takeOwnership, bool updateInstance) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr cPtr, bool retain, bool autoDelete) { return default; }
     public static T GetRXObject<T>(object arg1, bool takeOwnership) { return default; }
     public static T GetRXObject<T>(object arg1) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject GetRXObject(global::System.IntPtr ptr_pCRSD, bool memoryOwn, bool retain) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject GetRXObject(global::System.IntPtr cPtr, bool memoryOwn) { return default; }
-    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool isDerivedType) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool isUpCastMapping) { return default; }
     public static T GetObject<T>(global::System.IntPtr xfm, bool cMemoryOwn, bool registerOwner) { return default; }
     public static T GetObject<T>(global::System.IntPtr xfm, bool arg2) { return default; }
     public static global::System.IntPtr MarshalbyteFixedArray(byte[] pData) { return default; }
@@ -37,5 +37,11 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static T GetRXObject<T>(global::System.IntPtr cPtr, bool throwOnNullptr, bool isNonDirectorCSharpObject, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0, int _16 = 0, int _17 = 0) { return default; }
     public static T GetRXObject<T>(global::System.IntPtr cPtr, bool cMemoryOwn, bool thro, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0, int _16 = 0, int _17 = 0, int _18 = 0) { return default; }
     public static T GetRXObject<T>(global::System.IntPtr cPtr, bool callNotOwnDtor, bool toTransaction, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0, int _16 = 0, int _17 = 0, int _18 = 0, int _19 = 0) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr cPtr, bool lock_instance, bool is_derived, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0, int _16 = 0, int _17 = 0, int _18 = 0, int _19 = 0, int _20 = 0) { return default; }
+    public static T GetObject<T>(global::System.IntPtr geometry) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr ptr_pCRSD, bool created, int _1 = 0) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr cPtr, bool updateWhenDisposed, bool takeOwnership, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0, int _16 = 0, int _17 = 0, int _18 = 0, int _19 = 0, int _20 = 0, int _21 = 0) { return default; }
+    public static global::System.IntPtr MarshalInt32FixedArray(int[] faceListSize) { return default; }
+    public static global::System.IntPtr MarshalPointPair(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d[] pEndPointsOverrides) { return default; }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdBoolArray {
     public OdBoolArray() { }
     public OdBoolArray(object arg1, bool arg2) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdBoolArray obj) { return default; }
   }
 }

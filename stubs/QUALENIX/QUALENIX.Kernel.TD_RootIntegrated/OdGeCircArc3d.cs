@@ -6,5 +6,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public double endAng() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d center() { return default; }
     public double radius() { return default; }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCircArc3d obj) { return default; }
+    public OdGeCircArc3d(object arg1, bool arg2) { }
   }
 }

@@ -4,5 +4,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGeLineSeg3d() { }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d startPoint() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d midPoint() { return default; }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeLineSeg3d obj) { return default; }
+    public OdGeLineSeg3d(object arg1, bool arg2) { }
   }
 }

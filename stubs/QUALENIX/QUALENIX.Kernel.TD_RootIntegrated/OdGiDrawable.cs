@@ -70,5 +70,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     protected bool subWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw arg1) { return default; }
     protected void subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw arg1) { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(object arg1) { return default; }
+    public enum DrawableType {
+    }
   }
 }

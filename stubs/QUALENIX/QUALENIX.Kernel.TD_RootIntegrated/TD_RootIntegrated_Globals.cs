@@ -13,7 +13,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public partial class OdRxMemberCollectionConstructorPtrDelegate {
       public OdRxMemberCollectionConstructorPtrDelegate() { }
     }
-    public enum OdRxMemberCollectionConstructorPtrDelegateNative {
-    }
+    public delegate void OdRxMemberCollectionConstructorPtrDelegateNative(global::System.IntPtr arg1, global::System.IntPtr arg2);
   }
 }

@@ -2,5 +2,7 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class wrTriangulationParams {
     public wrTriangulationParams() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.wrTriangulationParams obj) { return default; }
+    public wrTriangulationParams(global::System.IntPtr cPtr, bool cMemoryOwn) { }
   }
 }

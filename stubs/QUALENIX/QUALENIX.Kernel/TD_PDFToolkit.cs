@@ -4,5 +4,7 @@ namespace QUALENIX.Kernel {
     public TD_PDFToolkit() { }
     public enum PDF3D_ENUMS_PRCRenderingMode {
     }
+    public enum PDF3D_ENUMS_PrcExportColorComponentBehavior {
+    }
   }
 }
