@@ -41,7 +41,8 @@ namespace DevExpress.XtraGrid
 
         public BaseView FocusedView { get { return MainView; } set { } }
         public BaseView DefaultView => MainView;
-        public ToolTipController ToolTipController { get; set; }
+        ToolTipController toolTips;
+        public ToolTipController ToolTipController { get { return toolTips; } set { toolTips = value; value?.Attach(this, Grid); } }
         public object MenuManager { get; set; }
         public bool UseEmbeddedNavigator { get; set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();

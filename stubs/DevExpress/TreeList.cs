@@ -157,7 +157,8 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsNavigation OptionsNavigation { get; } = new TreeListOptionsNavigation();
         public new TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public ToolTipController ToolTipController { get; set; }
+        ToolTipController toolTips;
+        public ToolTipController ToolTipController { get { return toolTips; } set { toolTips = value; value?.Attach(this, View); } }
         public object MenuManager { get; set; }
         public object SelectImageList { get { return selectImages; } set { selectImages = value; View.ImageList = AsImageList(value); } }
         object selectImages, stateImages;

@@ -205,14 +205,16 @@ namespace DevExpress.Utils
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         /// <summary>Hooks a control: on hover asks GetActiveObjectInfo for the text to show.</summary>
-        public void Attach(Control control)
+        public void Attach(Control control) { Attach(control, control); }
+        /// <summary>Hooks the control that gets the mouse (source), reported as the owner control (e.g. a grid's inner view).</summary>
+        public void Attach(Control owner, Control source)
         {
-            control.MouseMove += (s, e) =>
+            source.MouseMove += (s, e) =>
             {
-                var a = new ToolTipControllerGetActiveObjectInfoEventArgs(control, e.Location);
+                var a = new ToolTipControllerGetActiveObjectInfoEventArgs(owner, owner.PointToClient(source.PointToScreen(e.Location)));
                 GetActiveObjectInfo?.Invoke(this, a);
                 var text = a.Info?.SuperTip?.ToString() ?? a.Info?.Text;
-                if (tip.GetToolTip(control) != (text ?? "")) tip.SetToolTip(control, text);
+                if (tip.GetToolTip(source) != (text ?? "")) tip.SetToolTip(source, text);
             };
         }
         public void SetToolTip(Control control, string text) { tip.SetToolTip(control, text); }
