@@ -94,7 +94,7 @@ public class OdDgDimensionTypeProperty : global::QUALENIX.Kernel.TD_RootIntegrat
     // wrapper.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject transObj = memMgr.GetCurrentTransaction();
+    var transObj = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {
@@ -235,7 +235,7 @@ public class OdDgDimensionUnderlineTextFlagProperty : global::QUALENIX.Kernel.TD
     // holds their pointers.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject transObj = memMgr.GetCurrentTransaction();
+    var transObj = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {
@@ -360,7 +360,7 @@ public class OdDgDimLabelLineLabelLineModeProperty : global::QUALENIX.Kernel.TD_
     // The delegates are held for the lifetime of native callbacks.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject transObj = memMgr.GetCurrentTransaction();
+    var transObj = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -159,7 +159,7 @@ public OdDgDimStyleTableRecordArrowCellNameProperty() : this(DgProperties_Global
     // them, which is why this instance is registered after connecting.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdLockObject lockObject = memMgr.GetCurrentTransaction();
+    var lockObject = memMgr.GetCurrentTransaction();
   }
 
 }
@@ -295,7 +295,7 @@ public OdDgDimStyleTableRecordArrowCharProperty() : this(DgProperties_GlobalsPIN
     // Keeps the connected delegates reachable while native code can still call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdLockObject lockObject = memMgr.GetCurrentTransaction();
+    var lockObject = memMgr.GetCurrentTransaction();
   }
 
 }
@@ -430,7 +430,7 @@ public OdDgDimStyleTableRecordArrowFontProperty() : this(DgProperties_GlobalsPIN
     // Keeps the connected delegates reachable while native code can still call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdLockObject lockObject = memMgr.GetCurrentTransaction();
+    var lockObject = memMgr.GetCurrentTransaction();
   }
 
 }

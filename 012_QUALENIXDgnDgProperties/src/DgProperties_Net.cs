@@ -85,7 +85,7 @@ public class OdDgTagDefinitionInt32Property : QUALENIX.Kernel.TD_RootIntegrated.
     // while native code can still call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgTagDefinitionInt32Property>(this);
     // The current transaction is fetched but the result is never used.
-    QUALENIX.Kernel.TD_RootIntegrated.OdIRootObject tRans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tRans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {
@@ -230,7 +230,7 @@ public class OdDgTagDefinitionNameProperty : QUALENIX.Kernel.TD_RootIntegrated.O
     SwigDirectorConnect();
     // The delegates must stay reachable as long as native code holds pointers to them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgTagDefinitionNameProperty>(this);
-    QUALENIX.Kernel.TD_RootIntegrated.OdIRootObject tRans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tRans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {
@@ -353,7 +353,7 @@ public class OdDgTagDefinitionPromptProperty : QUALENIX.Kernel.TD_RootIntegrated
     SwigDirectorConnect();
     // The delegates must stay reachable as long as native code holds pointers to them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgTagDefinitionPromptProperty>(this);
-    QUALENIX.Kernel.TD_RootIntegrated.OdIRootObject tRans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tRans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -83,7 +83,7 @@ public class OdDgDatabaseActivePatternAngleProperty : OdRxProperty {
     // callback.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager mg = MemoryManager.GetMemoryManager();
-    OdTransaction transaction = mg.GetCurrentTransaction();
+    var transaction = mg.GetCurrentTransaction();
   }
 
   SwigDelegateOdDgDatabaseActivePatternAngleProperty_0 swigDelegate0;
@@ -219,7 +219,7 @@ public class OdDgDatabaseActivePatternCellProperty : OdRxProperty {
 
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager mg = MemoryManager.GetMemoryManager();
-    OdTransaction transaction = mg.GetCurrentTransaction();
+    var transaction = mg.GetCurrentTransaction();
   }
 
   SwigDelegateOdDgDatabaseActivePatternCellProperty_0 swigDelegate0;
@@ -345,7 +345,7 @@ public class OdDgDatabaseActivePatternColumnSpacingProperty : OdRxProperty {
 
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager mg = MemoryManager.GetMemoryManager();
-    OdTransaction transaction = mg.GetCurrentTransaction();
+    var transaction = mg.GetCurrentTransaction();
   }
 
   SwigDelegateOdDgDatabaseActivePatternColumnSpacingProperty_0 swigDelegate0;

@@ -90,7 +90,7 @@ public class OdDgMultilineStyleTableRecordEndCapAngleProperty : QUALENIX.Kernel.
     // pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     // The current transaction is fetched, but the local holding it is not used again.
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction swigrent = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var swigrent = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {
@@ -229,7 +229,7 @@ public class OdDgMultilineStyleTableRecordEndCapProperty : QUALENIX.Kernel.TD_Ro
     // The callback delegates are kept alive for the native object's lifetime, as in the
     // end-cap-angle wrapper.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction swigrent = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var swigrent = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {
@@ -353,7 +353,7 @@ public class OdDgMultilineStyleTableRecordFillColorProperty : QUALENIX.Kernel.TD
     // The callback delegates are kept alive for the native object's lifetime, as in the
     // end-cap-angle wrapper.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction swigrent = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var swigrent = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -102,7 +102,7 @@ public class OdDgViewGroupActiveLineWeightProperty : QUALENIX.Kernel.TD_RootInte
     // constructor's scope.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTrVisMemoryTransaction transaction = memoryManager.GetCurrentTransaction();
+    var transaction = memoryManager.GetCurrentTransaction();
   }
 
   /// <summary>
@@ -247,7 +247,7 @@ public class OdDgViewGroupDescriptionProperty : QUALENIX.Kernel.TD_RootIntegrate
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTrVisMemoryTransaction transaction = memoryManager.GetCurrentTransaction();
+    var transaction = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {
@@ -381,7 +381,7 @@ public class OdDgViewGroupDwgDisplayOrderProperty : QUALENIX.Kernel.TD_RootInteg
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTrVisMemoryTransaction transaction = memoryManager.GetCurrentTransaction();
+    var transaction = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -127,7 +127,7 @@ namespace QUALENIX.Dgn.DgProperties {
       // reach them.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmngr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.TransactionManager trmngr = mmngr.GetCurrentTransaction();
+      var trmngr = mmngr.GetCurrentTransaction();
     }
 
     private void SwigDirectorConnect() {

@@ -124,7 +124,7 @@ namespace QUALENIX.Dgn.DgProperties {
       // them.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmngr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.TransactionManager trmngr = mmngr.GetCurrentTransaction();
+      var trmngr = mmngr.GetCurrentTransaction();
     }
 
     private void SwigDirectorConnect() {

@@ -120,7 +120,7 @@ namespace QUALENIX.Dgn.DgProperties {
       // The holder keeps the callback delegates reachable beyond this constructor's scope.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmngr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.TransactionManager trmngr = mmngr.GetCurrentTransaction();
+      var trmngr = mmngr.GetCurrentTransaction();
     }
 
     private void SwigDirectorConnect() {

@@ -165,7 +165,7 @@ namespace QUALENIX.Dgn.DgProperties
         // through them.
         DelegateHolder.OnHoldSwigDirectorDelegates(this);
         MemoryManager mgr = MemoryManager.GetMemoryManager();
-        OdRxObject transaction = mgr.GetCurrentTransaction();
+        var transaction = mgr.GetCurrentTransaction();
 
     }
 

@@ -123,7 +123,7 @@ namespace QUALENIX.Dgn.DgProperties
         // callbacks.
         DelegateHolder.OnHoldSwigDirectorDelegates(this);
         MemoryManager mgr = MemoryManager.GetMemoryManager();
-        OdRxObject transaction = mgr.GetCurrentTransaction();
+        var transaction = mgr.GetCurrentTransaction();
 
     }
 

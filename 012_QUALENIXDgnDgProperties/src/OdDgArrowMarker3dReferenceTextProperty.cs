@@ -93,7 +93,7 @@ public class OdDgArrowMarker3dReferenceTextProperty : QUALENIX.Kernel.TD_RootInt
     // Registers the wrapper so its callback delegates stay reachable for the native object's
     // lifetime.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgArrowMarker3dReferenceTextProperty>(this);
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager(); QUALENIX.Kernel.TD_RootIntegrated.SwigObject managed = memoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager(); var managed = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

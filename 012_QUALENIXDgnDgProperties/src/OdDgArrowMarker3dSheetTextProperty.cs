@@ -83,7 +83,7 @@ public class OdDgArrowMarker3dSheetTextProperty : QUALENIX.Kernel.TD_RootIntegra
     SwigDirectorConnect();
     // Holds the wrapper so its delegates are not collected while native code can call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgArrowMarker3dSheetTextProperty>(this);
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager(); QUALENIX.Kernel.TD_RootIntegrated.SwigObject managed = memoryManager.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager(); var managed = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

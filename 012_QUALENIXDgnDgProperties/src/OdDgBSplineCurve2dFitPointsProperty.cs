@@ -135,7 +135,7 @@ public class OdDgBSplineCurve2dFitPointsProperty : OdRxIndexedProperty {
     // collected, the callbacks would hit freed thunks.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
- MemoryTransactionManager mtm = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+ var mtm = MemoryManager.GetMemoryManager().GetCurrentTransaction();
  }
 
   private void SwigDirectorConnect() {

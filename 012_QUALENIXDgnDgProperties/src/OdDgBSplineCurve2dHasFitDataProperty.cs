@@ -86,7 +86,7 @@ public class OdDgBSplineCurve2dHasFitDataProperty : OdRxProperty {
     // Keeps the delegates reachable so native callbacks never run on collected thunks.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
- MemoryTransactionManager mtm = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+ var mtm = MemoryManager.GetMemoryManager().GetCurrentTransaction();
  }
 
   private void SwigDirectorConnect() {

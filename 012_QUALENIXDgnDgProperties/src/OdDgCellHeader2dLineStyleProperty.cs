@@ -69,7 +69,7 @@ public class OdDgCellHeader2dLineStyleProperty : QUALENIX.Kernel.TD_RootIntegrat
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgCellHeader2dLineStyleProperty>(this);
-    global::System.IntPtr currentTr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var currentTr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   public delegate global::System.IntPtr SwigDelegateOdDgCellHeader2dLineStyleProperty_0(global::System.IntPtr protocolClass);

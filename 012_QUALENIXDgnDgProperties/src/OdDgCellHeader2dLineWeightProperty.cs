@@ -65,7 +65,7 @@ public class OdDgCellHeader2dLineWeightProperty : QUALENIX.Kernel.TD_RootIntegra
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgCellHeader2dLineWeightProperty>(this);
-    global::System.IntPtr currentTr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var currentTr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   public delegate global::System.IntPtr SwigDelegateOdDgCellHeader2dLineWeightProperty_0(global::System.IntPtr protocolClass);

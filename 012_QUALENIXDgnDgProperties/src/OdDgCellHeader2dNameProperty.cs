@@ -64,7 +64,7 @@ public class OdDgCellHeader2dNameProperty : QUALENIX.Kernel.TD_RootIntegrated.Od
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgCellHeader2dNameProperty>(this);
-    global::System.IntPtr currentTr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var currentTr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   public delegate global::System.IntPtr SwigDelegateOdDgCellHeader2dNameProperty_0(global::System.IntPtr protocolClass);

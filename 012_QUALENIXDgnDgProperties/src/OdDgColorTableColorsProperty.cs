@@ -4,7 +4,7 @@ namespace QUALENIX.Dgn.DgProperties
     using System.Runtime.InteropServices;
     using System.ComponentModel;
     
-    public partial class OdDgColorTableColorsProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRxCollectionProperty {
+    public partial class OdDgColorTableColorsProperty {
       /// <summary>
       /// Native pointer to this object's own type. The base class holds the upcast pointer, which
       /// may differ, so calls declared on this type must pass this handle.
@@ -53,7 +53,7 @@ namespace QUALENIX.Dgn.DgProperties
       }
   }
 
-  public partial class OdDgColorTableColorsProperty {
+  public partial class OdDgColorTableColorsProperty: QUALENIX.Kernel.TD_RootIntegrated.OdRxCollectionProperty {
     /// <summary>
     /// The returned member is wrapped with ownership taken, so disposing it frees the native side.
     /// Any error raised natively is rethrown here as a managed exception after the call returns.

@@ -4,7 +4,7 @@ namespace QUALENIX.Dgn.DgProperties
     using System.Runtime.InteropServices;
     using System.ComponentModel;
     
-    public partial class OdDgColorTableDefaultACadPaletteProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRxCollectionProperty {
+    public partial class OdDgColorTableDefaultACadPaletteProperty {
       /// <summary>
       /// Pointer to this type's native object. The base class keeps the upcast pointer, so calls
       /// declared on this type must use this handle rather than the base one.
@@ -52,7 +52,7 @@ namespace QUALENIX.Dgn.DgProperties
       }
   }
 
-  public partial class OdDgColorTableDefaultACadPaletteProperty {
+  public partial class OdDgColorTableDefaultACadPaletteProperty: QUALENIX.Kernel.TD_RootIntegrated.OdRxCollectionProperty {
     /// <summary>
     /// Creates the property attached to owner and takes ownership of the result. A native error
     /// surfaces as a managed exception only after the interop call has returned.

@@ -4,7 +4,7 @@ namespace QUALENIX.Dgn.DgProperties
     using System.Runtime.InteropServices;
     using System.ComponentModel;
     
-    public partial class OdDgColorTableDefaultPaletteProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRxCollectionProperty {
+    public partial class OdDgColorTableDefaultPaletteProperty {
       /// <summary>
       /// Native pointer for this derived type. It is kept apart from the base class's upcast
       /// pointer, and all P/Invoke calls declared here pass it.
@@ -51,7 +51,7 @@ namespace QUALENIX.Dgn.DgProperties
       }
   }
 
-  public partial class OdDgColorTableDefaultPaletteProperty {
+  public partial class OdDgColorTableDefaultPaletteProperty: QUALENIX.Kernel.TD_RootIntegrated.OdRxCollectionProperty {
     /// <summary>
     /// Takes ownership of the created member. A failure reported by native code is thrown here as a
     /// managed exception.

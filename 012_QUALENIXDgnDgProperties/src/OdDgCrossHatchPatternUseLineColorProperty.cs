@@ -104,7 +104,7 @@ IntPtr p = DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending ? throw DgPr
 
     // The delegates are held so the collector cannot free them while native code still has
     // pointers to them.
-    DelegateHolder.OnHoldSwigDirectorDelegates<OdDgCrossHatchPatternUseLineColorProperty>(this); MemoryManager mm = MemoryManager.GetMemoryManager();OdTransaction tr = mm.GetCurrentTransaction();}
+    DelegateHolder.OnHoldSwigDirectorDelegates<OdDgCrossHatchPatternUseLineColorProperty>(this); MemoryManager mm = MemoryManager.GetMemoryManager();var tr = mm.GetCurrentTransaction();}
 
   private void SwigDirectorConnect() {
     // Only methods overridden below this class get a delegate; the rest stay null and native code

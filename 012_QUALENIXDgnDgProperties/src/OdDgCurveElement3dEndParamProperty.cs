@@ -88,7 +88,7 @@ public class OdDgCurveElement3dEndParamProperty : QUALENIX.Kernel.TD_RootIntegra
 
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     // The result is not used in this constructor.
-    global::System.IntPtr curTr_managed_ptr = memoryManager.GetCurrentTransaction();
+    var curTr_managed_ptr = memoryManager.GetCurrentTransaction();
   }
 
   /// <summary>

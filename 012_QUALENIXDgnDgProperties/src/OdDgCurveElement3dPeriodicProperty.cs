@@ -76,7 +76,7 @@ namespace QUALENIX.Dgn.DgProperties
     // their function pointers.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgCurveElement3dPeriodicProperty>(this);
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    global::QUALENIX.Kernel.TD_RootIntegrated.Transaction transaction =  mm.GetCurrentTransaction();
+    var transaction =  mm.GetCurrentTransaction();
 	}
 
  private void SwigDirectorConnect() {

@@ -86,7 +86,7 @@ public class OdDgDatabaseArrayNumItemsProperty : QUALENIX.Kernel.TD_RootIntegrat
     // while native code can still call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManaged = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionManager currentTransaction = memoryManaged.GetCurrentTransaction();
+    var currentTransaction = memoryManaged.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

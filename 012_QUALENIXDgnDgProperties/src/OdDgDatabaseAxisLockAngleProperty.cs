@@ -95,7 +95,7 @@ public class OdDgDatabaseAxisLockAngleProperty : global::QUALENIX.Kernel.TD_Root
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currOdMemManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxMemoryManager cTrans = currOdMemManager.GetCurrentTransaction();
+    var cTrans = currOdMemManager.GetCurrentTransaction();
   }
 
   // Connect upcall methods

@@ -88,7 +88,7 @@ public class OdDgDatabaseAzimuthProperty : global::QUALENIX.Kernel.TD_RootIntegr
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currOdMemManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxMemoryManager cTrans = currOdMemManager.GetCurrentTransaction();
+    var cTrans = currOdMemManager.GetCurrentTransaction();
   }
 
   // Connect upcall methods

@@ -90,7 +90,7 @@ public class OdDgDatabaseExtLockFlagsProperty : QUALENIX.Kernel.TD_RootIntegrate
     // collected while native code can still call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<global::QUALENIX.Dgn.DgProperties.OdDgDatabaseExtLockFlagsProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionManager tr = mem.GetCurrentTransaction();
+    var tr = mem.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -81,7 +81,7 @@ public class OdDgDatabaseExtMaxProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRx
     // Holds the director delegates so they remain valid for as long as native code may call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<global::QUALENIX.Dgn.DgProperties.OdDgDatabaseExtMaxProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionManager tr = mem.GetCurrentTransaction();
+    var tr = mem.GetCurrentTransaction();
   }
 
   /// <summary>

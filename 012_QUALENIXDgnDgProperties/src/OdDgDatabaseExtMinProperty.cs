@@ -81,7 +81,7 @@ public class OdDgDatabaseExtMinProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRx
     // Keeps the director delegates alive for as long as native code can invoke them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<global::QUALENIX.Dgn.DgProperties.OdDgDatabaseExtMinProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionManager tr = mem.GetCurrentTransaction();
+    var tr = mem.GetCurrentTransaction();
   }
 
   /// <summary>

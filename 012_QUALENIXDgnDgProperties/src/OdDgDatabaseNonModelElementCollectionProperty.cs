@@ -95,7 +95,7 @@ public class OdDgDatabaseNonModelElementCollectionProperty : OdRxCollectionPrope
 
     MemoryManager mg = MemoryManager.GetMemoryManager();
 
-    Transaction t = mg.GetCurrentTransaction();
+    var t = mg.GetCurrentTransaction();
 
   }
 

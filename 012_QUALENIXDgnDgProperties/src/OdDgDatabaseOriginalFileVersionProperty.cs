@@ -72,7 +72,7 @@ public class OdDgDatabaseOriginalFileVersionProperty : OdRxProperty {
 
     MemoryManager mg = MemoryManager.GetMemoryManager();
 
-    Transaction t = mg.GetCurrentTransaction();
+    var t = mg.GetCurrentTransaction();
 
   }
 

@@ -75,7 +75,7 @@ public class OdDgDatabasePatternToleranceProperty : OdRxProperty {
 
     MemoryManager mg = MemoryManager.GetMemoryManager();
 
-    Transaction t = mg.GetCurrentTransaction();
+    var t = mg.GetCurrentTransaction();
 
   }
 

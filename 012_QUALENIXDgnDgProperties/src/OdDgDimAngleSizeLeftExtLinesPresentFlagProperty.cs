@@ -59,7 +59,7 @@ public class OdDgDimAngleSizeLeftExtLinesPresentFlagProperty : QUALENIX.Kernel.T
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.DatabaseServices.TD_Db.OdTransaction trans = mgr.GetCurrentTransaction();
+    var trans = mgr.GetCurrentTransaction();
 
   }
 

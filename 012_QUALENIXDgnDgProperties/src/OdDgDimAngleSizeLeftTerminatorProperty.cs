@@ -54,7 +54,7 @@ public class OdDgDimAngleSizeLeftTerminatorProperty : QUALENIX.Kernel.TD_RootInt
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.DatabaseServices.TD_Db.OdTransaction trans = mgr.GetCurrentTransaction();
+    var trans = mgr.GetCurrentTransaction();
 
   }
 

@@ -76,7 +76,7 @@ if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties
 
     // SWIG_CALLBACK_POST_CONSTRUCTOR
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionChain transaction = mgr.GetCurrentTransaction();
+    var transaction = mgr.GetCurrentTransaction();
     
   }
 

@@ -89,7 +89,7 @@ public class OdDgDimArcSizeRightTerminatorProperty : QUALENIX.Kernel.TD_RootInte
   // The delegates are handed to the holder, presumably so they live as long as native code may
   // call them.
   QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

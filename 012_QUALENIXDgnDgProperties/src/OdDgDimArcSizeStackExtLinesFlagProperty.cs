@@ -80,7 +80,7 @@ public class OdDgDimArcSizeStackExtLinesFlagProperty : QUALENIX.Kernel.TD_RootIn
     SwigDirectorConnect();
   QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     // The value in tr is fetched but never used afterwards.
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -81,7 +81,7 @@ public class OdDgDimArcSizeSuffixProperty : QUALENIX.Kernel.TD_RootIntegrated.Od
   // Connected delegates are registered with the holder, presumably so they live as long as native
   // code may call them.
   QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -79,7 +79,7 @@ public class OdDgDimDiameterParallelLeftTerminatorProperty : OdRxProperty {
     // code still calls through them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-    Transaction tran = memoryManager.GetCurrentTransaction();
+    var tran = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

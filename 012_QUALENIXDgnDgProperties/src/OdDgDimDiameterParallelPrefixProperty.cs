@@ -72,7 +72,7 @@ public class OdDgDimDiameterParallelPrefixProperty : OdRxProperty {
     // This keeps the director delegates alive for as long as native code may call them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-    Transaction tran = memoryManager.GetCurrentTransaction();
+    var tran = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -73,7 +73,7 @@ public class OdDgDimDiameterParallelRightExtLinesPresentFlagProperty : OdRxPrope
     // to them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-    Transaction tran = memoryManager.GetCurrentTransaction();
+    var tran = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -151,7 +151,7 @@ public class OdDgDimDiameterParallelRightTerminatorProperty : QUALENIX.Kernel.TD
     // native code still holds their callbacks.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction tr = mm.GetCurrentTransaction();
+    var tr = mm.GetCurrentTransaction();
   }
 
 }

@@ -145,7 +145,7 @@ public class OdDgDimDiameterParallelSuffixProperty : QUALENIX.Kernel.TD_RootInte
     // native code still holds their callbacks.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction tr = mm.GetCurrentTransaction();
+    var tr = mm.GetCurrentTransaction();
   }
 
 }

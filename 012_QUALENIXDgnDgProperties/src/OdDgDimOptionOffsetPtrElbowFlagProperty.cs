@@ -103,7 +103,7 @@ using QUALENIX.Kernel.TD_RootIntegrated;
       // references to them.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates (this);
       MemoryManager gcHandler = MemoryManager.GetMemoryManager();
-      RXTransaction trans = gcHandler.GetCurrentTransaction();
+      var trans = gcHandler.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgDimOptionOffsetPtrElbowFlagProperty_0(IntPtr protocolClass);

@@ -101,7 +101,7 @@ using QUALENIX.Kernel.TD_RootIntegrated;
       // stay alive while native code holds them.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates (this);
       MemoryManager gcHandler = MemoryManager.GetMemoryManager();
-      RXTransaction trans = gcHandler.GetCurrentTransaction();
+      var trans = gcHandler.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgDimOptionOffsetPtrNoDockOnDimLineFlagProperty_0(IntPtr protocolClass);

@@ -94,7 +94,7 @@ using QUALENIX.Kernel.TD_RootIntegrated;
       // native code may call them.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates (this);
       MemoryManager gcHandler = MemoryManager.GetMemoryManager();
-      RXTransaction trans = gcHandler.GetCurrentTransaction();
+      var trans = gcHandler.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgDimOptionOffsetPtrTerminatorProperty_0(IntPtr protocolClass);

@@ -88,7 +88,7 @@ public class OdDgDimRadiusCenterMarkFlagProperty : QUALENIX.Kernel.TD_RootIntegr
     // Keeps the delegates reachable, because native code holds only function pointers and a
     // collected delegate would make its callbacks invalid.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimRadiusCenterMarkFlagProperty>(this);
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction __ODCSTAUTOLOCAL__transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var __ODCSTAUTOLOCAL__transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -81,7 +81,7 @@ public class OdDgDimRadiusCenterMarkLeftExtendFlagProperty : QUALENIX.Kernel.TD_
     SwigDirectorConnect();
     // Keeps the callback delegates alive for as long as native code may invoke them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimRadiusCenterMarkLeftExtendFlagProperty>(this);
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction __ODCSTAUTOLOCAL__transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var __ODCSTAUTOLOCAL__transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

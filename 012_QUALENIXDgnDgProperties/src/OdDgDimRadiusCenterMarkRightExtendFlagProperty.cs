@@ -78,7 +78,7 @@ public class OdDgDimRadiusCenterMarkRightExtendFlagProperty : QUALENIX.Kernel.TD
     // Holds references so the garbage collector cannot free delegates that native code still
     // calls.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimRadiusCenterMarkRightExtendFlagProperty>(this);
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction __ODCSTAUTOLOCAL__transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var __ODCSTAUTOLOCAL__transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -78,7 +78,7 @@ public class OdDgDimRadiusLeaderProperty : QUALENIX.Kernel.TD_RootIntegrated.OdR
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdEdCommandStack comStack = memManager.GetCurrentTransaction();
+    var comStack = memManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

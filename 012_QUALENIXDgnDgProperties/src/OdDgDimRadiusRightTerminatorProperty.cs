@@ -76,7 +76,7 @@ public class OdDgDimRadiusRightTerminatorProperty : QUALENIX.Kernel.TD_RootInteg
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdEdCommandStack comStack = memManager.GetCurrentTransaction();
+    var comStack = memManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

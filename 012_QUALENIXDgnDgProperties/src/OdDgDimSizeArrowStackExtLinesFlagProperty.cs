@@ -78,7 +78,7 @@ public class OdDgDimSizeArrowStackExtLinesFlagProperty : QUALENIX.Kernel.TD_Root
     // leave native code calling freed memory.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionRef transRef = memManager.GetCurrentTransaction();
+    var transRef = memManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

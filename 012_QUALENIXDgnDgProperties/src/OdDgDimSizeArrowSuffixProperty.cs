@@ -68,7 +68,7 @@ public class OdDgDimSizeArrowSuffixProperty : QUALENIX.Kernel.TD_RootIntegrated.
     // Keeps the delegates rooted for as long as native code may call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionRef transRef = memManager.GetCurrentTransaction();
+    var transRef = memManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -65,7 +65,7 @@ public class OdDgDimSizeArrowTextTypeProperty : QUALENIX.Kernel.TD_RootIntegrate
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionRef transRef = memManager.GetCurrentTransaction();
+    var transRef = memManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

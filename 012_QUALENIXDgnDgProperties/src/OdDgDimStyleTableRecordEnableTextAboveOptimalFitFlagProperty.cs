@@ -94,7 +94,7 @@ public class OdDgDimStyleTableRecordEnableTextAboveOptimalFitFlagProperty : QUAL
     // freed thunks.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordEnableTextAboveOptimalFitFlagProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction tr = mm.GetCurrentTransaction();
+    var tr = mm.GetCurrentTransaction();
   }
 
 

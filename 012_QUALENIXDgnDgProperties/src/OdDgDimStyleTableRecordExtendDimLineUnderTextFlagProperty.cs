@@ -79,7 +79,7 @@ public class OdDgDimStyleTableRecordExtendDimLineUnderTextFlagProperty : QUALENI
     // Holding the delegates keeps them alive as long as native code may call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordExtendDimLineUnderTextFlagProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction tr = mm.GetCurrentTransaction();
+    var tr = mm.GetCurrentTransaction();
   }
 
 

@@ -100,7 +100,7 @@ public class OdDgDimStyleTableRecordExtensionLineStyleOverrideFlagProperty : QUA
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordExtensionLineStyleOverrideFlagProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     // The result is not used; only the call takes place.
-    QUALENIX.Kernel.TD_RootIntegrated.DBObjectStack transientVector = mem.GetCurrentTransaction();
+    var transientVector = mem.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -93,7 +93,7 @@ public class OdDgDimStyleTableRecordExtensionLineStyleProperty : QUALENIX.Kernel
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordExtensionLineStyleProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     // The value is never used.
-    QUALENIX.Kernel.TD_RootIntegrated.DBObjectStack transientVector = mem.GetCurrentTransaction();
+    var transientVector = mem.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -81,7 +81,7 @@ public class OdDgDimStyleTableRecordIndexProperty : QUALENIX.Kernel.TD_RootInteg
     // freed thunks.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currentMemoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.ITransactionStateChange currentTransaction = currentMemoryManager.GetCurrentTransaction();
+    var currentTransaction = currentMemoryManager.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgDimStyleTableRecordIndexProperty_0(IntPtr protocolClass);

@@ -73,7 +73,7 @@ public class OdDgDimStyleTableRecordInlineTextLiftProperty : QUALENIX.Kernel.TD_
     // Keeps the director delegates alive for as long as native code may invoke them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currentMemoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.ITransactionStateChange currentTransaction = currentMemoryManager.GetCurrentTransaction();
+    var currentTransaction = currentMemoryManager.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgDimStyleTableRecordInlineTextLiftProperty_0(IntPtr protocolClass);

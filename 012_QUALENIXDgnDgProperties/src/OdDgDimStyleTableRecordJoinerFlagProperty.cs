@@ -72,7 +72,7 @@ public class OdDgDimStyleTableRecordJoinerFlagProperty : QUALENIX.Kernel.TD_Root
     // Holds the delegates so native callbacks never hit collected thunks.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currentMemoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.ITransactionStateChange currentTransaction = currentMemoryManager.GetCurrentTransaction();
+    var currentTransaction = currentMemoryManager.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgDimStyleTableRecordJoinerFlagProperty_0(IntPtr protocolClass);

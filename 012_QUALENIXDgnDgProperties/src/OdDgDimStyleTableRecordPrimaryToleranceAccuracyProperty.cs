@@ -92,7 +92,7 @@ public class OdDgDimStyleTableRecordPrimaryToleranceAccuracyProperty : QUALENIX.
     // leave native code calling a dangling function pointer.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordPrimaryToleranceAccuracyProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmen = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr t = mmen.GetCurrentTransaction();
+    var t = mmen.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

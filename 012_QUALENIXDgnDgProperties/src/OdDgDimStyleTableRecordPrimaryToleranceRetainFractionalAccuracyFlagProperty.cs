@@ -92,7 +92,7 @@ public class OdDgDimStyleTableRecordPrimaryToleranceRetainFractionalAccuracyFlag
     // a dangling function pointer.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordPrimaryToleranceRetainFractionalAccuracyFlagProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmen = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr t = mmen.GetCurrentTransaction();
+    var t = mmen.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

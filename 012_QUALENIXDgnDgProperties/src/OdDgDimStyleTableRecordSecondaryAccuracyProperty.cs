@@ -87,7 +87,7 @@ public class OdDgDimStyleTableRecordSecondaryAccuracyProperty : global::QUALENIX
     // Keeps the connected delegates alive for as long as the native object may call them.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager __mmg__ = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    global::QUALENIX.Kernel.TD_RootIntegrated.Transaction __transaction__ = __mmg__.GetCurrentTransaction();
+    var __transaction__ = __mmg__.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -80,7 +80,7 @@ public class OdDgDimStyleTableRecordSecondaryAltAccuracyProperty : global::QUALE
     // Keeps the delegates reachable while native code can still invoke them.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager __mmg__ = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    global::QUALENIX.Kernel.TD_RootIntegrated.Transaction __transaction__ = __mmg__.GetCurrentTransaction();
+    var __transaction__ = __mmg__.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

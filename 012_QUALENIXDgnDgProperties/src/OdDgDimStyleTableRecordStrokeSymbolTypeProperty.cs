@@ -77,7 +77,7 @@ public class OdDgDimStyleTableRecordStrokeSymbolTypeProperty : QUALENIX.Kernel.T
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordStrokeSymbolTypeProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     // The fetched transaction is not used in this constructor.
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction transaction = mm.GetCurrentTransaction();
+    var transaction = mm.GetCurrentTransaction();
   }
 
   /// <summary>

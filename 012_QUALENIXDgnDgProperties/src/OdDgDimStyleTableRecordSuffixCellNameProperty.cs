@@ -72,7 +72,7 @@ public class OdDgDimStyleTableRecordSuffixCellNameProperty : QUALENIX.Kernel.TD_
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordSuffixCellNameProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     // The fetched transaction is not used in this constructor.
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction transaction = mm.GetCurrentTransaction();
+    var transaction = mm.GetCurrentTransaction();
   }
 
   /// <summary>

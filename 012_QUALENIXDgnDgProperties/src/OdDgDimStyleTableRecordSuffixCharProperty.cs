@@ -72,7 +72,7 @@ public class OdDgDimStyleTableRecordSuffixCharProperty : QUALENIX.Kernel.TD_Root
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordSuffixCharProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     // The fetched transaction is not used in this constructor.
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction transaction = mm.GetCurrentTransaction();
+    var transaction = mm.GetCurrentTransaction();
   }
 
   /// <summary>

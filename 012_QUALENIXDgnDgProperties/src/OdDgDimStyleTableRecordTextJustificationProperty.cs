@@ -75,7 +75,7 @@ public class OdDgDimStyleTableRecordTextJustificationProperty : QUALENIX.Kernel.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordTextJustificationProperty>(this);
     {
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currentMemoryManager_ = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.Transaction currentTransaction_ = currentMemoryManager_.GetCurrentTransaction();
+      var currentTransaction_ = currentMemoryManager_.GetCurrentTransaction();
     }
 
   }

@@ -75,7 +75,7 @@ public class OdDgDimStyleTableRecordTextLeftMarginProperty : QUALENIX.Kernel.TD_
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordTextLeftMarginProperty>(this);
     {
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currentMemoryManager_ = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.Transaction currentTransaction_ = currentMemoryManager_.GetCurrentTransaction();
+      var currentTransaction_ = currentMemoryManager_.GetCurrentTransaction();
     }
 
   }

@@ -75,7 +75,7 @@ public class OdDgDimStyleTableRecordTextLocationProperty : QUALENIX.Kernel.TD_Ro
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimStyleTableRecordTextLocationProperty>(this);
     {
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currentMemoryManager_ = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.Transaction currentTransaction_ = currentMemoryManager_.GetCurrentTransaction();
+      var currentTransaction_ = currentMemoryManager_.GetCurrentTransaction();
     }
 
   }

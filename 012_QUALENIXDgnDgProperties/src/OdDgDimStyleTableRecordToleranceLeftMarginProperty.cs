@@ -85,7 +85,7 @@ public class OdDgDimStyleTableRecordToleranceLeftMarginProperty : QUALENIX.Kerne
     // function pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxMemoryTransaction cur_tr = mm.GetCurrentTransaction();
+    var cur_tr = mm.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -81,7 +81,7 @@ public class OdDgDimStyleTableRecordToleranceSepMarginProperty : QUALENIX.Kernel
     // holds their function pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxMemoryTransaction cur_tr = mm.GetCurrentTransaction();
+    var cur_tr = mm.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

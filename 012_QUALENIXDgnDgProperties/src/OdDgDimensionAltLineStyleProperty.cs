@@ -71,7 +71,7 @@ public class OdDgDimensionAltLineStyleProperty : QUALENIX.Kernel.TD_RootIntegrat
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimensionAltLineStyleProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mg = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxTransaction trans = mg.GetCurrentTransaction();
+    var trans = mg.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -69,7 +69,7 @@ public class OdDgDimensionAnnotationScaleFlagProperty : QUALENIX.Kernel.TD_RootI
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimensionAnnotationScaleFlagProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mg = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxTransaction trans = mg.GetCurrentTransaction();
+    var trans = mg.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -46,7 +46,7 @@ public class OdDgDisplayStyleTableRecordUsableForClipVolumesFlagProperty : QUALE
   public static OdRxMember createObject(OdRxClass owner) {
     // The native result must be non-null, or GetRXObject throws; a reference is added so the
     // returned wrapper holds its own count.
-    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgDisplayStyleTableRecordUsableForClipVolumesFlagProperty_createObject(OdRxClass.getCPtr(owner)), throwOnNullptr: true, callAddRef: true);
+    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgDisplayStyleTableRecordUsableForClipVolumesFlagProperty_createObject(OdRxClass.getCPtr(owner)), true, true);
     // A native error is queued as a pending exception during the call and is rethrown here, after
     // the call has returned.
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -108,7 +108,7 @@ public class OdDgDisplayStyleTableRecordUsableForClipVolumesFlagProperty : QUALE
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // No reference is added to the incoming class, because it is only borrowed for the duration of
     // the call.
-    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, throwOnNullptr: false, callAddRef: false))).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -119,7 +119,7 @@ public class OdDgDisplayStyleTableRecordUsableForClipVolumesFlagProperty : QUALE
     // Every exception is turned into a native error so that none crosses the native boundary
     // unhandled.
     try {
-      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, throwOnNullptr: false, callAddRef: false));
+      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput ex) {
       QUALENIX.Dgn.DgProperties.DgProperties_Globals.throw_native_OdError(ex);
     } catch (OdEdOtherInput ex) {
@@ -134,7 +134,7 @@ public class OdDgDisplayStyleTableRecordUsableForClipVolumesFlagProperty : QUALE
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
     // The cast names the OdRxPropertyBase method explicitly, so the call goes to the managed
     // override.
-    return ((OdRxPropertyBase)this).isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, throwOnNullptr: false, callAddRef: false));
+    return ((OdRxPropertyBase)this).isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   private object locker = new object();

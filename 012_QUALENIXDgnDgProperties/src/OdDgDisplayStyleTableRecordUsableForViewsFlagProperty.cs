@@ -41,7 +41,7 @@ public class OdDgDisplayStyleTableRecordUsableForViewsFlagProperty : QUALENIX.Ke
   public static OdRxMember createObject(OdRxClass owner) {
     // A null native result makes GetRXObject throw; an added reference gives the caller its own
     // count.
-    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgDisplayStyleTableRecordUsableForViewsFlagProperty_createObject(OdRxClass.getCPtr(owner)), throwOnNullptr: true, callAddRef: true);
+    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgDisplayStyleTableRecordUsableForViewsFlagProperty_createObject(OdRxClass.getCPtr(owner)), true, true);
     // A native error queued during the call is rethrown here once the call has returned.
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -99,7 +99,7 @@ public class OdDgDisplayStyleTableRecordUsableForViewsFlagProperty : QUALENIX.Ke
   }
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, throwOnNullptr: false, callAddRef: false))).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -110,7 +110,7 @@ public class OdDgDisplayStyleTableRecordUsableForViewsFlagProperty : QUALENIX.Ke
     // The catches turn any managed exception into a native error so that none leaves through
     // native frames.
     try {
-      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, throwOnNullptr: false, callAddRef: false));
+      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput ex) {
       QUALENIX.Dgn.DgProperties.DgProperties_Globals.throw_native_OdError(ex);
     } catch (OdEdOtherInput ex) {
@@ -125,7 +125,7 @@ public class OdDgDisplayStyleTableRecordUsableForViewsFlagProperty : QUALENIX.Ke
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
     // The explicit cast makes the call resolve to the OdRxPropertyBase method, so the managed
     // override runs.
-    return ((OdRxPropertyBase)this).isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, throwOnNullptr: false, callAddRef: false));
+    return ((OdRxPropertyBase)this).isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   private object locker = new object();

@@ -81,7 +81,7 @@ public class OdDgExtendedGraphicsElementTypeValueProperty : QUALENIX.Kernel.TD_R
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mem_manager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxTransaction cur_trans = mem_manager.GetCurrentTransaction();
+    var cur_trans = mem_manager.GetCurrentTransaction();
   }
 
   /// <summary>

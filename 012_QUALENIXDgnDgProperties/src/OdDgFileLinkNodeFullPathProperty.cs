@@ -71,7 +71,7 @@ public class OdDgFileLinkNodeFullPathProperty : QUALENIX.Kernel.TD_RootIntegrate
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mem_manager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxTransaction cur_trans = mem_manager.GetCurrentTransaction();
+    var cur_trans = mem_manager.GetCurrentTransaction();
   }
 
   /// <summary>

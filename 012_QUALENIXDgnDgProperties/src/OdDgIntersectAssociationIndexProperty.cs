@@ -77,7 +77,7 @@ public class OdDgIntersectAssociationIndexProperty : OdRxProperty {
     // them. A collected delegate would leave native code with a dead function pointer.
     DelegateHolder.OnHoldSwigDirectorDelegates<OdDgIntersectAssociationIndexProperty>(this);
     MemoryManager mgr = MemoryManager.GetMemoryManager();
-    OdRxObject curTr = mgr.GetCurrentTransaction();
+    var curTr = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

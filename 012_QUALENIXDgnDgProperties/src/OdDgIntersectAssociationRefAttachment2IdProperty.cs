@@ -79,7 +79,7 @@ public class OdDgIntersectAssociationRefAttachment2IdProperty : OdRxProperty {
     // collected delegate would leave a dangling function pointer on the native side.
     DelegateHolder.OnHoldSwigDirectorDelegates<OdDgIntersectAssociationRefAttachment2IdProperty>(this);
     MemoryManager mgr = MemoryManager.GetMemoryManager();
-    OdRxObject curTr = mgr.GetCurrentTransaction();
+    var curTr = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

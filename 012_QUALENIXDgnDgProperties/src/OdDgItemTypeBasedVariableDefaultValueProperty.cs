@@ -79,7 +79,7 @@ public class OdDgItemTypeBasedVariableDefaultValueProperty : OdRxProperty {
     // this, collection could leave native code with a dead function pointer.
     DelegateHolder.OnHoldSwigDirectorDelegates<OdDgItemTypeBasedVariableDefaultValueProperty>(this);
     MemoryManager mgr = MemoryManager.GetMemoryManager();
-    OdRxObject curTr = mgr.GetCurrentTransaction();
+    var curTr = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -30,7 +30,7 @@ public OdDgItemTypeBasedVariableVisibleFlagProperty() : this(DgProperties_Global
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
 MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-      OdTransaction transaction = memoryManager.GetCurrentTransaction();
+      var transaction = memoryManager.GetCurrentTransaction();
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

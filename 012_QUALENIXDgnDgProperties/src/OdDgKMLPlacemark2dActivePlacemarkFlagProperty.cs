@@ -28,7 +28,7 @@ public OdDgKMLPlacemark2dActivePlacemarkFlagProperty() : this(DgProperties_Globa
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
 MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-      OdTransaction transaction = memoryManager.GetCurrentTransaction();
+      var transaction = memoryManager.GetCurrentTransaction();
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -27,7 +27,7 @@ public OdDgKMLPlacemark2dElevationProperty() : this(DgProperties_GlobalsPINVOKE.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
 MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-      OdTransaction transaction = memoryManager.GetCurrentTransaction();
+      var transaction = memoryManager.GetCurrentTransaction();
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

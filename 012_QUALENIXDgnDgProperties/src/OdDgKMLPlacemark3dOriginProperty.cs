@@ -84,7 +84,7 @@ public class OdDgKMLPlacemark3dOriginProperty : QUALENIX.Kernel.TD_RootIntegrate
     // Keeps the callback delegates reachable so the garbage collector cannot free them while
     // native code still holds their function pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    System.IntPtr tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     
     }
   }

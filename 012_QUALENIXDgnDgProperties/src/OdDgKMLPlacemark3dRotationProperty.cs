@@ -78,7 +78,7 @@ public class OdDgKMLPlacemark3dRotationProperty : QUALENIX.Kernel.TD_RootIntegra
     {
     // Holds the delegates so they are not collected while native code still calls through them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    System.IntPtr tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     
     }
   }

@@ -77,7 +77,7 @@ public class OdDgKMLPlacemark3dScaleProperty : QUALENIX.Kernel.TD_RootIntegrated
     {
     // Roots the delegates so the function pointers held natively stay valid.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    System.IntPtr tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     
     }
   }

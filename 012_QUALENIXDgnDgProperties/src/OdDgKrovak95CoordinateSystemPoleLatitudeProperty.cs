@@ -109,7 +109,7 @@ public class OdDgKrovak95CoordinateSystemPoleLatitudeProperty : QUALENIX.Kernel.
   }
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false));
     return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(ret).Handle;
   }
 

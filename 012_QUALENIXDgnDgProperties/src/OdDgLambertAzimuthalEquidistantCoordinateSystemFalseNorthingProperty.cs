@@ -90,7 +90,7 @@ public class OdDgLambertAzimuthalEquidistantCoordinateSystemFalseNorthingPropert
     // holds pointers to them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionWrapper transaction = memoryManager.GetCurrentTransaction();
+    var transaction = memoryManager.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgLambertAzimuthalEquidistantCoordinateSystemFalseNorthingProperty_0(IntPtr protocolClass);

@@ -84,7 +84,7 @@ public class OdDgLambertAzimuthalEquidistantCoordinateSystemOriginLatitudeProper
     // Holds the delegates so they are not collected while native code still calls them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionWrapper transaction = memoryManager.GetCurrentTransaction();
+    var transaction = memoryManager.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgLambertAzimuthalEquidistantCoordinateSystemOriginLatitudeProperty_0(IntPtr protocolClass);

@@ -84,7 +84,7 @@ public class OdDgLambertConformalConicMichiganCoordinateSystemQuadrantProperty :
     // call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager ___mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectImpl ___trans = ___mem.GetCurrentTransaction();
+    var ___trans = ___mem.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

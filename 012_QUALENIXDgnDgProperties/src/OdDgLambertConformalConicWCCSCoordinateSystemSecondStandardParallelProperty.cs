@@ -95,7 +95,7 @@ namespace QUALENIX.Dgn.DgProperties {
       // keeps pointers to them.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memwatcher = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.OdRxObject currentTransaction = memwatcher.GetCurrentTransaction();
+      var currentTransaction = memwatcher.GetCurrentTransaction();
     }
 
     private void SwigDirectorConnect() {

@@ -79,7 +79,7 @@ public static HandleRef getCPtr(OdDgLevelTableRecordUseOverrideMaterialFlagPrope
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager MemoryMgr = MemoryManager.GetMemoryManager();
-    OdPlatformUpdateCurrTrans transMgr = MemoryMgr.GetCurrentTransaction();
+    var transMgr = MemoryMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

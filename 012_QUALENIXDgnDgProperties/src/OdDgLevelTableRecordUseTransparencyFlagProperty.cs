@@ -73,7 +73,7 @@ public static HandleRef getCPtr(OdDgLevelTableRecordUseTransparencyFlagProperty 
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager MemoryMgr = MemoryManager.GetMemoryManager();
-    OdPlatformUpdateCurrTrans transMgr = MemoryMgr.GetCurrentTransaction();
+    var transMgr = MemoryMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -72,7 +72,7 @@ public static HandleRef getCPtr(OdDgLightAreaAttenuateOnFlagProperty obj) {
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager MemoryMgr = MemoryManager.GetMemoryManager();
-    OdPlatformUpdateCurrTrans transMgr = MemoryMgr.GetCurrentTransaction();
+    var transMgr = MemoryMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

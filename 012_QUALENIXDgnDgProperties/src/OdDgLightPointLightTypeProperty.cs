@@ -78,7 +78,7 @@ public class OdDgLightPointLightTypeProperty : QUALENIX.Kernel.TD_RootIntegrated
 
               {
                 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-                QUALENIX.Kernel.TD_RootIntegrated.Transaction transaction = mgr.GetCurrentTransaction();
+                var transaction = mgr.GetCurrentTransaction();
               }
     }
 

@@ -70,7 +70,7 @@ public class OdDgLightPointNameProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRx
 
               {
                 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-                QUALENIX.Kernel.TD_RootIntegrated.Transaction transaction = mgr.GetCurrentTransaction();
+                var transaction = mgr.GetCurrentTransaction();
               }
     }
 

@@ -72,7 +72,7 @@ public class OdDgLightPointOnFlagProperty : QUALENIX.Kernel.TD_RootIntegrated.Od
 
               {
                 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-                QUALENIX.Kernel.TD_RootIntegrated.Transaction transaction = mgr.GetCurrentTransaction();
+                var transaction = mgr.GetCurrentTransaction();
               }
     }
 

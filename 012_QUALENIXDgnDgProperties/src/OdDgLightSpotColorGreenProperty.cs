@@ -129,7 +129,7 @@ public class OdDgLightSpotColorGreenProperty : QUALENIX.Kernel.TD_RootIntegrated
     // keeps their function pointers.
     DelegateHolder.OnHoldSwigDirectorDelegates<OdDgLightSpotColorGreenProperty>(this);
 	{
-      MemoryManager mgr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var mgr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
 	}
   }
 

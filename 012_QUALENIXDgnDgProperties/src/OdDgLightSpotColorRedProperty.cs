@@ -127,7 +127,7 @@ public class OdDgLightSpotColorRedProperty : QUALENIX.Kernel.TD_RootIntegrated.O
     // keeps their function pointers.
     DelegateHolder.OnHoldSwigDirectorDelegates<OdDgLightSpotColorRedProperty>(this);
 	{
-      MemoryManager mgr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var mgr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
 	}
   }
 

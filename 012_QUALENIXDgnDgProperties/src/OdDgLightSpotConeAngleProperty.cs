@@ -127,7 +127,7 @@ public class OdDgLightSpotConeAngleProperty : QUALENIX.Kernel.TD_RootIntegrated.
     // keeps their function pointers.
     DelegateHolder.OnHoldSwigDirectorDelegates<OdDgLightSpotConeAngleProperty>(this);
 	{
-      MemoryManager mgr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var mgr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
 	}
   }
 

@@ -96,7 +96,7 @@ public class OdDgLineStyleDefTableRecordResourceProperty : global::QUALENIX.Kern
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     // The transaction is fetched but not used further in this constructor.
-    global::QUALENIX.Kernel.TD_RootIntegrated.IMemoryTransaction memoryTransaction = memoryManager.GetCurrentTransaction();
+    var memoryTransaction = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

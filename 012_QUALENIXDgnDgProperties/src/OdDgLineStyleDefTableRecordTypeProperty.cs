@@ -83,7 +83,7 @@ public class OdDgLineStyleDefTableRecordTypeProperty : global::QUALENIX.Kernel.T
     // Keeps the director delegates reachable while the native object can still invoke them.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    global::QUALENIX.Kernel.TD_RootIntegrated.IMemoryTransaction memoryTransaction = memoryManager.GetCurrentTransaction();
+    var memoryTransaction = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -112,7 +112,7 @@ public class OdDgLinearAssociationNVerticesProperty : QUALENIX.Kernel.TD_RootInt
   }
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxMember ret = queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false));
     return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(ret).Handle;
   }
 

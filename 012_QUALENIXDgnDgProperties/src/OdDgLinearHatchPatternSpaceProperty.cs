@@ -70,7 +70,7 @@ public class OdDgLinearHatchPatternSpaceProperty : QUALENIX.Kernel.TD_RootIntegr
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction curTransaction = mgr.GetCurrentTransaction();
+    var curTransaction = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -72,7 +72,7 @@ public class OdDgLinearHatchPatternUseLineColorProperty : QUALENIX.Kernel.TD_Roo
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction curTransaction = mgr.GetCurrentTransaction();
+    var curTransaction = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -71,7 +71,7 @@ public class OdDgMaterialPatternLockScaleFlagProperty : QUALENIX.Kernel.TD_RootI
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject currentTransaction = memoryManager.GetCurrentTransaction();
+    var currentTransaction = memoryManager.GetCurrentTransaction();
   }
   private void SwigDirectorConnect() {
     if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))

@@ -73,7 +73,7 @@ public class OdDgMaterialPatternisProceduralTextureProperty : QUALENIX.Kernel.TD
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject currentTransaction = memoryManager.GetCurrentTransaction();
+    var currentTransaction = memoryManager.GetCurrentTransaction();
   }
   private void SwigDirectorConnect() {
     if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))

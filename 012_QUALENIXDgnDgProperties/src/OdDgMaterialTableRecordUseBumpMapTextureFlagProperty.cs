@@ -69,7 +69,7 @@ public class OdDgMaterialTableRecordUseBumpMapTextureFlagProperty : OdRxProperty
     SwigDirectorConnect();
     // Registering the instance keeps its callback delegates reachable while native code may still
     // call them.
-    QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);    { MemoryTransactionStruct t = MemoryManager.GetMemoryManager().GetCurrentTransaction(); }
+    QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);    { var t = MemoryManager.GetMemoryManager().GetCurrentTransaction(); }
   }
 
   private void SwigDirectorConnect() {

@@ -91,7 +91,7 @@ public class OdDgMaterialTableRecordUseDiffuseTextureFlagProperty : global::QUAL
     // Keeps the director delegates reachable for as long as native code may call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.IntPtrTransaction tPtr = mm.GetCurrentTransaction();
+    var tPtr = mm.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -82,7 +82,7 @@ public class OdDgMercatorCoordinateSystemCentralMeredianProperty : global::QUALE
     // Keeps the director delegates reachable for as long as native code may call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.IntPtrTransaction tPtr = mm.GetCurrentTransaction();
+    var tPtr = mm.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

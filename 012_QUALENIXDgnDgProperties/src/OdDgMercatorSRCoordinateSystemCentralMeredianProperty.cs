@@ -68,7 +68,7 @@ namespace QUALENIX.Dgn.DgProperties {
       // The delegates are handed to a holder so the garbage collector keeps them alive while
       // native code may still call them.
       global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-      global::QUALENIX.Kernel.TD_RootIntegrated.OdTransaction trans = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var trans = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     }
 
     private SwigDelegateOdDgMercatorSRCoordinateSystemCentralMeredianProperty_0 swigDelegate0;

@@ -107,7 +107,7 @@ public class OdDgMeshFaceLoopsFacesPointsProperty : global::QUALENIX.Kernel.TD_R
     // them, not just as long as this constructor runs.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxTransaction curTransaction = memManager.GetCurrentTransaction();
+    var curTransaction = memManager.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgMeshFaceLoopsFacesPointsProperty_0(IntPtr protocolClass);

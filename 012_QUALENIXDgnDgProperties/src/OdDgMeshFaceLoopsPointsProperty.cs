@@ -105,7 +105,7 @@ public class OdDgMeshFaceLoopsPointsProperty : global::QUALENIX.Kernel.TD_RootIn
     // reachable beyond it.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxTransaction curTransaction = memManager.GetCurrentTransaction();
+    var curTransaction = memManager.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgMeshFaceLoopsPointsProperty_0(IntPtr protocolClass);

@@ -79,7 +79,7 @@ namespace QUALENIX.Dgn.DgProperties
       if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       SwigDirectorConnect();
 
-      QUALENIX.Kernel.TD_RootIntegrated.ClientDataManager cdm = QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgModelLinkNodeModelTypeNameProperty>(this);
+      QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgModelLinkNodeModelTypeNameProperty>(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
       mgr.GetCurrentTransaction();
     }

@@ -25,7 +25,7 @@ public class OdDgMultilineMultilineStyleProperty : OdRxProperty {
     // them, so they are held here.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-    TransactionData currentTransaction = memoryManager.GetCurrentTransaction();
+    var currentTransaction = memoryManager.GetCurrentTransaction();
   }
 
   /// <summary>

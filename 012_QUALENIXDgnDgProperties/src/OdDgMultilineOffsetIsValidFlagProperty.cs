@@ -24,7 +24,7 @@ public class OdDgMultilineOffsetIsValidFlagProperty : OdRxProperty {
     // Keeps the director delegates reachable while native code may call them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-    TransactionData currentTransaction = memoryManager.GetCurrentTransaction();
+    var currentTransaction = memoryManager.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -24,7 +24,7 @@ public class OdDgMultilineOffsetModeProperty : OdRxProperty {
     // Keeps the director delegates alive while native code holds them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-    TransactionData currentTransaction = memoryManager.GetCurrentTransaction();
+    var currentTransaction = memoryManager.GetCurrentTransaction();
   }
 
   /// <summary>

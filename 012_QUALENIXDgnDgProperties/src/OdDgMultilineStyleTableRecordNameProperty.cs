@@ -65,7 +65,7 @@ public class OdDgMultilineStyleTableRecordNameProperty : QUALENIX.Kernel.TD_Root
     // Pins the delegates against collection while native code still holds them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction transaction = memoryManager.GetCurrentTransaction();
+    var transaction = memoryManager.GetCurrentTransaction();
   }
 
   private object locker = new object();

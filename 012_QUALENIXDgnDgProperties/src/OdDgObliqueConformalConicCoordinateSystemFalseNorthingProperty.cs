@@ -134,7 +134,7 @@ public class OdDgObliqueConformalConicCoordinateSystemFalseNorthingProperty : QU
     // still keeps their function pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 	QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    object pTransaction = mgr.GetCurrentTransaction();
+    var pTransaction = mgr.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgObliqueConformalConicCoordinateSystemFalseNorthingProperty_0(IntPtr protocolClass);

@@ -131,7 +131,7 @@ public class OdDgObliqueConformalConicCoordinateSystemFirstStandardParallelPrope
     // still has their function pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 	QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    object pTransaction = mgr.GetCurrentTransaction();
+    var pTransaction = mgr.GetCurrentTransaction();
   }
 
   public delegate IntPtr SwigDelegateOdDgObliqueConformalConicCoordinateSystemFirstStandardParallelProperty_0(IntPtr protocolClass);

@@ -90,7 +90,7 @@ public class OdDgObliqueMercator2PtXYCoordinateSystemScaleReductionProperty : Od
      // Registers the delegates with DelegateHolder.
      DelegateHolder.OnHoldSwigDirectorDelegates<OdDgObliqueMercator2PtXYCoordinateSystemScaleReductionProperty >(this);
      MemoryManager mgr = MemoryManager.GetMemoryManager();
-     Transaction xact = mgr.GetCurrentTransaction();
+     var xact = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

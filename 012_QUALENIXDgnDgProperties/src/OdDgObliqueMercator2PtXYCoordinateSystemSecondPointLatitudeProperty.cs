@@ -89,7 +89,7 @@ public class OdDgObliqueMercator2PtXYCoordinateSystemSecondPointLatitudeProperty
      // Registers the delegates with DelegateHolder.
      DelegateHolder.OnHoldSwigDirectorDelegates<OdDgObliqueMercator2PtXYCoordinateSystemSecondPointLatitudeProperty >(this);
      MemoryManager mgr = MemoryManager.GetMemoryManager();
-     Transaction xact = mgr.GetCurrentTransaction();
+     var xact = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -96,7 +96,7 @@ namespace QUALENIX.Dgn.DgProperties {
       // alongside it.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm_ = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.TaggedTransaction currTrans = mm_.GetCurrentTransaction();
+      var currTrans = mm_.GetCurrentTransaction();
     }
 
     /// <summary>

@@ -90,7 +90,7 @@ namespace QUALENIX.Dgn.DgProperties {
       // Registers this object with DelegateHolder so the callback delegates stay referenced.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm_ = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.TaggedTransaction currTrans = mm_.GetCurrentTransaction();
+      var currTrans = mm_.GetCurrentTransaction();
     }
 
     /// <summary>

@@ -75,7 +75,7 @@ public class OdDgPrintStyleTableRecordPrintBinaryRasterAsIsFlagProperty : global
     // native code still holds their pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager MemManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionWrapper MemTransWrapper = MemManager.GetCurrentTransaction();
+    var MemTransWrapper = MemManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

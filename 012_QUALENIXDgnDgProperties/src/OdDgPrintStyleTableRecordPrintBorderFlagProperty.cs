@@ -73,7 +73,7 @@ public class OdDgPrintStyleTableRecordPrintBorderFlagProperty : global::QUALENIX
     // can still call.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager MemManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionWrapper MemTransWrapper = MemManager.GetCurrentTransaction();
+    var MemTransWrapper = MemManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -85,7 +85,7 @@ public class OdDgPrintStyleTableRecordPrintLevelOverridesFlagProperty : OdRxProp
     // call them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager _memoryMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr _t = _memoryMgr.GetCurrentTransaction();
+    var _t = _memoryMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -72,7 +72,7 @@ public class OdDgPrintStyleTableRecordPrintLineWeightsFlagProperty : OdRxPropert
     // Holding the delegates keeps the callbacks alive for native code.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager _memoryMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr _t = _memoryMgr.GetCurrentTransaction();
+    var _t = _memoryMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

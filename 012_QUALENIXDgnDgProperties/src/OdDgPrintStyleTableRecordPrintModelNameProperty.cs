@@ -74,7 +74,7 @@ public class OdDgPrintStyleTableRecordPrintModelNameProperty : OdRxProperty {
     // The delegates stay referenced so native callbacks stay valid.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager _memoryMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr _t = _memoryMgr.GetCurrentTransaction();
+    var _t = _memoryMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

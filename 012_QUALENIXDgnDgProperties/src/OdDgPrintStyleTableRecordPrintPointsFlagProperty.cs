@@ -80,7 +80,7 @@ public class OdDgPrintStyleTableRecordPrintPointsFlagProperty : QUALENIX.Kernel.
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdDbTransaction transaction = memMgr.GetCurrentTransaction();
+    var transaction = memMgr.GetCurrentTransaction();
   }
 
   /// <summary>

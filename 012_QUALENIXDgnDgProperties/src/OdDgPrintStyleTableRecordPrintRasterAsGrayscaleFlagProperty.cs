@@ -84,7 +84,7 @@ public class OdDgPrintStyleTableRecordPrintRasterAsGrayscaleFlagProperty : QUALE
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdDbTransaction transaction = memMgr.GetCurrentTransaction();
+    var transaction = memMgr.GetCurrentTransaction();
   }
 
   /// <summary>

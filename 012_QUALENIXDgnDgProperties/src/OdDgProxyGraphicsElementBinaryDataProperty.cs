@@ -48,7 +48,7 @@ public class OdDgProxyGraphicsElementBinaryDataProperty : OdRxCollectionProperty
   }
 
   public static OdRxMember createObject(OdRxClass owner) {
-    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgProxyGraphicsElementBinaryDataProperty_createObject__SWIG_0(OdRxClass.getCPtr(owner)), obtainLockObject: true, ownObject: true);
+    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgProxyGraphicsElementBinaryDataProperty_createObject__SWIG_0(OdRxClass.getCPtr(owner)), true, true);
     // A native failure is only recorded as pending, so it must be checked and rethrown before the
     // result is used.
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -56,7 +56,7 @@ public class OdDgProxyGraphicsElementBinaryDataProperty : OdRxCollectionProperty
   }
 
   public virtual OdRxValueIterator SubNewValueIterator(OdRxObject pO) {
-    OdRxValueIterator ret = Helpers.GetRXObject<OdRxValueIterator>(DgProperties_GlobalsPINVOKE.OdDgProxyGraphicsElementBinaryDataProperty_SubNewValueIterator(swigCPtr, OdRxObject.getCPtr(pO)), obtainLockObject: true, ownObject: true);
+    OdRxValueIterator ret = Helpers.GetRXObject<OdRxValueIterator>(DgProperties_GlobalsPINVOKE.OdDgProxyGraphicsElementBinaryDataProperty_SubNewValueIterator(swigCPtr, OdRxObject.getCPtr(pO)), true, true);
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -77,7 +77,7 @@ public class OdDgProxyGraphicsElementBinaryDataProperty : OdRxCollectionProperty
   }
 
   public static OdDgProxyGraphicsElementBinaryDataProperty createObject() {
-    OdDgProxyGraphicsElementBinaryDataProperty ret = Helpers.GetRXObject<OdDgProxyGraphicsElementBinaryDataProperty>(DgProperties_GlobalsPINVOKE.OdDgProxyGraphicsElementBinaryDataProperty_createObject__SWIG_1(), obtainLockObject: true, ownObject: true);
+    OdDgProxyGraphicsElementBinaryDataProperty ret = Helpers.GetRXObject<OdDgProxyGraphicsElementBinaryDataProperty>(DgProperties_GlobalsPINVOKE.OdDgProxyGraphicsElementBinaryDataProperty_createObject__SWIG_1(), true, true);
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -118,7 +118,7 @@ public class OdDgProxyGraphicsElementBinaryDataProperty : OdRxCollectionProperty
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // The argument is wrapped without taking ownership, so the native caller keeps its lifetime.
-    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, ownObject: false, lockObject: false))).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -129,7 +129,7 @@ public class OdDgProxyGraphicsElementBinaryDataProperty : OdRxCollectionProperty
     // Every exception is turned into a native error, because a managed exception must not unwind
     // through native frames.
     try {
-      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, ownObject: false, lockObject: false));
+      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput e) {
       DgProperties_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -142,7 +142,7 @@ public class OdDgProxyGraphicsElementBinaryDataProperty : OdRxCollectionProperty
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, ownObject: false, lockObject: false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   /// <summary>

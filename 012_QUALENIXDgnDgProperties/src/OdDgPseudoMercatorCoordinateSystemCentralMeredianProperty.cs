@@ -43,7 +43,7 @@ public class OdDgPseudoMercatorCoordinateSystemCentralMeredianProperty : OdRxPro
   }
 
   public static OdRxMember createObject(OdRxClass owner) {
-    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgPseudoMercatorCoordinateSystemCentralMeredianProperty_createObject(OdRxClass.getCPtr(owner)), obtainLockObject: true, ownObject: true);
+    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgPseudoMercatorCoordinateSystemCentralMeredianProperty_createObject(OdRxClass.getCPtr(owner)), true, true);
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -100,7 +100,7 @@ public class OdDgPseudoMercatorCoordinateSystemCentralMeredianProperty : OdRxPro
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // The native pointer is wrapped without ownership, so the caller still owns it.
-    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, ownObject: false, lockObject: false))).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -110,7 +110,7 @@ public class OdDgPseudoMercatorCoordinateSystemCentralMeredianProperty : OdRxPro
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     // Exceptions are converted to native errors so none cross the native boundary.
     try {
-      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, ownObject: false, lockObject: false));
+      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput e) {
       DgProperties_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -123,7 +123,7 @@ public class OdDgPseudoMercatorCoordinateSystemCentralMeredianProperty : OdRxPro
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, ownObject: false, lockObject: false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   /// <summary>

@@ -75,7 +75,7 @@ namespace QUALENIX.Dgn.DgProperties {
       // them.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.OdEditorReactor currTransraction = memoryManager.GetCurrentTransaction();
+      var currTransraction = memoryManager.GetCurrentTransaction();
     }
     
     private void SwigDirectorConnect() {

@@ -75,7 +75,7 @@ namespace QUALENIX.Dgn.DgProperties {
       // The delegates are kept reachable so native callbacks never reach a collected delegate.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.OdEditorReactor currTransraction = memoryManager.GetCurrentTransaction();
+      var currTransraction = memoryManager.GetCurrentTransaction();
     }
     
     private void SwigDirectorConnect() {

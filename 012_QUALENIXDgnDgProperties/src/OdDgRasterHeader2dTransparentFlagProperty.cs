@@ -78,7 +78,7 @@ public class OdDgRasterHeader2dTransparentFlagProperty : QUALENIX.Kernel.TD_Root
     // can still call through them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject currentTransaction = memoryManager.GetCurrentTransaction();
+    var currentTransaction = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -74,7 +74,7 @@ public class OdDgRasterHeader2dXExtentProperty : QUALENIX.Kernel.TD_RootIntegrat
     // still holds them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject currentTransaction = memoryManager.GetCurrentTransaction();
+    var currentTransaction = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -74,7 +74,7 @@ public class OdDgRasterHeader3dFormatProperty : QUALENIX.Kernel.TD_RootIntegrate
     // them while native code may still call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgRasterHeader3dFormatProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm_ = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.DisposableWrapper transaction_= mm_.GetCurrentTransaction();
+    var transaction_= mm_.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

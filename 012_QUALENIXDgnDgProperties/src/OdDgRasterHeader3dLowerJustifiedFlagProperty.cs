@@ -73,7 +73,7 @@ public class OdDgRasterHeader3dLowerJustifiedFlagProperty : QUALENIX.Kernel.TD_R
     // them while native code may still call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgRasterHeader3dLowerJustifiedFlagProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm_ = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.DisposableWrapper transaction_= mm_.GetCurrentTransaction();
+    var transaction_= mm_.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

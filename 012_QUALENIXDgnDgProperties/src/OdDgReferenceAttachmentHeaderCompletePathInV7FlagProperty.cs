@@ -70,7 +70,7 @@ public class OdDgReferenceAttachmentHeaderCompletePathInV7FlagProperty : QUALENI
     // while native code still holds their function pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransactionManager trans = memMgr.GetCurrentTransaction();
+    var trans = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

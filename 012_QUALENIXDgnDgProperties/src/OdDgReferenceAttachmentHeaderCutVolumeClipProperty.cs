@@ -67,7 +67,7 @@ public class OdDgReferenceAttachmentHeaderCutVolumeClipProperty : QUALENIX.Kerne
     // lifetime of the object.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransactionManager trans = memMgr.GetCurrentTransaction();
+    var trans = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -64,7 +64,7 @@ public class OdDgReferenceAttachmentHeaderDescriptionProperty : QUALENIX.Kernel.
     // holds their pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransactionManager trans = memMgr.GetCurrentTransaction();
+    var trans = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

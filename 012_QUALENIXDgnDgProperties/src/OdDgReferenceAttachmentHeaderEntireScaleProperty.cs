@@ -69,7 +69,7 @@ public class OdDgReferenceAttachmentHeaderEntireScaleProperty : QUALENIX.Kernel.
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction transaction = mgr.GetCurrentTransaction();
+    var transaction = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

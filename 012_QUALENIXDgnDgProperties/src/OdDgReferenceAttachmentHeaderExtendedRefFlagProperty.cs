@@ -67,7 +67,7 @@ public class OdDgReferenceAttachmentHeaderExtendedRefFlagProperty : QUALENIX.Ker
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction transaction = mgr.GetCurrentTransaction();
+    var transaction = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

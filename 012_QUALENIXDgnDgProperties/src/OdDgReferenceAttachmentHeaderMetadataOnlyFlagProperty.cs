@@ -80,7 +80,7 @@ public class OdDgReferenceAttachmentHeaderMetadataOnlyFlagProperty : OdRxPropert
     SwigDirectorConnect();
     // Keeps the connected delegates reachable, since native code holds only function pointers and
     // a collected delegate would leave them dangling.
-    var gchandle = DelegateHolder.OnHoldSwigDirectorDelegates<OdDgReferenceAttachmentHeaderMetadataOnlyFlagProperty>(this);
+    DelegateHolder.OnHoldSwigDirectorDelegates<OdDgReferenceAttachmentHeaderMetadataOnlyFlagProperty>(this);
     var memoryManager = MemoryManager.GetMemoryManager(); var __transaction = memoryManager.GetCurrentTransaction();
   }
 

@@ -75,7 +75,7 @@ public class OdDgReferenceAttachmentHeaderMissingFileFlagProperty : OdRxProperty
     SwigDirectorConnect();
     // Holds the delegates so the garbage collector cannot reclaim them while native code may still
     // call them.
-    var gchandle = DelegateHolder.OnHoldSwigDirectorDelegates<OdDgReferenceAttachmentHeaderMissingFileFlagProperty>(this);
+    DelegateHolder.OnHoldSwigDirectorDelegates<OdDgReferenceAttachmentHeaderMissingFileFlagProperty>(this);
     var memoryManager = MemoryManager.GetMemoryManager(); var __transaction = memoryManager.GetCurrentTransaction();
   }
 

@@ -71,7 +71,7 @@ public class OdDgReferenceAttachmentHeaderModelNameProperty : OdRxProperty {
     // Runs after construction because the native pointer must exist to register the callbacks.
     SwigDirectorConnect();
     // Keeps the delegates alive for as long as native code may call them.
-    var gchandle = DelegateHolder.OnHoldSwigDirectorDelegates<OdDgReferenceAttachmentHeaderModelNameProperty>(this);
+    DelegateHolder.OnHoldSwigDirectorDelegates<OdDgReferenceAttachmentHeaderModelNameProperty>(this);
     var memoryManager = MemoryManager.GetMemoryManager(); var __transaction = memoryManager.GetCurrentTransaction();
   }
 

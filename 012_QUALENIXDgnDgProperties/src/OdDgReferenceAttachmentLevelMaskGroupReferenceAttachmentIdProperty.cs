@@ -93,7 +93,7 @@ public class OdDgReferenceAttachmentLevelMaskGroupReferenceAttachmentIdProperty 
     // Keeps the director delegates reachable so the garbage collector does not free them while
     // native code can still call them.
     DelegateHolder.OnHoldSwigDirectorDelegates<OdDgReferenceAttachmentLevelMaskGroupReferenceAttachmentIdProperty>(this);
-    OdMemoryTransaction mt =MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var mt =MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

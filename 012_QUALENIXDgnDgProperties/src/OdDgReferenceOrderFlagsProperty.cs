@@ -89,7 +89,7 @@ public class OdDgReferenceOrderFlagsProperty : OdRxProperty {
     SwigDirectorConnect();
     // Holds the delegates so they outlive any native callback into them.
     DelegateHolder.OnHoldSwigDirectorDelegates<OdDgReferenceOrderFlagsProperty>(this);
-    OdMemoryTransaction mt =MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var mt =MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

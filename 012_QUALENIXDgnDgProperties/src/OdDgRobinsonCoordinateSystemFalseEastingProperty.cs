@@ -73,7 +73,7 @@ public class OdDgRobinsonCoordinateSystemFalseEastingProperty : OdRxProperty {
     // Holding the delegates keeps them from being collected while native code still holds their
     // function pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgRobinsonCoordinateSystemFalseEastingProperty>(this);
-      QUALENIX.Kernel.TD_RootIntegrated.ITransaction tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

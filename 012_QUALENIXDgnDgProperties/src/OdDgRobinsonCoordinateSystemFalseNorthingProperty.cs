@@ -68,7 +68,7 @@ public class OdDgRobinsonCoordinateSystemFalseNorthingProperty : OdRxProperty {
     // Holding the delegates stops the collector from freeing callbacks that native code may still
     // invoke.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgRobinsonCoordinateSystemFalseNorthingProperty>(this);
-      QUALENIX.Kernel.TD_RootIntegrated.ITransaction tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

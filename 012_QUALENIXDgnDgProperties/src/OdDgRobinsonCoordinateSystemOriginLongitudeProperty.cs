@@ -63,7 +63,7 @@ public class OdDgRobinsonCoordinateSystemOriginLongitudeProperty : OdRxProperty 
     SwigDirectorConnect();
     // Holding the delegates keeps their callbacks alive as long as native code may call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgRobinsonCoordinateSystemOriginLongitudeProperty>(this);
-      QUALENIX.Kernel.TD_RootIntegrated.ITransaction tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var tr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

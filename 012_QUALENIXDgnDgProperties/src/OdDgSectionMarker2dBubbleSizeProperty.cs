@@ -80,7 +80,7 @@ public class OdDgSectionMarker2dBubbleSizeProperty : OdRxProperty {
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    Transaction trans = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var trans = MemoryManager.GetMemoryManager().GetCurrentTransaction();
 
   }
 

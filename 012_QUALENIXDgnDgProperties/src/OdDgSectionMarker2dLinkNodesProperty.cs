@@ -98,7 +98,7 @@ public class OdDgSectionMarker2dLinkNodesProperty : OdRxCollectionProperty {
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    Transaction trans = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var trans = MemoryManager.GetMemoryManager().GetCurrentTransaction();
 
   }
 

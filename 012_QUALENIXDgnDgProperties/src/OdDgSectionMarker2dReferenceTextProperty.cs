@@ -73,7 +73,7 @@ public class OdDgSectionMarker2dReferenceTextProperty : OdRxProperty {
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memoryManager = MemoryManager.GetMemoryManager();
-    MemMgrTransaction currentTransaction = memoryManager.GetCurrentTransaction();
+    var currentTransaction = memoryManager.GetCurrentTransaction();
   }
 
   private object locker = new object();

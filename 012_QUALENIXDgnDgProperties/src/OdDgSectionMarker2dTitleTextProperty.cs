@@ -90,7 +90,7 @@ public class OdDgSectionMarker2dTitleTextProperty : QUALENIX.Kernel.TD_RootInteg
 
   
 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr transaction = mm.GetCurrentTransaction();
+    var transaction = mm.GetCurrentTransaction();
       }
 
   private void SwigDirectorConnect() {

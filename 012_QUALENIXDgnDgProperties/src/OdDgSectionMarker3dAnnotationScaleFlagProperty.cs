@@ -77,7 +77,7 @@ public class OdDgSectionMarker3dAnnotationScaleFlagProperty : QUALENIX.Kernel.TD
 
   
 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr transaction = mm.GetCurrentTransaction();
+    var transaction = mm.GetCurrentTransaction();
       }
 
   private void SwigDirectorConnect() {

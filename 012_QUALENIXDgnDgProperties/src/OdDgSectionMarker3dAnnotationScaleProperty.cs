@@ -73,7 +73,7 @@ public class OdDgSectionMarker3dAnnotationScaleProperty : QUALENIX.Kernel.TD_Roo
 
   
 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr transaction = mm.GetCurrentTransaction();
+    var transaction = mm.GetCurrentTransaction();
       }
 
   private void SwigDirectorConnect() {

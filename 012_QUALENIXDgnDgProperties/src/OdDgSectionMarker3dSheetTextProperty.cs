@@ -74,7 +74,7 @@ public class OdDgSectionMarker3dSheetTextProperty : QUALENIX.Kernel.TD_RootInteg
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction trans = mem.GetCurrentTransaction();
+    var trans = mem.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -73,7 +73,7 @@ public class OdDgSectionMarker3dSubTitleTextProperty : QUALENIX.Kernel.TD_RootIn
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mem = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction trans = mem.GetCurrentTransaction();
+    var trans = mem.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -127,7 +127,7 @@ public class OdDgSharedCellDefinitionElementsProperty : QUALENIX.Kernel.TD_RootI
 		// as the native object can call them.
 		QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgSharedCellDefinitionElementsProperty>(this);
 		QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-		QUALENIX.Kernel.TD_RootIntegrated.OdTransaction trans = memoryManager.GetCurrentTransaction();
+		var trans = memoryManager.GetCurrentTransaction();
 	}
 	/// <summary>
 	/// A delegate stays null unless the override exists. Native code then uses its own

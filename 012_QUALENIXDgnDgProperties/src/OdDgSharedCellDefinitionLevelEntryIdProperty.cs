@@ -97,7 +97,7 @@ public class OdDgSharedCellDefinitionLevelEntryIdProperty : QUALENIX.Kernel.TD_R
 		// native object lives.
 		QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgSharedCellDefinitionLevelEntryIdProperty>(this);
 		QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-		QUALENIX.Kernel.TD_RootIntegrated.OdTransaction trans = memoryManager.GetCurrentTransaction();
+		var trans = memoryManager.GetCurrentTransaction();
 	}
 	/// <summary>
 	/// Unset delegates stay null, and native code then keeps its own behaviour. Five slots here,

@@ -94,7 +94,7 @@ public class OdDgSharedCellDefinitionNameProperty : QUALENIX.Kernel.TD_RootInteg
 		// The delegates must stay reachable while native code can still call them.
 		QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgSharedCellDefinitionNameProperty>(this);
 		QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-		QUALENIX.Kernel.TD_RootIntegrated.OdTransaction trans = memoryManager.GetCurrentTransaction();
+		var trans = memoryManager.GetCurrentTransaction();
 	}
 	/// <summary>
 	/// Only overridden methods get a delegate. Null slots keep the native behaviour.

@@ -81,7 +81,7 @@ public class OdDgSheetModelDrawBorderFlagProperty : OdRxProperty {
     // would jump into freed code.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memMgr = MemoryManager.GetMemoryManager();
-    Transaction curTransaction = memMgr.GetCurrentTransaction();
+    var curTransaction = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -76,7 +76,7 @@ public class OdDgSheetModelDrawMarginsFlagProperty : OdRxProperty {
     // Keeps the delegates alive for as long as native code may call them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memMgr = MemoryManager.GetMemoryManager();
-    Transaction curTransaction = memMgr.GetCurrentTransaction();
+    var curTransaction = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

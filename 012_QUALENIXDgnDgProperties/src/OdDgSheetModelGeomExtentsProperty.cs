@@ -77,7 +77,7 @@ public class OdDgSheetModelGeomExtentsProperty : OdRxProperty {
     // Keeps the five delegates alive for as long as native code may call them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager memMgr = MemoryManager.GetMemoryManager();
-    Transaction curTransaction = memMgr.GetCurrentTransaction();
+    var curTransaction = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

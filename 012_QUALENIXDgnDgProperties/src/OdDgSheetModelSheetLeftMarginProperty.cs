@@ -74,7 +74,7 @@ public class OdDgSheetModelSheetLeftMarginProperty : Kernel.TD_RootIntegrated.Od
     // them. This passes them to the holder right after they are connected.
     Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     Kernel.TD_RootIntegrated.MemoryManager mm = Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr tr = mm.GetCurrentTransaction();
+    var tr = mm.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -70,7 +70,7 @@ public class OdDgSheetModelSheetNumberProperty : Kernel.TD_RootIntegrated.OdRxPr
     // may still call them.
     Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     Kernel.TD_RootIntegrated.MemoryManager mm = Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr tr = mm.GetCurrentTransaction();
+    var tr = mm.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -69,7 +69,7 @@ public class OdDgSheetModelSheetOffsetProperty : Kernel.TD_RootIntegrated.OdRxPr
     // The holder keeps the delegates reachable while native code may still invoke them.
     Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     Kernel.TD_RootIntegrated.MemoryManager mm = Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr tr = mm.GetCurrentTransaction();
+    var tr = mm.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

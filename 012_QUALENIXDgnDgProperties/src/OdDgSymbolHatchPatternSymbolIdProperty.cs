@@ -79,7 +79,7 @@ public class OdDgSymbolHatchPatternSymbolIdProperty : QUALENIX.Kernel.TD_RootInt
     // holds pointers to them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction odtrans = memoryManager.GetCurrentTransaction();
+    var odtrans = memoryManager.GetCurrentTransaction();
 
   }
 

@@ -77,7 +77,7 @@ public class OdDgSymbolHatchPatternTrueScaleProperty : QUALENIX.Kernel.TD_RootIn
     // them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction odtrans = memoryManager.GetCurrentTransaction();
+    var odtrans = memoryManager.GetCurrentTransaction();
 
   }
 

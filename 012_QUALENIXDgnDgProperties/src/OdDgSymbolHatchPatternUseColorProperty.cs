@@ -74,7 +74,7 @@ public class OdDgSymbolHatchPatternUseColorProperty : QUALENIX.Kernel.TD_RootInt
     // function pointers.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction odtrans = memoryManager.GetCurrentTransaction();
+    var odtrans = memoryManager.GetCurrentTransaction();
 
   }
 

@@ -77,7 +77,7 @@ public OdDgTableCellElementPtrCellMarginTypeProperty() : this(DgProperties_Globa
               DelegateHolder.OnHoldSwigDirectorDelegates(this);
           MemoryManager mm = MemoryManager.GetMemoryManager();
 
-          TransactionManager CurrentTransaction = mm.GetCurrentTransaction();
+          var CurrentTransaction = mm.GetCurrentTransaction();
         }
 
   private void SwigDirectorConnect() {

@@ -73,7 +73,7 @@ public OdDgTableCellElementPtrCellTextProperty() : this(DgProperties_GlobalsPINV
               DelegateHolder.OnHoldSwigDirectorDelegates(this);
           MemoryManager mm = MemoryManager.GetMemoryManager();
 
-          TransactionManager CurrentTransaction = mm.GetCurrentTransaction();
+          var CurrentTransaction = mm.GetCurrentTransaction();
         }
 
   private void SwigDirectorConnect() {

@@ -69,7 +69,7 @@ public class OdDgTableCellElementPtrTableCellTypeProperty : QUALENIX.Kernel.TD_R
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgTableCellElementPtrTableCellTypeProperty>(this);
     {
-      QUALENIX.Kernel.TD_RootIntegrated.Transaction localTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var localTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     };
   }
 

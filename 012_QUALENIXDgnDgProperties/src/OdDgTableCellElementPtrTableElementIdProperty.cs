@@ -67,7 +67,7 @@ public class OdDgTableCellElementPtrTableElementIdProperty : QUALENIX.Kernel.TD_
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgTableCellElementPtrTableElementIdProperty>(this);
     {
-      QUALENIX.Kernel.TD_RootIntegrated.Transaction localTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var localTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     };
   }
 

@@ -136,7 +136,7 @@ public class OdDgTableElementRowsProperty : QUALENIX.Kernel.TD_RootIntegrated.Od
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmInstance = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction currTrans = mmInstance.GetCurrentTransaction();
+    var currTrans = mmInstance.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -69,7 +69,7 @@ public class OdDgTableElementSubTablePositionProperty : QUALENIX.Kernel.TD_RootI
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmInstance = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction currTrans = mmInstance.GetCurrentTransaction();
+    var currTrans = mmInstance.GetCurrentTransaction();
   }
 
   /// <summary>

@@ -108,7 +108,7 @@ public class OdDgTagDefinitionVariableFlagProperty : global::QUALENIX.Kernel.TD_
   }
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass result;
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject result;
     // The false flags wrap the incoming native pointer without taking ownership, so disposing that
     // wrapper does not delete the object native code still holds.
     result = queryX(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false));
@@ -117,7 +117,7 @@ public class OdDgTagDefinitionVariableFlagProperty : global::QUALENIX.Kernel.TD_
   }
 
   private IntPtr SwigDirectorMethodisA() {
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass result;
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject result;
     result = isA();
     
     return global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(result).Handle;

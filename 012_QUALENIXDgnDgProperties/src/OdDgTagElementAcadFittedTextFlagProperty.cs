@@ -102,7 +102,7 @@ public class OdDgTagElementAcadFittedTextFlagProperty : global::QUALENIX.Kernel.
   }
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass result;
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject result;
     // The incoming pointer is wrapped without ownership, because native code keeps its object.
     result = queryX(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false));
     
@@ -110,7 +110,7 @@ public class OdDgTagElementAcadFittedTextFlagProperty : global::QUALENIX.Kernel.
   }
 
   private IntPtr SwigDirectorMethodisA() {
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass result;
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject result;
     result = isA();
     
     return global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(result).Handle;

@@ -99,7 +99,7 @@ public class OdDgTagElementAcadInterCharSpacingFlagProperty : global::QUALENIX.K
   }
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass result;
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject result;
     // The native argument is borrowed rather than owned, so the temporary wrapper never deletes
     // it.
     result = queryX(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false));
@@ -108,7 +108,7 @@ public class OdDgTagElementAcadInterCharSpacingFlagProperty : global::QUALENIX.K
   }
 
   private IntPtr SwigDirectorMethodisA() {
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass result;
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject result;
     result = isA();
     
     return global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(result).Handle;

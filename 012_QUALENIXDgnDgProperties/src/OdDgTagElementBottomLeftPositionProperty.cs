@@ -78,7 +78,7 @@ public class OdDgTagElementBottomLeftPositionProperty : QUALENIX.Kernel.TD_RootI
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.IMemoryTransaction transaction = memoryManager.GetCurrentTransaction();
+    var transaction = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -83,7 +83,7 @@ public class OdDgTagElementBoundingPointsProperty : QUALENIX.Kernel.TD_RootInteg
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.IMemoryTransaction transaction = memoryManager.GetCurrentTransaction();
+    var transaction = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

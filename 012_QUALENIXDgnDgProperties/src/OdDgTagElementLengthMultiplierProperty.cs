@@ -125,7 +125,7 @@ public class OdDgTagElementLengthMultiplierProperty : OdRxProperty {
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // The protocol class pointer is wrapped without skipping the reference decrement and without a
     // vtable check before calling the managed override.
-    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, skipDecRef: false, checkVtable: false))).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private static Type[] swigMethodTypes1 = new Type[]{  };
@@ -138,7 +138,7 @@ public class OdDgTagElementLengthMultiplierProperty : OdRxProperty {
     // Managed exceptions must not cross back into native code, so each one is turned into a native
     // error or a native string exception.
     try {
-      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, skipDecRef: false, checkVtable: false));
+      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput e) {
       DgProperties_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -152,7 +152,7 @@ public class OdDgTagElementLengthMultiplierProperty : OdRxProperty {
 
   private static Type[] swigMethodTypes3 = new Type[]{ typeof(OdRxObject) };
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, skipDecRef: false, checkVtable: false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
 }

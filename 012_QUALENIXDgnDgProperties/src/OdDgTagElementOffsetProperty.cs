@@ -116,7 +116,7 @@ public class OdDgTagElementOffsetProperty : OdRxProperty {
 
   private static Type[] swigMethodTypes0 = new Type[]{ typeof(OdRxClass) };
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, skipDecRef: false, checkVtable: false))).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private static Type[] swigMethodTypes1 = new Type[]{  };
@@ -129,7 +129,7 @@ public class OdDgTagElementOffsetProperty : OdRxProperty {
     // Every exception is translated before it reaches native code, where an unhandled managed
     // exception cannot unwind safely.
     try {
-      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, skipDecRef: false, checkVtable: false));
+      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput e) {
       DgProperties_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -143,7 +143,7 @@ public class OdDgTagElementOffsetProperty : OdRxProperty {
 
   private static Type[] swigMethodTypes3 = new Type[]{ typeof(OdRxObject) };
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, skipDecRef: false, checkVtable: false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
 }

@@ -114,7 +114,7 @@ public class OdDgTagElementOffsetUsedFlagProperty : OdRxProperty {
 
   private static Type[] swigMethodTypes0 = new Type[]{ typeof(OdRxClass) };
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, skipDecRef: false, checkVtable: false))).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private static Type[] swigMethodTypes1 = new Type[]{  };
@@ -126,7 +126,7 @@ public class OdDgTagElementOffsetUsedFlagProperty : OdRxProperty {
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     // Exceptions must not escape into native code, so each one is converted to a native error.
     try {
-      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, skipDecRef: false, checkVtable: false));
+      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput e) {
       DgProperties_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -142,7 +142,7 @@ public class OdDgTagElementOffsetUsedFlagProperty : OdRxProperty {
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
     // Wraps pO without a vtable check and without skipping the reference decrement, then returns
     // the managed override's answer.
-    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, skipDecRef: false, checkVtable: false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
 }

@@ -51,7 +51,7 @@ public class OdDgTerrainOptionsLowPointsCellNameProperty : OdRxProperty {
   public static OdRxMember createObject(OdRxClass owner) {
     // The returned member is owned by the managed side (cMemoryOwn true), so its disposal frees
     // the native object.
-    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgTerrainOptionsLowPointsCellNameProperty_createObject(OdRxClass.getCPtr(owner)), cMemoryOwn: true, initMM: true);
+    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgTerrainOptionsLowPointsCellNameProperty_createObject(OdRxClass.getCPtr(owner)), true, true);
     // A native exception is parked during the call and rethrown here; the result is discarded when
     // one is pending.
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -110,7 +110,7 @@ public class OdDgTerrainOptionsLowPointsCellNameProperty : OdRxProperty {
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // The protocol class is wrapped without ownership, so disposing the wrapper leaves the native
     // object alone.
-    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, cMemoryOwn: false, initMM: false))).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   public delegate IntPtr SwigDelegateOdDgTerrainOptionsLowPointsCellNameProperty_1();
@@ -125,7 +125,7 @@ public class OdDgTerrainOptionsLowPointsCellNameProperty : OdRxProperty {
     // Exceptions must not cross back into native code; each is rethrown natively, OdError types
     // keeping their error and anything else as its text.
     try {
-      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, cMemoryOwn: false, initMM: false));
+      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput e) {
       DgProperties_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -140,7 +140,7 @@ public class OdDgTerrainOptionsLowPointsCellNameProperty : OdRxProperty {
   public delegate bool SwigDelegateOdDgTerrainOptionsLowPointsCellNameProperty_3(IntPtr pO);
   private static Type[] swigMethodTypes3 = new Type[]{ typeof(OdRxObject) };
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, cMemoryOwn: false, initMM: false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
 }

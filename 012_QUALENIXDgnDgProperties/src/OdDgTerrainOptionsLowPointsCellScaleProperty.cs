@@ -47,7 +47,7 @@ public class OdDgTerrainOptionsLowPointsCellScaleProperty : OdRxProperty {
 
   public static OdRxMember createObject(OdRxClass owner) {
     // The new member is wrapped as owned, so releasing the wrapper releases the native member.
-    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgTerrainOptionsLowPointsCellScaleProperty_createObject(OdRxClass.getCPtr(owner)), cMemoryOwn: true, initMM: true);
+    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgTerrainOptionsLowPointsCellScaleProperty_createObject(OdRxClass.getCPtr(owner)), true, true);
     // Native failures are reported through a pending-exception slot, checked after every call.
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -103,7 +103,7 @@ public class OdDgTerrainOptionsLowPointsCellScaleProperty : OdRxProperty {
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // Borrowed native pointers are wrapped with cMemoryOwn false, so the callback never frees
     // them.
-    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, cMemoryOwn: false, initMM: false))).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   public delegate IntPtr SwigDelegateOdDgTerrainOptionsLowPointsCellScaleProperty_1();
@@ -118,7 +118,7 @@ public class OdDgTerrainOptionsLowPointsCellScaleProperty : OdRxProperty {
     // No managed exception may unwind through native frames; each is converted into a native
     // error.
     try {
-      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, cMemoryOwn: false, initMM: false));
+      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput e) {
       DgProperties_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -133,7 +133,7 @@ public class OdDgTerrainOptionsLowPointsCellScaleProperty : OdRxProperty {
   public delegate bool SwigDelegateOdDgTerrainOptionsLowPointsCellScaleProperty_3(IntPtr pO);
   private static Type[] swigMethodTypes3 = new Type[]{ typeof(OdRxObject) };
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, cMemoryOwn: false, initMM: false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
 }

@@ -46,7 +46,7 @@ public class OdDgTerrainOptionsLowPointsCharSymbolProperty : OdRxProperty {
 
   public static OdRxMember createObject(OdRxClass owner) {
     // The caller owns the created member through its managed wrapper.
-    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgTerrainOptionsLowPointsCharSymbolProperty_createObject(OdRxClass.getCPtr(owner)), cMemoryOwn: true, initMM: true);
+    OdRxMember ret = Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgTerrainOptionsLowPointsCharSymbolProperty_createObject(OdRxClass.getCPtr(owner)), true, true);
     // The result is not returned if the native call recorded an exception.
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -100,7 +100,7 @@ public class OdDgTerrainOptionsLowPointsCharSymbolProperty : OdRxProperty {
   public delegate IntPtr SwigDelegateOdDgTerrainOptionsLowPointsCharSymbolProperty_0(IntPtr protocolClass);
   private static Type[] swigMethodTypes0 = new Type[]{ typeof(OdRxClass) };
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, cMemoryOwn: false, initMM: false))).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   public delegate IntPtr SwigDelegateOdDgTerrainOptionsLowPointsCharSymbolProperty_1();
@@ -116,7 +116,7 @@ public class OdDgTerrainOptionsLowPointsCharSymbolProperty : OdRxProperty {
     // Exceptions are translated for native callers, with OdError subtypes passed on natively and
     // others as strings.
     try {
-      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, cMemoryOwn: false, initMM: false));
+      copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput e) {
       DgProperties_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -131,7 +131,7 @@ public class OdDgTerrainOptionsLowPointsCharSymbolProperty : OdRxProperty {
   public delegate bool SwigDelegateOdDgTerrainOptionsLowPointsCharSymbolProperty_3(IntPtr pO);
   private static Type[] swigMethodTypes3 = new Type[]{ typeof(OdRxObject) };
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, cMemoryOwn: false, initMM: false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
 }

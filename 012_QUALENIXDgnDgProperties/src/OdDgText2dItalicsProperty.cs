@@ -48,7 +48,7 @@ public class OdDgText2dItalicsProperty : OdRxProperty {
   /// (thro: true).
   /// </summary>
   new public static OdRxMember createObject(OdRxClass owner) {
-    OdRxMember ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgText2dItalicsProperty_createObject(OdRxClass.getCPtr(owner)), cMemoryOwn: true, thro: true);
+    OdRxMember ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgText2dItalicsProperty_createObject(OdRxClass.getCPtr(owner)), true, true);
     // Native errors are stored as pending rather than thrown across the boundary, so each call
     // checks for one and rethrows it here.
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();

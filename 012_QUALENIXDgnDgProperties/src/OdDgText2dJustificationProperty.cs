@@ -48,7 +48,7 @@ public class OdDgText2dJustificationProperty : OdRxProperty {
   /// usable.
   /// </summary>
   new public static OdRxMember createObject(OdRxClass owner) {
-    OdRxMember ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgText2dJustificationProperty_createObject(OdRxClass.getCPtr(owner)), cMemoryOwn: true, thro: true);
+    OdRxMember ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgText2dJustificationProperty_createObject(OdRxClass.getCPtr(owner)), true, true);
     // Errors raised natively are only recorded; this check turns a recorded error into a managed
     // throw.
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();

@@ -46,7 +46,7 @@ public class OdDgText2dLengthMultiplierProperty : OdRxProperty {
   /// unusable result.
   /// </summary>
   new public static OdRxMember createObject(OdRxClass owner) {
-    OdRxMember ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgText2dLengthMultiplierProperty_createObject(OdRxClass.getCPtr(owner)), cMemoryOwn: true, thro: true);
+    OdRxMember ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxMember>(DgProperties_GlobalsPINVOKE.OdDgText2dLengthMultiplierProperty_createObject(OdRxClass.getCPtr(owner)), true, true);
     // A native failure is recorded as pending and then rethrown here as a managed exception.
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -61,7 +61,7 @@ public class OdDgTextNode3dAnnotationScaleFlagProperty : global::QUALENIX.Kernel
     SwigDirectorConnect();
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgTextNode3dAnnotationScaleFlagProperty>(this);
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmgr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    global::QUALENIX.Kernel.TD_RootIntegrated.DbTransactionManager mtr = mmgr.GetCurrentTransaction();
+    var mtr = mmgr.GetCurrentTransaction();
   }
 
   void SwigDirectorConnect() {

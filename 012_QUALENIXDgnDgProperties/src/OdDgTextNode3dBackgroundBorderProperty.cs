@@ -61,7 +61,7 @@ public class OdDgTextNode3dBackgroundBorderProperty : global::QUALENIX.Kernel.TD
     SwigDirectorConnect();
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgTextNode3dBackgroundBorderProperty>(this);
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmgr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    global::QUALENIX.Kernel.TD_RootIntegrated.DbTransactionManager mtr = mmgr.GetCurrentTransaction();
+    var mtr = mmgr.GetCurrentTransaction();
   }
 
   void SwigDirectorConnect() {

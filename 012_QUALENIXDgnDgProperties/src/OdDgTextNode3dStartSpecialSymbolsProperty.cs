@@ -120,7 +120,7 @@ public class OdDgTextNode3dStartSpecialSymbolsProperty : QUALENIX.Kernel.TD_Root
     // collected delegates.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdMemoryTransaction memTrans = memMgr.GetCurrentTransaction();
+    var memTrans = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -115,7 +115,7 @@ public class OdDgTextNode3dTabStopArrayProperty : QUALENIX.Kernel.TD_RootIntegra
     // call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdMemoryTransaction memTrans = memMgr.GetCurrentTransaction();
+    var memTrans = memMgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

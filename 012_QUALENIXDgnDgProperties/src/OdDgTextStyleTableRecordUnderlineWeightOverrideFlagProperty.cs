@@ -89,7 +89,7 @@ public class OdDgTextStyleTableRecordUnderlineWeightOverrideFlagProperty : OdRxP
     // The delegates are handed to a holder so the garbage collector keeps them alive while native
     // code may still call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.OdMemoryTransaction mmtrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var mmtrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

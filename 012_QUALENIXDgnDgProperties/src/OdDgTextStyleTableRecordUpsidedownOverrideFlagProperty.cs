@@ -84,7 +84,7 @@ public class OdDgTextStyleTableRecordUpsidedownOverrideFlagProperty : OdRxProper
     // The holder keeps the delegates reachable so the garbage collector cannot free them while
     // native code holds them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.OdMemoryTransaction mmtrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var mmtrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

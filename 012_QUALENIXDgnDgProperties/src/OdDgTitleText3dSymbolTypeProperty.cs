@@ -92,7 +92,7 @@ public class OdDgTitleText3dSymbolTypeProperty : global::QUALENIX.Kernel.TD_Root
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager MM = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction tr = MM.GetCurrentTransaction();
+    var tr = MM.GetCurrentTransaction();
   }
   
   private void SwigDirectorConnect() {

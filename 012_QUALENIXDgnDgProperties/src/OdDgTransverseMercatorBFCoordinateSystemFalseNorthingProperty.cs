@@ -73,7 +73,7 @@ public class OdDgTransverseMercatorBFCoordinateSystemFalseNorthingProperty : QUA
     // The delegates are handed to a holder so they stay reachable while native code can still call
     // them. The fields alone live only as long as this wrapper.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction _dummyRef = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var _dummyRef = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

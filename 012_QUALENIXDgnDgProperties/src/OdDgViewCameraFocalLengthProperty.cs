@@ -79,7 +79,7 @@ namespace QUALENIX.Dgn.DgProperties {
         // Keeps the director delegates reachable, so native code never calls a delegate that has
         // been collected.
         QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-        QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionManager m = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+        var m = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
         }
         void SwigDirectorConnect() {
         // A delegate is created only for methods a subclass overrides. The rest stay null, so

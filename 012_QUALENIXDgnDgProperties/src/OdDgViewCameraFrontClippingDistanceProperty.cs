@@ -74,7 +74,7 @@ namespace QUALENIX.Dgn.DgProperties {
         // The delegates must live as long as the native object, otherwise a callback from native
         // code would hit freed memory.
         QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-        QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionManager m = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+        var m = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
         }
         void SwigDirectorConnect() {
         if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))

@@ -68,7 +68,7 @@ namespace QUALENIX.Dgn.DgProperties {
         // Connecting requires a valid swigCPtr, so it must follow the chained constructor.
         SwigDirectorConnect();
         QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-        QUALENIX.Kernel.TD_RootIntegrated.MemoryTransactionManager m = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+        var m = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
         }
         void SwigDirectorConnect() {
         // Only overridden methods get a delegate; the null ones keep native default behaviour.

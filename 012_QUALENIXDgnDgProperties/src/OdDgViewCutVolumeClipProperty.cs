@@ -77,7 +77,7 @@ class OdDgViewCutVolumeClipProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRxProp
     // reachable for as long as the native object may call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<QUALENIX.Dgn.DgProperties.OdDgViewCutVolumeClipProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTransaction transaction = memoryManager.GetCurrentTransaction();
+    var transaction = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -81,7 +81,7 @@ public class OdDgViewForwardVolumeClipProperty : OdRxProperty {
       // The delegates must stay reachable; if they were collected, native code would call into
       // freed thunks.
       DelegateHolder.OnHoldSwigDirectorDelegates(self);
-      OdTransaction tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
     }
   }
 

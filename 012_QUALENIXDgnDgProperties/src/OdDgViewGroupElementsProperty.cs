@@ -108,7 +108,7 @@ public class OdDgViewGroupElementsProperty : global::QUALENIX.Kernel.TD_RootInte
     // The delegates must stay reachable while native code holds them. If they are collected,
     // callbacks would jump into freed thunks.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    global::QUALENIX.Kernel.TD_RootIntegrated.Transaction tr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   /// <summary>

@@ -86,7 +86,7 @@ public class OdDgViewGroupIndexProperty : global::QUALENIX.Kernel.TD_RootIntegra
     SwigDirectorConnect();
     // Keeps the director delegates reachable for as long as native code may invoke them.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    global::QUALENIX.Kernel.TD_RootIntegrated.Transaction tr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   /// <summary>

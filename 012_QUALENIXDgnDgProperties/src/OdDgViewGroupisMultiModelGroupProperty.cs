@@ -83,7 +83,7 @@ public class OdDgViewGroupisMultiModelGroupProperty : global::QUALENIX.Kernel.TD
     // The delegates must outlive every native call that can use them, or callbacks would hit
     // collected thunks.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    global::QUALENIX.Kernel.TD_RootIntegrated.Transaction tr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tr = global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   /// <summary>

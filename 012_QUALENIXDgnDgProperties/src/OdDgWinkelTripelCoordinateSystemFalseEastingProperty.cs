@@ -89,7 +89,7 @@ namespace QUALENIX.Dgn.DgProperties {
       SwigDirectorConnect();
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgWinkelTripelCoordinateSystemFalseEastingProperty>(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mmgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-                QUALENIX.Kernel.TD_RootIntegrated.Transaction Transaction=mmgr.GetCurrentTransaction();
+                var Transaction=mmgr.GetCurrentTransaction();
     }
 
     private void SwigDirectorConnect() {

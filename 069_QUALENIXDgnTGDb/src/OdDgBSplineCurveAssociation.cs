@@ -103,7 +103,7 @@ namespace QUALENIX.Dgn.TG_Db {
       // The delegates are registered with the holder so they are kept beyond the constructor call.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgBSplineCurveAssociation>(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMng = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.OdTransaction tr = memMng.GetCurrentTransaction();
+      var tr = memMng.GetCurrentTransaction();
     }
 
     /// <summary>

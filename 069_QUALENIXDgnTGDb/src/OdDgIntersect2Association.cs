@@ -88,7 +88,7 @@ public class OdDgIntersect2Association : OdDgAssocPointRoot {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager _MMInstance = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject _Transaction = _MMInstance.GetCurrentTransaction();
+    var _Transaction = _MMInstance.GetCurrentTransaction();
   }
 
   public  virtual OdDgAssocPointRoot_OdDgAssocPointRootType getType() {

@@ -42,7 +42,7 @@ public class OdDgMeshVertexAssociation : OdDgAssocPointRoot {
   public static OdDgMeshVertexAssociation cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // The wrapper takes over the reference that the native cast returns, while desc, isA and
     // queryX return references it does not own.
-    OdDgMeshVertexAssociation ret = Helpers.GetRXObject<OdDgMeshVertexAssociation>(TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), callerOwnedOdRef: true, memoryOwn: true);
+    OdDgMeshVertexAssociation ret = Helpers.GetRXObject<OdDgMeshVertexAssociation>(TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
     // Native errors are stored as pending during the call and rethrown here, so the result is
     // returned only after a successful call.
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -50,7 +50,7 @@ public class OdDgMeshVertexAssociation : OdDgAssocPointRoot {
   }
 
   public static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_desc(), callerOwnedOdRef: false, memoryOwn: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_desc(), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -59,13 +59,13 @@ public class OdDgMeshVertexAssociation : OdDgAssocPointRoot {
     // When a derived class overrides isA, the explicit entry calls the native implementation
     // directly, so the native side cannot dispatch back through the director into the override and
     // loop.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_isASwigExplicitOdDgMeshVertexAssociation(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_isA(swigCPtr), callerOwnedOdRef: false, memoryOwn: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_isASwigExplicitOdDgMeshVertexAssociation(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_isA(swigCPtr), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_queryXSwigExplicitOdDgMeshVertexAssociation(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), callerOwnedOdRef: false, memoryOwn: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_queryXSwigExplicitOdDgMeshVertexAssociation(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -134,7 +134,7 @@ public class OdDgMeshVertexAssociation : OdDgAssocPointRoot {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject clone() {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("clone", swigMethodTypes2) ? TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_cloneSwigExplicitOdDgMeshVertexAssociation(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_clone(swigCPtr), callerOwnedOdRef: true, memoryOwn: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("clone", swigMethodTypes2) ? TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_cloneSwigExplicitOdDgMeshVertexAssociation(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_clone(swigCPtr), true, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -149,7 +149,7 @@ public class OdDgMeshVertexAssociation : OdDgAssocPointRoot {
   }
 
   public static OdDgMeshVertexAssociation createObject() {
-    OdDgMeshVertexAssociation ret = Helpers.GetRXObject<OdDgMeshVertexAssociation>(TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_createObject(), callerOwnedOdRef: true, memoryOwn: true);
+    OdDgMeshVertexAssociation ret = Helpers.GetRXObject<OdDgMeshVertexAssociation>(TG_Db_GlobalsPINVOKE.OdDgMeshVertexAssociation_createObject(), true, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -192,7 +192,7 @@ public class OdDgMeshVertexAssociation : OdDgAssocPointRoot {
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // memoryOwn is false because the native caller owns protocolClass, and this wrapper must not
     // free it.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass base_result = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, callerOwnedOdRef: false, memoryOwn: false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass base_result = Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false);
     return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(base_result)).Handle;
   }
 
@@ -208,7 +208,7 @@ public class OdDgMeshVertexAssociation : OdDgAssocPointRoot {
     // Exceptions must not unwind through native frames, so every exception is turned into a native
     // error here.
     try {
-      copyFrom(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, callerOwnedOdRef: false, memoryOwn: false));
+      copyFrom(Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput native_ex) {
       TG_Db_Globals.throw_native_OdError(native_ex);
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput native_ex) {

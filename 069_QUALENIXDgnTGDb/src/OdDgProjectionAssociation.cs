@@ -48,7 +48,7 @@ public class OdDgProjectionAssociation : OdDgAssocPointRoot {
 
   public static OdDgProjectionAssociation cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // The returned wrapper takes ownership of the native result.
-    OdDgProjectionAssociation ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgProjectionAssociation>(TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), takeOwnership: true);
+    OdDgProjectionAssociation ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgProjectionAssociation>(TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true);
     // Native errors are stored during the call and rethrown here, before the result is returned.
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -56,7 +56,7 @@ public class OdDgProjectionAssociation : OdDgAssocPointRoot {
 
   public static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
     // The class descriptor is not owned by the wrapper, so disposing the wrapper leaves it alive.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_desc(), takeOwnership: false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_desc(), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -65,13 +65,13 @@ public class OdDgProjectionAssociation : OdDgAssocPointRoot {
     // When a subclass overrides isA, the explicit native entry runs only the native
     // implementation. The plain entry would dispatch virtually back through the director into the
     // override, so a base call from that override would recurse.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_isASwigExplicitOdDgProjectionAssociation(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_isA(swigCPtr), takeOwnership: false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_isASwigExplicitOdDgProjectionAssociation(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_isA(swigCPtr), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_queryXSwigExplicitOdDgProjectionAssociation(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), takeOwnership: false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_queryXSwigExplicitOdDgProjectionAssociation(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -159,7 +159,7 @@ public class OdDgProjectionAssociation : OdDgAssocPointRoot {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject clone() {
     // Ownership of the copy passes to the returned wrapper.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("clone", swigMethodTypes2) ? TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_cloneSwigExplicitOdDgProjectionAssociation(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_clone(swigCPtr), takeOwnership: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("clone", swigMethodTypes2) ? TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_cloneSwigExplicitOdDgProjectionAssociation(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_clone(swigCPtr), true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -177,7 +177,7 @@ public class OdDgProjectionAssociation : OdDgAssocPointRoot {
   /// The new object is owned by the returned wrapper.
   /// </summary>
   public static OdDgProjectionAssociation createObject() {
-    OdDgProjectionAssociation ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgProjectionAssociation>(TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_createObject(), takeOwnership: true);
+    OdDgProjectionAssociation ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgProjectionAssociation>(TG_Db_GlobalsPINVOKE.OdDgProjectionAssociation_createObject(), true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -49,7 +49,7 @@ public class OdDgRectifiedSkewOrthoAOCoordinateSystem : OdDgGeoDataCoordinateSys
   public static OdDgRectifiedSkewOrthoAOCoordinateSystem cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // ownPermitted: true lets the returned wrapper take ownership of the reference added by
     // addRef.
-    OdDgRectifiedSkewOrthoAOCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRectifiedSkewOrthoAOCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), ownPermitted: true, addRef: true);
+    OdDgRectifiedSkewOrthoAOCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRectifiedSkewOrthoAOCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
     // A native error is stored as a pending exception during the call and rethrown here. Every
     // wrapper checks for it after the native call returns and before it returns a value.
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -59,7 +59,7 @@ public class OdDgRectifiedSkewOrthoAOCoordinateSystem : OdDgGeoDataCoordinateSys
   public static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
     // The class descriptor is shared and not owned, so ownPermitted is false and disposing the
     // wrapper never deletes it.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_desc(), ownPermitted: false, addRef: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_desc(), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -68,7 +68,7 @@ public class OdDgRectifiedSkewOrthoAOCoordinateSystem : OdDgGeoDataCoordinateSys
     // When a subclass overrides isA, the explicit native entry point is called. That entry point
     // calls the native base implementation directly rather than dispatching virtually, so it does
     // not route back into the managed override and recurse.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_isASwigExplicitOdDgRectifiedSkewOrthoAOCoordinateSystem(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_isA(swigCPtr), ownPermitted: false, addRef: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_isASwigExplicitOdDgRectifiedSkewOrthoAOCoordinateSystem(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_isA(swigCPtr), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -76,7 +76,7 @@ public class OdDgRectifiedSkewOrthoAOCoordinateSystem : OdDgGeoDataCoordinateSys
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // The same rule as isA applies. The explicit entry point is used when a subclass overrides
     // queryX, which avoids endless recursion through the director callback.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_queryXSwigExplicitOdDgRectifiedSkewOrthoAOCoordinateSystem(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), ownPermitted: false, addRef: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_queryXSwigExplicitOdDgRectifiedSkewOrthoAOCoordinateSystem(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -84,7 +84,7 @@ public class OdDgRectifiedSkewOrthoAOCoordinateSystem : OdDgGeoDataCoordinateSys
   public static OdDgRectifiedSkewOrthoAOCoordinateSystem createObject() {
     // The new native object is wrapped with ownership, so disposing the wrapper releases the
     // native object.
-    OdDgRectifiedSkewOrthoAOCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRectifiedSkewOrthoAOCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_createObject(), ownPermitted: true, addRef: true);
+    OdDgRectifiedSkewOrthoAOCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRectifiedSkewOrthoAOCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgRectifiedSkewOrthoAOCoordinateSystem_createObject(), true, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -361,7 +361,7 @@ public class OdDgRectifiedSkewOrthoAOCoordinateSystem : OdDgGeoDataCoordinateSys
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // The incoming class pointer is wrapped without ownership and without an added reference. The
     // native caller keeps ownership, so the wrapper must not release it.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, ownPermitted: false, addRef: false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -383,7 +383,7 @@ public class OdDgRectifiedSkewOrthoAOCoordinateSystem : OdDgGeoDataCoordinateSys
     try {
       // The source is borrowed from the native caller, so no reference is added and ownership is
       // not taken.
-      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, ownPermitted: false, addRef: false));
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TG_Db_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -44,7 +44,7 @@ public class OdDgReferenceTypeRelationshipClassInstance : OdDgECClassInstance {
   /// exception.
   /// </summary>
   public static OdDgReferenceTypeRelationshipClassInstance cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
-    OdDgReferenceTypeRelationshipClassInstance ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgReferenceTypeRelationshipClassInstance>(TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), own: true, release: true); 
+    OdDgReferenceTypeRelationshipClassInstance ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgReferenceTypeRelationshipClassInstance>(TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true); 
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -54,7 +54,7 @@ public class OdDgReferenceTypeRelationshipClassInstance : OdDgECClassInstance {
   /// it.
   /// </summary>
   public static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_desc(), own: false, release: true); 
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_desc(), false, true); 
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -62,7 +62,7 @@ public class OdDgReferenceTypeRelationshipClassInstance : OdDgECClassInstance {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() {
     // If a derived class overrides isA, the explicit base entry point is called instead. Otherwise
     // the native virtual call would route back into the managed override and recurse.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_isASwigExplicitOdDgReferenceTypeRelationshipClassInstance(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_isA(swigCPtr)), own: false, release: true); 
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_isASwigExplicitOdDgReferenceTypeRelationshipClassInstance(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_isA(swigCPtr)), false, true); 
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -70,7 +70,7 @@ public class OdDgReferenceTypeRelationshipClassInstance : OdDgECClassInstance {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same dispatch rule as isA: when queryX is overridden, the explicit base call keeps native
     // dispatch from re-entering the override.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_queryXSwigExplicitOdDgReferenceTypeRelationshipClassInstance(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), own: false, release: true); 
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_queryXSwigExplicitOdDgReferenceTypeRelationshipClassInstance(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false, true); 
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -79,7 +79,7 @@ public class OdDgReferenceTypeRelationshipClassInstance : OdDgECClassInstance {
   /// The new object is owned by the returned wrapper (own is true).
   /// </summary>
   public static OdDgReferenceTypeRelationshipClassInstance createObject() {
-    OdDgReferenceTypeRelationshipClassInstance ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgReferenceTypeRelationshipClassInstance>(TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_createObject(), own: true, release: true); 
+    OdDgReferenceTypeRelationshipClassInstance ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgReferenceTypeRelationshipClassInstance>(TG_Db_GlobalsPINVOKE.OdDgReferenceTypeRelationshipClassInstance_createObject(), true, true); 
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -207,7 +207,7 @@ public class OdDgReferenceTypeRelationshipClassInstance : OdDgECClassInstance {
   /// caller keeps ownership, so disposing these wrappers leaves the objects alive.
   /// </summary>
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, own: false, release: false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -225,7 +225,7 @@ public class OdDgReferenceTypeRelationshipClassInstance : OdDgECClassInstance {
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     try {
-      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, own: false, release: false));
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TG_Db_Globals.throw_native_OdError(e);
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -49,7 +49,7 @@ public class OdDgSupplementalProvenanceClassInstance : OdDgECClassInstance {
   public static new QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
     // The class descriptor is a shared native object, so the wrapper takes no ownership (own:
     // false).
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgSupplementalProvenanceClassInstance_desc(), own: false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgSupplementalProvenanceClassInstance_desc(), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -58,7 +58,7 @@ public class OdDgSupplementalProvenanceClassInstance : OdDgECClassInstance {
     // When a subclass overrides isA, the explicit entry point calls the native base implementation
     // directly. This avoids re-entering the director, which would dispatch back into this override
     // and recurse without end.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgSupplementalProvenanceClassInstance_isASwigExplicitOdDgSupplementalProvenanceClassInstance(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgSupplementalProvenanceClassInstance_isA(swigCPtr)), own: false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgSupplementalProvenanceClassInstance_isASwigExplicitOdDgSupplementalProvenanceClassInstance(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgSupplementalProvenanceClassInstance_isA(swigCPtr)), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -67,7 +67,7 @@ public class OdDgSupplementalProvenanceClassInstance : OdDgECClassInstance {
     // Same pattern as isA: an overriding subclass makes the call go straight to the native base
     // version so the director callback does not loop back here. own: false leaves the returned
     // object's lifetime with native code.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgSupplementalProvenanceClassInstance_queryXSwigExplicitOdDgSupplementalProvenanceClassInstance(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgSupplementalProvenanceClassInstance_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), own: false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgSupplementalProvenanceClassInstance_queryXSwigExplicitOdDgSupplementalProvenanceClassInstance(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgSupplementalProvenanceClassInstance_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -256,7 +256,7 @@ public class OdDgSupplementalProvenanceClassInstance : OdDgECClassInstance {
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // The native OdRxClass argument is wrapped without ownership or destructor. Only the raw
     // handle of the result is returned, so a null result yields IntPtr.Zero.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, own: false, dtor: false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -272,7 +272,7 @@ public class OdDgSupplementalProvenanceClassInstance : OdDgECClassInstance {
  // so the callback returns normally and native code raises the error. The more specific OdEd types
  // are caught before OdError, and Exception comes last.
  try {
-      copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, own: false, dtor: false));
+      copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TG_Db_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -413,7 +413,7 @@ public class OdDgSupplementalProvenanceClassInstance : OdDgECClassInstance {
       // own: true with dtor: false takes ownership of the native item handed in by the caller
       // without running its native destructor from this wrapper. The setter then stores it at
       // uIndex.
-      setSupplementalSchemaNamesAndPurposesItem(uIndex, global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgSchemaNameAndPurposeClassInstance>(value, own: true, dtor: false));
+      setSupplementalSchemaNamesAndPurposesItem(uIndex, global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgSchemaNameAndPurposeClassInstance>(value, true, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TG_Db_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -430,7 +430,7 @@ public class OdDgSupplementalProvenanceClassInstance : OdDgECClassInstance {
  try {
       // The incoming native item is wrapped with own: true, dtor: false, the same ownership
       // convention the setter uses, before it is appended.
-      addSupplementalSchemaNamesAndPurposesItem(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgSchemaNameAndPurposeClassInstance>(value, own: true, dtor: false));
+      addSupplementalSchemaNamesAndPurposesItem(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgSchemaNameAndPurposeClassInstance>(value, true, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TG_Db_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -77,7 +77,7 @@ namespace QUALENIX.Dgn.TG_Db {
     /// produce the most-derived managed wrapper for the object.
     /// </summary>
     public static new OdDgWinkelTripelCoordinateSystem cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
-      OdDgWinkelTripelCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgWinkelTripelCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), takeOwnership:true, changeTypeToCorrect:true);
+      OdDgWinkelTripelCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgWinkelTripelCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
 // Native errors raised during the call are stored as a pending exception, and rethrown here once
 // control is back in managed code. Every native call in this class is followed by this same check.
 if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();      return ret;
@@ -88,7 +88,7 @@ if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOK
     /// of it.
     /// </summary>
     public new static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
-      QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_desc(), takeOwnership:false, changeTypeToCorrect:true);
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_desc(), false, true);
 if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();      return ret;
     }
 
@@ -96,14 +96,14 @@ if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOK
       // When a subclass overrides isA, the explicit native entry point is called. This runs the
       // native base implementation directly, instead of dispatching virtually back into managed
       // code and recursing into this override. The same split is used in queryX.
-      QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_isASwigExplicitOdDgWinkelTripelCoordinateSystem(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_isA(swigCPtr), takeOwnership:false, changeTypeToCorrect:true);
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_isASwigExplicitOdDgWinkelTripelCoordinateSystem(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_isA(swigCPtr), false, true);
 if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();      return ret;
     }
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
       // The protocol class pointer is passed through unchanged. The result is wrapped without
       // taking ownership, so disposing it does not release the native object.
-      QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_queryXSwigExplicitOdDgWinkelTripelCoordinateSystem(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), takeOwnership:false, changeTypeToCorrect:true);
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_queryXSwigExplicitOdDgWinkelTripelCoordinateSystem(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, true);
 if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();      return ret;
     }
 
@@ -112,7 +112,7 @@ if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOK
     /// disposed.
     /// </summary>
     public new static OdDgWinkelTripelCoordinateSystem createObject() {
-      OdDgWinkelTripelCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgWinkelTripelCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_createObject(), takeOwnership:true, changeTypeToCorrect:true);
+      OdDgWinkelTripelCoordinateSystem ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgWinkelTripelCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgWinkelTripelCoordinateSystem_createObject(), true, true);
 if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();      return ret;
     }
 

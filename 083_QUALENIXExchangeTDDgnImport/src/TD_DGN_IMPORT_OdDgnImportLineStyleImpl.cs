@@ -53,7 +53,7 @@ public class TD_DGN_IMPORT_OdDgnImportLineStyleImpl : OdDgnImportLineStyle {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager GCHandleMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdGCHandle GCHandlePtr = GCHandleMgr.GetCurrentTransaction();
+    var GCHandlePtr = GCHandleMgr.GetCurrentTransaction();
   }
 
   /// <summary>

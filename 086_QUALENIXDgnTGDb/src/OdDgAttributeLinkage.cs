@@ -48,7 +48,7 @@ public class OdDgAttributeLinkage : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject
 
   public static OdDgAttributeLinkage cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // Ownership flag true: the result of the cast is wrapped as an owning reference.
-    OdDgAttributeLinkage ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgAttributeLinkage>(TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true,SwigOwnCPtr:true);
+    OdDgAttributeLinkage ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgAttributeLinkage>(TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true,true);
     // Any native error recorded during the call is raised here as a managed exception. Every
     // wrapper below follows the same pattern.
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -56,7 +56,7 @@ public class OdDgAttributeLinkage : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject
   }
 
   public static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_desc(), false,SwigOwnCPtr:true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_desc(), false,true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -65,7 +65,7 @@ public class OdDgAttributeLinkage : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject
     // When a subclass overrides isA, the explicit entry point is called so the native side runs
     // its own implementation rather than calling back into the managed override, which would
     // recurse.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_isASwigExplicitOdDgAttributeLinkage(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_isA(swigCPtr)), false,SwigOwnCPtr:true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_isASwigExplicitOdDgAttributeLinkage(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_isA(swigCPtr)), false,true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -73,13 +73,13 @@ public class OdDgAttributeLinkage : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same split as isA: with a managed override present, the explicit native entry avoids looping
     // back through the director delegate.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_queryXSwigExplicitOdDgAttributeLinkage(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false,SwigOwnCPtr:true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_queryXSwigExplicitOdDgAttributeLinkage(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false,true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static OdDgAttributeLinkage createObject() {
-    OdDgAttributeLinkage ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgAttributeLinkage>(TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_createObject(), true,SwigOwnCPtr:true);
+    OdDgAttributeLinkage ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgAttributeLinkage>(TG_Db_GlobalsPINVOKE.OdDgAttributeLinkage_createObject(), true,true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -175,7 +175,7 @@ public class OdDgAttributeLinkage : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // The protocol class wrapper does not take ownership of the pointer native code passed in.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, SwigOwnCPtr:false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -189,7 +189,7 @@ public class OdDgAttributeLinkage : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     try {
-      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, SwigOwnCPtr:false));
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TG_Db_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -37,7 +37,7 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
 
   public static OdDgBRepEntityPE cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // Returns an owning wrapper. The native cast result is held by the caller from this point on.
-    OdDgBRepEntityPE ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgBRepEntityPE>(TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), cMemoryOwn: true, registerOwner: true);
+    OdDgBRepEntityPE ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgBRepEntityPE>(TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
     // An error raised on the native side is stored as pending and rethrown here, after the native
     // call has returned.
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -46,20 +46,20 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
 
   public static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
     // The class descriptor is shared and is not owned by the wrapper.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_desc(), cMemoryOwn: false, registerOwner: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_desc(), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() {
     // The explicit base call is used when a subclass overrides isA, to avoid recursing into it.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_isASwigExplicitOdDgBRepEntityPE(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_isA(swigCPtr), cMemoryOwn: false, registerOwner: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_isASwigExplicitOdDgBRepEntityPE(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_isA(swigCPtr), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_queryXSwigExplicitOdDgBRepEntityPE(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), cMemoryOwn: false, registerOwner: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_queryXSwigExplicitOdDgBRepEntityPE(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -115,7 +115,7 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (ptr == IntPtr.Zero)
           binData = null;
       if (ptr != old_binData)
-          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: true, registerOwner: true);
+          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, true, true);
     }
   }
 
@@ -136,11 +136,11 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (ptr == IntPtr.Zero)
           externalBinData = null;
       if (ptr != old_externalBinData)
-          externalBinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: true, registerOwner: true);
+          externalBinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, true, true);
       if (ptr_internalBinData == IntPtr.Zero)
           internalBinData = null;
       if (ptr_internalBinData != old_internalBinData)
-          internalBinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr_internalBinData, cMemoryOwn: true, registerOwner: true);
+          internalBinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr_internalBinData, true, true);
     }
   }
 
@@ -159,7 +159,7 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (ptr == IntPtr.Zero)
           binData = null;
       if (ptr != old_binData)
-          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: true, registerOwner: true);
+          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, true, true);
     }
   }
 
@@ -182,11 +182,11 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (ptr_p3d == IntPtr.Zero)
           p3d = null;
       if (ptr_p3d != old_p3d)
-          p3d = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(ptr_p3d, cMemoryOwn: true, registerOwner: true);
+          p3d = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(ptr_p3d, true, true);
       if (ptr == IntPtr.Zero)
           binData = null;
       if (ptr != old_binData)
-          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: true, registerOwner: true);
+          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, true, true);
     }
   }
 
@@ -206,11 +206,11 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (ptr_p3d == IntPtr.Zero)
           p3d = null;
       if (ptr_p3d != old_p3d)
-          p3d = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(ptr_p3d, cMemoryOwn: true, registerOwner: true);
+          p3d = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(ptr_p3d, true, true);
       if (ptr_binData == IntPtr.Zero)
           binData = null;
       if (ptr_binData != old_binData)
-          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr_binData, cMemoryOwn: true, registerOwner: true);
+          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr_binData, true, true);
     }
   }
 
@@ -226,11 +226,11 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (ptr_p3d == IntPtr.Zero)
           p3d = null;
       if (ptr_p3d != old_p3d)
-          p3d = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(ptr_p3d, cMemoryOwn: true, registerOwner: true);
+          p3d = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(ptr_p3d, true, true);
       if (ptr_binData == IntPtr.Zero)
           binData = null;
       if (ptr_binData != old_binData)
-          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr_binData, cMemoryOwn: true, registerOwner: true);
+          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr_binData, true, true);
     }
   }
 
@@ -246,11 +246,11 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (ptr_p3d == IntPtr.Zero)
           p3d = null;
       if (ptr_p3d != old_p3d)
-          p3d = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(ptr_p3d, cMemoryOwn: true, registerOwner: true);
+          p3d = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(ptr_p3d, true, true);
       if (ptr_binData == IntPtr.Zero)
           binData = null;
       if (ptr_binData != old_binData)
-          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr_binData, cMemoryOwn: true, registerOwner: true);
+          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr_binData, true, true);
     }
   }
 
@@ -283,11 +283,11 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (ptr_pView == IntPtr.Zero)
           pView = null;
       else if (ptr_pView != old_pView)
-          pView = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgView>(ptr_pView, cMemoryOwn: true, registerOwner: true);
+          pView = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgView>(ptr_pView, true, true);
       if (ptr == IntPtr.Zero)
           binData = null;
       else if (ptr != old_binData)
-          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: true, registerOwner: true);
+          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, true, true);
     }
   }
 
@@ -304,11 +304,11 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (ptr_pView == IntPtr.Zero)
           pView = null;
       else if (ptr_pView != old_pView)
-          pView = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgView>(ptr_pView, cMemoryOwn: true, registerOwner: true);
+          pView = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgView>(ptr_pView, true, true);
       if (ptr == IntPtr.Zero)
           binData = null;
       else if (ptr != old_binData)
-          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: true, registerOwner: true);
+          binData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, true, true);
     }
   }
 
@@ -337,7 +337,7 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (ptr == IntPtr.Zero)
           model = null;
       else if (ptr != old_model)
-          model = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgModelerGeometry>(ptr, cMemoryOwn: true, registerOwner: true);
+          model = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgModelerGeometry>(ptr, true, true);
     }
   }
   /// <summary>
@@ -351,7 +351,7 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
 
   public static OdDgBRepEntityPE createObject() {
     // The new native object is owned by the returned wrapper.
-    OdDgBRepEntityPE ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgBRepEntityPE>(TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_createObject(), cMemoryOwn: true, registerOwner: true);
+    OdDgBRepEntityPE ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgBRepEntityPE>(TG_Db_GlobalsPINVOKE.OdDgBRepEntityPE_createObject(), true, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -416,7 +416,7 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
   /// ownership passes with it.
   /// </summary>
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, cMemoryOwn: false, registerOwner: false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -427,7 +427,7 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
   /// Exceptions are forwarded to native code in the same way as for fillSmartSolid.
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
-    try { copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, cMemoryOwn: false, registerOwner: false)); }
+    try { copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false)); }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { TG_Db_Globals.throw_native_OdError(e); }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { TG_Db_Globals.throw_native_OdError(e); }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { TG_Db_Globals.throw_native_OdError(e); }
@@ -436,15 +436,15 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
 
   private int SwigDirectorMethodtype(IntPtr pCell) {
     // The enum is returned as int because that is how the native delegate signature carries it.
-    return (int)type(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, cMemoryOwn: false, registerOwner: false));
+    return (int)type(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, false, false));
   }
 
   private int SwigDirectorMethodgetDataType(IntPtr pCell) {
-    return (int)getDataType(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, cMemoryOwn: false, registerOwner: false));
+    return (int)getDataType(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, false, false));
   }
 
   private uint SwigDirectorMethodbrepVersion(IntPtr pCell) {
-    return brepVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, cMemoryOwn: false, registerOwner: false));
+    return brepVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, false, false));
   }
 
   private int SwigDirectorMethodbrepOutNative__SWIG_0(IntPtr pCell, IntPtr binData) {
@@ -455,9 +455,9 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(binData, out ptr, out set_result_binData);
     // This wrapper does not own the stream it wraps, so collecting it never deletes the native
     // caller's stream.
-    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recbinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: false, registerOwner: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recbinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, false, true);
     try {
-    return (int)brepOutNative(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, cMemoryOwn: false, registerOwner: false), ref recbinData);
+    return (int)brepOutNative(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, false, false), ref recbinData);
   } finally {
       IntPtr set_result_ptr = QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf.getCPtr(recbinData).Handle;
       // The update hook is called only when the override has replaced the stream, so the native
@@ -474,13 +474,13 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     IntPtr ptr;
     IntPtr set_result_externalBinData;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(externalBinData, out ptr, out set_result_externalBinData);
-    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recexternalBinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: false, registerOwner: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recexternalBinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, false, true);
     IntPtr ptr_internalBinData;
     IntPtr set_result_internalBinData;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(internalBinData, out ptr_internalBinData, out set_result_internalBinData);
-    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recinternalBinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr_internalBinData, cMemoryOwn: false, registerOwner: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recinternalBinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr_internalBinData, false, true);
     try {
-    return (int)brepOutNative(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, cMemoryOwn: false, registerOwner: false), ref recexternalBinData, ref recinternalBinData);
+    return (int)brepOutNative(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, false, false), ref recexternalBinData, ref recinternalBinData);
   } finally {
       IntPtr set_result_ptr = QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf.getCPtr(recexternalBinData).Handle;
       if(ptr != set_result_ptr)
@@ -497,9 +497,9 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     IntPtr ptr;
     IntPtr set_result_binData;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(binData, out ptr, out set_result_binData);
-    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recbinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: false, registerOwner: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recbinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, false, true);
     try {
-    return (int)brepOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, cMemoryOwn: false, registerOwner: false), nVer, ref recbinData);
+    return (int)brepOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, false, false), nVer, ref recbinData);
   } finally {
       IntPtr set_result_ptr = QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf.getCPtr(recbinData).Handle;
       if(ptr != set_result_ptr)
@@ -512,11 +512,11 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     IntPtr ptr_p3d;
     IntPtr set_result_p3d;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(p3d, out ptr_p3d, out set_result_p3d);
-    OdDgCellHeader3d recp3d = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(ptr_p3d, cMemoryOwn: false, registerOwner: true);
+    OdDgCellHeader3d recp3d = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(ptr_p3d, false, true);
     IntPtr ptr;
     IntPtr set_result_binData;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(binData, out ptr, out set_result_binData);
-    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recbinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: false, registerOwner: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recbinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, false, true);
     // Exceptions are turned into native errors here, because a managed exception must not unwind
     // through native frames. Library errors keep their error data, and any other exception is
     // passed on as its text.
@@ -538,7 +538,7 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
   }
 
   private double SwigDirectorMethodgetInternalScale(IntPtr p3d, double dScale) {
-    return getInternalScale(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(p3d, cMemoryOwn: false, registerOwner: false), dScale);
+    return getInternalScale(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(p3d, false, false), dScale);
   }
 
   private bool SwigDirectorMethodisBrepCacheSynchronized__SWIG_0(IntPtr p3d, IntPtr mx, IntPtr pView, IntPtr binData, IntPtr pWd) {
@@ -546,13 +546,13 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     IntPtr set_result_pView;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(pView, out ptr_pView, out set_result_pView);
     // These wrappers are created as owning.
-    OdDgView recpView = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgView>(ptr_pView, cMemoryOwn: true, registerOwner: true);
+    OdDgView recpView = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgView>(ptr_pView, true, true);
     IntPtr ptr;
     IntPtr set_result_binData;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(binData, out ptr, out set_result_binData);
-    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recbinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: true, registerOwner: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recbinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, true, true);
     try {
-    return isBrepCacheSynchronized(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(p3d, cMemoryOwn: false, registerOwner: false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetObject<QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d>(mx, cMemoryOwn: false, registerOwner: false), ref recpView, ref recbinData, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw>(pWd, cMemoryOwn: false, registerOwner: false));
+    return isBrepCacheSynchronized(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(p3d, false, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetObject<QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d>(mx, cMemoryOwn: false, registerOwner: false), ref recpView, ref recbinData, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw>(pWd, false, false));
   } finally {
       IntPtr set_result_ptr_pView = OdDgView.getCPtr(recpView).Handle;
       if(ptr_pView != set_result_ptr_pView)
@@ -569,13 +569,13 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
     IntPtr ptr_pView;
     IntPtr set_result_pView;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(pView, out ptr_pView, out set_result_pView);
-    OdDgView recpView = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgView>(ptr_pView, cMemoryOwn: true, registerOwner: true);
+    OdDgView recpView = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgView>(ptr_pView, true, true);
     IntPtr ptr;
     IntPtr set_result_binData;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(binData, out ptr, out set_result_binData);
-    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recbinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, cMemoryOwn: true, registerOwner: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf recbinData = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf>(ptr, true, true);
     try {
-    return isBrepCacheSynchronized(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(p3d, cMemoryOwn: false, registerOwner: false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetObject<QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d>(mx, cMemoryOwn: false, registerOwner: false), ref recpView, ref recbinData);
+    return isBrepCacheSynchronized(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(p3d, false, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetObject<QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d>(mx, cMemoryOwn: false, registerOwner: false), ref recpView, ref recbinData);
   } finally {
       IntPtr set_result_ptr_pView = OdDgView.getCPtr(recpView).Handle;
       if(ptr_pView != set_result_ptr_pView)
@@ -593,16 +593,16 @@ public class OdDgBRepEntityPE : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
   /// caller's storage.
   /// </summary>
   private int SwigDirectorMethodgetBrepDataExtents(IntPtr pCell, IntPtr extBrep) {
-    return (int)getBrepDataExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, cMemoryOwn: false, registerOwner: false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d(extBrep, cMemoryOwn: false));
+    return (int)getBrepDataExtents(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgCellHeader3d>(pCell, false, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d(extBrep, cMemoryOwn: false));
   }
 
   private int SwigDirectorMethodgetBrep(IntPtr pElement, IntPtr model) {
     IntPtr ptr;
     IntPtr set_result_model;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(model, out ptr, out set_result_model);
-    OdDgModelerGeometry recmodel = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgModelerGeometry>(ptr, cMemoryOwn: true, registerOwner: true);
+    OdDgModelerGeometry recmodel = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgModelerGeometry>(ptr, true, true);
     try {
-    return (int)getBrep(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgElement>(pElement, cMemoryOwn: false, registerOwner: false), ref recmodel);
+    return (int)getBrep(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgElement>(pElement, false, false), ref recmodel);
   } finally {
       IntPtr set_result_ptr = OdDgModelerGeometry.getCPtr(recmodel).Handle;
       if(ptr != set_result_ptr)

@@ -91,7 +91,7 @@ public class OdDgBeginComplexGeometryCacheAction : OdDgGeometryCacheAction {
     // instance fields.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager _MemoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdInternalPointer _smartpointer = _MemoryManager.GetCurrentTransaction();
+    var _smartpointer = _MemoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -123,7 +123,7 @@ public class OdDgBeginComplexStringGeometryCacheAction : OdDgGeometryCacheAction
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgBeginComplexStringGeometryCacheAction>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memory_manager= QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     {
-        object tr = memory_manager.GetCurrentTransaction();
+        var tr = memory_manager.GetCurrentTransaction();
     }
     // End of custom section: [TEMPLATE] WRAPCLASSDEF_CUSTOM_CONNECTALLDIRECTORS_[[CLASSNAME_HOOK]] - Do not remove end of custom section comment 
   }

@@ -57,7 +57,7 @@ public class OdDgBinXMLNode : OdDgBinXMLItem {
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.BaseMemoryTransaction memoryTransaction = memMgr.GetCurrentTransaction();
+    var memoryTransaction = memMgr.GetCurrentTransaction();
   }
   /** Constructor for the OdDgBinXMLNode*/
   public OdDgBinXMLNode(string strName) : this(TG_Db_GlobalsPINVOKE.new_OdDgBinXMLNode__SWIG_1(strName), true) {
@@ -66,7 +66,7 @@ public class OdDgBinXMLNode : OdDgBinXMLItem {
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.BaseMemoryTransaction memoryTransaction = memMgr.GetCurrentTransaction();
+    var memoryTransaction = memMgr.GetCurrentTransaction();
   }
   /** Retrieves the name for the XML node.
 <returns>

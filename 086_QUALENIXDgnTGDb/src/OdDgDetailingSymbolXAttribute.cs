@@ -326,7 +326,7 @@ namespace QUALENIX.Dgn.TG_Db {
       // Registers this instance so its director delegates stay referenced beyond this constructor.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       // The current memory transaction is fetched here but the local is not used afterwards.
-      OdMemoryTransaction mtr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      var mtr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     }
 
     /// <summary>

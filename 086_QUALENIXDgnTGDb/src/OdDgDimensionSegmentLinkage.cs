@@ -174,7 +174,7 @@ public class OdDgDimensionSegmentLinkage : OdDgDimensionLinkage {
     // them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     // Fetches the current transaction; the result is not used afterward.
-    QUALENIX.Kernel.TD_RootIntegrated.BaseTransaction tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   /// <summary>

@@ -149,7 +149,7 @@ namespace QUALENIX.Dgn.TG_Db {
       // Must run after SwigDirectorConnect, which is where the delegate fields are filled.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-      QUALENIX.Kernel.TD_RootIntegrated.OdStdObjectManagedMarker currentTransaction = memoryManager.GetCurrentTransaction();
+      var currentTransaction = memoryManager.GetCurrentTransaction();
     }
 
     private void SwigDirectorConnect() {

@@ -144,7 +144,7 @@ public class OdDgFeatureSolidVariable : OdDgFeatureSolidParameter {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager _mem_trans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.Transaction _mem_trans2 = _mem_trans.GetCurrentTransaction();
+    var _mem_trans2 = _mem_trans.GetCurrentTransaction();
   }
 
   /// <summary>

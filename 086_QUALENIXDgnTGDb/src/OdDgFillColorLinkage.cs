@@ -102,7 +102,7 @@ public class OdDgFillColorLinkage : OdDgAttributeLinkage {
     // code can still call back.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgFillColorLinkage>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    object lockObject = memoryManager.GetCurrentTransaction();
+    var lockObject = memoryManager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -72,7 +72,7 @@ return ret;
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager tmpMemoryManager = MemoryManager.GetMemoryManager();
-    TransactionWatcher curTransaction = tmpMemoryManager.GetCurrentTransaction();
+    var curTransaction = tmpMemoryManager.GetCurrentTransaction();
   }
 
   public override OdDgAssocPointRoot_OdDgAssocPointRootType getType() {

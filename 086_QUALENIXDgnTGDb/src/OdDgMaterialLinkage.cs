@@ -89,7 +89,7 @@ namespace QUALENIX.Dgn.TG_Db
       // The result is created with autoDelete set, so the returned wrapper owns its native
       // reference. desc() and isA() use autoDelete false because class descriptors are not
       // released through the wrapper.
-      OdDgMaterialLinkage result = Helpers.GetRXObject<OdDgMaterialLinkage>(TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_cast(OdRxObject.getCPtr(pObj)), autoDelete: true, isConstObj: true);
+      OdDgMaterialLinkage result = Helpers.GetRXObject<OdDgMaterialLinkage>(TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_cast(OdRxObject.getCPtr(pObj)), true, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending)
         throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return result;
@@ -97,7 +97,7 @@ namespace QUALENIX.Dgn.TG_Db
 
     public static OdRxClass desc()
     {
-      OdRxClass result = Helpers.GetRXObject<OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_desc(), autoDelete: false, isConstObj: true);
+      OdRxClass result = Helpers.GetRXObject<OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_desc(), false, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending)
         throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return result;
@@ -108,7 +108,7 @@ namespace QUALENIX.Dgn.TG_Db
       // When a derived class overrides isA, the native call must go to the explicit base
       // implementation. The plain virtual call would be routed back through the director into this
       // override and recurse without end.
-      OdRxClass result = Helpers.GetRXObject<OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_isASwigExplicitOdDgMaterialLinkage(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_isA(swigCPtr), autoDelete: false, isConstObj: true);
+      OdRxClass result = Helpers.GetRXObject<OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_isASwigExplicitOdDgMaterialLinkage(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_isA(swigCPtr), false, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending)
         throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return result;
@@ -118,7 +118,7 @@ namespace QUALENIX.Dgn.TG_Db
     {
       // Same dispatch rule as isA. An overridden queryX calls the explicit native version so the
       // callback does not re-enter itself.
-      OdRxObject result = Helpers.GetRXObject<OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_queryXSwigExplicitOdDgMaterialLinkage(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), autoDelete: false, isConstObj: true);
+      OdRxObject result = Helpers.GetRXObject<OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_queryXSwigExplicitOdDgMaterialLinkage(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending)
         throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return result;
@@ -126,7 +126,7 @@ namespace QUALENIX.Dgn.TG_Db
 
     public static OdDgMaterialLinkage createObject()
     {
-      OdDgMaterialLinkage result = Helpers.GetRXObject<OdDgMaterialLinkage>(TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_createObject(), autoDelete: true, isConstObj: true);
+      OdDgMaterialLinkage result = Helpers.GetRXObject<OdDgMaterialLinkage>(TG_Db_GlobalsPINVOKE.OdDgMaterialLinkage_createObject(), true, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending)
         throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return result;
@@ -242,7 +242,7 @@ namespace QUALENIX.Dgn.TG_Db
 
     private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass)
     {
-      return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, autoDelete: false, isConstObj: false))).Handle;
+      return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
     }
 
     private IntPtr SwigDirectorMethodisA()
@@ -257,7 +257,7 @@ namespace QUALENIX.Dgn.TG_Db
         // Each callback catches every managed exception and reports it natively, so no managed
         // exception unwinds across the native frame. The specific OdError subtypes come before
         // OdError and before System.Exception, so each reaches the handler for its own type.
-        copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, autoDelete: false, isConstObj: false));
+        copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
       }
       catch (OdEdEmptyInput ex2)
       {

@@ -80,7 +80,7 @@ namespace QUALENIX.Dgn.TG_Db {
     public new static OdDgObliqueMercator1PtUVCoordinateSystem cast(OdRxObject pObj) {
       // The result owns its native reference. If pObj is not of this type, the return value
       // depends on the native cast and on GetRXObject.
-      OdDgObliqueMercator1PtUVCoordinateSystem ret = Helpers.GetRXObject<OdDgObliqueMercator1PtUVCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_cast(OdRxObject.getCPtr(pObj)), cMemoryOwn:true, dotNetOwnership:true);
+      OdDgObliqueMercator1PtUVCoordinateSystem ret = Helpers.GetRXObject<OdDgObliqueMercator1PtUVCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_cast(OdRxObject.getCPtr(pObj)), true, true);
       // Every native call is followed by this check, so an error raised during the call reaches
       // the caller as a managed exception.
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -90,7 +90,7 @@ namespace QUALENIX.Dgn.TG_Db {
     public new static OdRxClass desc() {
       // The class descriptor is shared and belongs to the native side, so it is wrapped without
       // ownership.
-      OdRxClass ret = Helpers.GetRXObject<OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_desc(), cMemoryOwn:false, dotNetOwnership:true);
+      OdRxClass ret = Helpers.GetRXObject<OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_desc(), false, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -99,7 +99,7 @@ namespace QUALENIX.Dgn.TG_Db {
       // If a subclass overrides isA, the explicit native call goes straight to the base native
       // implementation. Calling plain isA from there would route back through the director into
       // this managed override and recurse without end.
-      OdRxClass ret = Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_isASwigExplicitOdDgObliqueMercator1PtUVCoordinateSystem(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_isA(swigCPtr)), cMemoryOwn:false, dotNetOwnership:true);
+      OdRxClass ret = Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_isASwigExplicitOdDgObliqueMercator1PtUVCoordinateSystem(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_isA(swigCPtr)), false, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -107,14 +107,14 @@ namespace QUALENIX.Dgn.TG_Db {
     public override OdRxObject queryX(OdRxClass protocolClass) {
       // Same choice as in isA: with a managed override present, the explicit native call keeps the
       // director from bouncing back into queryX forever.
-      OdRxObject ret = Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_queryXSwigExplicitOdDgObliqueMercator1PtUVCoordinateSystem(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), cMemoryOwn:false, dotNetOwnership:true);
+      OdRxObject ret = Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_queryXSwigExplicitOdDgObliqueMercator1PtUVCoordinateSystem(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public static OdDgObliqueMercator1PtUVCoordinateSystem createObject() {
       // The new native object is owned by this wrapper and is freed when the wrapper is disposed.
-      OdDgObliqueMercator1PtUVCoordinateSystem ret = Helpers.GetRXObject<OdDgObliqueMercator1PtUVCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_createObject(), cMemoryOwn:true, dotNetOwnership:true);
+      OdDgObliqueMercator1PtUVCoordinateSystem ret = Helpers.GetRXObject<OdDgObliqueMercator1PtUVCoordinateSystem>(TG_Db_GlobalsPINVOKE.OdDgObliqueMercator1PtUVCoordinateSystem_createObject(), true, true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -269,7 +269,7 @@ namespace QUALENIX.Dgn.TG_Db {
     private System.IntPtr SwigDirectorMethodqueryX(global::System.IntPtr protocolClass) {
       // The handle is wrapped without taking ownership, because native code still owns
       // protocolClass. The returned raw handle has no managed reference keeping its wrapper alive.
-      return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, cMemoryOwn:false, dotNetOwnership:false))).Handle;
+      return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
     }
 
     private System.IntPtr SwigDirectorMethodisA() {
@@ -281,7 +281,7 @@ namespace QUALENIX.Dgn.TG_Db {
       // code as OdError, and any other managed exception is passed as its text, so nothing unwinds
       // through the native frame as a managed exception.
       try {
-        copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, cMemoryOwn:false, dotNetOwnership:false));
+        copyFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
       } catch (OdEdEmptyInput e) {
         TG_Db_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {

@@ -171,7 +171,7 @@ public class OdDgReferenceAttachPathLinkage : OdDgAttributeLinkage {
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager mmRoot = MemoryManager.GetMemoryManager();
     // The results of these lookups are not stored. Only the calls themselves take effect.
-    object tTag = mmRoot.GetCurrentTransaction();
+    var tTag = mmRoot.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

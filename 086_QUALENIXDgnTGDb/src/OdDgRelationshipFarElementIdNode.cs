@@ -74,7 +74,7 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
   public new static OdDgRelationshipFarElementIdNode cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // The wrapper returned from a cast is marked as owning its reference, so disposing it releases
     // that reference.
-    OdDgRelationshipFarElementIdNode ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRelationshipFarElementIdNode>(TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), addMemoryOwn: true, addUnreferenceOnDelete: true);
+    OdDgRelationshipFarElementIdNode ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRelationshipFarElementIdNode>(TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
     // Native errors raised during the call are stored as pending and rethrown here as managed
     // exceptions after the call returns. The same check follows every native call in this class.
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -83,7 +83,7 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
 
   public new static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
     // The class descriptor is not owned by the returned wrapper.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_desc(), addMemoryOwn: false, addUnreferenceOnDelete: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_desc(), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -93,7 +93,7 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
     // this class's own implementation instead of dispatching virtually back into the managed
     // override. Without this split, a base call from the override could loop between managed and
     // native code.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_isASwigExplicitOdDgRelationshipFarElementIdNode(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_isA(swigCPtr), addMemoryOwn: false, addUnreferenceOnDelete: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_isASwigExplicitOdDgRelationshipFarElementIdNode(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_isA(swigCPtr), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -101,7 +101,7 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same split as isA: if queryX is overridden in a subclass, the explicit native entry is used
     // so the call does not re-enter the managed override.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_queryXSwigExplicitOdDgRelationshipFarElementIdNode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), addMemoryOwn: false, addUnreferenceOnDelete: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_queryXSwigExplicitOdDgRelationshipFarElementIdNode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -110,7 +110,7 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
   /// The new native object comes back owned by the returned wrapper.
   /// </summary>
   public new static OdDgRelationshipFarElementIdNode createObject() {
-    OdDgRelationshipFarElementIdNode ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRelationshipFarElementIdNode>(TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_createObject(), addMemoryOwn: true, addUnreferenceOnDelete: true);
+    OdDgRelationshipFarElementIdNode ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRelationshipFarElementIdNode>(TG_Db_GlobalsPINVOKE.OdDgRelationshipFarElementIdNode_createObject(), true, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -246,7 +246,7 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     // The incoming class wrapper neither owns nor releases the native object, because the caller
     // keeps ownership of the argument for the duration of the callback.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, addMemoryOwn: false, addUnreferenceOnDelete: false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
@@ -258,7 +258,7 @@ public class OdDgRelationshipFarElementIdNode : OdDgRelationshipNode {
       // Exceptions must not unwind through the native frames that called this callback. Each one
       // is handed to the native side as a native error instead. The specific error types are
       // caught before OdError and before Exception, so each keeps its most precise conversion.
-      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, addMemoryOwn: false, addUnreferenceOnDelete: false));
+      copyFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {TG_Db_Globals.throw_native_OdError(e);
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {TG_Db_Globals.throw_native_OdError(e);
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdError e) {TG_Db_Globals.throw_native_OdError(e);

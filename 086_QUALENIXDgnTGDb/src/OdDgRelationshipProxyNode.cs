@@ -65,7 +65,7 @@ public class OdDgRelationshipProxyNode : OdDgRelationshipNode {
 
   public static new OdDgRelationshipProxyNode cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // print is true here and for createObject, but false for desc, isA and queryX.
-    OdDgRelationshipProxyNode ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRelationshipProxyNode>(TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), print:true, checkDeleting:true);
+    OdDgRelationshipProxyNode ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRelationshipProxyNode>(TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
     // A native exception is recorded as pending during the call and is rethrown here, after the
     // call returns.
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -73,7 +73,7 @@ public class OdDgRelationshipProxyNode : OdDgRelationshipNode {
   }
 
   public static new QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_desc(), print:false, checkDeleting:true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_desc(), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -82,7 +82,7 @@ public class OdDgRelationshipProxyNode : OdDgRelationshipNode {
     // When a subclass overrides isA, the explicit entry point is called, which runs the native
     // implementation directly. Calling the plain entry point instead would route back through the
     // director into the managed override and recurse.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_isASwigExplicitOdDgRelationshipProxyNode(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_isA(swigCPtr), print:false, checkDeleting:true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_isASwigExplicitOdDgRelationshipProxyNode(swigCPtr) : TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_isA(swigCPtr), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -90,7 +90,7 @@ public class OdDgRelationshipProxyNode : OdDgRelationshipNode {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same split as isA: the explicit entry point avoids re-entering a managed queryX override
     // through the director.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_queryXSwigExplicitOdDgRelationshipProxyNode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), print:false, checkDeleting:true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_queryXSwigExplicitOdDgRelationshipProxyNode(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -99,7 +99,7 @@ public class OdDgRelationshipProxyNode : OdDgRelationshipNode {
   /// The object is created on the native side and then wrapped by GetRXObject.
   /// </summary>
   public static OdDgRelationshipProxyNode createObject() {
-    OdDgRelationshipProxyNode ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRelationshipProxyNode>(TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_createObject(), print:true, checkDeleting:true);
+    OdDgRelationshipProxyNode ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgRelationshipProxyNode>(TG_Db_GlobalsPINVOKE.OdDgRelationshipProxyNode_createObject(), true, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

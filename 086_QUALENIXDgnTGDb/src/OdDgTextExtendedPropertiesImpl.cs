@@ -98,7 +98,7 @@ public class OdDgTextExtendedPropertiesImpl : OdDgTextExtendedProperties, IDispo
     SwigDirectorConnect();
 // register delegates to SwigDelegateOdDgTextExtendedPropertiesImpl(s)
 QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-QUALENIX.Kernel.TD_RootIntegrated.CurrentMemoryTransaction transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+var transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   /// <summary>

@@ -127,7 +127,7 @@ public class OdDgVariableValue : OdDgExpressionItem {
     // Keeps the director delegates reachable for as long as the holder retains this object, in
     // addition to the fields.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.TransactionWrapper localtw = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var localtw = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 }
 
   /// <summary>

@@ -93,7 +93,7 @@ public class OdDgDimStyleTableRecordExtensionLineWeightOverrideFlagProperty : QU
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates< QUALENIX.Dgn.DgProperties.OdDgDimStyleTableRecordExtensionLineWeightOverrideFlagProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memory_manager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     // The result is stored in a local that nothing reads.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxMemoryManager preserved_value = memory_manager.GetCurrentTransaction();
+    var preserved_value = memory_manager.GetCurrentTransaction();
   }
 
   /// <summary>

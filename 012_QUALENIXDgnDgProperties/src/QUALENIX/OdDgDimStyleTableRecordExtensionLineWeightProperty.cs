@@ -80,7 +80,7 @@ public class OdDgDimStyleTableRecordExtensionLineWeightProperty : QUALENIX.Kerne
     // Keeps the delegates reachable so that native function pointers to them stay valid.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates< QUALENIX.Dgn.DgProperties.OdDgDimStyleTableRecordExtensionLineWeightProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memory_manager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxMemoryManager preserved_value = memory_manager.GetCurrentTransaction();
+    var preserved_value = memory_manager.GetCurrentTransaction();
   }
 
   /// <summary>

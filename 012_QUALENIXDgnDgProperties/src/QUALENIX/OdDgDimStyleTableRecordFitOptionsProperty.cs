@@ -78,7 +78,7 @@ public class OdDgDimStyleTableRecordFitOptionsProperty : QUALENIX.Kernel.TD_Root
     // Native callbacks need these delegates kept alive for as long as this wrapper exists.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates< QUALENIX.Dgn.DgProperties.OdDgDimStyleTableRecordFitOptionsProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memory_manager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxMemoryManager preserved_value = memory_manager.GetCurrentTransaction();
+    var preserved_value = memory_manager.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -77,7 +77,7 @@ public class OdDgObliqueConformalConicCoordinateSystemPoleLatitudeProperty : Ker
     // Delegates are handed to DelegateHolder right after being created in SwigDirectorConnect.
     Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     Kernel.TD_RootIntegrated.MemoryManager mgr = Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    object transaction = mgr.GetCurrentTransaction();
+    var transaction = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

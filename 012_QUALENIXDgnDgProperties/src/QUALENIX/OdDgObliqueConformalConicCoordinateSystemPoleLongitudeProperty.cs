@@ -76,7 +76,7 @@ public class OdDgObliqueConformalConicCoordinateSystemPoleLongitudeProperty : Ke
     // afterward.
     Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     Kernel.TD_RootIntegrated.MemoryManager mgr = Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    object transaction = mgr.GetCurrentTransaction();
+    var transaction = mgr.GetCurrentTransaction();
   }
 
   private void SwigDirectorConnect() {

@@ -73,7 +73,7 @@ if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties
     
 QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-QUALENIX.Kernel.TD_RootIntegrated.TransactionData curTr = memMgr.GetCurrentTransaction();}
+var curTr = memMgr.GetCurrentTransaction();}
 
   private void SwigDirectorConnect() {
     // A delegate is created only for a method that a derived class overrides. The others stay null

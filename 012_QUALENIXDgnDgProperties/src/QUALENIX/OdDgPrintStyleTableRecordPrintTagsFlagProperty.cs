@@ -69,7 +69,7 @@ if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties
     
 QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-QUALENIX.Kernel.TD_RootIntegrated.TransactionData curTr = memMgr.GetCurrentTransaction();}
+var curTr = memMgr.GetCurrentTransaction();}
 
   private void SwigDirectorConnect() {
     // Only methods overridden in a derived class get a delegate. A null delegate leaves that call

@@ -67,7 +67,7 @@ if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties
     
 QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-QUALENIX.Kernel.TD_RootIntegrated.TransactionData curTr = memMgr.GetCurrentTransaction();}
+var curTr = memMgr.GetCurrentTransaction();}
 
   private void SwigDirectorConnect() {
     // Reflection decides which overrides native code should call back. Methods that are not

@@ -80,7 +80,7 @@ public partial class OdDgTerrainOptionsOnFlagProperty : OdRxProperty {
     // The delegates are held so the garbage collector cannot collect them while native code still
     // holds callbacks into them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this as OdDgTerrainOptionsOnFlagProperty);
-    Transaction t = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var t = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     
   }
 

@@ -134,7 +134,7 @@ public partial class OdDgTerrainOptionsProperty : OdRxIndexedProperty {
     // The delegates are held so the garbage collector cannot collect them while native code still
     // holds callbacks into them.
     DelegateHolder.OnHoldSwigDirectorDelegates(this as OdDgTerrainOptionsProperty);
-    Transaction t = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var t = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     
   }
 

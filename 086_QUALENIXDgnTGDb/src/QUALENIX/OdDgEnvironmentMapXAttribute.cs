@@ -111,7 +111,7 @@ public class OdDgEnvironmentMapXAttribute : OdDgXmlXAttribute {
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     Kernel.TD_RootIntegrated.MemoryManager currentManager = Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    Kernel.TD_RootIntegrated.MemoryTransactionManager currentTransManager = currentManager.GetCurrentTransaction();
+    var currentTransManager = currentManager.GetCurrentTransaction();
   }
 
   /// <summary>

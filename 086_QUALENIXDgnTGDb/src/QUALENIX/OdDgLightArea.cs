@@ -61,25 +61,25 @@ public class OdDgLightArea : OdDgCellHeader3d {
   public static new OdDgLightArea cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // This is static and marked new, so it hides the base cast instead of overriding it. The
     // declared type at the call site picks which version runs.
-    OdDgLightArea ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLightArea>(TG_Db_GlobalsPINVOKE.OdDgLightArea_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), retCast: true, retDirector: true);
+    OdDgLightArea ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLightArea>(TG_Db_GlobalsPINVOKE.OdDgLightArea_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static new QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgLightArea_desc(), retCast: false, retDirector: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgLightArea_desc(), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgLightArea_isA(swigCPtr), retCast: false, retDirector: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(TG_Db_GlobalsPINVOKE.OdDgLightArea_isA(swigCPtr), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(TG_Db_GlobalsPINVOKE.OdDgLightArea_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), retCast: false, retDirector: true);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(TG_Db_GlobalsPINVOKE.OdDgLightArea_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)), false, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -89,7 +89,7 @@ public class OdDgLightArea : OdDgCellHeader3d {
   /// true.
   /// </summary>
   public static OdDgLightArea createObject() {
-    OdDgLightArea ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLightArea>(TG_Db_GlobalsPINVOKE.OdDgLightArea_createObject(), retCast: true, retDirector: true);
+    OdDgLightArea ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLightArea>(TG_Db_GlobalsPINVOKE.OdDgLightArea_createObject(), true, true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

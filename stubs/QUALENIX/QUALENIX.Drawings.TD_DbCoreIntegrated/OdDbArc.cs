@@ -1,6 +1,6 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdDbArc {
+  public partial class OdDbArc : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve {
     public OdDbArc() { }
     public int getOdGeCurve(ref global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d c, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeTol arg2) { return default; }
     public int getOdGeCurve(out global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d c) { c = default; return default; }

@@ -1,6 +1,6 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdDbEvalExpr : global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable {
+  public partial class OdDbEvalExpr : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject {
     public OdDbEvalExpr() { }
     public void addedToGraph(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalGraph arg1) { }
     public void removedFromGraph(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalGraph arg1) { }

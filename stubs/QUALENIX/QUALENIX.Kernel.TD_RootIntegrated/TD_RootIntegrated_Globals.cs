@@ -10,9 +10,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public delegate void AppNameChangeFuncPtrDelegateNative(global::System.IntPtr classObj, global::System.IntPtr newAppName, int saveVer);
     public delegate global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject OdPseudoConstructorTypeDelegate();
     public delegate global::System.IntPtr OdPseudoConstructorTypeDelegateNative();
-    public partial class OdRxMemberCollectionConstructorPtrDelegate {
-      public OdRxMemberCollectionConstructorPtrDelegate() { }
-    }
+    public delegate void OdRxMemberCollectionConstructorPtrDelegate(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxMemberCollectionBuilder arg1, global::System.IntPtr arg2);
     public delegate void OdRxMemberCollectionConstructorPtrDelegateNative(global::System.IntPtr arg1, global::System.IntPtr arg2);
   }
 }

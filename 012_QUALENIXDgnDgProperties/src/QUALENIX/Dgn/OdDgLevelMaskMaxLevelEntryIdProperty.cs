@@ -85,7 +85,7 @@ public class OdDgLevelMaskMaxLevelEntryIdProperty : OdRxProperty {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgLevelMaskMaxLevelEntryIdProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr transaction = mm.GetCurrentTransaction();
+    var transaction = mm.GetCurrentTransaction();
   }
 
     private void SwigDirectorConnect() {

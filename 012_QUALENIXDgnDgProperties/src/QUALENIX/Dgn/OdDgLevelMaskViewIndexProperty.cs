@@ -74,7 +74,7 @@ public class OdDgLevelMaskViewIndexProperty : OdRxProperty {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgLevelMaskViewIndexProperty>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr transaction = mm.GetCurrentTransaction();
+    var transaction = mm.GetCurrentTransaction();
   }
 
     private void SwigDirectorConnect() {

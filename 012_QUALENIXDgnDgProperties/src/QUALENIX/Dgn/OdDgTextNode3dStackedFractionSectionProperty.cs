@@ -73,7 +73,7 @@ public class OdDgTextNode3dStackedFractionSectionProperty : QUALENIX.Kernel.TD_R
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager trMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTrMemoryTransactionBase trCurrentTrans = trMgr.GetCurrentTransaction();
+    var trCurrentTrans = trMgr.GetCurrentTransaction();
   }
 
   /// <summary>

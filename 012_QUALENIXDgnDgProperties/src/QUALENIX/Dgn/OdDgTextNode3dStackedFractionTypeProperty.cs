@@ -70,7 +70,7 @@ public class OdDgTextNode3dStackedFractionTypeProperty : QUALENIX.Kernel.TD_Root
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager trMgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    QUALENIX.Kernel.TD_RootIntegrated.OdTrMemoryTransactionBase trCurrentTrans = trMgr.GetCurrentTransaction();
+    var trCurrentTrans = trMgr.GetCurrentTransaction();
   }
 
   /// <summary>
