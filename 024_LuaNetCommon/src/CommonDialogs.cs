@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using GalriZa;
 using QsUI;
-using QsUI.LolEditor;
+using static QsUI.LolEditor;
 using Math = System.Math;
 
 namespace LuaNetCommon
@@ -224,7 +224,7 @@ namespace LuaNetCommon
 
             // Any positive "nonewbutton" hides the new-folder button.
             if (table["nonewbutton"] != null)
-                tmpno = (int)table["nonewbutton"];
+                tmpno = Convert.ToInt32(table["nonewbutton"]);
 
             if (tmpno > 0)
                 nonewbb = true;
@@ -341,7 +341,7 @@ namespace LuaNetCommon
             if (table.GetTableString("name", out tmp))
                 initName = tmp;
             if (table["multisel"] != null)
-                multiSel = (int)table["multisel"];
+                multiSel = Convert.ToInt32(table["multisel"]);
             var useUni = table["unicode"] != null;
             var resLs = QsUI.QsUI.ShowGetFileNameIn(dir,filter,initName, title, multiSel);
 
@@ -559,10 +559,10 @@ namespace LuaNetCommon
                 defText = str;
 
             if (table["pwd"] != null)
-                pwd = (int) table["pwd"];
+                pwd = Convert.ToInt32(table["pwd"]);
 
             if (table["maxlen"] != null)
-                maxLen = (int)table["maxlen"];
+                maxLen = Convert.ToInt32(table["maxlen"]);
 
             var ret = QsUI.QsUI.ShowInputBox(prompt, title, defText,pwd,maxLen);
             if (!ret.OK)
@@ -675,7 +675,7 @@ namespace LuaNetCommon
 
             if (table["initSel"] != null)
             {
-                initSel = (int)table["initSel"];
+                initSel = Convert.ToInt32(table["initSel"]);
                 // Converts the script's 1-based index to the 0-based one the list expects, e.g. 3
                 // becomes 2; 0 and negative values pass unchanged.
                 if (initSel > 0)
@@ -840,12 +840,12 @@ namespace LuaNetCommon
             var buttons = 0;
             object obj = table["buttons"];
             if (obj != null)
-                buttons = (int) obj;
+                buttons = Convert.ToInt32(obj);
 
             var type = 0;
             obj = table["iconType"];
             if (obj != null)
-                type = (int) obj;
+                type = Convert.ToInt32(obj);
 
 
             // buttons and iconType are passed as raw enum values; the result is the DialogResult
@@ -874,7 +874,7 @@ namespace LuaNetCommon
             if (table.GetTableString("message", out var str))
                 message = str;
 
-            var buttons = (int) table["buttons"];
+            var buttons = Convert.ToInt32(table["buttons"]);
             var ret = QsUI.QsUI.ShowOperationChoice(message, (OperationChoice.QuestionButtonSet)buttons);
 
             // The result goes back as a table with ApplyToEveryone and OperationResult, the latter
@@ -1043,6 +1043,92 @@ namespace LuaNetCommon
         private static LuaFunction _cellValueFn;
         private static LuaFunction _rowSelectFn;
         private static LuaFunction _customDrawCellFn;
+
+        /// <summary>
+        /// LolEditor{data=LOL, title, checkbox, hiddencolumns={...}, options={{name, tooltip, editable}},
+        /// cellValueFn, rowSelectFn, customDrawCellFn, unicode}: row 1 of data holds the headers. Returns the
+        /// selected row (checkbox 0) or the list of checked rows, or nil on cancel.
+        /// </summary>
+        public static int LolEditorNet()
+        {
+            if (!ApiLua.lua_istable(-1) || !(ApiLua.lua_tonetobj(-1) is LuaTable table) || !(table["data"] is LuaTable data))
+            {
+                ApiLua.lua_pushnil();
+                return 1;
+            }
+
+            var rows = new System.Collections.Generic.List<System.Collections.Generic.List<object>>();
+            foreach (var row in data)
+                if (row is LuaTable rowTable)
+                    rows.Add(rowTable.AsList().ConvertAll(v => v is LuaUserData lsu && LuaStringw.FromUserdata(lsu) is { } uni ? uni.ToString() : v));
+
+            var title = table.GetTableString("title", out var str) ? str : string.Empty;
+            var checkbox = table["checkbox"] != null ? Convert.ToInt32(table["checkbox"]) : 0;
+            var hidden = new System.Collections.Generic.List<string>();
+            if (table["hiddencolumns"] is LuaTable hiddenTable)
+                for (int i = 1; i <= hiddenTable.GetN(); i++)
+                    if (hiddenTable.GetTableString(i, out var name))
+                        hidden.Add(name);
+            var options = new System.Collections.Generic.List<ColumnOptions>();
+            if (table["options"] is LuaTable optionsTable)
+                foreach (var opt in optionsTable)
+                    if (opt is LuaTable optTable)
+                        options.Add(new ColumnOptions
+                        {
+                            Name = optTable.GetTableString("name", out str) ? str : string.Empty,
+                            Tooltip = optTable.GetTableString("tooltip", out str) ? str : string.Empty,
+                            Editable = optTable["editable"] != null
+                        });
+            var useUni = table["unicode"] != null;
+
+            using (var editor = new LolEditor(rows))
+            {
+                editor.Text = title;
+                _cellValueFn = table["cellValueFn"] as LuaFunction;
+                _rowSelectFn = table["rowSelectFn"] as LuaFunction;
+                _customDrawCellFn = table["customDrawCellFn"] as LuaFunction;
+                if (_cellValueFn != null)
+                    editor.EditValueEvent += OnCellValueChangedEvent;
+                if (_rowSelectFn != null)
+                    editor.SelectedRowChangedEvent += OnSelectionChangedEvent;
+                if (_customDrawCellFn != null)
+                    editor.RowColorEvent += OnCustomDrawCellEvent;
+                editor.InitializeGrid(checkbox, hidden, options);
+                if (editor.ShowDialog() != DialogResult.OK)
+                {
+                    ApiLua.lua_pushnil();
+                    return 1;
+                }
+
+                var selected = checkbox == 0 ? new[] { editor.Selected as System.Data.DataRowView } : editor.Selected as System.Data.DataRowView[];
+                ApiLua.lua_newtable();
+                var outTable = ApiLua.lua_gettop();
+                for (var r = 0; r < selected.Length; r++)
+                {
+                    if (checkbox != 0)
+                    {
+                        ApiLua.lua_pushnumber(r + 1);
+                        ApiLua.lua_newtable();
+                    }
+                    var rowIdx = ApiLua.lua_gettop();
+                    var cells = selected[r].Row.ItemArray;
+                    for (var c = 0; c < cells.Length; c++)
+                    {
+                        ApiLua.lua_pushnumber(c + 1);
+                        if (cells[c] is string s)
+                            ApiLua.lua_pushstring_net(s, useUni);
+                        else if (cells[c] is double d)
+                            ApiLua.lua_pushnumber(d);
+                        else
+                            ApiLua.lua_pushnil();
+                        ApiLua.lua_settable(rowIdx);
+                    }
+                    if (checkbox != 0)
+                        ApiLua.lua_settable(outTable);
+                }
+            }
+            return 1;
+        }
 
         private static void OnCustomDrawCellEvent(object sender, RowColorEventArgs e)
         {
