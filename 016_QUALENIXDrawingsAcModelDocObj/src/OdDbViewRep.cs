@@ -1243,8 +1243,8 @@ public class OdDbViewRep : OdDbObject {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
-    // The maintenance version is filled through the override's out parameter.
-    return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), out pMaintVer);
+    // The maintenance version is filled through the override's ref parameter.
+    return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {

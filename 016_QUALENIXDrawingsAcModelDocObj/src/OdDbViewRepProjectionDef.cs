@@ -1065,12 +1065,11 @@ try {
 }
                          }
          /// <summary>
-         /// The maintenance version parameter is passed to the override as an out argument, so the
-         /// override must assign it on every path.
+         /// The maintenance version parameter is passed to the override as a ref argument.
          /// </summary>
          private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
 // The DWG version enum returned by the override is sent back as an int.
-return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), out pMaintVer);
+return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
                          }
          private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(global::System.IntPtr pFiler) {
 return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
@@ -1082,8 +1081,8 @@ return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRX
          private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
 QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId replaceId_1 = new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false); 
 
-// exchangeXData is passed by ref because the override signature declares it that way.
-return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, replaceId_1, ref exchangeXData)).Handle;
+// exchangeXData is passed as out because the override signature declares it that way.
+return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, replaceId_1, out exchangeXData)).Handle;
                          }
          /// <summary>
          /// The same as the other decomposeForSave overload, with a save type in front; both ints
@@ -1092,7 +1091,7 @@ return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave
          private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
 QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId replaceId_1 = new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false); 
 
-return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, replaceId_1, ref exchangeXData)).Handle;
+return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, replaceId_1, out exchangeXData)).Handle;
                          }
          private void SwigDirectorMethodcomposeForLoad(int format, int version, global::System.IntPtr pAuditInfo) {
 try {

@@ -214,8 +214,8 @@ public partial class OdIdBlockReference {
     /// </summary>
     private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) 
     {
-    // exchangeXData is passed by ref to the override, but the change stays local to this call.
-    return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    // exchangeXData is passed as out to the override, but the change stays local to this call.
+    return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
     /// <summary>
@@ -223,7 +223,7 @@ public partial class OdIdBlockReference {
     /// </summary>
     private System.IntPtr SwigDirectorMethoddecomposeForSave(int format, int ver, System.IntPtr replaceId, bool exchangeXData) 
     {
-    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
     private void SwigDirectorMethodcomposeForLoad(int format, int version, System.IntPtr pAuditInfo) 

@@ -153,7 +153,7 @@ namespace QUALENIX.Drawings.AcIdViewObj {
     /// decomposeForSave returns null, the handle returned is IntPtr.Zero.
     /// </summary>
     private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
-      return global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+      return global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
     /// <summary>
@@ -161,7 +161,7 @@ namespace QUALENIX.Drawings.AcIdViewObj {
     /// OdDb_SaveType.
     /// </summary>
     private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
-      return global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+      return global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
     }
 
     /// <summary>

@@ -1143,11 +1143,11 @@ public class OdDbPointCloudColorMap : TD_DbCoreIntegrated.OdDbObject {
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
     // Changes the override makes to exchangeXData stay in the local copy and are not returned to
     // native code. Only the returned object pointer is returned.
-    return TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((Kernel.TD_RootIntegrated.DwgVersion) ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((Kernel.TD_RootIntegrated.DwgVersion) ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
-    return TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((TD_DbCoreIntegrated.OdDb_SaveType)format, (Kernel.TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((TD_DbCoreIntegrated.OdDb_SaveType)format, (Kernel.TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, global::System.IntPtr pAuditInfo) {

@@ -1104,11 +1104,11 @@ namespace QUALENIX.Drawings.TD_3DSolidHistory {
     }
 
     /// <summary>
-    /// The maintenance version is an out parameter of the override. What it writes stays inside
+    /// The maintenance version is a ref parameter of the override. What it writes stays inside
     /// this method.
     /// </summary>
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-      return (int)(this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), out pMaintVer));
+      return (int)(this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer));
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(global::System.IntPtr pFiler) {

@@ -1161,11 +1161,11 @@ public class OdDbShHistory : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject {
   }
 
   /// <summary>
-  /// pMaintVer is passed to the override as out, and the value it assigns is not sent back through
+  /// pMaintVer is passed to the override as ref, and the value it assigns is not sent back through
   /// this by-value delegate parameter.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), out pMaintVer);
+    return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {

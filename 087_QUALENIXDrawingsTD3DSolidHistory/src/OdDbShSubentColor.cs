@@ -1099,9 +1099,9 @@ public class OdDbShSubentColor : OdDbShHistoryNode {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
-    // The overload with a maintenance-release version calls the override that takes an out
+    // The overload with a maintenance-release version calls the override that takes a ref
     // parameter. The version is cast to int for native code.
-    return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), out pMaintVer);
+    return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(global::System.IntPtr pFiler) {

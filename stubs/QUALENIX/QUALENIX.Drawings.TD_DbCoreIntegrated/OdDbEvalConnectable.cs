@@ -44,7 +44,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected void composeForLoad(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg3) { }
     protected object drawable() { return default; }
     protected object setField(string fieldName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField arg2) { return default; }
-    protected int removeField(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
     protected object saveAsClass(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
     protected int subGetClassID(global::System.IntPtr pClsid) { return default; }
     protected void getConnectionNames(global::QUALENIX.Kernel.TD_RootIntegrated.OdStringArray arg1) { }
@@ -88,6 +87,5 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void graphEvalAbort(bool nodeIsActive) { }
     public bool equals(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalExpr arg1) { return default; }
     public void remappedNodeIds(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalIdMap arg1) { }
-    protected int removeField(string fieldName) { return default; }
   }
 }

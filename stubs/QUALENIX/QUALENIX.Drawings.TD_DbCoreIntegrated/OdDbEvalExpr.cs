@@ -18,7 +18,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public bool evaluate(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalContext arg1) { return default; }
     public bool equals(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalExpr arg1) { return default; }
     public void remappedNodeIds(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalIdMap arg1) { }
-    public int postInDatabase(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult postInDatabase(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase arg1) { return default; }
     public OdDbEvalExpr(global::System.IntPtr cPtr, bool cMemoryOwn) { }
   }
 }

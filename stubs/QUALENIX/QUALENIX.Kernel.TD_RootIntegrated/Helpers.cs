@@ -43,5 +43,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static T GetRXObject<T>(global::System.IntPtr cPtr, bool updateWhenDisposed, bool takeOwnership, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0, int _16 = 0, int _17 = 0, int _18 = 0, int _19 = 0, int _20 = 0, int _21 = 0) { return default; }
     public static global::System.IntPtr MarshalInt32FixedArray(int[] faceListSize) { return default; }
     public static global::System.IntPtr MarshalPointPair(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d[] pEndPointsOverrides) { return default; }
+    public static global::System.IntPtr MarshalVariant(object value) { return default; }
+    public static void FreeVariant(global::System.IntPtr v) { }
   }
 }

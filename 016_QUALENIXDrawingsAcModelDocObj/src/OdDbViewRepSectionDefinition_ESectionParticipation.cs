@@ -1,0 +1,10 @@
+// Generated from its callers.
+namespace QUALENIX.Drawings.AcModelDocObj {
+
+using System;
+using System.Runtime.InteropServices;
+
+public enum OdDbViewRepSectionDefinition_ESectionParticipation {
+}
+
+}
