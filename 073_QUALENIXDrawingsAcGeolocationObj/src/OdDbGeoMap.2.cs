@@ -1,5 +1,5 @@
 namespace QUALENIX.Drawings.AcGeolocationObj {
-public partial class OdDbGeoMap : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbRasterImage {
+public partial class OdDbGeoMap {
   /// <summary>
   /// Returns only the native handle of the array; the managed wrapper is not kept, so the native
   /// side relies on the handle staying valid after this returns.

@@ -5,7 +5,7 @@ using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using QUALENIX.Kernel;
 using QUALENIX.Kernel.TD_RootIntegrated;
 
-public partial class OdAsSurfBody : OdDbBody {
+public partial class OdAsSurfBody {
 
   protected static string getRealClassName(IntPtr ptr) {
     string ret = AutoSurfServices_GlobalsPINVOKE.OdAsSurfBody_getRealClassName(ptr);
