@@ -37,6 +37,25 @@ public class OdDgElementIterator : IDisposable {
       }
     }
   }
+  public virtual void start(bool atBeginning) {
+    TG_Db_GlobalsPINVOKE.OdDgElementIterator_start__SWIG_0(swigCPtr, atBeginning);
+    if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void start() {
+    TG_Db_GlobalsPINVOKE.OdDgElementIterator_start__SWIG_1(swigCPtr);
+    if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void step(bool forward) {
+    TG_Db_GlobalsPINVOKE.OdDgElementIterator_step__SWIG_0(swigCPtr, forward);
+    if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void step() {
+    TG_Db_GlobalsPINVOKE.OdDgElementIterator_step__SWIG_1(swigCPtr);
+    if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }
