@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// Raw P/Invoke entry points into TD_DgnImport_win64.dll. Each extern maps one-to-one to a native
 /// export named CSharp_ followed by the member name.
 /// </summary>
-class TD_DgnImport_GlobalsPINVOKE {
+partial class TD_DgnImport_GlobalsPINVOKE {
 
   /// <summary>
   /// Carries exceptions raised in native code back to managed callers. The wrappers check Pending

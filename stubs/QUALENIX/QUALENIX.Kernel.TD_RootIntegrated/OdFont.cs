@@ -2,5 +2,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdFont {
     public OdFont() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdFont obj) { return default; }
   }
 }
