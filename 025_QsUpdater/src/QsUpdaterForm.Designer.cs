@@ -322,7 +322,6 @@ namespace QsUpdater
             // colDownload
             // 
             this.colDownload.Caption = " ";
-            this.colDownload.ColumnEdit = this.repItemProgBar;
             this.colDownload.FieldName = "Download";
             this.colDownload.Name = "colDownload";
             this.colDownload.OptionsColumn.AllowEdit = false;

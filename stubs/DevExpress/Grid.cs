@@ -805,12 +805,20 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridColumnsInfo : List<GridColumnInfoArgs> { public GridColumnInfoArgs this[GridColumn c] => this.FirstOrDefault(x => x.Column == c); }
     public class GridViewInfo
     {
+        [ThreadStatic] static bool building;
         public GridViewInfo(GridView view)
         {
             View = view;
             var g = view.Grid;
+            // The cells' editors come through CustomRowCellEdit, whose handlers may ask for the view info again: that one stays empty.
+            if (building) return;
+            building = true;
+            try
+            {
             if (g != null) foreach (DataGridViewRow r in g.Rows) if (r.Displayed) { var ri = new GridDataRowInfo { RowHandle = r.Index, Bounds = g.GetRowDisplayRectangle(r.Index, false) }; foreach (DataGridViewColumn c in g.Columns) { var col = (GridColumn)c.Tag; ri.Cells.Add(new GridCellInfo { Column = col, Editor = view.GetRowCellRepositoryItem(r.Index, col), Bounds = g.GetCellDisplayRectangle(c.Index, r.Index, false) }); } RowsInfo.Add(ri); }
             if (g != null) foreach (DataGridViewColumn c in g.Columns) ColumnsInfo.Add(new GridColumnInfoArgs { Column = (GridColumn)c.Tag, Bounds = g.GetColumnDisplayRectangle(c.Index, false) });
+            }
+            finally { building = false; }
         }
         public GridView View { get; }
         public GridRowInfoCollection RowsInfo { get; } = new GridRowInfoCollection();

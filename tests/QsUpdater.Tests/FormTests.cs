@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace QsUpdater.Tests
+{
+    /// <summary>
+    /// The form as Main builds it, in this process: its settings are this test assembly's
+    /// configuration file, which the settings page writes.
+    /// </summary>
+    public partial class UpdaterTests
+    {
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        static void Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
+
+        static void Pump(Func<bool> done, int ms = 30000)
+        {
+            for (int i = 0; i < ms / 20 && !done(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(done(), "the form's workers did not end");
+        }
+
+        static string Setting(string key) =>
+            XDocument.Load(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath).Root
+                .Element("appSettings").Elements("add").Single(a => (string)a.Attribute("key") == key).Attribute("value").Value;
+
+        [Fact]
+        public void TheFormListsHotfixesWritesSettingsShowsTheHistoryAndClearsTheHotfixCache()
+        {
+            var env = Prepare("37", "37.1.0", "003");
+            Serve("api/Hotfix/QsPlot/37.1.0.txt", "5");
+            Serve("api/Update/37.txt", "37.1.0");
+            ServeInstaller("File_Download/HotFix/QsPlot/37.1.0/QsHotfix_37.1.0.005.exe");
+            Serve("File_Download/HotFix/QsPlot/37.1.0/report.json",
+                "[{\"Name\":\"QsHotfix_37.1.0.004\",\"Description\":\"Stampa\",\"PublishDate\":\"2026-01-10T00:00:00\",\"ChangedFiles\":[\"a.dll\"]}," +
+                "{\"Name\":\"QsHotfix_37.1.0.005\",\"Description\":\"Quote\",\"PublishDate\":\"2026-02-10T00:00:00\",\"ChangedFiles\":[\"b.dll\"],\"MantisIssues\":[{\"MantisId\":\"123\"}]}]");
+            Environment.SetEnvironmentVariable("QS_SETUP_RECORD", env.Record);
+
+            OnUiThread(() =>
+            {
+            var form = new QsUpdaterForm("37", false, false, false, false, false);
+            try
+            {
+                // Mono keeps the appSettings it read when this process started, so the service address
+                // and the download folders are handed to the form here rather than through the file.
+                Call(form, "UseServiceAddress", Service.Address);
+                Field<ButtonEdit>(form, "btnHotfixUser").Text = env.HotfixDl;
+                Field<ButtonEdit>(form, "btnUpdateUser").Text = env.UpdateDl;
+                form.Show();
+                var grid = Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1");
+                Pump(() => grid.DataSource != null && Field<bool>(form, "_isWorkDone"));
+                var row = Assert.Single((List<HtfToDwnl>)grid.DataSource);
+                Assert.Equal(("QsPlot", "003", "005", false), (row.AppName, row.HotfixVer, row.Hvd, row.Installed));
+
+                // Settings page: each value goes to appSettings, the password encrypted.
+                string user = "mario" + env.Dir.GetHashCode(), password = Guid.NewGuid().ToString("N"), timeout = (10000 + DateTime.Now.Millisecond).ToString();
+                Field<TextEdit>(form, "txtUserProxy").Text = user;
+                Field<TextEdit>(form, "txtPasswordProxy").Text = password;
+                Field<SpinEdit>(form, "btnTimeout").Text = timeout;
+                Assert.Equal(user, Setting("UserName"));
+                Assert.NotEqual(password, Setting("Password"));
+                Assert.Equal(password, form.DecryptString(Setting("Password"), "CHANGEME"));
+                Assert.Equal(timeout, Setting("TimeOut"));
+                Assert.Equal(env.HotfixDl + "\\", Setting("HotfixDownLoadPath"));
+
+                // Hotfix history of the focused row: report.json, newest first.
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 0;
+                List<Hotfix> shown = null;
+                var closer = new Thread(() =>
+                {
+                    for (int i = 0; i < 300 && shown == null; i++)
+                    {
+                        Thread.Sleep(100);
+                        var info = Application.OpenForms.OfType<QsUpdaterHotfixInfoForm>().FirstOrDefault();
+                        if (info == null || !info.IsHandleCreated) continue;
+                        shown = Field<List<Hotfix>>(info, "_hotfixes");
+                        info.BeginInvoke(new Action(info.Close));
+                    }
+                }) { IsBackground = true };
+                closer.Start();
+                Call(form, "repositoryItemHyperLinkEditInfo_OpenLink", null, null);
+                closer.Join();
+                Assert.Equal(new[] { "QsHotfix_37.1.0.005", "QsHotfix_37.1.0.004" }, shown.Select(h => h.Name));
+                Assert.Equal("123", shown[0].MantisIssuesAsString);
+
+                // Clearing the local hotfix cache forgets the installed hotfixes and installs them again.
+                Call(form, "btnClearHotfixLocal_ItemClick", null, null);
+                Assert.Equal(new[] { "[Service]", "CompleteVersion=37.1.0" }, File.ReadAllLines(Path.Combine(env.App, "HotFix.ini")));
+                Pump(() => File.Exists(env.Record) && Field<List<System.ComponentModel.BackgroundWorker>>(form, "_priorityList").Count == 0 && Field<bool>(form, "_isWorkDone"));
+                Assert.Equal(new[] { "QsHotfix_37.1.0.005.exe /VERYSILENT /NORESTART /SUPPRESSMSGBOXES /DIR=" + env.App }, File.ReadAllLines(env.Record));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+            });
+        }
+
+        /// <summary>
+        /// Runs the form on a thread of its own, whose synchronization context is the form's, as on
+        /// the program's main thread; the workers' completions come back to it.
+        /// </summary>
+        static void OnUiThread(Action action)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                try { action(); }
+                catch (Exception e) { error = e; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+        }
+    }
+}
