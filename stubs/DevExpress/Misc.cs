@@ -350,7 +350,7 @@ namespace DevExpress.XtraRichEdit
     }
     public delegate void CalculateDocumentVariableEventHandler(object sender, CalculateDocumentVariableEventArgs e);
     /// <summary>A document server: the text kept in a RichTextBox, which reads and writes RTF and plain text.</summary>
-    public class RichEditDocumentServer : IDisposable
+    public partial class RichEditDocumentServer : IDisposable
     {
         public RichEditDocumentServer() { Document = new API.Native.Document(this); }
         internal readonly RichTextBox Box = new RichTextBox();
@@ -376,7 +376,7 @@ namespace DevExpress.XtraRichEdit
         }
         public void Dispose() { Box.Dispose(); }
     }
-    public class RichEditControl : RichTextBox
+    public partial class RichEditControl : RichTextBox
     {
         public RichEditControl() { Server = new RichEditDocumentServer(); }
         internal RichEditDocumentServer Server { get; }
@@ -384,7 +384,7 @@ namespace DevExpress.XtraRichEdit
         public string RtfText { get { return Rtf; } set { Rtf = value; } }
         public event CalculateDocumentVariableEventHandler CalculateDocumentVariable { add { Server.CalculateDocumentVariable += value; } remove { Server.CalculateDocumentVariable -= value; } }
         public bool LoadDocument(string path, DocumentFormat format) { LoadFile(path, format == DocumentFormat.Rtf ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText); return true; }
-        public void SaveDocument(string path, DocumentFormat format) { SaveFile(path, format == DocumentFormat.PlainText ? RichTextBoxStreamType.PlainText : RichTextBoxStreamType.RichText); }
+        public void SaveDocument(string path, DocumentFormat format) { if (format == DocumentFormat.OpenXml) Server.SaveDocx(path, Text); else SaveFile(path, format == DocumentFormat.PlainText ? RichTextBoxStreamType.PlainText : RichTextBoxStreamType.RichText); }
         public object Options { get; } = new object();
 
     }
@@ -435,7 +435,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         }
     }
     public enum AutoFitBehaviorType { AutoFitToContents, AutoFitToWindow, FixedColumnWidth }
-    public class Document
+    public partial class Document
     {
         readonly RichEditDocumentServer server;
         internal Document(RichEditDocumentServer server) { this.server = server; Tables = new TableCollection(this); }

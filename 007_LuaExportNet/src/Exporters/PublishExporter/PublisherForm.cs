@@ -8,6 +8,7 @@ using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraEditors;
 
 namespace LuaExportNet.Exporters.PublishExporter;
+using DocumentFormat = DevExpress.XtraRichEdit.DocumentFormat;
 
 public partial class PublisherForm : XtraForm
 {
