@@ -100,7 +100,7 @@ public class OdPrcToXmlModule : QUALENIX.Kernel.TD_RootIntegrated.OdRxModule {
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager currTransaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    IntPtr transPtr = currTransaction.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transPtr = currTransaction.GetCurrentTransaction();
   }
 
   /// <summary>

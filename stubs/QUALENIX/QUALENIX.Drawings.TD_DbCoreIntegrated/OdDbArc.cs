@@ -18,7 +18,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected void composeForLoad(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg3) { }
     protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable drawable() { return default; }
     protected global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId setField(string fieldName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField arg2) { return default; }
-    protected int removeField(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
+    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdResult removeField(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
     protected object saveAsClass(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
     protected int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1, bool doSubents) { return default; }
     protected int setColor(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor arg1) { return default; }

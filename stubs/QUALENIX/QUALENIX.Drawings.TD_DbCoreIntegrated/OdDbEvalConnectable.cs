@@ -5,7 +5,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected bool swigCMemOwn;
     protected void copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
     protected void setOwnerId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { }
-    protected int subOpen(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode arg1) { return default; }
+    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdResult subOpen(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode arg1) { return default; }
     protected void subClose() { }
     protected int subErase(bool erasing) { return default; }
     protected void subHandOverTo(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
@@ -13,9 +13,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected void subSwapIdWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1, bool swapXdata) { }
     protected void subSwapIdWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { }
     protected void audit(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg1) { }
-    protected int dxfIn(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { return default; }
+    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdResult dxfIn(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { return default; }
     protected void dxfOut(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { }
-    protected int dxfInFields_R12(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { return default; }
+    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdResult dxfInFields_R12(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { return default; }
     protected void dxfOutFields_R12(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { }
     protected int mergeStyle() { return default; }
     protected object xData(string regappName) { return default; }
@@ -45,7 +45,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected object drawable() { return default; }
     protected object setField(string fieldName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField arg2) { return default; }
     protected object saveAsClass(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
-    protected int subGetClassID(global::System.IntPtr pClsid) { return default; }
+    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdResult subGetClassID(global::System.IntPtr pClsid) { return default; }
     protected void getConnectionNames(global::QUALENIX.Kernel.TD_RootIntegrated.OdStringArray arg1) { }
     protected bool hasConnectionNamed(string connectionName) { return default; }
     protected bool getConnectionType(string connectionName, out global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf_ValueType connectionType) { connectionType = default; return default; }
@@ -65,7 +65,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdResult dxfInFields(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler pFiler) { return default; }
     public virtual void dxfOutFields(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler pFiler) { }
     public virtual bool evaluate(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalContext evalContext) { return default; }
-    public int drawableType() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.DrawableType drawableType() { return default; }
     public bool isPersistent() { return default; }
     public object id() { return default; }
     public void setGsNode(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsCache arg1) { }

@@ -12,7 +12,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public bool isKindOf(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass pClass) { return default; }
     public OdDbObject(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     public void setOwnerId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { }
-    public int subOpen(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult subOpen(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode arg1) { return default; }
     public virtual void subClose() { }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdResult subErase(bool erasing) { return default; }
     public virtual void subHandOverTo(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
@@ -42,22 +42,22 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void modifiedGraphics(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg1) { }
     public void copyMeFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable drawable() { return default; }
-    public int removeField(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult removeField(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass saveAsClass(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
-    public int subGetClassID(global::System.IntPtr pClsid) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult subGetClassID(global::System.IntPtr pClsid) { return default; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdResult dwgInFields(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler pFiler) { return default; }
     public virtual void dwgOutFields(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler pFiler) { }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdResult dxfInFields(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler pFiler) { return default; }
     public virtual void dxfOutFields(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler pFiler) { }
     public virtual void audit(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg1) { }
-    public int dxfIn(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult dxfIn(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { return default; }
     public void dxfOut(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { }
-    public int dxfInFields_R12(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult dxfInFields_R12(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { return default; }
     public void dxfOutFields_R12(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler arg1) { }
     public void applyPartialUndo(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg2) { }
     public virtual void appendToOwner(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject arg2, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping tempRef1) { }
-    public int getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) { return default; }
-    public int getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion getObjectSaveVersion(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1) { return default; }
     public virtual void composeForLoad(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType arg1, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion arg2, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo arg3) { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId setField(string fieldName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField arg2) { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId removeField(string fieldName) { return default; }

@@ -2,8 +2,8 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class Helpers {
     public Helpers() { }
-    public static T GetRXObject<T>(global::System.IntPtr cPtr, bool retain, bool autoDelete) { return default; }
-    public static T GetRXObject<T>(object arg1, bool takeOwnership) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr cPtr, bool takeOwnership, bool updateInstance) { return default; }
+    public static T GetRXObject<T>(object arg1, bool SwigMemOwn) { return default; }
     public static T GetRXObject<T>(object arg1) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject GetRXObject(global::System.IntPtr ptr_pCRSD, bool memoryOwn, bool retain) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject GetRXObject(global::System.IntPtr cPtr, bool memoryOwn) { return default; }
@@ -45,5 +45,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static global::System.IntPtr MarshalPointPair(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d[] pEndPointsOverrides) { return default; }
     public static global::System.IntPtr MarshalVariant(object value) { return default; }
     public static void FreeVariant(global::System.IntPtr v) { }
+    public static object UnMarshalVariant(object arg1) { return default; }
+    public static void FreeVariantAfterExit(global::System.IntPtr ret) { }
   }
 }

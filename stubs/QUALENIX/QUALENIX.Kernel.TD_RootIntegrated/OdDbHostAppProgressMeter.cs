@@ -4,5 +4,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdDbHostAppProgressMeter() { }
     public OdDbHostAppProgressMeter(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdDbHostAppProgressMeter obj) { return default; }
+    protected virtual void Dispose(bool disposing) { }
+    protected bool swigCMemOwn;
+    public virtual void start() { }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdGUID {
     public OdGUID() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGUID obj) { return default; }
+    public OdGUID(global::System.IntPtr cPtr, bool cMemoryOwn) { }
   }
 }

@@ -36,7 +36,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     protected global::System.Type[] swigMethodTypes172 { get; set; }
     protected global::System.Type[] swigMethodTypes173 { get; set; }
     protected global::System.Type[] swigMethodTypes174 { get; set; }
-    public int drawableType() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.DrawableType drawableType() { return default; }
     public uint subViewportDrawLogicalFlags(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw arg1) { return default; }
     public uint subRegenSupportFlags() { return default; }
     protected bool swigCMemOwn;

@@ -4,5 +4,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGiRasterImage() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiRasterImage obj) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGiRasterImage cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) { return default; }
+    public OdGiRasterImage(global::System.IntPtr cPtr, bool cMemoryOwn) { }
   }
 }

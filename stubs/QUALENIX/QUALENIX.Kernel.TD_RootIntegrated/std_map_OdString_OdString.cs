@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class std_map_OdString_OdString {
+    public std_map_OdString_OdString() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.std_map_OdString_OdString obj) { return default; }
+    public std_map_OdString_OdString(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}

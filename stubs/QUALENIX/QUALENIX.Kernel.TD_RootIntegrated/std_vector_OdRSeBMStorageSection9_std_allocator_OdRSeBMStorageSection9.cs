@@ -1,0 +1,7 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class std_vector_OdRSeBMStorageSection9_std_allocator_OdRSeBMStorageSection9 {
+    public std_vector_OdRSeBMStorageSection9_std_allocator_OdRSeBMStorageSection9() { }
+    public std_vector_OdRSeBMStorageSection9_std_allocator_OdRSeBMStorageSection9(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+  }
+}
