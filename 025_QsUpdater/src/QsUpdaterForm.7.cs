@@ -91,7 +91,7 @@ namespace QsUpdater
             gridView1.RefreshData();
             // A hotfix whose download or installer failed keeps its error text (the installer's
             // exit code described); it is shown here and written to the log.
-            var failed = _htfToDwnl.Where(h => !string.IsNullOrEmpty(h.Error)).ToList();
+            var failed = (_htfToDwnl ?? new System.Collections.Generic.List<HtfToDwnl>()).Where(h => !string.IsNullOrEmpty(h.Error)).ToList();
             foreach (var htf in failed)
                 Logger(DateTime.Now + " : " + htf.AppName + " " + htf.Hvd + " : " + htf.Error);
             if (!String.IsNullOrEmpty(_exception) || failed.Count > 0)
@@ -100,8 +100,10 @@ namespace QsUpdater
                 tsLabel.Caption = !String.IsNullOrEmpty(_exception) ? _exception : GetPlatformCaption(failed[0].AppName) + ": " + failed[0].Error;
             }
             else
+            {
                 tsLabel.Caption = AllHotfixInstalled() ? Resources.Noncisononuovihotfixdisponibili : Resources.Sonodisponibilinuovihotfix;
-            btnDownload.Enabled = !AllHotfixInstalled();
+                btnDownload.Enabled = !AllHotfixInstalled();
+            }
 
             if (CheckAndLogError(_exception))
             {

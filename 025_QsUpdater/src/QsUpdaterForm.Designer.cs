@@ -449,6 +449,7 @@ namespace QsUpdater
             // btnDownload
             // 
             this.btnDownload.AutoSize = true;
+            this.btnDownload.Enabled = false;
             this.btnDownload.Name = "btnDownload";
             this.btnDownload.Text = "Scarica e installa hotfix";
             this.btnDownload.Click += new System.EventHandler(this.btnDownload_Click);
