@@ -137,6 +137,8 @@ namespace TopDistNet
 
 			GalriZa.ApiLua.lua_defun("setListSize",       new GalriZa.TipoFunzioneLua(LuaCmd.TOPDIST_setListSize));
 			GalriZa.ApiLua.lua_defun("addColumn",         new GalriZa.TipoFunzioneLua(LuaCmd.TOPDIST_addColumn));
+			// A subtotal column is a column added with "tosum".
+			GalriZa.ApiLua.lua_defun("addColumnSubTotal", new GalriZa.TipoFunzioneLua(LuaCmd.TOPDIST_addColumn));
 			GalriZa.ApiLua.lua_defun("addBomType",        new GalriZa.TipoFunzioneLua(LuaCmd.TOPDIST_addBomType));
 			GalriZa.ApiLua.lua_defun("dlgSetFilter",      new GalriZa.TipoFunzioneLua(LuaCmd.TOPDIST_dlgSetFilter));
 			GalriZa.ApiLua.lua_defun("dlgSetTitle",       new GalriZa.TipoFunzioneLua(LuaCmd.TOPDIST_dlgSetTitle));
@@ -160,8 +162,6 @@ namespace TopDistNet
 			// before its move, or the entry would end up nil.
 			GalriZa.ApiLua.lua_dostring("TOPDIST.setListSize = setListSize setListSize = nil");
 			GalriZa.ApiLua.lua_dostring("TOPDIST.addColumn = addColumn addColumn = nil");
-			// No addColumnSubTotal is registered above, so this line copies whatever global has
-			// that name, or nil, and then clears it.
 			GalriZa.ApiLua.lua_dostring("TOPDIST.addColumnSubTotal = addColumnSubTotal addColumnSubTotal = nil");
 			GalriZa.ApiLua.lua_dostring("TOPDIST.addBomType = addBomType addBomType = nil");
 			GalriZa.ApiLua.lua_dostring("TOPDIST.dlgSetFilter = dlgSetFilter dlgSetFilter = nil");

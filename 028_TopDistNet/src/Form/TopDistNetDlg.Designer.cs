@@ -461,7 +461,7 @@ namespace TopDistNet.Form {
             var subTots = subToTab[1] as LuaTable;
             foreach (System.Collections.DictionaryEntry de in subTots.AsHashtable())
             {
-              var columnRefNumber = (int)de.Key;
+              var columnRefNumber = Convert.ToInt32(de.Key);
               var column = treeList.Columns[columnRefNumber];// find per indice perche è passata l'id di AutoCAD come chiave dLO
               _subTotCache[column] = de.Value;
             }

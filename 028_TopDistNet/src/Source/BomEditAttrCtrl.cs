@@ -215,8 +215,8 @@ public class BomEditAttrCtrl
         {
             attrLabel = s;
         }
-        // "maxlen" must be present and hold a boxed int, otherwise unboxing throws.
-        int    attrMaxLen = (int)attrTbl["maxlen"];
+        // "maxlen" comes from Lua as a number (a boxed double).
+        int    attrMaxLen = Convert.ToInt32(attrTbl["maxlen"]);
         string partValStr = _parts.GetAttr(attrName);
         var row = new AttributeTableRow
         {

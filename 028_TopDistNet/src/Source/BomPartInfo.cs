@@ -294,7 +294,7 @@ namespace TopDistNet.Source
                     {
                         // The LuaTable is built from the stack slot before the finally block
                         // resets the top, so it must take its own hold on the value.
-                        ret = new LuaTable(-1);
+                        ret = new LuaTable(ApiLua.lua_ref(1));
                     }
                 }
                 finally
