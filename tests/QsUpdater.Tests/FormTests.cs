@@ -109,6 +109,64 @@ namespace QsUpdater.Tests
             });
         }
 
+        [Fact]
+        public void AConflictingProcessIsAskedToCloseBeforeTheHotfixInstalls()
+        {
+            var env = Prepare("38", "38.1.0", "003");
+            Serve("api/Hotfix/QsPlot/38.1.0.txt", "5");
+            Serve("api/Update/38.txt", "38.1.0");
+            ServeInstaller("File_Download/HotFix/QsPlot/38.1.0/QsHotfix_38.1.0.005.exe");
+            Environment.SetEnvironmentVariable("QS_SETUP_RECORD", env.Record);
+            // A process named QsPlot holds the product's files.
+            string qsplot = Path.Combine(env.Dir, "QsPlot");
+            File.Copy("/bin/sleep", qsplot);
+            var running = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(qsplot, "120") { UseShellExecute = false });
+
+            OnUiThread(() =>
+            {
+                var form = new QsUpdaterForm("38", false, false, false, false, false);
+                try
+                {
+                    Call(form, "UseServiceAddress", Service.Address);
+                    Field<ButtonEdit>(form, "btnHotfixUser").Text = env.HotfixDl;
+                    form.Show();
+                    var download = Field<System.ComponentModel.BackgroundWorker>(form, "backgroundWorkerDownload");
+                    Pump(() => Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource != null && Field<bool>(form, "_isWorkDone"));
+
+                    // The user is asked to close it and cancels: nothing is installed.
+                    string asked = null;
+                    var answer = new Thread(() =>
+                    {
+                        for (int i = 0; i < 300 && asked == null; i++)
+                        {
+                            Thread.Sleep(100);
+                            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                            if (box == null || !box.IsHandleCreated) continue;
+                            asked = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                            box.BeginInvoke(new Action(box.Close));
+                        }
+                    }) { IsBackground = true };
+                    answer.Start();
+                    Call(form, "btnDownload_Click", null, EventArgs.Empty);
+                    Pump(() => asked != null && !download.IsBusy);
+                    Assert.Equal("Chiudete tutti i programmi Qs prima di proseguire con l'installazione", asked);
+                    Assert.False(File.Exists(env.Record));
+
+                    // Once it is closed, the download button installs the hotfix.
+                    running.Kill();
+                    running.WaitForExit();
+                    Call(form, "btnDownload_Click", null, EventArgs.Empty);
+                    Pump(() => !download.IsBusy && File.Exists(env.Record));
+                    Assert.Equal(new[] { "QsHotfix_38.1.0.005.exe /VERYSILENT /NORESTART /SUPPRESSMSGBOXES /DIR=" + env.App }, File.ReadAllLines(env.Record));
+                }
+                finally
+                {
+                    form.Dispose();
+                    if (!running.HasExited) running.Kill();
+                }
+            });
+        }
+
         /// <summary>
         /// Runs the form on a thread of its own, whose synchronization context is the form's, as on
         /// the program's main thread; the workers' completions come back to it.
