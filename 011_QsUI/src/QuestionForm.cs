@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Windows;
 using System.Windows.Forms;
 
 namespace QsUI

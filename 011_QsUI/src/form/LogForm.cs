@@ -72,7 +72,7 @@ namespace QsUI.form
                     txtText.Properties.WordWrap = false;
                     this.btnCopia.Select();
                 }
-                else
+                else if (_filename != null)
                 {
                     MessageBox.Show(this, "File non trovato: " + _filename, "TorteLor", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -117,8 +117,8 @@ namespace QsUI.form
         }
 
         /// <summary>
-        /// Leaves _filename null; File.Exists(null) returns false, so LogForm_Load would take the
-        /// not-found branch.
+        /// Leaves _filename null: the caller puts the text in with textBox, and LogForm_Load loads
+        /// no file.
         /// </summary>
         public LogForm()
         {
