@@ -274,5 +274,30 @@ namespace QUALENIX.Kernel.TD_TfCore {
 
     [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OD_SIZEOF_PTR_get")]
     public static extern int OD_SIZEOF_PTR_get();
+
+    [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_delete_OdTfSchemaManagerInterface")]
+    public static extern void delete_OdTfSchemaManagerInterface(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfSchemaManagerInterface_isA")]
+    public static extern object OdTfSchemaManagerInterface_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfSchemaManagerInterface_queryX")]
+    public static extern object OdTfSchemaManagerInterface_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfSchemaManagerInterface_registerSchema__SWIG_0")]
+    public static extern bool OdTfSchemaManagerInterface_registerSchema__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfSchemaManagerInterface_registerSchema__SWIG_1")]
+    public static extern bool OdTfSchemaManagerInterface_registerSchema__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3);
+
+    [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfSchemaManagerInterface_convertSchema")]
+    public static extern void OdTfSchemaManagerInterface_convertSchema(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfSchemaManagerInterface_unloadSchema")]
+    public static extern void OdTfSchemaManagerInterface_unloadSchema(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfSchemaManagerInterface_copyFrom")]
+    public static extern void OdTfSchemaManagerInterface_copyFrom(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
   }
 }

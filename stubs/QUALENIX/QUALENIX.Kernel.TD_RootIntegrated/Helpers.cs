@@ -2,7 +2,7 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class Helpers {
     public Helpers() { }
-    public static T GetRXObject<T>(global::System.IntPtr cPtr, bool takeOwnership, bool updateInstance) { return default; }
+    public static T GetRXObject<T>(global::System.IntPtr cPtr, bool retain, bool autoDelete) { return default; }
     public static T GetRXObject<T>(object arg1, bool SwigMemOwn) { return default; }
     public static T GetRXObject<T>(object arg1) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject GetRXObject(global::System.IntPtr ptr_pCRSD, bool memoryOwn, bool retain) { return default; }
@@ -33,7 +33,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static T GetRXObject<T>(global::System.IntPtr cPtr, bool skipDecRef, bool checkVtable, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0) { return default; }
     public static T GetRXObject<T>(global::System.IntPtr cPtr, bool cMemoryOwn, bool initMM, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0) { return default; }
     public static T GetRXObject<T>(global::System.IntPtr cPtr, bool obtainLockObject, bool ownObject, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0, int _16 = 0) { return default; }
-    public static T GetRXObject<T>(object ret, bool arg2, bool arg3) { return default; }
+    public static T GetRXObject<T>(object ret, bool memoryOwn, bool dispose) { return default; }
     public static T GetRXObject<T>(global::System.IntPtr cPtr, bool throwOnNullptr, bool isNonDirectorCSharpObject, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0, int _16 = 0, int _17 = 0) { return default; }
     public static T GetRXObject<T>(global::System.IntPtr cPtr, bool cMemoryOwn, bool thro, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0, int _16 = 0, int _17 = 0, int _18 = 0) { return default; }
     public static T GetRXObject<T>(global::System.IntPtr cPtr, bool callNotOwnDtor, bool toTransaction, int _1 = 0, int _2 = 0, int _3 = 0, int _4 = 0, int _5 = 0, int _6 = 0, int _7 = 0, int _8 = 0, int _9 = 0, int _10 = 0, int _11 = 0, int _12 = 0, int _13 = 0, int _14 = 0, int _15 = 0, int _16 = 0, int _17 = 0, int _18 = 0, int _19 = 0) { return default; }
@@ -47,5 +47,12 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static void FreeVariant(global::System.IntPtr v) { }
     public static object UnMarshalVariant(object arg1) { return default; }
     public static void FreeVariantAfterExit(global::System.IntPtr ret) { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d[] UnMarshalPoint3dArray(global::System.IntPtr numPoints) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.Helpers UnMarshalMeshData(global::System.IntPtr numRows) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.Helpers UnMarshalShellData(global::System.IntPtr numVertices) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.Helpers UnMarshalPointPair(global::System.IntPtr endPointOverrides) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.Helpers UnMarshalPoint2dArray(global::System.IntPtr uvBoundary) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.Helpers UnMarshalIntPtrFixedArray(global::System.IntPtr pSubEntMarkers) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.Helpers UnMarshalInt32FixedArray(global::System.IntPtr faceListSize) { return default; }
   }
 }

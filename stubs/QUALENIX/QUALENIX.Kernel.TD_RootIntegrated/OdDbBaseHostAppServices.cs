@@ -30,9 +30,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     protected void copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdDbHostAppProgressMeter newProgressMeter() { return default; }
     public virtual void releaseProgressMeter(global::QUALENIX.Kernel.TD_RootIntegrated.OdDbHostAppProgressMeter arg1) { }
-    protected int prodcode() { return default; }
-    protected int releaseMajorVersion() { return default; }
-    protected int releaseMinorVersion() { return default; }
+    public virtual global::QUALENIX.Kernel.TD_RootIntegrated.ProdIdCode prodcode() { return default; }
+    public virtual int releaseMajorVersion() { return default; }
+    public virtual int releaseMinorVersion() { return default; }
     protected void warning(string message) { }
     protected void warning(string warnVisGroup, string message) { }
     protected string getErrorDescription(uint errorCode) { return default; }

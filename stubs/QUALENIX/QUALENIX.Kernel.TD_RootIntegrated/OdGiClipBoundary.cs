@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdGiClipBoundary {
     public OdGiClipBoundary() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiClipBoundary obj) { return default; }
+    public OdGiClipBoundary(object arg1, bool arg2) { }
   }
 }

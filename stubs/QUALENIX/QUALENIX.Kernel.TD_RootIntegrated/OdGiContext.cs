@@ -49,5 +49,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public bool xrefPropertiesOverride() { return default; }
     public bool multiplyByBlockLinetypeScales() { return default; }
     public void plotStyle(global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdPsPlotStyleData arg2) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiContext obj) { return default; }
   }
 }

@@ -15,17 +15,5 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     protected virtual byte getDimTypeFlag() { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxMember ret) { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(object arg1) { return default; }
-    protected object std_vector_dst_OdSmPersist__p_std_allocator_dst_OdSmPersist__p { get; set; }
-    protected object std_map_OdAnsiString_OdRseDatabaseInterfaces { get; set; }
-    protected object std_vector_OdRSeBMStorageBlockSize_std_allocator_OdRSeBMStorageBlockSize { get; set; }
-    protected object std_vector_OdRseBMMetaDataSection2_std_allocator_OdRseBMMetaDataSection2 { get; set; }
-    protected object std_vector_OdRseBMMetaDataSection3_std_allocator_OdRseBMMetaDataSection3 { get; set; }
-    protected object std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType { get; set; }
-    protected object std_vector_OdRSeBMStorageSection7_std_allocator_OdRSeBMStorageSection7 { get; set; }
-    protected object std_vector_OdRSeBMStorageSection8_std_allocator_OdRSeBMStorageSection8 { get; set; }
-    protected object std_vector_OdRSeBMStorageSection9_std_allocator_OdRSeBMStorageSection9 { get; set; }
-    protected object std_vector_OdRSeBMStorageSectionA_std_allocator_OdRSeBMStorageSectionA { get; set; }
-    protected object std_vector_OdRSeBMStorageSectionB_std_allocator_OdRSeBMStorageSectionB { get; set; }
-    protected object std_map_OdGUID_RSeDbRevisionInfo { get; set; }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdUnderlayLayer {
     public OdUnderlayLayer() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdUnderlayLayer obj) { return default; }
+    public OdUnderlayLayer(global::System.IntPtr cPtr, bool cMemoryOwn) { }
   }
 }

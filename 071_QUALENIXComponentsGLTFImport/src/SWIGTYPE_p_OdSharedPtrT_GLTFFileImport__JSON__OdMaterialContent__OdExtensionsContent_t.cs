@@ -1,0 +1,23 @@
+// Generated from its callers.
+namespace QUALENIX.Components.GLTFImport {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_OdSharedPtrT_GLTFFileImport__JSON__OdMaterialContent__OdExtensionsContent_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_OdSharedPtrT_GLTFFileImport__JSON__OdMaterialContent__OdExtensionsContent_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_OdSharedPtrT_GLTFFileImport__JSON__OdMaterialContent__OdExtensionsContent_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_OdSharedPtrT_GLTFFileImport__JSON__OdMaterialContent__OdExtensionsContent_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
