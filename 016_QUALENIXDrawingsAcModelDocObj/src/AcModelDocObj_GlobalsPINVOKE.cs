@@ -2031,10 +2031,10 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void OdDbViewRepSource_copyMeFrom(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_getObjectSaveVersion__SWIG_0")]
-    public static extern int OdDbViewRepSource_getObjectSaveVersion__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer jarg3);
+    public static extern int OdDbViewRepSource_getObjectSaveVersion__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_getObjectSaveVersion__SWIG_1")]
-    public static extern int OdDbViewRepSource_getObjectSaveVersion__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern int OdDbViewRepSource_getObjectSaveVersion__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_decomposeForSave__SWIG_0")]
     public static extern global::System.IntPtr OdDbViewRepSource_decomposeForSave__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, ref bool jarg4);

@@ -244,13 +244,13 @@ public class OdDbViewRepSource : QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable 
   }
 
   protected int getObjectSaveVersion(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    int ret = AcModelDocObj_GlobalsPINVOKE.OdDbViewRepSource_getObjectSaveVersion__SWIG_0(swigCPtr, (int)arg1, out pMaintVer);
+    int ret = AcModelDocObj_GlobalsPINVOKE.OdDbViewRepSource_getObjectSaveVersion__SWIG_0(swigCPtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler.getCPtr(arg1), out pMaintVer);
     if (AcModelDocObj_GlobalsPINVOKE.SWIGPendingException.Pending) throw AcModelDocObj_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   protected int getObjectSaveVersion(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1) {
-    int ret = AcModelDocObj_GlobalsPINVOKE.OdDbViewRepSource_getObjectSaveVersion__SWIG_1(swigCPtr, (int)arg1);
+    int ret = AcModelDocObj_GlobalsPINVOKE.OdDbViewRepSource_getObjectSaveVersion__SWIG_1(swigCPtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler.getCPtr(arg1));
     if (AcModelDocObj_GlobalsPINVOKE.SWIGPendingException.Pending) throw AcModelDocObj_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1,16 +1,7 @@
 using System;
 
 namespace QUALENIX.Drawings.DbConstraints {
-public class DbConstraints_Globals {
-  public static void throw_native_OdError(QUALENIX.Kernel.TD_RootIntegrated.OdError e)
-  {
-    QUALENIX.Kernel.TD_RootIntegrated.Error.handle_on_QUALENIX_API_error(e);
-  }
-
-  public static void throw_native_exception_string(string msg)
-  {
-    QUALENIX.Kernel.TD_RootIntegrated.Error.handle_on_generic_cpp_exception(msg);
-  }
+public partial class DbConstraints_Globals {
 
 	
 	/// <summary>

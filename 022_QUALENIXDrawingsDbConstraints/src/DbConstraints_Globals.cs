@@ -6,7 +6,7 @@ using QUALENIX.Kernel.TD_RootIntegrated;
 /// Module-wide functions and constants of the associative constraints library, read through
 /// P/Invoke.
 /// </summary>
-public class DbConstraints_Globals {
+public partial class DbConstraints_Globals {
   /// <summary>
   /// Raises an error on the native side; it is used by director callbacks to report managed
   /// failures.

@@ -20,7 +20,7 @@ public class Od3PointAngleConstraint : OdAngleConstraint {
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public static HandleRef getCPtr(Od3PointAngleConstraint obj) {
     // A null wrapper maps to a zero native pointer, which native calls receive as null.
-    return (obj == null) ? new HandleRef(null, nint.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -30,12 +30,12 @@ public class Od3PointAngleConstraint : OdAngleConstraint {
   /// </summary>
   protected override void Dispose(bool disposing) {
       lock(this) {
-        if (swigCPtr.Handle != nint.Zero) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
             DbConstraints_GlobalsPINVOKE.delete_Od3PointAngleConstraint(swigCPtr);
           }
-          swigCPtr = new HandleRef(null, nint.Zero);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
         // The base class releases its own upcast handle after this class has cleared its pointer.
         base.Dispose(disposing);

@@ -3,7 +3,7 @@ namespace QUALENIX.Drawings.DbConstraints {
   using global::System;
   using global::System.Runtime.InteropServices;
 
-  public partial class OdDbAssocArrayModifyParameters : OdDbAssocArrayParameters {
+  public partial class OdDbAssocArrayModifyParameters {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public OdDbAssocArrayModifyParameters(global::System.IntPtr cPtr, bool cMemoryOwn) : base(DbConstraints_GlobalsPINVOKE.OdDbAssocArrayModifyParameters_SWIGUpcast(cPtr), cMemoryOwn) {
       swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);

@@ -1686,14 +1686,14 @@ public class OdDbAssocDependency : OdDbObject {
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
     // The maintenance version is passed by ref into the override, matching the by-ref entry in its
     // type array.
-    OdResult result = this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer);
+    DwgVersion result = this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer);
     int ret = (int)result;
     return ret;
   }
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
-    OdResult result = getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false));
+    DwgVersion result = getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false));
     int ret = (int)result;
     return ret;
   }

@@ -858,9 +858,9 @@ lock(this) {
       // in this file.
       QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping instance = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(ptr, false, SwigOwnCPtr: true);
       try {
-        // The override receives the map as an out parameter and may leave a different map in
+        // The override receives the map as a ref parameter and may leave a different map in
         // instance.
-        this.appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false, SwigOwnCPtr: false), out instance);
+        this.appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false, SwigOwnCPtr: false), ref instance);
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DbConstraints_Globals.throw_native_OdError(e);
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1084,10 +1084,10 @@ lock(this) {
     }
 
     /// <summary>
-    /// The override fills the maintenance version through an out parameter.
+    /// The override fills the maintenance version through a ref parameter.
     /// </summary>
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-      return (int)this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, SwigOwnCPtr: false), out pMaintVer);
+      return (int)this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, SwigOwnCPtr: false), ref pMaintVer);
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {

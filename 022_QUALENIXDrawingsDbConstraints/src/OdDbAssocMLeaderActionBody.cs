@@ -1217,7 +1217,7 @@ public class OdDbAssocMLeaderActionBody : OdDbAssocAnnotationActionBody {
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // The filer is wrapped through the two-argument form of the helper, unlike the other
     // callbacks.
-    return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), out pMaintVer);
+    return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {

@@ -1140,10 +1140,10 @@ using System.Reflection;
 
         /// <summary>
         /// The format and version both arrive as ints and are cast to their enums. exchangeXData
-        /// goes in by ref.
+        /// goes in as out.
         /// </summary>
         private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-          return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+          return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
         }
 
         private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {

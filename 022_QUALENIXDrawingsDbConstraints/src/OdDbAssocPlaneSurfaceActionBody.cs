@@ -1096,7 +1096,7 @@ public class OdDbAssocPlaneSurfaceActionBody : OdDbAssocPathBasedSurfaceActionBo
     // The maintenance version passes through as a value while the override's signature takes it as
     // out. Any value assigned by the override goes only to this local, and only the int status is
     // returned.
-    return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), out pMaintVer);
+    return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
   private static global::System.Type[] swigMethodTypes52 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler) };

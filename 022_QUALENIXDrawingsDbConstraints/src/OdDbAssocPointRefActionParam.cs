@@ -654,7 +654,7 @@ public class OdDbAssocPointRefActionParam : OdDbAssocCompoundActionParam {
     // and a handle used later to write a replacement pointer back to the caller.
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping __sptr_idMap = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData( idMap , out cPtr, out gcHandleRef), false);
     try {
-      appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false), out __sptr_idMap);
+      appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false), ref __sptr_idMap);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DbConstraints_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -873,9 +873,9 @@ public class OdDbAssocPointRefActionParam : OdDbAssocCompoundActionParam {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // The maintenance version is passed as an out argument to the override, but the value it
+    // The maintenance version is passed as a ref argument to the override, but the value it
     // assigns is not written back to the native caller through this delegate.
-    return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), out pMaintVer);
+    return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {

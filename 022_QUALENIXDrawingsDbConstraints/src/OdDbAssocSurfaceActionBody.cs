@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using QUALENIX.Kernel.TD_RootIntegrated;
+using TD_RootIntegrated = QUALENIX.Kernel.TD_RootIntegrated;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 
 namespace QUALENIX.Drawings.DbConstraints {
@@ -1362,7 +1363,7 @@ public class OdDbAssocSurfaceActionBody : OdDbAssocParamBasedActionBody {
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddrawable() {

@@ -3,8 +3,6 @@ namespace QUALENIX.Drawings.DbConstraints {
   using System.Runtime.InteropServices;
   using QUALENIX.Kernel.TD_RootIntegrated;
   using QUALENIX.Drawings.TD_DbCoreIntegrated;
-  using DbConstraints_GlobalsPINVOKE = QUALENIX.Drawings.DbConstraints.DbConstraints_GlobalsPINVOKE;
-  using DbConstraints_Globals = QUALENIX.Drawings.DbConstraints.DbConstraints_Globals;
   
 public class OdNormalConstraint : OdGeomConstraint {
   private HandleRef swigCPtr;

@@ -260,13 +260,13 @@ public class OdDbShPrimitive : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalExp
   }
 
   public int getObjectSaveVersion(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1, out QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    int ret = TD_3DSolidHistory_GlobalsPINVOKE.OdDbShPrimitive_getObjectSaveVersion__SWIG_0(swigCPtr, (int)arg1, out pMaintVer);
+    int ret = TD_3DSolidHistory_GlobalsPINVOKE.OdDbShPrimitive_getObjectSaveVersion__SWIG_0(swigCPtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler.getCPtr(arg1), out pMaintVer);
     if (TD_3DSolidHistory_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_3DSolidHistory_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   protected int getObjectSaveVersion(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler arg1) {
-    int ret = TD_3DSolidHistory_GlobalsPINVOKE.OdDbShPrimitive_getObjectSaveVersion__SWIG_1(swigCPtr, (int)arg1);
+    int ret = TD_3DSolidHistory_GlobalsPINVOKE.OdDbShPrimitive_getObjectSaveVersion__SWIG_1(swigCPtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler.getCPtr(arg1));
     if (TD_3DSolidHistory_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_3DSolidHistory_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

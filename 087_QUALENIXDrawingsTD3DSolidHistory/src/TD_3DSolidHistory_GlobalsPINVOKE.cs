@@ -1548,10 +1548,10 @@ namespace QUALENIX.Drawings.TD_3DSolidHistory {
     public static extern void OdDbShPrimitive_copyMeFrom(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_3DSolidHistory", EntryPoint="CSharp_OdDbShPrimitive_getObjectSaveVersion__SWIG_0")]
-    public static extern int OdDbShPrimitive_getObjectSaveVersion__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer jarg3);
+    public static extern int OdDbShPrimitive_getObjectSaveVersion__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, out global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_3DSolidHistory", EntryPoint="CSharp_OdDbShPrimitive_getObjectSaveVersion__SWIG_1")]
-    public static extern int OdDbShPrimitive_getObjectSaveVersion__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern int OdDbShPrimitive_getObjectSaveVersion__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_3DSolidHistory", EntryPoint="CSharp_OdDbShPrimitive_decomposeForSave__SWIG_0")]
     public static extern object OdDbShPrimitive_decomposeForSave__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out bool jarg4);

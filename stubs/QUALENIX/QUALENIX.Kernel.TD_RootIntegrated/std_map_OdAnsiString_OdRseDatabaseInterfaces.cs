@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class std_map_OdAnsiString_OdRseDatabaseInterfaces {
     public std_map_OdAnsiString_OdRseDatabaseInterfaces() { }
     public std_map_OdAnsiString_OdRseDatabaseInterfaces(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.std_map_OdAnsiString_OdRseDatabaseInterfaces obj) { return default; }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType {
     public std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType() { }
     public std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType obj) { return default; }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class std_vector_OdRSeBMStorageSection9_std_allocator_OdRSeBMStorageSection9 {
     public std_vector_OdRSeBMStorageSection9_std_allocator_OdRSeBMStorageSection9() { }
     public std_vector_OdRSeBMStorageSection9_std_allocator_OdRSeBMStorageSection9(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.std_vector_OdRSeBMStorageSection9_std_allocator_OdRSeBMStorageSection9 obj) { return default; }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class std_vector_OdRSeBMStorageSectionA_std_allocator_OdRSeBMStorageSectionA {
     public std_vector_OdRSeBMStorageSectionA_std_allocator_OdRSeBMStorageSectionA() { }
     public std_vector_OdRSeBMStorageSectionA_std_allocator_OdRSeBMStorageSectionA(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.std_vector_OdRSeBMStorageSectionA_std_allocator_OdRSeBMStorageSectionA obj) { return default; }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class std_vector_OdRSeBMStorageSectionB_std_allocator_OdRSeBMStorageSectionB {
     public std_vector_OdRSeBMStorageSectionB_std_allocator_OdRSeBMStorageSectionB() { }
     public std_vector_OdRSeBMStorageSectionB_std_allocator_OdRSeBMStorageSectionB(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.std_vector_OdRSeBMStorageSectionB_std_allocator_OdRSeBMStorageSectionB obj) { return default; }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class std_vector_OdRseBMMetaDataSection2_std_allocator_OdRseBMMetaDataSection2 {
     public std_vector_OdRseBMMetaDataSection2_std_allocator_OdRseBMMetaDataSection2() { }
     public std_vector_OdRseBMMetaDataSection2_std_allocator_OdRseBMMetaDataSection2(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.std_vector_OdRseBMMetaDataSection2_std_allocator_OdRseBMMetaDataSection2 obj) { return default; }
   }
 }

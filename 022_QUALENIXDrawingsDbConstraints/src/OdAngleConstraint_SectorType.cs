@@ -1,0 +1,10 @@
+// Generated from its callers.
+namespace QUALENIX.Drawings.DbConstraints {
+
+using System;
+using System.Runtime.InteropServices;
+
+public enum OdAngleConstraint_SectorType {
+}
+
+}

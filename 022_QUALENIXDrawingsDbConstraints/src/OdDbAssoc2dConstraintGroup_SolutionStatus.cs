@@ -1,0 +1,11 @@
+// Generated from its callers.
+namespace QUALENIX.Drawings.DbConstraints {
+
+using System;
+using System.Runtime.InteropServices;
+
+public enum OdDbAssoc2dConstraintGroup_SolutionStatus {
+  kWellDefined,
+}
+
+}

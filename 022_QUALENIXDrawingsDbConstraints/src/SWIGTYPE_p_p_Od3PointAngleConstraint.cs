@@ -1,0 +1,23 @@
+// Generated from its callers.
+namespace QUALENIX.Drawings.DbConstraints {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_p_Od3PointAngleConstraint {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_p_Od3PointAngleConstraint(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_p_Od3PointAngleConstraint() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_p_Od3PointAngleConstraint obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
