@@ -434,10 +434,13 @@ namespace DevExpress.XtraBars
         public void EndInit() { }
         public void ShowPopup(Point screenPoint)
         {
-            var a = new CancelEventArgs(); BeforePopup?.Invoke(this, a); if (a.Cancel) return;
+            // A menu still open closes first, and the designer's links are in place before BeforePopup sees them.
+            strip?.Dispose();
+            strip = null;
             foreach (var p in LinksPersistInfo) ItemLinks.Add(p.Item, p.BeginGroup);
             LinksPersistInfo.Clear();
-            strip?.Dispose();
+            ApplySubMenus(ItemLinks);
+            var a = new CancelEventArgs(); BeforePopup?.Invoke(this, a); if (a.Cancel) return;
             strip = new ContextMenuStrip();
             Bar.Fill(strip.Items, ItemLinks, true);
             strip.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
@@ -445,6 +448,7 @@ namespace DevExpress.XtraBars
             strip.Show(screenPoint);
         }
         public void ShowPopup(BarManager manager, Point screenPoint) { Manager = manager; ShowPopup(screenPoint); }
+        static void ApplySubMenus(BarItemLinkCollection links) { foreach (var l in new List<BarItemLink>(links)) if (l.Item is BarSubItem sub) { sub.ApplyPersist(); ApplySubMenus(sub.ItemLinks); } }
     }
 }
 

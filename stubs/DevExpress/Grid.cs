@@ -174,7 +174,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnViewOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; public bool ShowAutoFilterRowItem { get; set; } = true; public bool ShowConditionalFormattingItem { get; set; } }
     public class ColumnViewOptionsFilter { public bool AllowFilterEditor { get; set; } = true; public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; public object DefaultFilterEditorView { get; set; } public object ColumnFilterPopupMode { get; set; } }
     public class ColumnViewOptionsFind { public bool AllowFindPanel { get; set; } = true; public bool AlwaysVisible { get; set; } public bool ShowCloseButton { get; set; } = true; public bool ShowClearButton { get; set; } = true; public bool ShowFindButton { get; set; } = true; public bool ClearFindOnClose { get; set; } = true; public object FindMode { get; set; } public int FindDelay { get; set; } = 1000; public string FindNullPrompt { get; set; } public bool HighlightFindResults { get; set; } = true; public object Condition { get; set; } }
-    public class ColumnViewOptionsLayout { public bool StoreAllOptions { get; set; } public bool StoreAppearance { get; set; } public bool StoreVisualOptions { get; set; } = true; public object Columns { get; } = new OptionsColumnLayout(); }
+    public class ColumnViewOptionsLayout { public bool StoreAllOptions { get; set; } public bool StoreAppearance { get; set; } public bool StoreVisualOptions { get; set; } = true; public OptionsColumnLayout Columns { get; } = new OptionsColumnLayout(); }
     public class OptionsColumnLayout { public bool StoreAllOptions { get; set; } public bool AddNewColumns { get; set; } = true; public bool RemoveOldColumns { get; set; } = true; public bool StoreAppearance { get; set; } }
     public class GridOptionsClipboard { public DefaultBoolean CopyColumnHeaders { get; set; } }
     public class GridOptionsDetail { public bool EnableMasterViewMode { get; set; } = true; public bool ShowDetailTabs { get; set; } = true; }
@@ -921,18 +921,18 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public WinExplorerViewColumns ColumnSet { get; } = new WinExplorerViewColumns();
         public WinExplorerViewOptionsViewStyles OptionsViewStyles { get; } = new WinExplorerViewOptionsViewStyles();
         public new WinExplorerViewOptionsView OptionsView { get; } = new WinExplorerViewOptionsView();
-        public List<Utils.ContextButton> ContextButtons { get; } = new List<Utils.ContextButton>();
+        public Utils.ContextItemCollection ContextButtons { get; } = new Utils.ContextItemCollection();
 
         public WinExplorerViewOptionsStubGlyphs OptionsStubGlyphs { get; } = new WinExplorerViewOptionsStubGlyphs();
         public event Utils.ContextItemClickEventHandler ContextButtonClick;
         public event WinExplorerViewItemDoubleClickEventHandler ItemDoubleClick;
         public event EventHandler<WinExplorerViewDragEventArgs> ItemDrag;
-        public new WinExplorerViewHitInfo CalcHitInfo(Point p) { var h = (GridHitInfo)base.CalcHitInfo(p); return new WinExplorerViewHitInfo { RowHandle = h.RowHandle, HitTest = h.InRow ? WinExplorerViewHitTest.Item : WinExplorerViewHitTest.None }; }
+        public new WinExplorerViewHitInfo CalcHitInfo(Point p) { var h = (GridHitInfo)base.CalcHitInfo(p); return new WinExplorerViewHitInfo { RowHandle = h.RowHandle, HitTest = h.InRow ? WinExplorerViewHitTest.Item : WinExplorerViewHitTest.None, ItemInfo = h.InRow ? new WinExplorerItemViewInfo { Row = new WinExplorerItemRow { RowHandle = h.RowHandle, Data = GetRow(h.RowHandle) }, RowHandle = h.RowHandle } : null }; }
         internal override void Attach()
         {
             var first = Grid != null && Grid.Tag != this;
             base.Attach();
-            if (first) Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) ItemDoubleClick?.Invoke(this, new WinExplorerViewItemDoubleClickEventArgs(new WinExplorerItemViewInfo { Row = Row(e.RowIndex), RowHandle = e.RowIndex }, Utils.DXMouseEventArgs.GetMouseArgs(Grid, e))); };
+            if (first) Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) ItemDoubleClick?.Invoke(this, new WinExplorerViewItemDoubleClickEventArgs(new WinExplorerItemViewInfo { Row = new WinExplorerItemRow { RowHandle = e.RowIndex, Data = Row(e.RowIndex) }, RowHandle = e.RowIndex }, Utils.DXMouseEventArgs.GetMouseArgs(Grid, e))); };
         }
         public override void LayoutChanged()
         {
@@ -942,7 +942,8 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
     }
     public enum WinExplorerViewHitTest { None, Item, ItemImage, ItemText, ItemDescription, ItemCheck, Group, EmptyRow, ContextButton }
     public class WinExplorerViewHitInfo : BaseHitInfo { public int RowHandle { get; set; } public WinExplorerViewHitTest HitTest { get; set; } public bool InItem => HitTest == WinExplorerViewHitTest.Item; public WinExplorerItemViewInfo ItemInfo { get; set; } public bool InGroup => false; }
-    public class WinExplorerItemViewInfo { public object Row { get; set; } public int RowHandle { get; set; } public Rectangle Bounds { get; set; } public bool IsSelected { get; set; } public string Text { get; set; } }
+    public class WinExplorerItemRow { public int RowHandle { get; set; } public object Data { get; set; } }
+    public class WinExplorerItemViewInfo { public WinExplorerItemRow Row { get; set; } public int RowHandle { get; set; } public Rectangle Bounds { get; set; } public bool IsSelected { get; set; } public string Text { get; set; } }
     public class WinExplorerViewOptionsStubGlyphs { public DefaultBoolean AllowStubGlyphs { get; set; } }
     public class WinExplorerViewItemDoubleClickEventArgs : EventArgs { public WinExplorerViewItemDoubleClickEventArgs(WinExplorerItemViewInfo info, Utils.DXMouseEventArgs mouse) { ItemInfo = info; MouseArgs = mouse; } public WinExplorerItemViewInfo ItemInfo { get; } public Utils.DXMouseEventArgs MouseArgs { get; } public bool Handled { get; set; } }
     public delegate void WinExplorerViewItemDoubleClickEventHandler(object sender, WinExplorerViewItemDoubleClickEventArgs e);

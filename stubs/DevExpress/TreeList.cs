@@ -177,8 +177,10 @@ namespace DevExpress.XtraTreeList
         public int RowHeight { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public TreeListState State => TreeListState.Regular;
-        public object ActiveEditor => null;
-        public object ActiveFilter { get; } = new object();
+        public DevExpress.XtraEditors.TextEdit ActiveEditor => null;
+        public TreeListFilterInfo ActiveFilter { get; } = new TreeListFilterInfo();
+        public int TopVisibleNodeIndex { get { return View.TopNode?.Tag is TreeListNode n ? GetVisibleIndexByNode(n) : -1; } set { View.TopNode = GetNodeByVisibleIndex(value)?.ViewNode; } }
+        public TreeListNode GetNodeByVisibleIndex(int index) => NodesIterator.Visible.ElementAtOrDefault(index);
         public string ActiveFilterString { get; set; }
         public bool ActiveFilterEnabled { get; set; } = true;
 
@@ -188,7 +190,17 @@ namespace DevExpress.XtraTreeList
         public int VisibleNodesCount => NodesIterator.Visible.Count();
         public int AllNodesCount => NodesIterator.All.Count();
         public bool IsLoading => updating > 0;
-        public object DataSource { get { return dataSource; } set { dataSource = value; LoadData(); } }
+        public object DataSource { get { return dataSource; } set { if (dataSource is IBindingList old) old.ListChanged -= DataSourceListChanged; dataSource = value; if (value is IBindingList bl) bl.ListChanged += DataSourceListChanged; LoadData(); } }
+        /// <summary>A row added to a bound list becomes a node under its parent's node; other list changes reload the nodes.</summary>
+        void DataSourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            var list = (IList)sender;
+            if (e.ListChangedType != ListChangedType.ItemAdded) { if (e.ListChangedType != ListChangedType.ItemChanged) LoadData(); return; }
+            var props = ItemProperties(); var row = list[e.NewIndex];
+            var parentKey = props.Find(ParentFieldName, true)?.GetValue(row);
+            var parentNode = parentKey == null ? null : FindNodeByKeyID(parentKey);
+            (parentNode?.Nodes ?? Nodes).Attach(new TreeListNode(this) { Data = row, props = props });
+        }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public object Caption { get; set; }
 
@@ -392,7 +404,7 @@ namespace DevExpress.XtraTreeList
         public void ShowCustomization() { }
         public void ExportToXlsx(string path) { }
         public void CopyToClipboard() { if (focused != null) Clipboard.SetText(NodeText(focused)); }
-        internal void LayoutColumns() { RefreshAll(); ColumnChanged?.Invoke(this, new ColumnChangedEventArgs(null)); }
+        internal void LayoutColumns(TreeListColumn changed = null) { RefreshAll(); if (changed != null) ColumnChanged?.Invoke(this, new ColumnChangedEventArgs(changed)); }
 
         public TreeListHitInfo CalcHitInfo(Point p)
         {
@@ -537,6 +549,8 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode LastNode => Nodes.LastNode;
         public void Expand() { Expanded = true; }
         public void Collapse() { Expanded = false; }
+        public void Expand(bool recursive) { if (recursive) ExpandAll(); else Expand(); }
+        public void Collapse(bool recursive) { if (recursive) CollapseAll(); else Collapse(); }
         public void ExpandAll() { ViewNode.ExpandAll(); }
         public void CollapseAll() { foreach (var n in Nodes.Descendants()) n.Collapse(); Collapse(); }
         public void Remove() { Owner?.Remove(this); }
@@ -601,8 +615,8 @@ namespace DevExpress.XtraTreeList.Columns
         public int MinWidth { get; set; }
         public int VisibleWidth => Width;
         public int AbsoluteIndex { get { return TreeList?.Columns.IndexOf(this) ?? -1; } set { } }
-        public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; if (value && visibleIndex < 0) visibleIndex = TreeList?.Columns.Count(c => c.Visible && c != this) ?? 0; TreeList?.LayoutColumns(); } }
-        public int VisibleIndex { get { return visible ? visibleIndex : -1; } set { visibleIndex = value; visible = value >= 0; TreeList?.LayoutColumns(); } }
+        public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; if (value && visibleIndex < 0) visibleIndex = TreeList?.Columns.Count(c => c.Visible && c != this) ?? 0; TreeList?.LayoutColumns(this); } }
+        public int VisibleIndex { get { return visible ? visibleIndex : -1; } set { visibleIndex = value; visible = value >= 0; TreeList?.LayoutColumns(this); } }
         public FixedStyle Fixed { get; set; }
         public SortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;

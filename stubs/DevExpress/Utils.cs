@@ -145,6 +145,7 @@ namespace DevExpress.Utils
         public void Add(string key, Svg.SvgImage image) { images[key] = image; }
         public void Add(string key, string uri) { images[key] = new Svg.SvgImage(); }
         public Svg.SvgImage this[string key] => images.TryGetValue(key, out var i) ? i : null;
+        public Svg.SvgImage this[int index] => index >= 0 && index < images.Count ? new List<Svg.SvgImage>(images.Values)[index] : null;
         public int Count => images.Count;
     }
 
@@ -153,7 +154,7 @@ namespace DevExpress.Utils
     public class ToolTipTitleItem : ToolTipItem { }
     public class SuperToolTip
     {
-        public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
+        public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
         public override string ToString() => string.Join(Environment.NewLine, Items.ConvertAll(i => i.Text));
         public void Setup(object args) { }
     }

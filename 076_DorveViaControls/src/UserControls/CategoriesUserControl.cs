@@ -6,7 +6,6 @@ using DevExpress.XtraTreeList.ViewInfo;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DorveVia.Controls.Support;
 
 namespace DorveVia.Controls.UserControls
 {

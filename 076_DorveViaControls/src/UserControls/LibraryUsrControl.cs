@@ -472,7 +472,7 @@ public partial class LibraryUsrControl : XtraUserControl
             {
                 // The type is stored through SetValue(object). An enum is written as its name, so
                 // it is parsed back by name.
-                type = Enum.Parse<LibraryType>(selLibType.ToString()!);
+                type = (LibraryType)Enum.Parse(typeof(LibraryType), selLibType.ToString()!);
             }
             catch
             {

@@ -21,7 +21,7 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using Microsoft.Win32;
 using DorveVia.Controls.Forms;
-using DorveVia.Controls.ExtendMethods;
+using DorveVia.Controls.Helpers;
 using DorveVia.Controls.Properties;
 using static System.String;
 
@@ -956,7 +956,7 @@ namespace DorveVia.Controls.UserControls
 
         private static bool IsNodeVisibleOnScreen(TreeListNode node)
         {
-            return TreeList.IsNodeVisible(node);
+            return node.TreeList.IsNodeVisible(node);
         }
 
         private bool IsColumnCustomPaintAllowed(TreeListColumn column)

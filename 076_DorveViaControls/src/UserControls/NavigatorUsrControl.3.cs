@@ -17,6 +17,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Menu;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.ViewInfo;
+using DorveVia.Controls.Helpers;
 
 namespace DorveVia.Controls.UserControls;
 

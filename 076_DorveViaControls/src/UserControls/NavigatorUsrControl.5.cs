@@ -13,8 +13,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Localization;
 using Microsoft.Win32;
-using DorveVia.Controls.TreeAdapter;
-using DorveVia.Controls.TreeAdapter.PartTreeItemMembers;
 
 namespace DorveVia.Controls.UserControls {
     public sealed partial class NavigatorUsrControl : XtraUserControl {

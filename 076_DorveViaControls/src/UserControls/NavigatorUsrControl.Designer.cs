@@ -5,7 +5,6 @@ namespace DorveVia.Controls.UserControls
         /// <summary> 
         /// Erforderliche Designervariable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Vom Komponenten-Designer generierter Code
 

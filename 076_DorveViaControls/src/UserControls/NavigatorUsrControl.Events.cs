@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
-using DorveVia.DataModel.DialogsProject.PartTree;
 
 namespace DorveVia.Controls.UserControls;
 

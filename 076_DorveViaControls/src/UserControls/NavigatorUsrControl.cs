@@ -20,9 +20,9 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList.Tooltip;
 using ddy = DevExpress;
-using dtx = DxToolsSupport;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Blending;
+using DorveVia.Controls.Helpers;
 using Image = System.Drawing.Image;
 
 namespace DorveVia.Controls.UserControls
@@ -487,7 +487,7 @@ namespace DorveVia.Controls.UserControls
         /// <param name="forceExpanded">Filter parts considering the treelist items as fully expanded</param>
         /// <param name="ignoreTreeStatus">Filter all parts ignoring their expanded status</param>
         /// <returns>New list of parts IDs</returns>
-		public List<object> FilterTreeSelection(List<object> list, bool forceExpanded, bool ignoreTreeStatus)
+		public List<object> FilterTreeSelection(List<object> list, bool forceExpanded = false, bool ignoreTreeStatus = false)
 		{
 			var currentList = (treeList1.DataSource as BindingList<PartTreeItem>)?.ToList();
 			// An unbound tree gives an empty list, not the input.

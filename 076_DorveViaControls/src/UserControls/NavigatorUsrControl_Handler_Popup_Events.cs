@@ -3,7 +3,6 @@ using System.Linq;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
-using DorveVia.Controls.Resources;
 
 namespace DorveVia.Controls.UserControls
 {

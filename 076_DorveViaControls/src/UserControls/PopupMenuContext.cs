@@ -9,6 +9,7 @@ namespace DorveVia.Controls.UserControls
         /// All contexts
         /// </summary>
         Any = 0,
+        All = Any,
 
         /// <summary>
         /// In the ded tree control

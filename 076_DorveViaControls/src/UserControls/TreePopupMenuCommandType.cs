@@ -258,6 +258,38 @@ namespace DorveVia.Controls.UserControls
         /// <summary>
         /// Initialize the last part erased by the user from the ded tree
         /// </summary>
-        InitializePartFast
+        InitializePartFast,
+
+        // Commands the host handles that the navigator menu does not send itself.
+        ActivateAttribute,
+        ActivateAttributes,
+        HideAll,
+        FindPartNext,
+        FindPartPrevious,
+        EdgeCableAdd,
+        EdgeCableCreate,
+        EdgeCableProps,
+        CableProperties,
+        StartPathLink,
+        CancelPathLink,
+        ConnectPathLink,
+        AppliedPathLinkFilter,
+        ApplyPathLinkFilter,
+        AppliedLinkFilter,
+        ApplyLinkFilter,
+        BreakAllConnections,
+        PathIn,
+        PathOut,
+        DeleteParentChildCable,
+        ConnectScreen,
+        AddPlankDensity,
+        ShowConnectionNumbering,
+
+        // The host's names for commands the navigator sends under the names above.
+        ShowAttributeDialog = EditAttributes,
+        HideParts = ShowHidePart,
+        ShowAll = ShowAllParts,
+        ToggleVisiblity = ReversePartsVisibility,
+        Zoom = PartZoom
     }
 }
