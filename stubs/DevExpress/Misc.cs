@@ -444,7 +444,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentRange Range => new DocumentRange(0, Box.TextLength);
         public string Text { get { return Box.Text; } set { Box.Text = value; } }
         public string RtfText { get { return Box.Rtf; } set { Box.Rtf = value; } }
-        internal void Insert(int pos, string text) { Box.Select(Math.Min(pos, Box.TextLength), 0); Box.SelectedText = text; }
+        internal void Insert(int pos, string text) { Box.Select(Math.Min(pos, Box.TextLength), 0); Box.SelectedText = text; Shift(pos, text.Length); }
         public DocumentRange InsertText(DocumentPosition pos, string text) { Insert(pos.ToInt, text); return new DocumentRange(pos.ToInt, text.Length); }
         public DocumentRange InsertSingleLineText(DocumentPosition pos, string text) => InsertText(pos, text.Replace("\r", "").Replace("\n", " "));
         public CharacterProperties BeginUpdateCharacters(DocumentRange range) => new CharacterProperties { Start = range.Start.ToInt, Length = range.Length, Box = Box };

@@ -137,5 +137,16 @@ namespace DevExpress.XtraRichEdit.API.Native
     {
         public DocumentVariableCollection Variables { get; } = new DocumentVariableCollection();
         public void UpdateAllFields() { server.UpdateFields(); }
+
+        /// <summary>Text inserted at pos moves the table cells after it and widens the cell it lands in.</summary>
+        void Shift(int pos, int length)
+        {
+            foreach (var cell in Tables.SelectMany(t => t.Rows).SelectMany(r => r.Cells))
+            {
+                int start = cell.ContentRange.Start.ToInt, len = cell.ContentRange.Length;
+                if (start > pos) cell.ContentRange = new DocumentRange(start + length, len);
+                else if (pos <= start + len) cell.ContentRange = new DocumentRange(start, len + length);
+            }
+        }
     }
 }

@@ -102,7 +102,7 @@ namespace LuaExportNet.Exporters.ExcelExporter
                     ws.Cell(row, col + c).Value = names[c];
                 row = WriteRows(ws, lol, row + 1, col);
                 if (options.ExportSubtotals && subtotals != null)
-                    WriteRows(ws, subtotals, row + 1, col);
+                    WriteRows(ws, subtotals, row, col);
                 wb.SaveAs(outFile);
             }
 
