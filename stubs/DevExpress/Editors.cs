@@ -600,6 +600,8 @@ namespace DevExpress.XtraEditors
         public new event MeasureItemEventHandler MeasureItem { add { base.MeasureItem += value; DrawMode = DrawMode.OwnerDrawVariable; } remove { base.MeasureItem -= value; } }
         public BorderStyles BorderStyle { get; set; }
         public IStyleController StyleController { get; set; }
+        /// <summary>An index past the items (none bound yet) selects nothing, as the suite's list does.</summary>
+        public new int SelectedIndex { get { return base.SelectedIndex; } set { if (value < Items.Count) base.SelectedIndex = value; } }
 
     }
     public delegate void ListBoxDrawItemEventHandler(object sender, ListBoxDrawItemEventArgs e);
