@@ -174,7 +174,7 @@ namespace DevExpress.XtraBars
             if (Edit is RepositoryItemProgressBar pb) return new ToolStripProgressBar { Maximum = pb.Maximum, Minimum = pb.Minimum };
             var c = Edit?.CreateEditor() ?? new TextEdit();
             var h = new ToolStripControlHost(c) { AutoSize = false, Width = EditWidth };
-            if (c is BaseEditLike b) { b.EditValue = editValue; EventHandler changed = (s, e) => { if (!syncing && !Equals(editValue, b.EditValue)) EditValue = b.EditValue; }; c.TextChanged += changed; if (c is CheckBox cb) cb.CheckedChanged += changed; }
+            if (c is BaseEditLike b) { b.EditValue = editValue; EventHandler changed = (s, e) => { if (!syncing && !Equals(editValue, b.EditValue)) EditValue = b.EditValue; }; c.TextChanged += changed; if (c is CheckBox cb) cb.CheckedChanged += changed; if (c is ComboBox co) co.SelectedIndexChanged += changed; }
             return h;
         }
         // The caption and value written into the hosted editor here are not the user's edits.

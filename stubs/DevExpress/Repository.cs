@@ -353,7 +353,14 @@ namespace DevExpress.XtraEditors.Repository
 
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
-        public override Control CreateEditor() { var c = new ComboBoxEdit(); c.Properties.Items.AddRange(Items.ToArray()); c.Properties.TextEditStyle = TextEditStyle; return c; }
+        public override Control CreateEditor()
+        {
+            var c = new ComboBoxEdit(); c.Properties.Items.AddRange(Items.ToArray()); c.Properties.TextEditStyle = TextEditStyle;
+            // The editor lists this item's entries as they change and reports its selection here (after the bar item took the value).
+            Items.Owner = c;
+            c.SelectedIndexChanged += (s, e) => c.BeginInvoke(new Action(() => { SelectedIndexChanged?.Invoke(c, e); SelectedValueChanged?.Invoke(c, e); }));
+            return c;
+        }
         public override RepositoryItem Clone() => base.Clone();
     }
     public class RepositoryItemImageComboBox : RepositoryItemComboBox

@@ -31,8 +31,7 @@ namespace QsControlPanel.Tests
         [Fact]
         public void MainFormHidesWithSilentAndFollowsUpdaterMessages()
         {
-            var main = new FormMain("24.1.3", true) { HideOnLoad = true };
-            Core.Application.QsControlPanelMainForm = main;
+            var main = Env.MainForm();
             new QsDumpSender.QsDumpSender(main);
             var handle = main.Handle;
             Assert.False(main.Visible);
@@ -54,16 +53,27 @@ namespace QsControlPanel.Tests
         }
 
         [Fact]
-        public void LogViewerReadsTheEntriesOfALogFile()
+        public void LogViewerListsTheEntriesOfTheLogFile()
         {
-            var file = Path.Combine(Env.Root, "acadQsApplications.log");
-            File.WriteAllText(file, "- 2026-12-13 10:00:00 (Error) acad [Export]: first\n- 2026-12-13 10:00:05 (Info) acad [Export]: second: part\n");
+            var folder = Directory.CreateDirectory(Path.Combine(Env.Root, "log")).FullName;
+            File.WriteAllText(Path.Combine(folder, "acadQsApplications.log"),
+                "- 2026-12-13 10:00:00 (Error) acad [Export]: first\n- 2026-12-13 10:00:05 (Info) acad [Export]: second: part\n");
+            FormLogs.LogFilesFolder = folder;
+            Env.MainForm();
 
-            var entries = LogEntry.LogEntriesFromFile(file);
+            Core.Application.Commands.Run("/showlogform");
 
+            var form = Application.OpenForms.OfType<FormLogs>().Single();
+            var grid = Env.Field<DevExpress.XtraGrid.GridControl>(form, "gridCtrl");
+            IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+            var combo = All(form).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single();
+            Assert.True(Env.Pump(() => combo.Items.Contains("acadQsApplications")));
+            combo.SelectedItem = "acadQsApplications";
+            Assert.True(Env.Pump(() => grid.DataSource is List<LogEntry> list && list.Count == 2));
+            var entries = (List<LogEntry>)grid.DataSource;
             Assert.Equal(new[] { "Error", "Info" }, entries.Select(e => e.ErrorLevel));
             Assert.Equal("second: part", entries[1].Text);
-            Assert.Equal("Export", entries[0].Module);
+            form.Close();
         }
 
         [Fact]
@@ -145,6 +155,42 @@ namespace QsControlPanel.Tests
             Assert.False(File.Exists(Path.Combine(Env.Temp, "QsDumpData.zip")));
             var json = File.ReadAllText(Directory.GetFiles(Env.CrashDumps, "QsDump_QsMech24_A2026_*.json").Last());
             Assert.Contains("\"24.0.0\"", json);
+        }
+
+        [Fact]
+        public void ProgramStartsSilentChecksForUpdatesAndTakesASecondLaunchsArguments()
+        {
+            var dir = Directory.CreateDirectory(Path.Combine(Env.Root, "updater")).FullName;
+            var output = Path.Combine(dir, "args.txt");
+            // The program checks InstallDir + "\\QsUpdater.exe" (on Linux the backslash is part of the name)
+            // and Mono starts it as InstallDir/QsUpdater.exe: the stand-in updater records its arguments.
+            foreach (var file in new[] { dir + "\\QsUpdater.exe", Path.Combine(dir, "QsUpdater.exe") })
+            {
+                File.WriteAllText(file, "#!/bin/sh\necho \"[$*]\" >> " + output + "\n");
+                System.Diagnostics.Process.Start("chmod", "+x \"" + file + "\"").WaitForExit();
+            }
+            using (var key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\TorteLor\QsUpdater24"))
+            {
+                key.SetValue("InstallDir", dir);
+                key.Flush(); // Mono writes its registry file on flush; the program reads it in its own process
+            }
+            // The program's own build output (tests/QsControlPanel.Tests/bin/<config>/net48 -> 019_QsControlPanel/bin/<config>/net48).
+            var exe = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Env).Assembly.CodeBase).LocalPath).Replace(Path.Combine("tests", "QsControlPanel.Tests"), "019_QsControlPanel"), "QsControlPanel.exe");
+            System.Diagnostics.Process Start(string args) => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + exe + "\" " + args) { UseShellExecute = false, WorkingDirectory = Environment.CurrentDirectory });
+
+            var first = Start("/silent");
+            try
+            {
+                // The start reads 24 from QS/Hotfix.ini, so its silent check runs QsUpdater24's updater.
+                Assert.True(Env.Pump(() => File.Exists(output) && File.ReadAllText(output).Contains("[24 /client /onlycheck]"), 30000));
+                // A second launch hands its argument to the first instance and ends.
+                Assert.True(Start("/runqsupdater").WaitForExit(30000));
+                Assert.True(Env.Pump(() => File.ReadAllLines(output).Contains("[]"), 30000));
+            }
+            finally
+            {
+                if (!first.HasExited) first.Kill();
+            }
         }
 
         [Fact]

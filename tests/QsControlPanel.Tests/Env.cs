@@ -35,6 +35,10 @@ namespace QsControlPanel.Tests
 
         public static void Init() { }
 
+        /// <summary>The main form as Startup makes it (silent), which the other forms read.</summary>
+        public static Forms.FormMain MainForm() =>
+            Core.Application.QsControlPanelMainForm ??= new Forms.FormMain("24.1.3", true) { HideOnLoad = true };
+
         /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
         public static bool Pump(Func<bool> until, int ms = 15000)
         {
