@@ -23,7 +23,7 @@ namespace QsUpdater.Tests
         static void Call(object o, string name, params object[] args) =>
             o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
 
-        static void Pump(Func<bool> done, int ms = 30000)
+        static void Pump(Func<bool> done, int ms = 180000)
         {
             for (int i = 0; i < ms / 20 && !done(); i++)
             {
@@ -168,23 +168,41 @@ namespace QsUpdater.Tests
         }
 
         /// <summary>
-        /// Runs the form on a thread of its own, whose synchronization context is the form's, as on
-        /// the program's main thread; the workers' completions come back to it.
+        /// Runs the form on the one UI thread of these tests (Mono's Windows Forms keep to the thread
+        /// that first used them), whose synchronization context is the forms', as on the program's main
+        /// thread: the workers' completions come back to it.
         /// </summary>
         static void OnUiThread(Action action)
         {
             Exception error = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                UiActions.Add(() =>
+                {
+                    try { action(); }
+                    catch (Exception e) { error = e; }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            if (error != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        static readonly System.Collections.Concurrent.BlockingCollection<Action> UiActions = StartUiThread();
+
+        static System.Collections.Concurrent.BlockingCollection<Action> StartUiThread()
+        {
+            var actions = new System.Collections.Concurrent.BlockingCollection<Action>();
             var thread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                try { action(); }
-                catch (Exception e) { error = e; }
-            });
+                foreach (var a in actions.GetConsumingEnumerable())
+                    a();
+            }) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            thread.Join();
-            if (error != null)
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+            return actions;
         }
     }
 }

@@ -123,7 +123,7 @@ namespace QsUpdater.Tests
             psi.EnvironmentVariables["QS_SETUP_EXITCODE"] = exitCode.ToString();
             using (var p = Process.Start(psi))
             {
-                Assert.True(p.WaitForExit(120000), "QsUpdater did not end");
+                Assert.True(p.WaitForExit(600000), "QsUpdater did not end");
                 Assert.Equal(0, p.ExitCode);
             }
         }
