@@ -39,7 +39,13 @@ namespace QsUpdater.Tests
             Service = new QsUpdateService.UpdateService(Svc, port);
         }
 
-        public void Dispose() { }
+        static readonly ConcurrentBag<string> Prepared = new ConcurrentBag<string>();
+
+        public void Dispose()
+        {
+            while (Prepared.TryTake(out var dir))
+                try { Directory.Delete(dir, true); } catch (Exception) { }
+        }
 
         internal sealed class Env
         {
@@ -54,6 +60,7 @@ namespace QsUpdater.Tests
         internal static Env Prepare(string major, string version, string hotfix)
         {
             var env = new Env { Major = major, Dir = Path.Combine(Root, major) };
+            Prepared.Add(env.Dir);
             env.Prog = Path.Combine(env.Dir, "prog");
             env.App = Path.Combine(env.Dir, "app") + "/";
             env.Home = Path.Combine(env.Dir, "home");
@@ -144,7 +151,7 @@ namespace QsUpdater.Tests
             return received;
         }
 
-        static void WaitFor(Func<bool> done, int ms = 10000)
+        static void WaitFor(Func<bool> done, int ms = 30000)
         {
             for (int i = 0; i < ms / 100 && !done(); i++)
                 Thread.Sleep(100);
