@@ -2,5 +2,6 @@
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDbViewport {
     public OdDbViewport() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbViewport obj) { return default; }
   }
 }

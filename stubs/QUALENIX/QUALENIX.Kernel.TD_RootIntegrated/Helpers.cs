@@ -54,5 +54,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static global::QUALENIX.Kernel.TD_RootIntegrated.Helpers UnMarshalPoint2dArray(global::System.IntPtr uvBoundary) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.Helpers UnMarshalIntPtrFixedArray(global::System.IntPtr pSubEntMarkers) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.Helpers UnMarshalInt32FixedArray(global::System.IntPtr faceListSize) { return default; }
+    public static global::System.IntPtr MarshalMeshData(global::QUALENIX.Kernel.TD_RootIntegrated.MeshData rows) { return default; }
+    public static global::System.IntPtr MarshalShellData(global::QUALENIX.Kernel.TD_RootIntegrated.ShellData nbVertex) { return default; }
+    public static global::System.IntPtr MarshalPoint2dArray(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d[] uvBoundary) { return default; }
   }
 }

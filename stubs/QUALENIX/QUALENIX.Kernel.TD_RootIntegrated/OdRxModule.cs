@@ -6,8 +6,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdRxModule(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     protected virtual void Dispose(bool disposing) { }
     protected bool swigCMemOwn;
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() { return default; }
+    public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
+    public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() { return default; }
     protected void copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
     public global::System.IntPtr sysData() { return default; }
     protected void deleteModule() { }

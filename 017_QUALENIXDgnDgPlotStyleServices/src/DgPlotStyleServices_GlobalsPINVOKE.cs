@@ -1,0 +1,185 @@
+// Generated from its callers.
+namespace QUALENIX.Dgn.DgPlotStyleServices {
+  class DgPlotStyleServices_GlobalsPINVOKE {
+    public class SWIGPendingException {
+      public static bool Pending {
+        get {
+          bool pending = false;
+          if (Thread.CurrentThread.myThreadCount > 0)
+            pending = Thread.CurrentThread.pendingException != null;
+          return pending;
+        }
+      }
+      public static global::System.Exception Retrieve() {
+        global::System.Exception e = null;
+        if (Thread.CurrentThread.myThreadCount > 0) {
+          e = Thread.CurrentThread.pendingException;
+          Thread.CurrentThread.pendingException = null;
+        }
+        return e;
+      }
+    }
+
+    class Thread {
+      public static readonly Thread CurrentThread = new Thread();
+      public readonly int myThreadCount = 0;
+      public global::System.Exception pendingException = null;
+    }
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_throw_native_exception_string")]
+    public static extern void throw_native_exception_string(string jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_throw_native_OdError__SWIG_0")]
+    public static extern void throw_native_OdError__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_throw_native_OdError__SWIG_1")]
+    public static extern void throw_native_OdError__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_throw_native_OdError__SWIG_2")]
+    public static extern void throw_native_OdError__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_UINT_MAX_get")]
+    public static extern uint UINT_MAX_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_ULONG_MAX_get")]
+    public static extern uint ULONG_MAX_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp__MSC_VER_get")]
+    public static extern int _MSC_VER_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_ODCHAR_IS_INT16LE_get")]
+    public static extern int ODCHAR_IS_INT16LE_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OD_SIZEOF_INT_get")]
+    public static extern int OD_SIZEOF_INT_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OD_SIZEOF_LONG_get")]
+    public static extern int OD_SIZEOF_LONG_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_PERCENT18LONG_get")]
+    public static extern string PERCENT18LONG_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_HANDLEFORMAT_get")]
+    public static extern string HANDLEFORMAT_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_PRId64_get")]
+    public static extern string PRId64_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_PRIu64_get")]
+    public static extern string PRIu64_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_PRIx64_get")]
+    public static extern string PRIx64_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_PRIX64_get")]
+    public static extern string PRIX64_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OD_SIZEOF_PTR_get")]
+    public static extern int OD_SIZEOF_PTR_get();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_SWIGUpcast")]
+    public static extern global::System.IntPtr OdDgPsPlotStyleServices_SWIGUpcast(global::System.IntPtr jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_delete_OdDgPsPlotStyleServices")]
+    public static extern void delete_OdDgPsPlotStyleServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_cast")]
+    public static extern object OdDgPsPlotStyleServices_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_desc")]
+    public static extern object OdDgPsPlotStyleServices_desc();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_isASwigExplicitOdDgPsPlotStyleServices")]
+    public static extern object OdDgPsPlotStyleServices_isASwigExplicitOdDgPsPlotStyleServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_isA")]
+    public static extern object OdDgPsPlotStyleServices_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_queryXSwigExplicitOdDgPsPlotStyleServices")]
+    public static extern object OdDgPsPlotStyleServices_queryXSwigExplicitOdDgPsPlotStyleServices(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_queryX")]
+    public static extern object OdDgPsPlotStyleServices_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_createObject")]
+    public static extern object OdDgPsPlotStyleServices_createObject();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_createPlotStyle")]
+    public static extern object OdDgPsPlotStyleServices_createPlotStyle(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_loadPlotStyle")]
+    public static extern object OdDgPsPlotStyleServices_loadPlotStyle(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_savePlotStyle")]
+    public static extern void OdDgPsPlotStyleServices_savePlotStyle(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_getRealClassName")]
+    public static extern string OdDgPsPlotStyleServices_getRealClassName(global::System.IntPtr jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_new_OdDgPsPlotStyleServices")]
+    public static extern global::System.IntPtr new_OdDgPsPlotStyleServices();
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_director_connect")]
+    public static extern void OdDgPsPlotStyleServices_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_0 jarg2, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_1 jarg3, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_2 jarg4, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_3 jarg5, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_4 jarg6, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_5 jarg7, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_6 jarg8, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_7 jarg9, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_8 jarg10, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_9 jarg11, global::QUALENIX.Dgn.DgPlotStyleServices.OdDgPsPlotStyleServices.SwigDelegateOdDgPsPlotStyleServices_10 jarg12);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_delete_tm")]
+    public static extern void delete_tm(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_sec_set")]
+    public static extern void tm_tm_sec_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_sec_get")]
+    public static extern int tm_tm_sec_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_min_set")]
+    public static extern void tm_tm_min_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_min_get")]
+    public static extern int tm_tm_min_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_hour_set")]
+    public static extern void tm_tm_hour_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_hour_get")]
+    public static extern int tm_tm_hour_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_mday_set")]
+    public static extern void tm_tm_mday_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_mday_get")]
+    public static extern int tm_tm_mday_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_mon_set")]
+    public static extern void tm_tm_mon_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_mon_get")]
+    public static extern int tm_tm_mon_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_year_set")]
+    public static extern void tm_tm_year_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_year_get")]
+    public static extern int tm_tm_year_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_wday_set")]
+    public static extern void tm_tm_wday_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_wday_get")]
+    public static extern int tm_tm_wday_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_yday_set")]
+    public static extern void tm_tm_yday_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_yday_get")]
+    public static extern int tm_tm_yday_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_isdst_set")]
+    public static extern void tm_tm_isdst_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_tm_tm_isdst_get")]
+    public static extern int tm_tm_isdst_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_new_tm")]
+    public static extern global::System.IntPtr new_tm();
+  }
+}

@@ -1,0 +1,7 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public partial class OdDbOsnapPointRef {
+    public OdDbOsnapPointRef() { }
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbOsnapPointRef obj) { return default; }
+  }
+}
