@@ -282,7 +282,7 @@ namespace DevExpress.XtraTreeList
         }
         internal void ImagesOf(TreeListNode n)
         {
-            if (GetStateImage != null) { var a = new GetStateImageEventArgs(n) { NodeImageIndex = n.StateImageIndex }; GetStateImage(this, a); n.ViewNode.StateImageIndex = a.NodeImageIndex; }
+            if (GetStateImage != null) { var a = new GetStateImageEventArgs(n) { NodeImageIndex = n.StateImageIndex }; GetStateImage(this, a); if (stateImages is ImageCollection c && (View.StateImageList?.Images.Count ?? 0) != c.Images.Count) View.StateImageList = c.ToImageList(); n.ViewNode.StateImageIndex = a.NodeImageIndex; }
             if (GetSelectImage != null) { var a = new GetSelectImageEventArgs(n, false) { NodeImageIndex = n.ImageIndex }; GetSelectImage(this, a); n.ViewNode.ImageIndex = n.ViewNode.SelectedImageIndex = a.NodeImageIndex; }
         }
         internal void Refresh(TreeListNode n) { if (updating > 0) return; n.ViewNode.Text = NodeText(n); ImagesOf(n); }
