@@ -975,11 +975,11 @@ namespace LuaNetCommon
              if (ApiLua.lua_tonetobj(1) != null)
              {
                  var obj =   ApiLua.lua_tonetobj(1);
-                 // Only a boxed int is accepted as the maximum; any other value leaves Max null
-                 // and the form opens without a progress bar.
-                 if (obj is int val)
+                 // Only a number (a boxed double from Lua) is accepted as the maximum; any other
+                 // value leaves Max null and the form opens without a progress bar.
+                 if (obj is double val)
                  {
-                     Max = val;
+                     Max = (int)val;
                  }
              }
             var frm = new DlgCancOpForm();
