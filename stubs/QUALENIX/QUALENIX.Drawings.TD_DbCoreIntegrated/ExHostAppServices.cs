@@ -11,5 +11,13 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase createDatabase(bool arg1, global::QUALENIX.Kernel.TD_RootIntegrated.MeasurementValue measurement) { return default; }
     public virtual bool getPassword(string dwgName, bool isXref, ref string password) { return default; }
     public virtual string product() { return default; }
+    public void setEnv(string arg1, string target) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbPlotSettingsValidator plotSettingsValidator() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase readFile(string arg1) { return default; }
+    public virtual object findFile(string fileName, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pDb, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbBaseHostAppServices_FindFileHint hint) { return default; }
+    public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdDbUndoController newUndoController() { return default; }
+    public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf newUndoStream() { return default; }
+    public virtual string getFontMapFileName() { return default; }
+    public virtual string fileDialog(int flags, string dialogCaption, string defExt, string defFilename, string filter) { return default; }
   }
 }

@@ -156,5 +156,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public int getSecondDeriv(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg2) { return default; }
     public int getClosestPointTo(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg3) { return default; }
     protected bool SwigDerivedClassHasMethod(string arg1, object swigMethodTypes1) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d center() { return default; }
+    public double radius() { return default; }
+    public double startAngle() { return default; }
+    public double endAngle() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d normal() { return default; }
   }
 }

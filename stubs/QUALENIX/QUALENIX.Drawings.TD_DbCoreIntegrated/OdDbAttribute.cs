@@ -6,5 +6,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void setTextString(string attValue) { }
     public string textString() { return default; }
     public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAttribute cast(object arg1) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbMText getMTextAttribute() { return default; }
+    public void setMTextAttribute(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbMText pMText) { }
+    public bool isMTextAttribute() { return default; }
   }
 }

@@ -115,5 +115,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d blockTransform() { return default; }
     public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockReference createObject() { return default; }
     public void explode(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray objColl) { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
+    public void scaleFactors() { }
+    public void rotation() { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult geomExtentsBestFit(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d geExt) { return default; }
   }
 }

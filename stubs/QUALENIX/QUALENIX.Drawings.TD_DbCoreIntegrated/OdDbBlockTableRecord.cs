@@ -11,5 +11,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void setPathName(string relativePath) { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_XrefStatus xrefStatus() { return default; }
     public void setName(string finalRefName) { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId appendOdDbEntity(object ent) { return default; }
   }
 }

@@ -30,5 +30,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     protected object swigMethodTypes158 { get; set; }
     protected object swigMethodTypes159 { get; set; }
     protected bool SwigDerivedClassHasMethod(string arg1, object swigMethodTypes1) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdResult acisIn(string fileName, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntityPtrArray entities) { return default; }
   }
 }

@@ -105,5 +105,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public virtual void SubViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw pViewportDraw) { }
     public int subIntersectWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity arg1, global::QUALENIX.Kernel.TD_RootIntegrated.Intersect arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray arg4, global::System.IntPtr thisGsMarker) { return default; }
     public int subIntersectWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity arg1, global::QUALENIX.Kernel.TD_RootIntegrated.Intersect arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray arg4) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d center() { return default; }
+    public double radius() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d normal() { return default; }
   }
 }

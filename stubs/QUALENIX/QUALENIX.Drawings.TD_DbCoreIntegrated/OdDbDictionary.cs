@@ -10,5 +10,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void remove(string s) { }
     public void setAt(string TopMasterKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord pNewEntry) { }
     public void setAt(string newDicKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject selectedObject) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getAt(string name, ref global::QUALENIX.Kernel.TD_RootIntegrated.OdResult getRes) { return default; }
   }
 }

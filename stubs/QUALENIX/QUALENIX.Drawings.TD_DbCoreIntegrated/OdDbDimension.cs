@@ -5,5 +5,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDimension obj) { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf xData() { return default; }
     public void setXData(object xdata) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId dimBlockId() { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
   }
 }

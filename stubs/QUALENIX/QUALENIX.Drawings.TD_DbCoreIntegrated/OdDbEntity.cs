@@ -112,5 +112,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public string linetype() { return default; }
     public void transformBy(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d transform) { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray getPersistentReactors() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Visibility visibility() { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
+    public void RemoveOwnership() { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId blockId() { return default; }
+    public void getOsnapPoints(global::QUALENIX.Kernel.TD_RootIntegrated.OsnapMode snapMode, global::System.IntPtr pGsMarker, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d TargetPoint, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg4, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d WorldToEye, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray allSnapPoints) { }
+    public void getOsnapPoints(global::QUALENIX.Kernel.TD_RootIntegrated.OsnapMode snapMode, global::System.IntPtr pGsMarker, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d TargetPoint, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg4, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d WorldToEye, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray allSnapPoints, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d transformationMatrix) { }
+    public int setMaterial(object arg1) { return default; }
   }
 }

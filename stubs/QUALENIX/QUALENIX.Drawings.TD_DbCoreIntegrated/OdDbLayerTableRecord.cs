@@ -17,5 +17,10 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public ushort colorIndex() { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId linetypeObjectId() { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor color() { return default; }
+    public bool isPlottable() { return default; }
+    public void setColorIndex(short arg1) { }
+    public void setLinetypeObjectId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId ltId) { }
+    public void setIsPlottable(bool arg1) { }
+    public void setIsHidden(bool arg1) { }
   }
 }

@@ -127,5 +127,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public int subIntersectWith(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity arg1, global::QUALENIX.Kernel.TD_RootIntegrated.Intersect arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray arg4) { return default; }
     public void subHighlight(bool bDoIt, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath arg2, bool highlightAll) { }
     public void subHighlight(bool bDoIt, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath arg2) { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
   }
 }

@@ -3,5 +3,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDbLinetypeTableRecord {
     public OdDbLinetypeTableRecord() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLinetypeTableRecord obj) { return default; }
+    public string getName() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId objectId() { return default; }
   }
 }

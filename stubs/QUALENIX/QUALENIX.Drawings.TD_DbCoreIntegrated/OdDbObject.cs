@@ -64,5 +64,10 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public virtual bool SubWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw pWd) { return default; }
     public virtual global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject decomposeForSave(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion ver, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId replaceId, out bool exchangeXData) { exchangeXData = default; return default; }
     public virtual global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject decomposeForSave(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType format, global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion ver, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId replaceId, out bool exchangeXData) { exchangeXData = default; return default; }
+    public void assertWriteEnabled(bool arg1, bool arg2) { }
+    public bool isReallyClosing() { return default; }
+    public bool isKindOf(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLine arg1) { return default; }
+    public bool isKindOf(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCircle arg1) { return default; }
+    public bool isKindOf(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbPolyline arg1) { return default; }
   }
 }

@@ -12,5 +12,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(int arg1) { return default; }
     public OdDbObjectId(global::System.IntPtr otherId) { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(object arg1) { return default; }
+    public bool IsEqual(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId msId) { return default; }
+    public T OpenAs<T>(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode arg1) { return default; }
   }
 }

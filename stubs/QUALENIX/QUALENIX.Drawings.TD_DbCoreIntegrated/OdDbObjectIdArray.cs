@@ -13,5 +13,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId this[int index] { get { return default; } set { } }
     public void Add(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId x) { }
     public bool Remove(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId x) { return default; }
+    public void Clear() { }
+    public bool Contains(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId item) { return default; }
+    public void CopyTo(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId[] array, int arrayIndex) { }
+    public bool IsReadOnly { get; set; }
+    public void AddRange(global::System.Collections.IEnumerable arg1) { }
+    public object First() { return default; }
   }
 }

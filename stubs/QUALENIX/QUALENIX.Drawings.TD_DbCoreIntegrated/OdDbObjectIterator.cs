@@ -7,5 +7,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void step(bool forward = true, bool skipErased = true) { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId objectId() { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity entity(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode openMode = global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode.kForRead, bool openErasedEntity = false) { return default; }
+    public bool seek(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { return default; }
   }
 }

@@ -7,5 +7,10 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void getLineSegAt(uint i, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeLineSeg3d obLine) { }
     public void getPointAt(uint i, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d pt) { }
     public void getArcSegAt(uint i, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCircArc3d obArc) { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
+    public partial class SegType {
+      public SegType() { }
+      public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbPolyline.SegType kLine;
+    }
   }
 }

@@ -1,5 +1,7 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  [global::System.Flags]
   public enum OdDb_Visibility {
+    kInvisible,
   }
 }

@@ -20,5 +20,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     SoftOwnershipId,
     HardOwnershipId,
     Integer64,
+    kString,
   }
 }

@@ -5,5 +5,10 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGiContextForDbDatabase createObject() { return default; }
     public void setDatabase(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase pDb) { }
     public void setPlotGeneration(bool plotGeneration) { }
+    public void enableGsModel(bool arg1) { }
+    public bool isPlotGeneration() { return default; }
+    public void loadPlotStyleTable(global::QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf psStreamBuf) { }
+    public object getDatabase() { return default; }
+    public void setPaletteBackground(object arg1) { }
   }
 }

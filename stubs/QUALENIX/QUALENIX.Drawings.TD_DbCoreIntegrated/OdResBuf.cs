@@ -20,5 +20,11 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void setInt8(sbyte totChunks) { }
     public void setBinaryChunk(global::QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData pBinTestData) { }
     public void setPoint3d(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg1) { }
+    public void setDouble(double arg1) { }
+    public void setObjectId(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId arg1) { }
+    public void setInt32(int number) { }
+    public void setPoint2d(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d arg1) { }
+    public double getInt64() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d getPoint3d() { return default; }
   }
 }

@@ -3,5 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class AllPalettes {
     public AllPalettes() { }
     public static uint[] getLightPalette() { return default; }
+    public static uint[] getDarkPalette() { return default; }
   }
 }

@@ -16,5 +16,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     vAC24,
     vAC27,
     kDHL_1011,
+    kDHL_1024,
   }
 }

@@ -2,5 +2,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class MaintReleaseVer {
     public MaintReleaseVer() { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer kMRelease0;
   }
 }

@@ -3,7 +3,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdAbstractViewPE {
     public OdAbstractViewPE() { }
     public OdAbstractViewPE(global::System.IntPtr cPtr, bool cMemoryOwn) { }
-    protected virtual void Dispose(bool disposing) { }
+    public virtual void Dispose(bool disposing) { }
     protected bool swigCMemOwn;
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() { return default; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) { return default; }
@@ -42,7 +42,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public virtual bool viewExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d extents) { return default; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub compatibleCopyObject(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub pCopyObject) { return default; }
     public void copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d viewOffset(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d viewOffset(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
     protected bool hasViewOffset(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
     protected bool isDefaultLightingOn(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
     protected void setDefaultLightingOn(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, bool isOn) { }
@@ -61,15 +61,15 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     protected void setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg4) { }
     protected double elevation(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
     protected void setElevation(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, double elevation) { }
-    protected bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, bool bExtendOnly, bool bExtentsValid, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg5) { return default; }
+    public bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, bool bExtendOnly, bool bExtentsValid, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg5) { return default; }
     protected bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, bool bExtendOnly, bool bExtentsValid) { return default; }
     protected bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, bool bExtendOnly) { return default; }
     protected bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2) { return default; }
     public bool zoomExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, double extCoef) { return default; }
     protected bool zoomExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2) { return default; }
     protected bool zoomExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d worldToEye(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d eyeToWorld(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d worldToEye(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d eyeToWorld(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
     protected bool isPlotting(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
     protected global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject plotDataObject(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, bool bOpenForWrite) { return default; }
     protected global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject plotDataObject(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
@@ -78,5 +78,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     protected bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg2) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdAbstractViewPE cast(object newView) { return default; }
     public void zoomExtents(object newView) { }
+    public virtual void Dispose() { }
   }
 }

@@ -8,5 +8,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public int blue() { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor obj) { return default; }
     public OdCmEntityColor(object arg1, bool arg2) { }
+    public ushort colorIndex() { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor Colors;
+    public void setRGB(byte arg1, byte arg2, byte arg3) { }
+    public ushort kACIcyan { get; set; }
   }
 }

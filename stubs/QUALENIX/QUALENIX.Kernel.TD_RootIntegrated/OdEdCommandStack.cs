@@ -2,5 +2,10 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdEdCommandStack : global::QUALENIX.Kernel.TD_RootIntegrated.RXTransaction {
     public OdEdCommandStack() { }
+    public void executeCommand(string cmdName2, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbCommandContext cmdctx) { }
+    public void addCommand(object cmd) { }
+    public object lookupCmd(string cmdName) { return default; }
+    public object newIterator() { return default; }
+    public void executeCommand(object cmd, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbCommandContext newCtx) { }
   }
 }

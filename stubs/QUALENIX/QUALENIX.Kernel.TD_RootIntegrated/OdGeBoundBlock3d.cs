@@ -4,5 +4,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGeBoundBlock3d() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d obj) { return default; }
     public OdGeBoundBlock3d(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public object maxPoint() { return default; }
+    public object minPoint() { return default; }
+    public void transformBy(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d e2wMatrix) { }
   }
 }

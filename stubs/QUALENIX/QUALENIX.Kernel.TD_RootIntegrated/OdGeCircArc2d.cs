@@ -4,5 +4,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGeCircArc2d() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCircArc2d obj) { return default; }
     public OdGeCircArc2d(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public void getSamplePoints(int arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2dArray aPtArr) { }
+    public OdGeCircArc2d(object centerPt, double radius, double _leftArrowStartAng, double _leftArrowEndAng) { }
   }
 }

@@ -8,5 +8,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d minPoint() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d maxPoint() { return default; }
     public void addExt(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d entExt) { }
+    public OdGeExtents3d(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d minPt, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d maxPt) { }
+    public void set(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d minPt, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d maxPt) { }
+    public void Dispose() { }
+    public void transformBy(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d m) { }
   }
 }

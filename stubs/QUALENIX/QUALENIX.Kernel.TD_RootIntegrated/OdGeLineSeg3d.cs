@@ -6,5 +6,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d midPoint() { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeLineSeg3d obj) { return default; }
     public OdGeLineSeg3d(object arg1, bool arg2) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d endPoint() { return default; }
+    public OdGeLineSeg3d(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg2) { }
   }
 }

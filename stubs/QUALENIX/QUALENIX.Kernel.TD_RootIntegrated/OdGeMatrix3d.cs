@@ -9,5 +9,13 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGeMatrix3d(object arg1, bool arg2) { }
     public OdGeMatrix3d(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d setToAlignCoordSys(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg4, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg5, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg6, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg7, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg8) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d kIdentity;
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d inverse() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d postMultBy(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg1) { return default; }
+    public void setToIdentity() { }
+    public void Dispose() { }
+    public object this[int arg1, int arg2] { get { return default; } set { } }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d preMultBy(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d m2) { return default; }
+    public bool isEqualTo(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg1) { return default; }
   }
 }

@@ -4,5 +4,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGePlane() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane obj) { return default; }
     public OdGePlane(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public OdGePlane(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d plotViewTarg, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d viewDir) { }
   }
 }

@@ -9,5 +9,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public double x { get; set; }
     public double y { get; set; }
     public OdGePoint2d(double arg1, double arg2) { }
+    public static object kOrigin;
+    public double asVector() { return default; }
+    public void Dispose() { }
   }
 }

@@ -5,5 +5,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2dArray obj) { return default; }
     public OdGePoint2dArray(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     public OdGePoint2dArray(object arg1, bool arg2) { }
+    public OdGePoint2dArray(bool arg1) { }
+    public global::System.Collections.IEnumerator GetEnumerator() { return default; }
   }
 }

@@ -13,5 +13,16 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGePoint3d(double arg1, double arg2, object arg3) { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d kOrigin;
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d asVector() { return default; }
+    public void Dispose() { }
+    public double distanceTo(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d _viewWidgetCenter) { return default; }
+    public object convert2d() { return default; }
+    public void set(double arg1, double arg2, int arg3) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d Div(double arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d orthoProject(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d rotateBy(double arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg3) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d Add(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d d) { return default; }
+    public bool isEqualTo(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg1) { return default; }
+    public void set(double arg1, double arg2, double arg3) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d transformBy(object m1) { return default; }
   }
 }

@@ -10,5 +10,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGePoint3dArray(object arg1, bool arg2) { }
     public void Add(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d pt1) { }
     public OdGePoint3dArray(bool arg1) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d this[int arg1] { get { return default; } set { } }
+    public int Count { get { return default; } }
+    public void Clear() { }
   }
 }

@@ -5,5 +5,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d obj) { return default; }
     public OdGeVector2d(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     public OdGeVector2d(object arg1, bool arg2) { }
+    public OdGeVector2d(float arg1, float arg2) { }
+    public double x { get; set; }
+    public double y { get; set; }
   }
 }

@@ -10,5 +10,13 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGeVector3d(double arg1, double arg2, double arg3) { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d kXAxis;
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d kYAxis;
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d kZAxis;
+    public OdGeVector3d(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg1) { }
+    public object crossProduct(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d viewVector) { return default; }
+    public object normal() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d rotateBy(double c, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg2) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d Mul(double radius) { return default; }
+    public object dotProduct(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d AB) { return default; }
+    public bool isCodirectionalTo(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d v2) { return default; }
   }
 }

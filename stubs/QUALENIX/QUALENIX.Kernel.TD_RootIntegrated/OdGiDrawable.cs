@@ -66,10 +66,14 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public virtual void setGsNode(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsCache pGsNode) { }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdGsCache gsNode() { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable obj) { return default; }
-    protected uint subSetAttributes(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawableTraits arg1) { return default; }
-    protected bool subWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw arg1) { return default; }
-    protected void subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw arg1) { }
+    protected virtual uint subSetAttributes(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawableTraits arg1) { return default; }
+    protected virtual bool subWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw arg1) { return default; }
+    protected virtual void subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw arg1) { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(object arg1) { return default; }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable SetAttributesFlags;
+    public object kDrawableIsAnEntity { get; set; }
+    public object kDrawableRegenDraw { get; set; }
+    public object kDrawableNotPlottable { get; set; }
     public enum DrawableType {
     }
   }

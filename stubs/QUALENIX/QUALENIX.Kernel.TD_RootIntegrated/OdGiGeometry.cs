@@ -3,5 +3,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdGiGeometry {
     public OdGiGeometry() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiGeometry obj) { return default; }
+    public void polyline(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d[] fPts) { }
+    public void polygon(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d[] points) { }
+    public void circle(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d center, double iconSize, object arg3) { }
   }
 }

@@ -3,5 +3,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdGiMaterialColor {
     public OdGiMaterialColor() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiMaterialColor obj) { return default; }
+    public void setFactor(double arg1) { }
+    public void setColor(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor cmColor) { }
+    public void setMethod(object arg1) { }
   }
 }

@@ -3,5 +3,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdGiSubEntityTraits {
     public OdGiSubEntityTraits() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiSubEntityTraits obj) { return default; }
+    public void setColor(ushort arg1) { }
+    public void setTrueColor(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor _color) { }
+    public void setTransparency(global::QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency arg1) { }
+    public void setFillType(object arg1) { }
   }
 }

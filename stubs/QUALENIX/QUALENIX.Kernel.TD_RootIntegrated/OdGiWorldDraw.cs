@@ -1,6 +1,6 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class OdGiWorldDraw {
+  public partial class OdGiWorldDraw : global::QUALENIX.Kernel.TD_RootIntegrated.OdGiCommonDraw {
     public OdGiWorldDraw() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw obj) { return default; }
   }

@@ -10,5 +10,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDevice obj) { return default; }
     public void onSize(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDCRect arg1) { }
     public void update() { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGsModel createModel() { return default; }
+    public void update(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDCRect _redrawWindow) { }
+    public void invalidate() { }
+    public void setUserGiContext(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGiContextForDbDatabase _ctx) { }
   }
 }

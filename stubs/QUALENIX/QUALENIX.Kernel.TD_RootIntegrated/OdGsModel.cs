@@ -2,5 +2,7 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdGsModel {
     public OdGsModel() { }
+    public void onModified1(object arg1, object arg2) { }
+    public void setRenderType(object arg1) { }
   }
 }

@@ -4,5 +4,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGsPageParams() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsPageParams obj) { return default; }
     public OdGsPageParams(global::System.IntPtr cPtr, bool cMemoryOwn) { }
+    public object getPaperHeight() { return default; }
+    public object getPaperWidth() { return default; }
   }
 }

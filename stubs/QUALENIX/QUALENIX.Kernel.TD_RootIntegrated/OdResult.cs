@@ -3,5 +3,13 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public enum OdResult {
     eOk,
     eFileNotFound,
+    eUserBreak,
+    eInvalidInput,
+    eNotThatKindOfClass,
+    eAmbiguousOutput,
+    eNotApplicable,
+    eWrongObjectType,
+    eNotImplementedYet,
+    ValidateResult,
   }
 }

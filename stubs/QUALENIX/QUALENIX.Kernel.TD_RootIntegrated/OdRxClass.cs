@@ -6,7 +6,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdRxClass(global::System.IntPtr cPtr, bool cMemoryOwn) { }
     protected bool isEqualTo(object otherObj) { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(object arg1) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject create() { return default; }
-    protected bool isDerivedFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
+    public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject create() { return default; }
+    public virtual bool isDerivedFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
+    public string dxfName() { return default; }
   }
 }

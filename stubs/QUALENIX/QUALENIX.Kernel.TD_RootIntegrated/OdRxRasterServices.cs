@@ -4,5 +4,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdRxRasterServices() { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxRasterServices cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) { return default; }
     public void saveRasterImage(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiRasterImage rastImage, string filename, uint[] flagsChain) { }
+    public void saveRasterImage(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiRasterImage rasterImage, string pngFile) { }
   }
 }

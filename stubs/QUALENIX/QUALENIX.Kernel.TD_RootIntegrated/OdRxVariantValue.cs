@@ -4,5 +4,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdRxVariantValue() { }
     public OdRxVariantValue(double arg1) { }
     public OdRxVariantValue(string arg1) { }
+    public OdRxVariantValue(global::System.IntPtr value, int _n = 0) { }
   }
 }

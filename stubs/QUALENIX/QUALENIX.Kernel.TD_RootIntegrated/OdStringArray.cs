@@ -8,5 +8,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdStringArray(bool arg1) { }
     public int Count { get; set; }
     public string this[int arg1] { get { return default; } set { } }
+    public void Dispose() { }
+    public global::System.Collections.Generic.IEnumerator<string> GetEnumerator() { return default; }
+    public void Insert(int arg1, string layoutName) { }
+    public void Add(string layoutName) { }
   }
 }

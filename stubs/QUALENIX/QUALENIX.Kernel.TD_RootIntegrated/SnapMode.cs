@@ -17,5 +17,17 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     ApparentIntersection = 2048,
     Extension = 4096,
     Parallel = 8192,
+    End,
+    Mid,
+    Quad,
+    Int,
+    Ins,
+    Perp,
+    Tan,
+    Near,
+    Geocenter,
+    EndPoint,
+    MidPoint,
+    SnapMode_None,
   }
 }

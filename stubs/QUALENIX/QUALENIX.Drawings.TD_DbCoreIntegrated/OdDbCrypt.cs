@@ -1,0 +1,7 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public partial class OdDbCrypt {
+    public OdDbCrypt() { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
+  }
+}

@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public partial class OdDbFaceRecord : global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject {
+    public OdDbFaceRecord() { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
+    public short getVertexAt(int arg1) { return default; }
+  }
+}

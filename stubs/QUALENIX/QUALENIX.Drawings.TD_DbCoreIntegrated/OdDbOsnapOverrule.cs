@@ -1,0 +1,9 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public partial class OdDbOsnapOverrule : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxOverrule {
+    public OdDbOsnapOverrule() { }
+    public virtual bool isApplicable(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pOverruledSubject) { return default; }
+    public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdResult getOsnapPoints(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity pSubject, global::QUALENIX.Kernel.TD_RootIntegrated.OsnapMode osnapMode, global::System.IntPtr gsSelectionMark, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d pickPoint, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d lastPoint, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d xWorldToEye, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray snapPoints) { return default; }
+    public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdResult getOsnapPoints(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity pSubject, global::QUALENIX.Kernel.TD_RootIntegrated.OsnapMode osnapMode, global::System.IntPtr gsSelectionMark, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d pickPoint, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d lastPoint, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d xWorldToEye, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray snapPoints, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d insertionMat) { return default; }
+  }
+}

@@ -1,0 +1,6 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+  public enum OdDbPlotSettings_StdScaleType {
+    kScaleToFit,
+  }
+}

@@ -1,0 +1,32 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_PdfExport {
+  public partial class TD_PDF_2D_EXPORT_PDFExportParams {
+    public TD_PDF_2D_EXPORT_PDFExportParams() { }
+    public void setLayouts(global::QUALENIX.Kernel.TD_RootIntegrated.OdStringArray layoutlist) { }
+    public object pageParams() { return default; }
+    public void setDatabase(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase arg1) { }
+    public void setOutput(global::QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf stream) { }
+    public void setExportFlags(global::QUALENIX.Kernel.TD_PdfExport.TD_PDF_2D_EXPORT_PDFExport2DParams_PDFExportFlags flags) { }
+    public void setTitle(string arg1) { }
+    public void setAuthor(string arg1) { }
+    public void setSubject(string arg1) { }
+    public void setKeywords(string arg1) { }
+    public void setCreator(string arg1) { }
+    public void setProducer(string arg1) { }
+    public uint[] Palette { get; set; }
+    public void setBackground(uint arg1) { }
+    public void setHatchDPI(ushort arg1) { }
+    public void setGeomDPI(ushort arg1) { }
+    public void setColorImagesDPI(ushort arg1) { }
+    public void setBWImagesDPI(ushort arg1) { }
+    public void setVersion(object arg1) { }
+    public void setSearchableTextType(object stype) { }
+    public void setUseViewExtents(object arg1) { }
+    public void setSolidHatchesExportType(object arg1) { }
+    public void setGradientHatchesExportType(object arg1) { }
+    public void setOtherHatchesExportType(object arg1) { }
+    public void setImageCropping(object arg1) { }
+    public void setDCTCompression(object arg1) { }
+    public void setDCTQuality(object arg1) { }
+  }
+}

@@ -1,0 +1,8 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public partial class ExStringIO : global::QUALENIX.Kernel.TD_RootIntegrated.OdEdBaseIO {
+    public ExStringIO() { }
+    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdEdBaseIO create(string strIO) { return default; }
+    public bool isEof() { return default; }
+  }
+}

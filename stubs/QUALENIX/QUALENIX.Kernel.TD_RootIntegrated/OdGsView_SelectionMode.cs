@@ -1,0 +1,11 @@
+// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+  public enum OdGsView_SelectionMode {
+    kWindow,
+    kCrossing,
+    kFence,
+    kWPoly,
+    kCPoly,
+    kPoint,
+  }
+}
