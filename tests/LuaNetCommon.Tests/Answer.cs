@@ -33,21 +33,6 @@ namespace LuaNetCommon.Tests
             Assert.Equal(0, rc);
         }
 
-        /// <summary>Answers the next dialog of type T that a click in the current answer opens.</summary>
-        public static void Then<T>(Action<T> answer) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null)
-                    return;
-                timer.Dispose();
-                answer(form);
-            };
-            timer.Start();
-        }
-
         public static C Find<C>(Control parent, string name) where C : Control => (C)parent.Controls.Find(name, true).Single();
 
         public static object Global(string expr)
