@@ -208,5 +208,36 @@ namespace QsControlPanel.Tests
             Assert.Equal(rete, FormTecSupport.CheckQsRete());
             File.Delete(script);
         }
+
+        [Fact]
+        public void TechnicalSupportChecksTheValuesBeforeAskingToApplyThem()
+        {
+            var before = Directory.CreateDirectory(Path.Combine(Env.Root, "archivio")).FullName;
+            var after = Directory.CreateDirectory(Path.Combine(Env.Root, "archivio2")).FullName;
+            Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\TorteLor\QsRete24", "Archivio", before);
+            var form = new FormTecSupport("24");
+            form.Show();
+            var editor = form.Controls.Find("txtArchivio", true)[0];
+            var save = (Button)form.Controls.Find("saveButton", true)[0];
+            string shown = null;
+
+            editor.Text = "";
+            Env.WhenMessage(DialogResult.OK, t => shown = t);
+            save.PerformClick();
+            Assert.StartsWith(Properties.Resources.ValoreNonDeveEssereVuoto, shown);
+
+            editor.Text = Path.Combine(Env.Root, "missing");
+            Env.WhenMessage(DialogResult.OK, t => shown = t);
+            save.PerformClick();
+            Assert.StartsWith(Properties.Resources.InserirePercorsoEsistente, shown);
+
+            // Not confirmed: nothing is applied.
+            editor.Text = after;
+            Env.WhenMessage(DialogResult.No, t => shown = t);
+            save.PerformClick();
+            Assert.Equal(Properties.Resources.ApplicareLaModificaConIPrivilegi, shown);
+            Assert.Equal(before, Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\TorteLor\QsRete24", "Archivio", null));
+            form.Close();
+        }
     }
 }

@@ -65,6 +65,21 @@ namespace QsControlPanel.Tests
             timer.Start();
         }
 
+        /// <summary>Answers the next message box (Mono's own form) and hands its text to the caller.</summary>
+        public static void WhenMessage(DialogResult answer, Action<string> text)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                if (box == null) return;
+                timer.Dispose();
+                text(Field<string>(box, "msgbox_text"));
+                box.DialogResult = answer;
+            };
+            timer.Start();
+        }
+
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
     }
