@@ -45,6 +45,21 @@ namespace QsControlPanel.Tests
         }
 
         [Fact]
+        public void SettingsFormSavesTheUserSettings()
+        {
+            var form = new FormSettings();
+            form.Show();
+            form.Controls.Find("emailTextEdit", true)[0].Text = "support@example.org";
+            Env.Field<DevExpress.XtraEditors.SpinEdit>(form, "timeLaps").Value = 30;
+
+            ((Button)form.Controls.Find("btnOk", true)[0]).PerformClick();
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("support@example.org", Properties.Settings.Default.Email);
+            Assert.Equal(30, Properties.Settings.Default.TimeLapse);
+        }
+
+        [Fact]
         public void HelpListsEveryCommand()
         {
             var help = Core.Application.Commands.GetCommandsHelp();
@@ -60,6 +75,7 @@ namespace QsControlPanel.Tests
                 "- 2026-12-13 10:00:00 (Error) acad [Export]: first\n- 2026-12-13 10:00:05 (Info) acad [Export]: second: part\n");
             FormLogs.LogFilesFolder = folder;
             Env.MainForm();
+            Registry.CurrentUser.CreateSubKey(@"SOFTWARE\TorteLor").Dispose();
 
             Core.Application.Commands.Run("/showlogform");
 
@@ -73,6 +89,11 @@ namespace QsControlPanel.Tests
             var entries = (List<LogEntry>)grid.DataSource;
             Assert.Equal(new[] { "Error", "Info" }, entries.Select(e => e.ErrorLevel));
             Assert.Equal("second: part", entries[1].Text);
+
+            // The verbose switch is kept in the registry.
+            var verbose = Env.Field<DevExpress.XtraBars.BarToggleSwitchItem>(form, "btsiVerboseQsMechSuite");
+            verbose.Checked = !verbose.Checked;
+            Assert.Equal(verbose.Checked ? 1 : 0, Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\TorteLor\Top\LogVerbose", "VerboseMode", -1));
             form.Close();
         }
 
