@@ -312,10 +312,10 @@ public class TD_DgnExport_Globals {
     }
   }
 
-  public static QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray TD_DGN_EXPORT_getShapePtsFromSetOfDgnCurves(QUALENIX.Dgn.TG_Db.OdDg3dObjectHelper_OdDgGraphicsElementPtrArray arrDgnCurves) {
+  public static QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray TD_DGN_EXPORT_getShapePtsFromSetOfDgnCurves(QUALENIX.Kernel.TD_RootIntegrated.OdDgGraphicsElementPtrArray arrDgnCurves) {
     // The resulting point array is wrapped from the native return value with its second
     // constructor argument set to false.
-    QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray ret = new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray(TD_DgnExport_GlobalsPINVOKE.TD_DGN_EXPORT_getShapePtsFromSetOfDgnCurves(QUALENIX.Dgn.TG_Db.OdDg3dObjectHelper_OdDgGraphicsElementPtrArray.getCPtr(arrDgnCurves).Handle), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray ret = new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray(TD_DgnExport_GlobalsPINVOKE.TD_DGN_EXPORT_getShapePtsFromSetOfDgnCurves(QUALENIX.Kernel.TD_RootIntegrated.OdDgGraphicsElementPtrArray.getCPtr(arrDgnCurves).Handle), false);
     if (TD_DgnExport_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DgnExport_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

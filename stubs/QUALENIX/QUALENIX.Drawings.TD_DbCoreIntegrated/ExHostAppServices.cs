@@ -14,7 +14,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void setEnv(string arg1, string target) { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbPlotSettingsValidator plotSettingsValidator() { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase readFile(string arg1) { return default; }
-    public virtual object findFile(string fileName, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pDb, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbBaseHostAppServices_FindFileHint hint) { return default; }
+    public virtual string findFile(string fileName, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pDb, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbBaseHostAppServices_FindFileHint hint) { return default; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdDbUndoController newUndoController() { return default; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf newUndoStream() { return default; }
     public virtual string getFontMapFileName() { return default; }

@@ -4,5 +4,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public OdDb3dSolid() { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
     public void brep(global::QUALENIX.Kernel.TD_RootIntegrated.OdBrBrep br) { }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb3dSolid cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

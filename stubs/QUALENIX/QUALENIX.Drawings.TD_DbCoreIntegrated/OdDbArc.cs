@@ -162,5 +162,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public double startAngle() { return default; }
     public double endAngle() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d normal() { return default; }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbArc cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

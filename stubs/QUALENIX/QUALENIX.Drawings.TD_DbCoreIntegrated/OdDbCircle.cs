@@ -109,5 +109,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d center() { return default; }
     public double radius() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d normal() { return default; }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCircle cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

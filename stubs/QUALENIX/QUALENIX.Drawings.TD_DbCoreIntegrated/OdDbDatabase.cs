@@ -47,15 +47,16 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId addOdDbObject(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord pNewEntry) { return default; }
     public void wblock(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase destDb, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray entsId, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d basePoint, object arg4) { }
     public void setTILEMODE(bool arg1) { }
-    public object getViewportTableId() { return default; }
-    public object currentLayoutId() { return default; }
-    public object getLayoutDictionaryId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getViewportTableId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId currentLayoutId() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getLayoutDictionaryId() { return default; }
     public void setREGENMODE(bool arg1) { }
     public global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion version() { return default; }
     public void startTransaction() { }
     public void endTransaction() { }
-    public object getLIMMIN() { return default; }
-    public object getLIMMAX() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d getLIMMIN() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d getLIMMAX() { return default; }
     public string byLayerMaterialId() { return default; }
+    public void undo() { }
   }
 }

@@ -6,10 +6,10 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public bool has(string TopMasterKey) { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getAt(string TopMasterKey) { return default; }
     public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDictionary createObject() { return default; }
-    public void setAt(string TopPrtDictKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDictionary pDict) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId setAt(string TopPrtDictKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDictionary pDict) { return default; }
     public void remove(string s) { }
-    public void setAt(string TopMasterKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord pNewEntry) { }
-    public void setAt(string newDicKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject selectedObject) { }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId setAt(string TopMasterKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbXrecord pNewEntry) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId setAt(string newDicKey, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject selectedObject) { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId getAt(string name, ref global::QUALENIX.Kernel.TD_RootIntegrated.OdResult getRes) { return default; }
   }
 }

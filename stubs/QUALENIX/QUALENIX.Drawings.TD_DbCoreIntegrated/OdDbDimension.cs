@@ -7,5 +7,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void setXData(object xdata) { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId dimBlockId() { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDimension cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

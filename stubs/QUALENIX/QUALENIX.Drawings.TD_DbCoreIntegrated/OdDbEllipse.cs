@@ -102,8 +102,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void subHighlight(bool bDoIt, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath arg2, bool highlightAll) { }
     public void subHighlight(bool bDoIt, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath arg2) { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
-    public object center() { return default; }
-    public object majorAxis() { return default; }
-    public object minorAxis() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d center() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d majorAxis() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d minorAxis() { return default; }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEllipse cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

@@ -116,8 +116,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
     public void RemoveOwnership() { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId blockId() { return default; }
-    public void getOsnapPoints(global::QUALENIX.Kernel.TD_RootIntegrated.OsnapMode snapMode, global::System.IntPtr pGsMarker, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d TargetPoint, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg4, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d WorldToEye, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray allSnapPoints) { }
-    public void getOsnapPoints(global::QUALENIX.Kernel.TD_RootIntegrated.OsnapMode snapMode, global::System.IntPtr pGsMarker, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d TargetPoint, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg4, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d WorldToEye, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray allSnapPoints, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d transformationMatrix) { }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult getOsnapPoints(global::QUALENIX.Kernel.TD_RootIntegrated.OsnapMode snapMode, global::System.IntPtr pGsMarker, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d TargetPoint, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg4, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d WorldToEye, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray allSnapPoints) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdResult getOsnapPoints(global::QUALENIX.Kernel.TD_RootIntegrated.OsnapMode snapMode, global::System.IntPtr pGsMarker, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d TargetPoint, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg4, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d WorldToEye, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray allSnapPoints, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d transformationMatrix) { return default; }
     public int setMaterial(object arg1) { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase database() { return default; }
   }
 }

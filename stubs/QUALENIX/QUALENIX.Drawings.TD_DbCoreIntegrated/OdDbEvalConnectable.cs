@@ -67,7 +67,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public virtual bool evaluate(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEvalContext evalContext) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.DrawableType drawableType() { return default; }
     public bool isPersistent() { return default; }
-    public object id() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId id() { return default; }
     public void setGsNode(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsCache arg1) { }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGsCache gsNode() { return default; }
     public uint subViewportDrawLogicalFlags(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw arg1) { return default; }

@@ -4,5 +4,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public OdDbFace() { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
     public void getVertexAt(ushort i, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d vertex) { }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFace cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

@@ -14,7 +14,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public bool isOff() { return default; }
     public void setIsOff(bool arg1) { }
     public void setIsFrozen(bool arg1) { }
-    public ushort colorIndex() { return default; }
+    public short colorIndex() { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId linetypeObjectId() { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor color() { return default; }
     public bool isPlottable() { return default; }

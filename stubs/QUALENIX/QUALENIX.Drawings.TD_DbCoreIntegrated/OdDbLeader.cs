@@ -7,6 +7,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void setXData(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf xData) { }
     public void setDimclrd(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor color) { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
-    public object dimldrblk() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId dimldrblk() { return default; }
   }
 }

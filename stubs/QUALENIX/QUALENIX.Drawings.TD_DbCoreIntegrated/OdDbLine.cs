@@ -128,5 +128,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void subHighlight(bool bDoIt, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath arg2, bool highlightAll) { }
     public void subHighlight(bool bDoIt, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath arg2) { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLine cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

@@ -2,6 +2,6 @@
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDbLinetypeTable {
     public OdDbLinetypeTable() { }
-    public object newIterator() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSymbolTableIterator newIterator() { return default; }
   }
 }

@@ -13,6 +13,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void setSelfIllumination(double arg1) { }
     public void setDescription(string arg1) { }
     public void setTranslucence(double arg1) { }
-    public object id() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId id() { return default; }
   }
 }

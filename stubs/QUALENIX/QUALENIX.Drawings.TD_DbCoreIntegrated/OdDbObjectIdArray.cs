@@ -1,6 +1,6 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
-  public partial class OdDbObjectIdArray : global::System.Collections.Generic.IEnumerable<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId>, global::System.IDisposable {
+  public partial class OdDbObjectIdArray : global::System.Collections.Generic.IEnumerable<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId>, global::System.IDisposable, global::System.Collections.Generic.ICollection<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId> {
     public OdDbObjectIdArray() { }
     public OdDbObjectIdArray(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray other) { }
     public OdDbObjectIdArray(bool cMemoryOwn) { }
@@ -18,6 +18,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void CopyTo(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId[] array, int arrayIndex) { }
     public bool IsReadOnly { get; set; }
     public void AddRange(global::System.Collections.IEnumerable arg1) { }
-    public object First() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId First() { return default; }
   }
 }

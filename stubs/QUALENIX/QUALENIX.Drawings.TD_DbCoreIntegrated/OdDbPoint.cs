@@ -4,5 +4,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public OdDbPoint() { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d position() { return default; }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbPoint cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

@@ -12,5 +12,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
       public SegType() { }
       public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbPolyline.SegType kLine;
     }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbPolyline cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

@@ -5,5 +5,6 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
     public void brep(global::QUALENIX.Kernel.TD_RootIntegrated.OdBrBrep brep) { }
     public void getGripPoints(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray verts) { }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbRegion cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

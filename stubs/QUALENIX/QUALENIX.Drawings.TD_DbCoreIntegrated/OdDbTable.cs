@@ -16,9 +16,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void setTextString(uint arg1, uint arg2, string description) { }
     public string textString(uint arg1, uint arg2) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() { return default; }
-    public object tableStyle() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId tableStyle() { return default; }
     public double breakHeight(uint arg1) { return default; }
-    public object flowDirection() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_FlowDirection flowDirection() { return default; }
     public void setFlowDirection(object arg1) { }
   }
 }

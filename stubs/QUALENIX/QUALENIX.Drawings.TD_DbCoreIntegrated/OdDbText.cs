@@ -2,5 +2,6 @@
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class OdDbText {
     public OdDbText() { }
+    public static new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbText cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject obj) { return default; }
   }
 }

@@ -8,7 +8,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void enableGsModel(bool arg1) { }
     public bool isPlotGeneration() { return default; }
     public void loadPlotStyleTable(global::QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf psStreamBuf) { }
-    public object getDatabase() { return default; }
+    public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase getDatabase() { return default; }
     public void setPaletteBackground(object arg1) { }
   }
 }

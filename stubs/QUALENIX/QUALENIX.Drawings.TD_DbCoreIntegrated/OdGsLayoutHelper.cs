@@ -11,7 +11,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     public void onSize(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDCRect rect) { }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDevice underlyingDevice() { return default; }
     public void update() { }
-    public bool isKindOf(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGsModelLayoutHelper arg1) { return default; }
+    public bool isKindOf(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass arg1) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGsView activeView() { return default; }
   }
 }

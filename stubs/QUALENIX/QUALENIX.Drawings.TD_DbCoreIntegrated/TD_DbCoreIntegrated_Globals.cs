@@ -2,15 +2,15 @@
 namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
   public partial class TD_DbCoreIntegrated_Globals {
     public TD_DbCoreIntegrated_Globals() { }
-    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDevice OdDbGsManager_setupActiveLayoutViews(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDevice pDevice, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGiContextForDbDatabase pGiCtx) { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGsLayoutHelper OdDbGsManager_setupActiveLayoutViews(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDevice pDevice, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGiContextForDbDatabase pGiCtx) { return default; }
     public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSystemServices odSystemServices() { return default; }
     public static void oddbEvaluateFields(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase oDB, int arg2) { }
     public static void odInitialize(object _qualenixSystemServices) { }
     public static void odUninitialize() { }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf newUndoStream(object arg1) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdDbUndoController newUndoController(bool _undoType, global::QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf _undoStr) { return default; }
-    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.TD_DbCoreIntegrated_Globals oddbEntGet(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId entId) { return default; }
-    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.TD_DbCoreIntegrated_Globals oddbEntGet(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLayout layout) { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf oddbEntGet(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId entId) { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf oddbEntGet(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLayout layout) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdResult oddbEntMod(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbLayout layout, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf head) { return default; }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.TD_DbCoreIntegrated_Globals next() { return default; }
     public int restype() { return default; }

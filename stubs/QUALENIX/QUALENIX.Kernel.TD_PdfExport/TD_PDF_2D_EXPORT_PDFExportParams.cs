@@ -1,9 +1,9 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Kernel.TD_PdfExport {
-  public partial class TD_PDF_2D_EXPORT_PDFExportParams {
+  public partial class TD_PDF_2D_EXPORT_PDFExportParams : global::System.IDisposable {
     public TD_PDF_2D_EXPORT_PDFExportParams() { }
     public void setLayouts(global::QUALENIX.Kernel.TD_RootIntegrated.OdStringArray layoutlist) { }
-    public object pageParams() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGsPageParamsArray pageParams() { return default; }
     public void setDatabase(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase arg1) { }
     public void setOutput(global::QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf stream) { }
     public void setExportFlags(global::QUALENIX.Kernel.TD_PdfExport.TD_PDF_2D_EXPORT_PDFExport2DParams_PDFExportFlags flags) { }
@@ -19,14 +19,15 @@ namespace QUALENIX.Kernel.TD_PdfExport {
     public void setGeomDPI(ushort arg1) { }
     public void setColorImagesDPI(ushort arg1) { }
     public void setBWImagesDPI(ushort arg1) { }
-    public void setVersion(object arg1) { }
-    public void setSearchableTextType(object stype) { }
-    public void setUseViewExtents(object arg1) { }
-    public void setSolidHatchesExportType(object arg1) { }
-    public void setGradientHatchesExportType(object arg1) { }
-    public void setOtherHatchesExportType(object arg1) { }
-    public void setImageCropping(object arg1) { }
-    public void setDCTCompression(object arg1) { }
-    public void setDCTQuality(object arg1) { }
+    public void setVersion(global::QUALENIX.Kernel.TD_RootIntegrated.OdPDF_PDFFormatVersions arg1) { }
+    public void setSearchableTextType(global::QUALENIX.Kernel.TD_PdfExport.TD_PDF_2D_EXPORT_PDFExport2DParams_SearchableTextType stype) { }
+    public void setUseViewExtents(bool arg1) { }
+    public void setSolidHatchesExportType(global::QUALENIX.Kernel.TD_PdfExport.TD_PDF_2D_EXPORT_PDFExportParams_ExportHatchesType arg1) { }
+    public void setGradientHatchesExportType(global::QUALENIX.Kernel.TD_PdfExport.TD_PDF_2D_EXPORT_PDFExportParams_ExportHatchesType arg1) { }
+    public void setOtherHatchesExportType(global::QUALENIX.Kernel.TD_PdfExport.TD_PDF_2D_EXPORT_PDFExportParams_ExportHatchesType arg1) { }
+    public void setImageCropping(bool arg1) { }
+    public void setDCTCompression(bool arg1) { }
+    public void setDCTQuality(uint arg1) { }
+    public void Dispose() { }
   }
 }

@@ -2,6 +2,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class Aux {
     public Aux() { }
-    public static global::QUALENIX.Kernel.TD_RootIntegrated.Aux active_viewport_id(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase db) { return default; }
+    public static global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId active_viewport_id(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase db) { return default; }
   }
 }

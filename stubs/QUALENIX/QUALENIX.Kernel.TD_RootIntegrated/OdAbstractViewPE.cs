@@ -1,10 +1,10 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class OdAbstractViewPE {
+  public partial class OdAbstractViewPE : global::System.IDisposable {
     public OdAbstractViewPE() { }
     public OdAbstractViewPE(global::System.IntPtr cPtr, bool cMemoryOwn) { }
-    public virtual void Dispose(bool disposing) { }
-    protected bool swigCMemOwn;
+    protected virtual void Dispose(bool disposing) { }
+    public bool swigCMemOwn;
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() { return default; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) { return default; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2d lowerLeftCorner(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport) { return default; }
@@ -43,39 +43,39 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub compatibleCopyObject(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub pCopyObject) { return default; }
     public void copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d viewOffset(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected bool hasViewOffset(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected bool isDefaultLightingOn(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected void setDefaultLightingOn(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, bool isOn) { }
-    protected int defaultLightingType(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected void setDefaultLightingType(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportTraits_DefaultLightingType arg2) { }
-    protected void FrozenLayers(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray arg2) { }
-    protected void setFrozenLayers(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray arg2) { }
-    protected bool hasUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected int orthoUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg2) { return default; }
-    protected int orthoUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg3) { return default; }
-    protected bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView arg2) { return default; }
-    protected bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub ucsId) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub ucsName(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected void getUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg4) { }
-    protected void setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg4) { }
-    protected double elevation(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected void setElevation(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, double elevation) { }
+    public bool hasViewOffset(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public bool isDefaultLightingOn(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public void setDefaultLightingOn(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, bool isOn) { }
+    public int defaultLightingType(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public void setDefaultLightingType(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportTraits_DefaultLightingType arg2) { }
+    public void FrozenLayers(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray arg2) { }
+    public void setFrozenLayers(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStubPtrArray arg2) { }
+    public bool hasUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public int orthoUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg2) { return default; }
+    public int orthoUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg3) { return default; }
+    public bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdDb_OrthographicView arg2) { return default; }
+    public bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pViewport, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub ucsId) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub ucsName(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public void getUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg4) { }
+    public void setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg3, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg4) { }
+    public double elevation(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public void setElevation(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, double elevation) { }
     public bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, bool bExtendOnly, bool bExtentsValid, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d arg5) { return default; }
-    protected bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, bool bExtendOnly, bool bExtentsValid) { return default; }
-    protected bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, bool bExtendOnly) { return default; }
-    protected bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2) { return default; }
+    public bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, bool bExtendOnly, bool bExtentsValid) { return default; }
+    public bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, bool bExtendOnly) { return default; }
+    public bool plotExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2) { return default; }
     public bool zoomExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2, double extCoef) { return default; }
-    protected bool zoomExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2) { return default; }
-    protected bool zoomExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public bool zoomExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeBoundBlock3d arg2) { return default; }
+    public bool zoomExtents(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d worldToEye(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d eyeToWorld(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected bool isPlotting(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject plotDataObject(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, bool bOpenForWrite) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject plotDataObject(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected bool applyPlotSettings(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg2) { return default; }
-    protected global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub annotationScale(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
-    protected bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg2) { return default; }
+    public bool isPlotting(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject plotDataObject(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, bool bOpenForWrite) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject plotDataObject(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public bool applyPlotSettings(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg2) { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub annotationScale(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { return default; }
+    public bool setUcs(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg2) { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.OdAbstractViewPE cast(object newView) { return default; }
     public void zoomExtents(object newView) { }
     public virtual void Dispose() { }

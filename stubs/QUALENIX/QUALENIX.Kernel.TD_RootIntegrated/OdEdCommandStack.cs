@@ -5,7 +5,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public void executeCommand(string cmdName2, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbCommandContext cmdctx) { }
     public void addCommand(object cmd) { }
     public object lookupCmd(string cmdName) { return default; }
-    public object newIterator() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxIterator newIterator() { return default; }
     public void executeCommand(object cmd, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbCommandContext newCtx) { }
+    public void addReactor(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdCommandStackReactor pReactor) { }
+    public void removeReactor(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdCommandStackReactor pReactor) { }
   }
 }

@@ -1,6 +1,6 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class OdGeCircArc3d {
+  public partial class OdGeCircArc3d : global::System.IDisposable {
     public OdGeCircArc3d() { }
     public double startAng() { return default; }
     public double endAng() { return default; }
@@ -12,5 +12,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGeCircArc3d(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d center, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d normal, double arg3) { }
     public OdGeCircArc3d(global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d center, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d normal, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d arg3, double arg4, double arg5, double arg6) { }
     public bool intersectWith(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCircArc3d circ1, out int arg2, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d int1, global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d int2) { arg2 = default; return default; }
+    public void Dispose() { }
   }
 }

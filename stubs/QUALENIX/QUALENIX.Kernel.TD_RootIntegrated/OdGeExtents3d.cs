@@ -1,6 +1,6 @@
 // Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
 namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class OdGeExtents3d {
+  public partial class OdGeExtents3d : global::System.IDisposable {
     public OdGeExtents3d() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeExtents3d obj) { return default; }
     public OdGeExtents3d(global::System.IntPtr cPtr, bool cMemoryOwn) { }

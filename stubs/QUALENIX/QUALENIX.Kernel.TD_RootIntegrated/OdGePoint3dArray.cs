@@ -13,5 +13,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d this[int arg1] { get { return default; } set { } }
     public int Count { get { return default; } }
     public void Clear() { }
+    public void Reverse() { }
   }
 }

@@ -3,6 +3,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdGiCommonDraw {
     public OdGiCommonDraw() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiCommonDraw obj) { return default; }
-    public object subEntityTraits() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiSubEntityTraits subEntityTraits() { return default; }
   }
 }

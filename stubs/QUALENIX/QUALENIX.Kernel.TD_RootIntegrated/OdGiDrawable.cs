@@ -70,7 +70,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     protected virtual bool subWorldDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw arg1) { return default; }
     protected virtual void subViewportDraw(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw arg1) { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(object arg1) { return default; }
-    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable SetAttributesFlags;
+    [global::System.Flags] public enum SetAttributesFlags { kDrawableNone = 0, kDrawableIsAnEntity = 1, kDrawableUsesNesting = 2, kDrawableIsCompoundObject = 4, kDrawableViewIndependentViewportDraw = 8, kDrawableIsInvisible = 16, kDrawableHasAttributes = 32, kDrawableRegenTypeDependantGeometry = 64, kDrawableIsDimension = 128, kDrawableRegenDraw = 256, kDrawableNotPlottable = 512 }
     public object kDrawableIsAnEntity { get; set; }
     public object kDrawableRegenDraw { get; set; }
     public object kDrawableNotPlottable { get; set; }

@@ -6,6 +6,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public global::System.IntPtr persistentDrawableId() { return default; }
     public global::System.IntPtr selectionMarker() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiPathNode parent() { return default; }
-    public object modelToWorld() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d modelToWorld() { return default; }
   }
 }

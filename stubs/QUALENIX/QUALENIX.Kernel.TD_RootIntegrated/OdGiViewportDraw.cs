@@ -4,7 +4,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGiViewportDraw() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw obj) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewport viewport() { return default; }
-    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiGeometry geometry() { return default; }
+    public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportGeometry geometry() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGiSubEntityTraits subEntityTraits() { return default; }
   }
 }

@@ -4,7 +4,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public OdGsPageParams() { }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsPageParams obj) { return default; }
     public OdGsPageParams(global::System.IntPtr cPtr, bool cMemoryOwn) { }
-    public object getPaperHeight() { return default; }
-    public object getPaperWidth() { return default; }
+    public double getPaperHeight() { return default; }
+    public double getPaperWidth() { return default; }
+    public void set(double paperWidth, double paperHeight, double leftMargin, double rightMargin, double topMargin, double bottomMargin) { }
   }
 }

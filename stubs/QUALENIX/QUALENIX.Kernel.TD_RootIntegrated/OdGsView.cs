@@ -24,5 +24,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdGsView_RenderMode mode() { return default; }
     public void invalidate() { }
     public void select(global::QUALENIX.Kernel.TD_RootIntegrated.OdGsDCPoint[] pts, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdGsSelectionReactor pReactor, global::QUALENIX.Kernel.TD_RootIntegrated.OdGsView_SelectionMode mode) { }
+    public void setLineweightToDcScale(double scale) { }
   }
 }

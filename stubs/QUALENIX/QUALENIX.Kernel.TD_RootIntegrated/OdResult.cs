@@ -10,6 +10,5 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     eNotApplicable,
     eWrongObjectType,
     eNotImplementedYet,
-    ValidateResult,
   }
 }

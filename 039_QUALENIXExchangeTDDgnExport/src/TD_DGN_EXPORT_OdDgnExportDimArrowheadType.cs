@@ -1,0 +1,10 @@
+// Generated from its callers.
+namespace QUALENIX.Exchange.TD_DgnExport {
+
+using System;
+using System.Runtime.InteropServices;
+
+public enum TD_DGN_EXPORT_OdDgnExportDimArrowheadType {
+}
+
+}
