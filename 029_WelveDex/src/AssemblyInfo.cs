@@ -30,3 +30,4 @@ using System.Runtime.InteropServices;
 // by using the '*' as shown below:
 [assembly: AssemblyVersion("29.1.0.0")]
 [assembly: AssemblyFileVersion("29.1.0.0")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("WelveDex.Tests")]

@@ -292,7 +292,7 @@ namespace DevExpress.XtraEditors.Controls { public enum ExceptionMode { DisplayE
 namespace DevExpress.XtraSplashScreen
 {
     /// <summary>Shows a wait/splash form of the given type (a Form) while work runs.</summary>
-    public class SplashScreenManager : Component
+    public partial class SplashScreenManager : Component
     {
         static Form current;
         public SplashScreenManager() { }
@@ -302,7 +302,7 @@ namespace DevExpress.XtraSplashScreen
         public static SplashScreenManager Default { get; private set; }
         public bool IsSplashFormVisible => current != null && current.Visible;
         public static void ShowForm(Type formType) { ShowForm(null, formType, false, false, false); }
-        public static void ShowForm(Form parent, Type formType, bool fadeIn, bool fadeOut, bool throwIfShown)
+        public static void ShowForm(Form parent, Type formType, bool useFadeIn, bool useFadeOut, bool throwIfShown)
         {
             CloseForm(false);
             current = (Form)Activator.CreateInstance(formType);
@@ -310,7 +310,7 @@ namespace DevExpress.XtraSplashScreen
             Default = new SplashScreenManager { ParentForm = parent, FormType = formType };
             current.Show(parent); current.Refresh();
         }
-        public static void ShowForm(Form parent, Type formType, bool fadeIn, bool fadeOut) { ShowForm(parent, formType, fadeIn, fadeOut, false); }
+        public static void ShowForm(Form parent, Type formType, bool useFadeIn, bool useFadeOut) { ShowForm(parent, formType, useFadeIn, useFadeOut, false); }
         public static void ShowDefaultWaitForm() { ShowForm(null, typeof(DemoWaitForm), false, false, false); }
         public static void ShowDefaultWaitForm(string caption, string description) { ShowDefaultWaitForm(); Default.SetWaitFormCaption(caption); Default.SetWaitFormDescription(description); }
         public static void CloseForm() { CloseForm(false); }

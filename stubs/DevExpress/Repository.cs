@@ -358,7 +358,12 @@ namespace DevExpress.XtraEditors.Repository
             var c = new ComboBoxEdit(); c.Properties.Items.AddRange(Items.ToArray()); c.Properties.TextEditStyle = TextEditStyle;
             // The editor lists this item's entries as they change and reports its selection here (after the bar item took the value).
             Items.Owner = c;
-            c.SelectedIndexChanged += (s, e) => c.BeginInvoke(new Action(() => { SelectedIndexChanged?.Invoke(c, e); SelectedValueChanged?.Invoke(c, e); }));
+            // Before the editor has a window (a value set while the form loads) it reports at once.
+            c.SelectedIndexChanged += (s, e) =>
+            {
+                Action report = () => { SelectedIndexChanged?.Invoke(c, e); SelectedValueChanged?.Invoke(c, e); };
+                if (c.IsHandleCreated) c.BeginInvoke(report); else report();
+            };
             return c;
         }
         public override RepositoryItem Clone() => base.Clone();

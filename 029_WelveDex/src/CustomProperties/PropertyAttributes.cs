@@ -84,6 +84,13 @@ namespace WelveDex.CustomProperties
 
         #endregion
 
+        private readonly Dictionary<string, object> _customProperties = new Dictionary<string, object>();
+
+        /// <summary>Extra values an editor reads, e.g. "ListValues" for the drop-down editor.</summary>
+        public void SetCustomProperty(string name, object value) => _customProperties[name] = value;
+
+        public object GetCustomProperty(string name) => _customProperties.TryGetValue(name, out var value) ? value : null;
+
         public bool IsValid { get; set; }
         /// <summary>
         /// This is a shallow copy. The clone shares the ChildrenReadOnlyCondition dictionary, so

@@ -46,7 +46,7 @@ namespace WelveDex.Forms
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(String.Format(Localization.MainViewerForm_MainViewerForm_FormClosing_, _configFile) + ex);
+                    MessageBox.Show(String.Format(WelveDex.MainViewerForm_MainViewerForm_FormClosing_, _configFile) + ex);
                 }
                 Properties.Settings.Default.SkinDevExpress = defaultLookAndFeel.LookAndFeel.ActiveSkinName;
             }
@@ -94,7 +94,7 @@ namespace WelveDex.Forms
         {
             var path = Path.Combine(Program.ApplicationFolder, Properties.Settings.Default.PluginsPath);
             path = Path.GetFullPath(path);
-            Console.WriteLine(Localization.MainViewerForm_LoadPlugins_Loading_plugins_in___0_,path);
+            Console.WriteLine(WelveDex.MainViewerForm_LoadPlugins_Loading_plugins_in___0_,path);
             if (!Directory.Exists(path))
             {
                 return;
@@ -127,7 +127,7 @@ namespace WelveDex.Forms
             foreach (var plugin in _plugins)
             {
                 Trace.WriteLine($"QSDWGV: activating plugin: {plugin.Name} - {plugin.MyPath},");
-                Console.WriteLine(Localization.MainViewerForm_ActivatePlugins_Loading_plugin___0_,plugin.Name);
+                Console.WriteLine(WelveDex.MainViewerForm_ActivatePlugins_Loading_plugin___0_,plugin.Name);
                 plugin.Activate();
             }
         }
@@ -577,17 +577,17 @@ namespace WelveDex.Forms
                         }
                         else
                         {
-                            TopMostMessageBox(Forms.Localization.MainViewerForm_BuildAttributesGridControl_Top_Environment_does_not_exist__ + Environment.NewLine + TopEnvPath, Text);
+                            TopMostMessageBox(WelveDex.MainViewerForm_BuildAttributesGridControl_Top_Environment_does_not_exist__ + Environment.NewLine + TopEnvPath, Text);
                         }
                     }
                     else
                     {
-                        TopMostMessageBox(Forms.Localization.MainViewerForm_BuildAttributesGridControl_Top_Environment_does_not_exist__ + Environment.NewLine + TopEnvPath, Text);
+                        TopMostMessageBox(WelveDex.MainViewerForm_BuildAttributesGridControl_Top_Environment_does_not_exist__ + Environment.NewLine + TopEnvPath, Text);
                     }
                 }
                 else
                 {
-                    TopMostMessageBox(Forms.Localization.MainViewerForm_BuildAttributesGridControl_Top_Environment_does_not_exist, Text);
+                    TopMostMessageBox(WelveDex.MainViewerForm_BuildAttributesGridControl_Top_Environment_does_not_exist, Text);
                 }
 
                 if (!string.IsNullOrEmpty(sPath))

@@ -16,9 +16,7 @@ using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using QUALENIX.Kernel.TD_RootIntegrated;
 using QualenixLib.Extensions;
 using QualenixLib.Utils;
-using org.vbluaapp.vbluaNET;
 using WelveDex.Constants;
-using WelveDex.Forms.Interfaces;
 using WelveDex.Helpers;
 using WelveDex.Parts;
 using WelveDex.Properties;
@@ -26,8 +24,6 @@ using WelveDex.Services;
 using WelveDex.Snap;
 using WelveDex.UserControls;
 using DorveVia;
-using DorveVia.Models;
-using DorveVia.Parts;
 using XDMessaging;
 
 namespace WelveDex.Forms;
@@ -346,7 +342,7 @@ public partial class MainViewerForm : DevExpress.XtraEditors.XtraForm
 			CadService.SpotLightUpdate(null, null, false);
 			// Switching to None disables the spotlight and rehighlights the current layer, using
 			// the database directly while the layer-to-entity map is not yet filled.
-			if (newVal == OverrulesModes.None)
+			if (newVal == OverrulesModes.Disable)
 			{
 				CadService.DisableSpotLight(_spotlightService);
 				if (!CadService.IsLayEntsMapFilled)
@@ -363,7 +359,7 @@ public partial class MainViewerForm : DevExpress.XtraEditors.XtraForm
 			{
 				// Overrules are activated only when leaving None; moving between two active modes
 				// needs just the settings refresh above.
-				if (oldVal == OverrulesModes.None)
+				if (oldVal == OverrulesModes.Disable)
 				{
 					CadService.ActivateOverrules(_spotlightService);
 				}
@@ -391,7 +387,7 @@ public partial class MainViewerForm : DevExpress.XtraEditors.XtraForm
 				// cleared, and Checked is written only when it differs to avoid extra change
 				// events.
 				bool itemChecked = false;
-				if (om == OverrulesModes.None && bci == bciOff)
+				if (om == OverrulesModes.Disable && bci == bciOff)
 				{
 					itemChecked = true;
 				}

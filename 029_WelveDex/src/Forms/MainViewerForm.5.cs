@@ -5,19 +5,13 @@ using System.Drawing;
 using System.Reflection;
 using System.Collections.Generic;
 
-using WelveDex.ViewerPlugin;
 using WelveDex.Services;
 using WelveDex.Constants;
-using static WelveDex.Constants.Strings;
-using WelveDex.MyExtension;
 using System.ComponentModel;
-using WelveDex.Commands.Other;
-using WelveDex.Controllers;
 using WelveDex.CustomProperties;
 using System.IO.Compression;
 using DevExpress.XtraEditors.Repository;
 using System.Reflection.Emit;
-using WelveDex.Commands.File;
 using System.ComponentModel.Design;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Localization;
@@ -25,7 +19,6 @@ using System.Drawing.Imaging;
 using System.Net;
 using System.Net.NetworkInformation;
 using Newtonsoft.Json;
-using WelveDex.Enums;
 using WelveDex.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.ViewInfo;
@@ -35,9 +28,7 @@ using System.Management;
 using DevExpress.XtraBars;
 using static System.Net.WebRequestMethods;
 using TD = QUALENIX.Kernel.TD_RootIntegrated;
-using WelveDex.Exceptions;
 using DevExpress.Data.Mask;
-using WelveDex.Commands.Viewer;
 using QUALENIX.Kernel.TD_RootIntegrated;
 using PropertyAttributes = WelveDex.CustomProperties.PropertyAttributes;
 
@@ -443,7 +434,7 @@ namespace WelveDex.Forms
                     // A full spotlight refresh runs only when switching into or out of Disable.
                     // Switching between two active modes relies on UpdateCadServiceLinLum.
                     if (old_overrules_mode == OverrulesModes.Disable || value_overrules == OverrulesModes.Disable)
-                        CadService.SpotLightUpdate();
+                        CadService.SpotLightUpdate(null, null);
                 }
 
                 // Maps the chosen description back to a TooltipValue by its position in the list.

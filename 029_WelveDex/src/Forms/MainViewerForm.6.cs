@@ -171,7 +171,7 @@ namespace WelveDex.Forms
 			// retried with ReloadFile.
 			_dwgFileName = dwgpath;
             var currCursor = System.Windows.Forms.Cursor.Current;
-			Console.WriteLine(Resources.MainViewerForm_OpenDwgFile_Opening____);
+			Console.WriteLine(WelveDex.MainViewerForm_OpenDwgFile_Opening____);
 
             try
 			{
@@ -194,7 +194,7 @@ namespace WelveDex.Forms
 				// model space before any view is created.
 				if (!_tdDatabase.getTILEMODE())
                 {
-                    Console.WriteLine(Resources.LuaService_RegisterLuaCadFunctions_Paper_space_not_yet_supported);
+                    Console.WriteLine(WelveDex.LuaService_RegisterLuaCadFunctions_Paper_space_not_yet_supported);
                     _tdDatabase.setTILEMODE(true);
                 }
 
@@ -237,8 +237,8 @@ namespace WelveDex.Forms
 
 				// A part count of -1 means the parts in the drawing did not match and were not
 				// restored, and 0 means the drawing has no parts.
-				Console.WriteLine(numMapParts == -1 ? Resources.MainViewerForm_OpenDwgFile_File_opened_with_issues___The_number_of_parts_in_the_dwg_doesn_t_match_and_hasn_t_been_restored_from_file_prt_ :
-					numMapParts == 0 ? Resources.MainViewerForm_OpenDwgFile_File_without_parts : Resources.MainViewerForm_OpenDwgFile_File_opened_properly);
+				Console.WriteLine(numMapParts == -1 ? WelveDex.MainViewerForm_OpenDwgFile_File_opened_with_issues___The_number_of_parts_in_the_dwg_doesn_t_match_and_hasn_t_been_restored_from_file_prt_ :
+					numMapParts == 0 ? WelveDex.MainViewerForm_OpenDwgFile_File_without_parts : WelveDex.MainViewerForm_OpenDwgFile_File_opened_properly);
 
 				// Aggiorno la cartiglio
 				if (!_sessionData.FastMode && Properties.Settings.Default.UpdateTitleblockOnOpen && GalriZa.ApiLua.lua_getglobal("CmdAggCartiglio"))
@@ -287,7 +287,7 @@ namespace WelveDex.Forms
             catch (Exception ex)
 			{
 				var sEx = Helpers.ExceptionsHelper.ExceptionToString(ex);
-				Console.WriteLine(Resources.MainViewerForm_OpenDwgFile_File_not_opened_properly____0_, sEx);
+				Console.WriteLine(WelveDex.MainViewerForm_OpenDwgFile_File_not_opened_properly____0_, sEx);
             }
 			finally
 			{
@@ -478,7 +478,7 @@ namespace WelveDex.Forms
 			catch (Exception ex)
 			{
 				var sEx = Helpers.ExceptionsHelper.ExceptionToString(ex);
-				Console.WriteLine(Resources.MainViewerForm_SetViewTarget_Variable_setting_error____0_, sEx);
+				Console.WriteLine(WelveDex.MainViewerForm_SetViewTarget_Variable_setting_error____0_, sEx);
 			}
 		}
 
@@ -491,7 +491,7 @@ namespace WelveDex.Forms
 			var prt = e.TargetPart;
 			Dictionary<string, object> actionData = e.ActionData;
 
-			if (e.Action == Parts.PartAction.Selection) 
+			if (e.Action == Parts.PartAction.NodeSelection) 
 			{
 				// Selection requires an "ActivePart" key in actionData; without it the indexer
 				// throws.

@@ -17,7 +17,6 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using MarkupData;
 using Newtonsoft.Json;
 using QUALENIX.Kernel.TD_RootIntegrated;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
@@ -26,14 +25,10 @@ using QualenixLib;
 using QualenixLib.Extensions;
 using QualenixLib.Utils;
 using WelveDex.Constants;
-using WelveDex.Forms.Mdi.Settings;
 using WelveDex.Properties;
 using WelveDex.Services;
-using WelveDex.UserControls.Database;
 using WelveDex.Various;
 using GalriZa;
-using QsUILib;
-using vb = QUALENIX.Drawings.TD_DbCoreIntegrated.vb;
 using Settings = WelveDex.Properties.Settings;
 
 namespace WelveDex.Forms
@@ -47,7 +42,7 @@ namespace WelveDex.Forms
             {
                 var ent = Aux.active_viewport_id(db).OpenAs<OdDbObject>(OdDb_OpenMode.kForWrite);
                 var pOv = OdDbAbstractViewportData.cast(ent);
-                pOv?.setView(ent, ActiveDwgForm.GetView());
+                pOv?.setView(ent, ActiveDwgForm.GetActiveView());
             }
 
             using (var om = new QualenixMemoryHelper())

@@ -230,7 +230,6 @@ namespace WelveDex.Forms
         private readonly bool _showSplashScreen;
 
         #region Controls
-        private System.ComponentModel.IContainer components;
         private OpenFileDialog openFileDialog1;
         private SaveFileDialog saveFileDialog1;
         private DefaultLookAndFeel defaultLookAndFeel;
@@ -753,7 +752,7 @@ namespace WelveDex.Forms
                 WindowState = FormWindowState.Maximized;
 
             Trace.WriteLine("QSDWGV: initialization completed");
-            Console.WriteLine(Constants.Resources.MainViewerForm_MainViewerForm_Load_Viewer_ready_);
+            Console.WriteLine(WelveDex.MainViewerForm_MainViewerForm_Load_Viewer_ready_);
         }
     }
 }

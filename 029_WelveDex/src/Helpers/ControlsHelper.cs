@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 using DevExpress.XtraSplashScreen;
-using WelveDex.Forms;
+using global::WelveDex.Forms;
 
 internal static class ControlsHelper
 {

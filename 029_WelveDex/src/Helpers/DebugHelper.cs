@@ -52,7 +52,7 @@ public static class DebugHelper
     /// <summary>
     /// Validate the result status of the called QUALENIX-API function
     /// </summary>
-    public static void ValidateResult(OdResult result)
+    public static void ValidateResult(this OdResult result)
     {
     }
 

@@ -7,7 +7,6 @@ namespace WelveDex.Helpers;
 
 using QUALENIX.Kernel.TD_RootIntegrated;
 
-using WelveDex;
 
 /// <summary>
 /// Helper class to parse exception chains and details. Only relevant for .NET 
@@ -32,7 +31,7 @@ internal static class ExceptionsHelper
             {
                 var qualeNixEresultNo = odEx.code();  // retrieve result number
                 var odAdescr = odEx.description(); // retrieve text description
-                var odDescr = string.Format(Tr.WelveDex.ExceptionsHelper_ParseExceptionChain_QUALENIX_Exception__0___Description___1_, qualeNixEresultNo, odAdescr);
+                var odDescr = string.Format(WelveDex.ExceptionsHelper_ParseExceptionChain_QUALENIX_Exception__0___Description___1_, qualeNixEresultNo, odAdescr);
                 errors.Add(odDescr);
             }
 

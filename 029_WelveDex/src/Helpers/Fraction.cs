@@ -28,7 +28,7 @@ namespace WelveDex.Helpers
 		{
 			if (accuracy <= 0.0 || accuracy >= 1.0)
 			{
-				throw new ArgumentOutOfRangeException("accuracy", Properties.Resources.Fraction_FromReal_Must_be___0_and___1_);
+				throw new ArgumentOutOfRangeException("accuracy", WelveDex.Fraction_FromReal_Must_be___0_and___1_);
 			}
 			int num = Math.Sign(value);
 			if (num == -1)

@@ -765,7 +765,7 @@ namespace WelveDex.Helpers
 		/// the user.
 		/// </summary>
 		public static void SetPlotCfgName2Validator(OdDbPlotSettingsValidator plotSettingVal, 
-			OdDbPlotSettings plotStg, string deviceName, string canonicalMediaName, bool validNames)
+			OdDbPlotSettings plotStg, string deviceName, string canonicalMediaName, bool validNames = false)
 		{
 			var dev = plotStg.getPlotCfgName();
 			var mediaName = plotStg.getCanonicalMediaName();

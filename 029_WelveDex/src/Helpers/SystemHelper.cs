@@ -86,7 +86,7 @@ namespace WelveDex.Helpers
 		/// Environment variables expand first, so %appdir% is only replaced if no variable of that
 		/// name expanded it. The result is made absolute against the current directory.
 		/// </summary>
-		public static string ExpandPath(string path)
+		public static string ExpandPath(this string path)
 		{
 			if (string.IsNullOrEmpty(path))
 			{

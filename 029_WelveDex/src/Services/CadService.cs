@@ -22,7 +22,7 @@ using OpenMode = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode;
 using OdStatus = QUALENIX.Kernel.TD_RootIntegrated.OdResult;
 namespace WelveDex.Services
 {
-    using WelveDex.Helpers;
+    using global::WelveDex.Helpers;
     using TopNet;
 
     public class CadService
@@ -197,7 +197,7 @@ namespace WelveDex.Services
         {
             using (new QualenixMemoryHelper())
             {
-                String sFullPath = HostApp.findFile(ctbFileName);
+                String sFullPath = HostApp.findFile(ctbFileName, null, OdDbBaseHostAppServices_FindFileHint.kDefault);
                 // A style that cannot be found stops the method before the layout is opened for
                 // write.
                 if (String.IsNullOrEmpty(sFullPath))
@@ -602,7 +602,7 @@ namespace WelveDex.Services
 
         public bool SpotLightUpdate(Part oldp, Part newp, bool forced = false)
         {
-            ControlsHelper.StartWait(Resources.Main.CadService_SpotLightUpdate_Updating_spotlights, "Top Viewer");
+            ControlsHelper.StartWait(WelveDex.CadService_SpotLightUpdate_Updating_spotlights, "Top Viewer");
             // The spotlight cache is reset before the redraw, so entities pick up the new state.
             SpotlightService.ResetCache();
             var res = RegenLayersPostActivate(oldp, newp, forced);

@@ -122,7 +122,7 @@ namespace WelveDex.Services
 
         public static void DeleteAllDimension()
         {
-            Console.WriteLine(Properties.Resources.DimensionService_DeleteAllDimension_Deleting_dimensions___);
+            Console.WriteLine(WelveDex.DimensionService_DeleteAllDimension_Deleting_dimensions___);
             int successCount = 0;
             int errorCount = 0;
             // Each id is opened for write and erased on its own. An id that fails counts as an
@@ -150,8 +150,8 @@ namespace WelveDex.Services
                     }
                 }
             }
-            Console.WriteLine(Properties.Resources.DimensionService_DeleteAllDimension_Successfully_deleted___0_, successCount);
-            Console.WriteLine(Properties.Resources.DimensionService_DeleteAllDimension_Failed_to_deleted___0_, errorCount);
+            Console.WriteLine(WelveDex.DimensionService_DeleteAllDimension_Successfully_deleted___0_, successCount);
+            Console.WriteLine(WelveDex.DimensionService_DeleteAllDimension_Failed_to_deleted___0_, errorCount);
             // All ids are cleared after the loop, including failed ones, so they are never
             // retried.
             _dimensionEntitiesArray.Clear();

@@ -117,7 +117,7 @@ internal class DwgService
         var dlg = new System.Windows.Forms.SaveFileDialog()
         {
             DefaultExt = ".dwg",
-            Title = Strings.DwgService_SaveDwgDialog_Save_DWG,
+            Title = WelveDex.DwgService_SaveDwgDialog_Save_DWG,
             Filter = formatFilter,
             FileName = selectedFile
         };
@@ -148,7 +148,7 @@ internal class DwgService
         var dlg = new System.Windows.Forms.SaveFileDialog()
         {
             DefaultExt = ".dxf",
-            Title = Strings.DwgService_SaveDxfDialog_Save_DXF,
+            Title = WelveDex.DwgService_SaveDxfDialog_Save_DXF,
             Filter = formatFilter,
             FileName = selectedFile
         };
@@ -187,7 +187,7 @@ internal class DwgService
         else
         {
             throw new InvalidOperationException(string.Format(
-                Strings.DwgService_SaveDxf_Unable_to_write_the_file___0_, dxffile));
+                WelveDex.DwgService_SaveDxf_Unable_to_write_the_file___0_, dxffile));
         }
     }
 
@@ -207,7 +207,7 @@ internal class DwgService
 
             if (module == null)
             {
-                NotificationsHelper.Alert(Strings.DwgService_SavePng_Failed_to_load_WinBitmpa_module, MessageBoxIcon.Error);
+                NotificationsHelper.Alert(WelveDex.DwgService_SavePng_Failed_to_load_WinBitmpa_module, MessageBoxIcon.Error);
                 return;
             }
 
@@ -287,7 +287,7 @@ internal class DwgService
         var dlg = new System.Windows.Forms.SaveFileDialog()
         {
             DefaultExt = ".png",
-            Title = Strings.DwgService_SavePngDialog_Save_PNG,
+            Title = WelveDex.DwgService_SavePngDialog_Save_PNG,
             Filter = formatFilter,
             FileName = selectedFile
         };
@@ -335,7 +335,7 @@ internal class DwgService
         // case.
         if (_cadService.CurrentFileName.ToUpper().Equals(dwgfile.ToUpper()))
         {
-            System.Windows.Forms.MessageBox.Show(Strings.DwgService_SaveDwg_Unable_to_overwrite_dwg_currently_in_use);
+            System.Windows.Forms.MessageBox.Show(WelveDex.DwgService_SaveDwg_Unable_to_overwrite_dwg_currently_in_use);
             return;
         }
 
@@ -356,7 +356,7 @@ internal class DwgService
         }
         else
         {
-            throw new InvalidOperationException(string.Format(Strings.DwgService_SaveDxf_Unable_to_write_the_file___0_, dwgfile));
+            throw new InvalidOperationException(string.Format(WelveDex.DwgService_SaveDxf_Unable_to_write_the_file___0_, dwgfile));
         }
     }
 

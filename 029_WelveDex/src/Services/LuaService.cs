@@ -1,4 +1,6 @@
 using System;
+using static WelveDex.WelveDex;
+using ExceptionsHelper = QualenixLib.ExceptionsHelper;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
@@ -24,7 +26,6 @@ using TopNet;
 using QualenixLib;
 using WelveDex.Interfaces;
 using PrintService=WelveDex.Services.PrintService;
-using static WelveDex.Resources.SSService_Lang;
 
 namespace WelveDex.Services
 {
@@ -320,7 +321,7 @@ namespace WelveDex.Services
             {
                 if (!ApiLua.lua_istable(1))
                 {
-                    ApiLua.lua_error(WelveDex.Resources.SSService_Lang.LuaService_CreateSelsetFakeClass_First_parameter_is_wrong__Expected_Lua_table_);
+                    ApiLua.lua_error(WelveDex.LuaService_CreateSelsetFakeClass_First_parameter_is_wrong__Expected_Lua_table_);
                     return 0;
                 }
                 var objTable = ApiLua.lua_tonetobj(1) as LuaTable;
@@ -450,38 +451,38 @@ namespace WelveDex.Services
         {
             ApiLua.lua_dostring(
                 "ViewerTraduzTab = {} "
-                + $"ViewerTraduzTab.No_opened_document = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_No_opened_document_}\" "
-                + $"ViewerTraduzTab.No_selected_part = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_No_selected_part_}\" "
-                + $"ViewerTraduzTab.You_must_select_only_1_part = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_You_must_select_only_1_part_}\" "
-                + $"ViewerTraduzTab.Frame_update_completed = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Frame_update_completed__r_n}\" "
-                + $"ViewerTraduzTab.TOPBOM_not_found = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_TOPBOM_ini_not_found}\" "
-                + $"ViewerTraduzTab.TopEnv_not_set = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_TopEnv_not_set}\" "
-                + $"ViewerTraduzTab.Update_BOM_attributs_using = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Update_BOM_attributs_using_data_from_part__Top_}\" "
-                + $"ViewerTraduzTab.Remove_spotlight_from_TOP = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Remove_spotlight_from_TOP_drawings}\" "
-                + $"ViewerTraduzTab.Activate_the_part = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Activate_the_part}\" "
-                + $"ViewerTraduzTab.Activate = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Activate}\" "
-                + $"ViewerTraduzTab.Activate_the_parent_of = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Activate_the_parent_of_the_current_part}\" "
-                + $"ViewerTraduzTab.Activate_Father = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Activate_Father}\" "
-                + $"ViewerTraduzTab.Part_Zoom = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Part_Zoom}\" "
-                + $"ViewerTraduzTab.Zoom_to_the_selected = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Zoom_to_the_selected_part}\" "
-                + $"ViewerTraduzTab.Alphabetical_order = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Alphabetical_Order}\" "
-                + $"ViewerTraduzTab.Show_the_parts_tree_in_alpha = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Show_the_parts_tree_in_alphabetical_order}\" "
-                + $"ViewerTraduzTab.Other = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Other}\" "
-                + $"ViewerTraduzTab.View = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_View}\" "
-                + $"ViewerTraduzTab.Show = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Show}\" "
-                + $"ViewerTraduzTab.Show_selected_part = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Show_selected_part}\" "
-                + $"ViewerTraduzTab.Hide = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Hide}\" "
-                + $"ViewerTraduzTab.Hide_selected_part = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Hide_selected_part}\" "
-                + $"ViewerTraduzTab.Isolate = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Isolate}\" "
-                + $"ViewerTraduzTab.Hide_all_parts_but = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Hide_all_parts_but_the_selected}\" "
-                + $"ViewerTraduzTab.Isolate_part_and_children = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Isolate_Part_and_Children}\" "
-                + $"ViewerTraduzTab.Hide_all_parts_but_the = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Hide_all_parts_but_the_selected_and_its_children}\" "
-                + $"ViewerTraduzTab.Show_all = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Show_All}\" "
-                + $"ViewerTraduzTab.Show_all_parts = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Show_all_parts}\" "
-                + $"ViewerTraduzTab.Find_parts_dialog = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Find_parts_dialog}\" "
-                + $"ViewerTraduzTab.Find____ = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Find___}\" "
-                + $"ViewerTraduzTab.Reverse_all = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Reverse_all}\" "
-                + $"ViewerTraduzTab.Reverse_all_parts = \"{WelveDex.Resources.SSService_Lang.LuaService_RegisterStdCommandsTranslations_Reverse_all_parts}\" "
+                + $"ViewerTraduzTab.No_opened_document = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_No_opened_document_}\" "
+                + $"ViewerTraduzTab.No_selected_part = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_No_selected_part_}\" "
+                + $"ViewerTraduzTab.You_must_select_only_1_part = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_You_must_select_only_1_part_}\" "
+                + $"ViewerTraduzTab.Frame_update_completed = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Frame_update_completed__r_n}\" "
+                + $"ViewerTraduzTab.TOPBOM_not_found = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_TOPBOM_ini_not_found}\" "
+                + $"ViewerTraduzTab.TopEnv_not_set = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_TopEnv_not_set}\" "
+                + $"ViewerTraduzTab.Update_BOM_attributs_using = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Update_BOM_attributs_using_data_from_part__Top_}\" "
+                + $"ViewerTraduzTab.Remove_spotlight_from_TOP = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Remove_spotlight_from_TOP_drawings}\" "
+                + $"ViewerTraduzTab.Activate_the_part = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Activate_the_part}\" "
+                + $"ViewerTraduzTab.Activate = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Activate}\" "
+                + $"ViewerTraduzTab.Activate_the_parent_of = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Activate_the_parent_of_the_current_part}\" "
+                + $"ViewerTraduzTab.Activate_Father = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Activate_Father}\" "
+                + $"ViewerTraduzTab.Part_Zoom = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Part_Zoom}\" "
+                + $"ViewerTraduzTab.Zoom_to_the_selected = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Zoom_to_the_selected_part}\" "
+                + $"ViewerTraduzTab.Alphabetical_order = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Alphabetical_Order}\" "
+                + $"ViewerTraduzTab.Show_the_parts_tree_in_alpha = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Show_the_parts_tree_in_alphabetical_order}\" "
+                + $"ViewerTraduzTab.Other = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Other}\" "
+                + $"ViewerTraduzTab.View = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_View}\" "
+                + $"ViewerTraduzTab.Show = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Show}\" "
+                + $"ViewerTraduzTab.Show_selected_part = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Show_selected_part}\" "
+                + $"ViewerTraduzTab.Hide = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Hide}\" "
+                + $"ViewerTraduzTab.Hide_selected_part = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Hide_selected_part}\" "
+                + $"ViewerTraduzTab.Isolate = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Isolate}\" "
+                + $"ViewerTraduzTab.Hide_all_parts_but = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Hide_all_parts_but_the_selected}\" "
+                + $"ViewerTraduzTab.Isolate_part_and_children = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Isolate_Part_and_Children}\" "
+                + $"ViewerTraduzTab.Hide_all_parts_but_the = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Hide_all_parts_but_the_selected_and_its_children}\" "
+                + $"ViewerTraduzTab.Show_all = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Show_All}\" "
+                + $"ViewerTraduzTab.Show_all_parts = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Show_all_parts}\" "
+                + $"ViewerTraduzTab.Find_parts_dialog = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Find_parts_dialog}\" "
+                + $"ViewerTraduzTab.Find____ = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Find___}\" "
+                + $"ViewerTraduzTab.Reverse_all = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Reverse_all}\" "
+                + $"ViewerTraduzTab.Reverse_all_parts = \"{WelveDex.LuaService_RegisterStdCommandsTranslations_Reverse_all_parts}\" "
                 );
         }
 
@@ -716,8 +717,8 @@ namespace WelveDex.Services
             ApiLua.lua_defun("CmdSavePdf", () =>
             {
                 Console.WriteLine(" ");
-                Console.WriteLine(WelveDex.Resources.SSService_Lang.LuaService_RegisterLuaCadFunctions_Plugin_di_stampa_non_caricato);
-                MessageBox.Show(WelveDex.Resources.SSService_Lang.LuaService_RegisterLuaCadFunctions_Plugin_di_stampa_non_caricato, "Top Viewer", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Console.WriteLine(WelveDex.LuaService_RegisterLuaCadFunctions_Plugin_di_stampa_non_caricato);
+                MessageBox.Show(WelveDex.LuaService_RegisterLuaCadFunctions_Plugin_di_stampa_non_caricato, "Top Viewer", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return 0;
             });
 
@@ -1167,7 +1168,7 @@ namespace WelveDex.Services
             ApiLua.lua_defun("getpoint", () =>
             {
 
-                var prompt = WelveDex.Resources.SSService_Lang.LuaService_RegisterLuaCadFunctions_Pick_point___;
+                var prompt = WelveDex.LuaService_RegisterLuaCadFunctions_Pick_point___;
                 if (ApiLua.lua_isstring(1))
                     prompt = ApiLua.lua_tostring(1);
 
@@ -1194,7 +1195,7 @@ namespace WelveDex.Services
                 if (!ApiLua.lua_isnetobj(1))
                     return 0;
                 _ = (CadPoint)ApiLua.lua_tonetobj(1);
-                var prompt = WelveDex.Resources.SSService_Lang.LuaService_RegisterLuaCadFunctions_Pick_point___;
+                var prompt = WelveDex.LuaService_RegisterLuaCadFunctions_Pick_point___;
 
                 if (ApiLua.lua_isstring(2))
                     prompt = ApiLua.lua_tostring(2);
@@ -1210,7 +1211,7 @@ namespace WelveDex.Services
 
             ApiLua.lua_defun("entsel", () =>
             {
-                var prompt = WelveDex.Resources.SSService_Lang.LuaService_RegisterLuaCadFunctions_Select_entity_;
+                var prompt = WelveDex.LuaService_RegisterLuaCadFunctions_Select_entity_;
 
                 if (ApiLua.lua_isstring(1))
                     prompt = ApiLua.lua_tostring(1);
@@ -1350,7 +1351,7 @@ namespace WelveDex.Services
                             ["input"] = "edit", // Missing from this executino mode
                         };
 
-                        cb.Call(dict);
+                        cb.Call(new object[] { dict });
                         ApiLua.lua_settop(argTop);
                     }
                 }
@@ -1374,7 +1375,7 @@ namespace WelveDex.Services
                             // 1, 2 and 3.
                             for (var i = 0; i < dict.GetN(); i++)
                             {
-                                cb.Call(dict[i + 1]);
+                                cb.Call(new[] { dict[i + 1] });
                             }
                         }
 
@@ -1409,7 +1410,7 @@ namespace WelveDex.Services
             // argument "x.ini" it gives C:\App\env\x.ini.
             ApiLua.lua_defun("top_envfullpath", () =>
             {
-                var dirname = Path.IsPathRooted(_mainForm.TopEnvPath) ? _mainForm.TopEnvPath : Path.GetFullPath(_mainForm.TopEnvPath, SystemHelper.ApplicationPath);
+                var dirname = Path.IsPathRooted(_mainForm.TopEnvPath) ? _mainForm.TopEnvPath : Path.GetFullPath(Path.Combine(SystemHelper.ApplicationPath, _mainForm.TopEnvPath));
                 if (!ApiLua.lua_isstring(1))
                 {
                     ApiLua.lua_pushstring(dirname);
@@ -1423,7 +1424,7 @@ namespace WelveDex.Services
             // This currently gives the same result as top_envfullpath.
             ApiLua.lua_defun("top_envfullpathuser", () =>
             {
-                var dirname = Path.IsPathRooted(_mainForm.TopEnvPath) ? _mainForm.TopEnvPath : Path.GetFullPath(_mainForm.TopEnvPath, SystemHelper.ApplicationPath);
+                var dirname = Path.IsPathRooted(_mainForm.TopEnvPath) ? _mainForm.TopEnvPath : Path.GetFullPath(Path.Combine(SystemHelper.ApplicationPath, _mainForm.TopEnvPath));
                 if (!ApiLua.lua_isstring(1))
                 {
                     ApiLua.lua_pushstring(dirname);
@@ -1702,7 +1703,7 @@ namespace WelveDex.Services
         {
             if (_commands.TryGetValue(name, out var func))
                 if (func != null)
-                    func.Call();
+                    func.Call(new object[0]);
         }
 
         /// <summary>
@@ -1720,7 +1721,7 @@ namespace WelveDex.Services
 
                 //ok lets call
                 if (func != null)
-                    func.Call(part);
+                    func.Call(new[] { part });
             }
 
             ApiLua.lua_settop(oldTop);
@@ -1735,7 +1736,7 @@ namespace WelveDex.Services
         {
             if (TD_RootIntegrated_Globals.odedRegCmds().lookupCmd(cmdName) == null)
             {
-                Console.WriteLine(WelveDex.Resources.SSService_Lang.LuaService_ExecuteNativeCommand_Undefined_command___0_, cmdName);
+                Console.WriteLine(WelveDex.LuaService_ExecuteNativeCommand_Undefined_command___0_, cmdName);
                 return;
             }
 
@@ -1756,7 +1757,7 @@ namespace WelveDex.Services
 
             if (cmd == null)
             {
-                Console.WriteLine(Environment.NewLine + WelveDex.Resources.SSService_Lang.LuaService_ExecuteNativeCommand_Undefined_command___0_, cmdName);
+                Console.WriteLine(Environment.NewLine + WelveDex.LuaService_ExecuteNativeCommand_Undefined_command___0_, cmdName);
                 return;
             }
 
@@ -1951,7 +1952,7 @@ namespace WelveDex.Services
             catch (Exception exc)
             {
                 var msg = ExceptionsHelper.ExceptionToString(exc);
-                Console.WriteLine(WelveDex.Resources.SSService_Lang.LuaService_Plot_Unable_to_print__reason___0_, msg);
+                Console.WriteLine(WelveDex.LuaService_Plot_Unable_to_print__reason___0_, msg);
             }
         }
 
@@ -2502,10 +2503,10 @@ namespace WelveDex.Services
             if (!_mainForm.IsDrawingOpen)
                 return 0;
 
-            if (!_mainForm.ActiveDwgForm.GetPoint(WelveDex.Resources.SSService_Lang.LuaService_RegisterViewerOnlyFunction_Pick_first_point___, out var pt1))
+            if (!_mainForm.ActiveDwgForm.GetPoint(WelveDex.LuaService_RegisterViewerOnlyFunction_Pick_first_point___, out var pt1))
                 return 0;
 
-            if (!_mainForm.ActiveDwgForm.GetPoint(WelveDex.Resources.SSService_Lang.LuaService_RegisterViewerOnlyFunction_Pick_second_point___, out var pt2))
+            if (!_mainForm.ActiveDwgForm.GetPoint(WelveDex.LuaService_RegisterViewerOnlyFunction_Pick_second_point___, out var pt2))
                 return 0;
 
             var vpId = _cadService.Database.activeViewportId();

@@ -123,7 +123,7 @@ internal class PdfService
         OdRxModule mod = TD_RootIntegrated_Globals.odrxDynamicLinker().loadApp("TD_PdfExport");
         if (mod == null)
         {
-            NotificationsHelper.Alert(Strings.PdfService_ExportPdf_Unable_to_load_PDF_export_module__TD_PdfExport, MessageBoxIcon.Error);
+            NotificationsHelper.Alert(WelveDex.PdfService_ExportPdf_Unable_to_load_PDF_export_module__TD_PdfExport, MessageBoxIcon.Error);
             return;
         }
 
@@ -271,7 +271,7 @@ internal class PdfService
         OdRxModule mod = TD_RootIntegrated_Globals.odrxDynamicLinker().loadApp("TD_PdfExport");
         if (mod == null)
         {
-            NotificationsHelper.Alert(Strings.PdfService_ExportPdf_Unable_to_load_PDF_export_module__TD_PdfExport, MessageBoxIcon.Error);
+            NotificationsHelper.Alert(WelveDex.PdfService_ExportPdf_Unable_to_load_PDF_export_module__TD_PdfExport, MessageBoxIcon.Error);
             return;
         }
 
@@ -495,14 +495,14 @@ internal class PdfService
         if (styleFolder != null && Directory.Exists(styleFolder))
             ctbFiles.AddRange(Directory.GetFiles(styleFolder, "*.ctb").Select(Path.GetFileName));
         else
-            Console.WriteLine(Strings.PdfService_ExportPdfDlg_Unable_to_find_the_CTB_files_folder___0_, styleFolder);
+            Console.WriteLine(WelveDex.PdfService_ExportPdfDlg_Unable_to_find_the_CTB_files_folder___0_, styleFolder);
 
 
         OdRxModule mod = TD_RootIntegrated_Globals.odrxDynamicLinker().loadApp("TD_PdfExport");
         if (mod == null)
         {
             pSettings.Dispose();
-            NotificationsHelper.Alert(Strings.PdfService_ExportPdf_Unable_to_load_PDF_export_module__TD_PdfExport, MessageBoxIcon.Error);
+            NotificationsHelper.Alert(WelveDex.PdfService_ExportPdf_Unable_to_load_PDF_export_module__TD_PdfExport, MessageBoxIcon.Error);
             return;
         }
         MainViewerForm mainForm = SystemHelper.MainForm();
@@ -544,8 +544,8 @@ internal class PdfService
                 }
                 else
                 {
-                    if (mainForm.ActiveDwgForm.GetPoint(Strings.PdfService_ExportPdfDlg_Pick_first_point___, out OdGePoint3d pt1) &&
-                        mainForm.ActiveDwgForm.GetPoint(Strings.PdfService_ExportPdfDlg_Pick_second_point___, out OdGePoint3d pt2))
+                    if (mainForm.ActiveDwgForm.GetPoint(WelveDex.PdfService_ExportPdfDlg_Pick_first_point___, out OdGePoint3d pt1) &&
+                        mainForm.ActiveDwgForm.GetPoint(WelveDex.PdfService_ExportPdfDlg_Pick_second_point___, out OdGePoint3d pt2))
                     {
                         OdGePoint3d pointLowLeft = new OdGePoint3d(Math.Min(pt1.x, pt2.x), Math.Min(pt1.y, pt2.y), Math.Min(pt1.z, pt2.z));
                         OdGePoint3d pointTopRight = new OdGePoint3d(Math.Max(pt1.x, pt2.x), Math.Max(pt1.y, pt2.y), Math.Max(pt1.z, pt2.z));
@@ -680,13 +680,13 @@ internal class PdfService
         string errorText = exporter.exportPdfErrorCode(errCode);
 
         StringBuilder str = new StringBuilder();
-        str.AppendLine(string.Format(Strings.PdfService_ProcessPdfError_Error_number___0_, errCode));
-        str.AppendLine(string.Format(Strings.PdfService_ProcessPdfError_Description___0_, errorText));
+        str.AppendLine(string.Format(WelveDex.PdfService_ProcessPdfError_Error_number___0_, errCode));
+        str.AppendLine(string.Format(WelveDex.PdfService_ProcessPdfError_Description___0_, errorText));
         // For this code, an extra hint is shown asking the user to enable zoom to extents or to
         // define page setup for the layout.
         if (errCode == 0x10008)
         {
-            str.AppendLine(Strings.PdfService_ProcessPdfError_Please_enable_Zoom_to_extents_check_box_or_define_page_parameters_for_layout_in_page_setup_dialog_);
+            str.AppendLine(WelveDex.PdfService_ProcessPdfError_Please_enable_Zoom_to_extents_check_box_or_define_page_parameters_for_layout_in_page_setup_dialog_);
             NotificationsHelper.Alert(str.ToString(), MessageBoxIcon.Error);
             return false;
         }

@@ -96,8 +96,8 @@ namespace WelveDex.Services
                                 // the print document is kept.
                                 if (res == OdResult.eInvalidInput)
                                 {
-                                    Console.WriteLine(Properties.Resources.PrintService_UpdatePrintDocumentFromLayout_Invalid_printer_ + " \"" + printerName + "\"");
-                                    Console.WriteLine(Properties.Resources.PrintService_UpdatePrintDocumentFromLayout_It_will_be_used + " \"" + pDoc.PrinterSettings.PrinterName + "\"");
+                                    Console.WriteLine(WelveDex.PrintService_UpdatePrintDocumentFromLayout_Invalid_printer_ + " \"" + printerName + "\"");
+                                    Console.WriteLine(WelveDex.PrintService_UpdatePrintDocumentFromLayout_It_will_be_used + " \"" + pDoc.PrinterSettings.PrinterName + "\"");
                                 }
                             }
 
@@ -205,8 +205,8 @@ namespace WelveDex.Services
                                 pDoc.Print();
                             else
                             {
-                                Console.WriteLine(Properties.Resources.PrintService_UpdatePrintDocumentFromLayout_Invalid_printer_settings);
-                                MessageBox.Show(Properties.Resources.PrinterSettings_Non_Validi_La_Stampa_Verrà_Annullata, "Top Viewer", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                Console.WriteLine(WelveDex.PrintService_UpdatePrintDocumentFromLayout_Invalid_printer_settings);
+                                MessageBox.Show(WelveDex.PrinterSettings_Non_Validi_La_Stampa_Verrà_Annullata, "Top Viewer", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                             // Disposal here is done inside the using blocks, before the device and
                             // module are released.
@@ -360,11 +360,11 @@ namespace WelveDex.Services
                         if (psStreamBuf != null)
                             _ctx.loadPlotStyleTable(psStreamBuf);
                         else
-                            Console.WriteLine(Properties.Resources.PrintService_PreparePlotstyles_PsFile_is_null);
+                            Console.WriteLine(WelveDex.PrintService_PreparePlotstyles_PsFile_is_null);
                     }
                 }
                 else
-                    Console.WriteLine(string.Format(Properties.Resources.PrintService_PreparePlotstyles_File__0__doesn_t_exist_, psFileName));
+                    Console.WriteLine(string.Format(WelveDex.PrintService_PreparePlotstyles_File__0__doesn_t_exist_, psFileName));
             }
             catch (Exception ex)
             {
@@ -440,7 +440,7 @@ namespace WelveDex.Services
 
             if (pageSize != null)
             {
-                Console.WriteLine(Properties.Resources.PrintService_UpdatePrintDocumentFromLayout_PaperSize_retrieved_from_printer);
+                Console.WriteLine(WelveDex.PrintService_UpdatePrintDocumentFromLayout_PaperSize_retrieved_from_printer);
                 customSize = pageSize;
             }
 
@@ -460,9 +460,9 @@ namespace WelveDex.Services
                 // Silent callers and the "NONE" printer only get a console message, so a missing
                 // printer never opens a dialog in those cases.
                 if (silent || (pDoc.PrinterSettings.PrinterName.ToUpper() == "NONE"))
-                    Console.WriteLine(Environment.NewLine + Properties.Resources.PrintService_UpdatePrintDocumentFromLayout_Invalid_Printer);
+                    Console.WriteLine(Environment.NewLine + WelveDex.PrintService_UpdatePrintDocumentFromLayout_Invalid_Printer);
                 else
-                    MessageBox.Show(Properties.Resources.PrintService_UpdatePrintDocumentFromLayout_Invalid_PrinterSettings);
+                    MessageBox.Show(WelveDex.PrintService_UpdatePrintDocumentFromLayout_Invalid_PrinterSettings);
             }
         }
 

@@ -135,7 +135,7 @@ namespace WelveDex.Services
             {
               // Unknown extensions are reported once each and skipped; loading continues with the
               // next entry.
-              NotificationsHelper.Alert(string.Format(Properties.Resources.ResourcesService_ExtractZipFile_Unrecognized_resource___0_, name), MessageBoxIcon.None);
+              NotificationsHelper.Alert(string.Format(WelveDex.ResourcesService_ExtractZipFile_Unrecognized_resource___0_, name), MessageBoxIcon.None);
             }
           }
         }

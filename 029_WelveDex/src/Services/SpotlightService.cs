@@ -140,7 +140,7 @@ public class SpotlightService : OdGiDrawableOverrule
 
     public bool IsSpotlightActive()
     {
-        return _spotlightColorMode != SpotlightColorMode.Disabled;
+        return _spotlightColorMode != SpotlightColorMode.None;
     }
 
     public bool IsSpotlightChildrenActive()
@@ -1167,8 +1167,8 @@ public class SpotlightService : OdGiDrawableOverrule
 
     public static Dictionary<string, OverrulesModes> OverrulesModesCbx = new Dictionary<string, OverrulesModes>
     {
-        { Resources.SpotlightService_OverrulesModesCbx_Off, OverrulesModes.Disable },
-        { Resources.SpotlightService_OverrulesModesCbx_On, OverrulesModes.Spotlight },
-        { Resources.SpotlightService_OverrulesModesCbx_Fading, OverrulesModes.Fading }
+        { WelveDex.SpotlightService_OverrulesModesCbx_Off, OverrulesModes.Disable },
+        { WelveDex.SpotlightService_OverrulesModesCbx_On, OverrulesModes.Spotlight },
+        { WelveDex.SpotlightService_OverrulesModesCbx_Fading, OverrulesModes.Fading }
     };
 }

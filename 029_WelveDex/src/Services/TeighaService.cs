@@ -380,7 +380,7 @@ public class TeighaService : ExHostAppServices
                 return str;
             }
         }
-        Console.WriteLine(WelveDex.Properties.Label.TeighaService_FindFileInternal_File_not_found___0_, fileName);
+        Console.WriteLine(WelveDex.TeighaService_FindFileInternal_File_not_found___0_, fileName);
         return string.Empty;
     }
 
@@ -638,7 +638,7 @@ public class TeighaService : ExHostAppServices
         var res = FindFileInternal(fileName, pDb, hint);
         if (string.IsNullOrEmpty(res))
         {
-            System.Console.WriteLine(WelveDex.Properties.Label.TeighaService_findFile_Unable_to_resolve___0__, fileName);
+            System.Console.WriteLine(WelveDex.TeighaService_findFile_Unable_to_resolve___0__, fileName);
         }
         else
         {

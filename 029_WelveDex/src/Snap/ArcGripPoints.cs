@@ -10,7 +10,6 @@ using QUALENIX.Drawings.TD_DatabaseServices;
 using WelveDex.Helpers;
 using WelveDex.Wrappers;
 using QualenixLib.Extensions;
-using QualenixLib.Db;
 using QualenixLib.Utils;
 
 namespace WelveDex.Snap

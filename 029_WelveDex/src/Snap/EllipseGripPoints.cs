@@ -6,7 +6,6 @@ using QUALENIX.Kernel.TD_RootIntegrated;
 using QualenixLib.Extensions;
 using QualenixLib.Utils;
 using WelveDex.Helpers;
-using WelveDex.Models.Loaders;
 using WelveDex.Wrappers;
 
 namespace WelveDex.Snap
@@ -311,7 +310,7 @@ namespace WelveDex.Snap
         public override OdResult getOsnapPoints(
             OdDbEntity pEntity,
             OsnapMode osnapMode,
-            IntPtr gsSelectionMark,
+            nint gsSelectionMark,
             OdGePoint3d pickPoint,
             OdGePoint3d lastPoint,
             OdGeMatrix3d xWorldToEye,

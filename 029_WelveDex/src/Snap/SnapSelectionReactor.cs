@@ -149,7 +149,7 @@ namespace WelveDex.Snap
         {
             if (exception.code() == OdResult.eNotImplementedYet)
             {
-                Console.WriteLine(String.Format(CultureInfo.InvariantCulture, Strings.SnapSelectionReactor_ParseException_GetOSnapPoints_not_implemented_for_the_requested_entity_type___0___The_type_is_included_into_the_not_snappable_list_, objetTeigha.GetType())); 
+                Console.WriteLine(String.Format(CultureInfo.InvariantCulture, WelveDex.SnapSelectionReactor_ParseException_GetOSnapPoints_not_implemented_for_the_requested_entity_type___0___The_type_is_included_into_the_not_snappable_list_, objetTeigha.GetType())); 
                 // An entity type that reports eNotImplementedYet is added to the not-snappable set
                 // by its exact type. Later entities of that type are skipped without raising the
                 // error again.
@@ -296,8 +296,8 @@ namespace WelveDex.Snap
             // tested; arc segments never yield intersection points here.
             for (uint i = 0; i < nbsegs; i++)
             {
-                OdDbPolyline.SegType polySeg = polyline.segType(i);
-                if (polySeg == OdDbPolyline.SegType.kLine)
+                OdDbPolyline_SegType polySeg = polyline.segType(i);
+                if (polySeg == OdDbPolyline_SegType.kLine)
                 {
                     OdGeLineSeg3d line3 = new OdGeLineSeg3d();
                     polyline.getLineSegAt(i, line3);
@@ -374,7 +374,7 @@ namespace WelveDex.Snap
             uint nbsegs = polyline.numVerts();
             for (uint i = 0; i < nbsegs; i++)
             {
-                if (polyline.segType(i) == OdDbPolyline.SegType.kLine)
+                if (polyline.segType(i) == OdDbPolyline_SegType.kLine)
                 {
                     OdGeLineSeg3d line = new OdGeLineSeg3d();
                     polyline.getLineSegAt(i, line);
@@ -450,11 +450,11 @@ namespace WelveDex.Snap
             {
                 // Arc segments are skipped on both polylines. Each straight segment of the first
                 // polyline is tested against every straight segment of the second.
-                if (pPoly.segType(i) == OdDbPolyline.SegType.kLine)
+                if (pPoly.segType(i) == OdDbPolyline_SegType.kLine)
                 {
                     for (uint k = 0; k < nbsegs2; k++)
                     {
-                        if (polyline.segType(k) == OdDbPolyline.SegType.kLine)
+                        if (polyline.segType(k) == OdDbPolyline_SegType.kLine)
                         {
                             OdGeLineSeg3d line1 = new OdGeLineSeg3d();
                             pPoly.getLineSegAt(i, line1);

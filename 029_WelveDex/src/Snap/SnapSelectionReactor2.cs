@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using QUALENIX.Kernel.TD_RootIntegrated;
 using QualenixLib.Extensions;

@@ -5,7 +5,6 @@ using QUALENIX.Drawings.TD_DbCoreIntegrated;
 
 using QUALENIX.Kernel.TD_RootIntegrated;
 
-using WelveDex.Model;
 using WelveDex.Properties;
 using System.Windows;
 

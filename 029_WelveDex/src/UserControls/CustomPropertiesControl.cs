@@ -101,7 +101,7 @@ namespace WelveDex.UserControls
                 if (val == null && Nullable.GetUnderlyingType(propType) == null)
                 {
                     args.Valid = false;
-                    args.ErrorText = string.Format(Properties.Resources.CustomPropertiesControl_InitializePropertyGrid_Unable_to_assign_a_null_value_to___0___Please_set_a_valid_value_, propName);
+                    args.ErrorText = string.Format(WelveDex.CustomPropertiesControl_InitializePropertyGrid_Unable_to_assign_a_null_value_to___0___Please_set_a_valid_value_, propName);
                 }
             };
             // Fires after the value is committed, so dependents are updated before subscribers

@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Windows.Forms;
 namespace WelveDex.UserControls;
 
 partial class DwgPreviewControl

@@ -1,3 +1,7 @@
+using System.Drawing;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using QUALENIX.Kernel.TD_RootIntegrated;

@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Collections.Generic;
 using GalriZa;
 using QsUI;
 using System.ComponentModel;

@@ -40,7 +40,7 @@ namespace WelveDex.UserControls
 		private void InitializeComponent()
 		{
 			components = new Container();
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(WelveDex.UserControls.PartsTreeControl));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(global::WelveDex.UserControls.PartsTreeControl));
 			this.ctrTree = new DevExpress.XtraTreeList.TreeList();
 			this.columnParts = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.FamilyIcons = new DevExpress.Utils.ImageCollection(this.components);

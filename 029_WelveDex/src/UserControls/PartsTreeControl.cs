@@ -10,6 +10,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraTreeList.Nodes;
 using DwgParts;
 using LuaNetCommon;
+using DorveVia.Controls.Helpers;
 using WelveDex.Parts;
 using TopNet;
 
@@ -842,7 +843,7 @@ namespace WelveDex.UserControls
             if (e.KeyCode == Keys.F && (e.Modifiers == Keys.Control))
             {
                 ShowFindPanels(true);
-                Forms.MainViewerForm ownerForm = WelveDex.Helpers.SystemHelper.MainForm();
+                Forms.MainViewerForm ownerForm = global::WelveDex.Helpers.SystemHelper.MainForm();
                 if (ownerForm != null)
                     ownerForm.CheckCkStrutPartFind(true);
 

@@ -1,3 +1,4 @@
+using System;
 using WelveDex.Parts;
 using System.Drawing;
 using TopNet;

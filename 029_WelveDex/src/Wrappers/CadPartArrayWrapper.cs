@@ -277,7 +277,7 @@ namespace WelveDex.Wrappers
                         object arg1 = ApiLua.lua_tonetobj(-1);
                         // Any call result counts as a match; the array is scanned in order and the
                         // first match is returned.
-                        object[] res = func.Call(arg1);
+                        object[] res = func.Call(new[] { arg1 });
                         // Drops whatever the callback left, so the stack goes back to the
                         // arguments.
                         ApiLua.lua_settop(numArgs);
@@ -457,7 +457,7 @@ namespace WelveDex.Wrappers
                     // dropped.
                     CadPartWrapper.Push(cprt);
                     object arg1 = ApiLua.lua_tonetobj(-1);
-                    func.Call(arg1);
+                    func.Call(new[] { arg1 });
                     ApiLua.lua_settop(numArgs);
                 }
             }

@@ -185,7 +185,7 @@ namespace WelveDex.Wrappers
             {
                 CadEntityWrapper.Push(ss.Item(i));
                 object parameter = ApiLua.lua_tonetobj(-1);
-                func.Call(parameter);
+                func.Call(new[] { parameter });
 
                 ApiLua.lua_settop(stack);
             }

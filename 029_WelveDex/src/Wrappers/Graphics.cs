@@ -427,7 +427,7 @@ namespace WelveDex.Wrappers
                     var part = new CadPart(ch, p.CadService);
                     Push(part);
                     var lpart = GalriZa.ApiLua.lua_tonetobj(-1);
-                    fle.Call(lpart);
+                    fle.Call(new[] { lpart });
                     GalriZa.ApiLua.lua_settop(top);
                 }
             }

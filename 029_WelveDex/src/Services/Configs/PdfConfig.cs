@@ -4,7 +4,6 @@ using System;
 
 
 
-using TD.Root;
 
 using WelveDex.Various;
 using GalriZa;

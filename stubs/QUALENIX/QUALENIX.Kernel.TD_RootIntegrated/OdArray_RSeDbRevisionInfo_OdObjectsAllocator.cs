@@ -1,8 +1,0 @@
-// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
-namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class OdArray_RSeDbRevisionInfo_OdObjectsAllocator {
-    public OdArray_RSeDbRevisionInfo_OdObjectsAllocator() { }
-    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdArray_RSeDbRevisionInfo_OdObjectsAllocator obj) { return default; }
-    public OdArray_RSeDbRevisionInfo_OdObjectsAllocator(global::System.IntPtr cPtr, bool cMemoryOwn) { }
-  }
-}

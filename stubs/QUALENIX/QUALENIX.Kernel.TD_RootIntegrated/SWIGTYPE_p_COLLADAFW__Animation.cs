@@ -1,7 +1,0 @@
-// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
-namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class SWIGTYPE_p_COLLADAFW__Animation {
-    public SWIGTYPE_p_COLLADAFW__Animation() { }
-    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.SWIGTYPE_p_COLLADAFW__Animation obj) { return default; }
-  }
-}

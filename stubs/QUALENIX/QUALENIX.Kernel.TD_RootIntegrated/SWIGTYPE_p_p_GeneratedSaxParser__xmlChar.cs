@@ -1,7 +1,0 @@
-// Plain stand-in for the CAD kernel's core (host engine, not rebuilt): declarations only, bodies return defaults. // <stubgen>
-namespace QUALENIX.Kernel.TD_RootIntegrated {
-  public partial class SWIGTYPE_p_p_GeneratedSaxParser__xmlChar {
-    public SWIGTYPE_p_p_GeneratedSaxParser__xmlChar() { }
-    public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.SWIGTYPE_p_p_GeneratedSaxParser__xmlChar obj) { return default; }
-  }
-}
