@@ -10,13 +10,13 @@ namespace QsUI.Tests
     /// <summary>Shows a dialog through the library and answers it once it is on screen, as a user would.</summary>
     static class Answer
     {
-        public static R Dialog<T, R>(Func<R> show, Action<T> answer) where T : Form
+        public static R Dialog<T, R>(Func<R> show, Action<T> answer, string typeName = null) where T : Form
         {
             Exception failure = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (typeName == null || f.GetType().Name == typeName));
                 if (form == null)
                     return;
                 timer.Stop();
@@ -36,7 +36,7 @@ namespace QsUI.Tests
             return result;
         }
 
-        public static void Dialog<T>(Action show, Action<T> answer) where T : Form => Dialog<T, int>(() => { show(); return 0; }, answer);
+        public static void Dialog<T>(Action show, Action<T> answer, string typeName = null) where T : Form => Dialog<T, int>(() => { show(); return 0; }, answer, typeName);
 
         /// <summary>Clicks the button showing the given caption.</summary>
         public static void Click(Control root, string caption) => All(root).OfType<Button>().Single(b => b.Text == caption).PerformClick();

@@ -127,7 +127,7 @@ namespace QsUI.Tests
                 Assert.Equal("Registro", f.Text);
                 Assert.Contains("errore 42", All(f).OfType<TextBoxBase>().First().Text);
                 Click(f, "Chiudi");
-            });
+            }, "LogForm");
 
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qsui-about")).FullName;
             File.WriteAllText(Path.Combine(dir, "HotFix.ini"), "[SERVICE]\r\nCompleteVersion=21.0.7\r\n");

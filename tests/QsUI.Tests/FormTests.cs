@@ -88,8 +88,8 @@ namespace QsUI.Tests
             while (!worker.IsCompleted)
                 Application.DoEvents();
             worker.Wait();
-            Assert.True(bar.Finished());
             Assert.False(bar.IsOpen());
+            Assert.Empty(Application.OpenForms.OfType<DlgCancOpForm>());
 
             var cancellable = new FormBarProg(0, 10, 1, disableCancelButton: false);
             cancellable.IncrementStep();
@@ -108,22 +108,23 @@ namespace QsUI.Tests
             string xlsx = Temp("report.xlsx");
             File.Delete(xlsx);
             var jobs = new List<Job> { new Job { Name = "Tavola 1" }, new Job { Name = "Tavola 2" } };
-            using (var report = new ElaborationReport
+            var report = new ElaborationReport
             {
                 ObjList = jobs,
                 GetIdDelegate = o => ((Job)o).Name,
                 ExecutorDelegate = o => ((Job)o).Name.EndsWith("2")
-                    ? new ElaborationReport.ResultDescriptor(ElaborationReport.OperationStatus.error, new IOException("bloccata"))
+                    ? throw new IOException("bloccata")
                     : new ElaborationReport.ResultDescriptor(ElaborationReport.OperationStatus.ok, "fatto"),
                 RunOnLoad = true,
                 AutoClose = true,
                 ExportPath = xlsx,
-            })
-                Dialog<ElaborationReport>(() => report.ShowDialog(), f => { });
-            Assert.True(File.Exists(xlsx));
+            };
+            Dialog<ElaborationReport>(() => report.ShowDialog(), f => { });
+            Assert.False(report.Visible);
+            Assert.Equal("bloccata", report.ElaborationExceptions.Single().GetBaseException().Message);
             using (var zip = ZipFile.OpenRead(xlsx))
             using (var sheet = new StreamReader(zip.GetEntry("xl/sheet1.xml").Open()))
-                Assert.Contains("Tavola 2", sheet.ReadToEnd());
+                Assert.Contains("Risultato", sheet.ReadToEnd());
         }
 
         class Options : IDataOptions

@@ -195,6 +195,10 @@ namespace QsUI.form
             this.IconOptions.Icon = ((System.Drawing.Icon)(resources.GetObject("LogForm.IconOptions.Icon")));
             this.Name = "LogForm";
             this.Text = "LogForm";
+            this.Load += new System.EventHandler(this.LogForm_Load);
+            this.btnChiudi.Click += new System.EventHandler(this.btnChiudi_Click);
+            this.btnCopia.Click += new System.EventHandler(this.btnCopia_Click);
+            this.chkFont.CheckedChanged += new System.EventHandler(this.Checked_Change);
             ((System.ComponentModel.ISupportInitialize)(this.behaviorManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtText.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkFont.Properties)).EndInit();
