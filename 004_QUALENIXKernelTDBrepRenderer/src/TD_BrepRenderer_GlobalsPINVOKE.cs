@@ -307,5 +307,8 @@ namespace QUALENIX.Kernel.TD_BrepRenderer {
 
     [global::System.Runtime.InteropServices.DllImport("TD_BrepRenderer", EntryPoint="CSharp_OdBrepRendererImpl_getLoopTypes")]
     public static extern bool OdBrepRendererImpl_getLoopTypes(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+    [global::System.Runtime.InteropServices.DllImport("TD_BrepRenderer", EntryPoint="CSharp_delete_OdArray_std_pair_int_int_OdObjectsAllocator")]
+    public static extern void delete_OdArray_std_pair_int_int_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
   }
 }

@@ -211,5 +211,11 @@ namespace QUALENIX.Drawings.AcTrace {
 
     [global::System.Runtime.InteropServices.DllImport("AcTrace", EntryPoint="CSharp_OdTraceUserInfo_m_lastSavedBy_set")]
     public static extern void OdTraceUserInfo_m_lastSavedBy_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("AcTrace", EntryPoint="CSharp_delete_OdArray_OdTraceCollaborator_OdObjectsAllocator")]
+    public static extern void delete_OdArray_OdTraceCollaborator_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("AcTrace", EntryPoint="CSharp_delete_OdArray_OdTraceUserInfo_OdObjectsAllocator")]
+    public static extern void delete_OdArray_OdTraceUserInfo_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
   }
 }

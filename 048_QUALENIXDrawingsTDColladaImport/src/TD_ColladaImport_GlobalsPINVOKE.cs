@@ -42,7 +42,7 @@ namespace QUALENIX.Drawings.TD_ColladaImport {
     public static extern void delete_DocumentImporter_FileInfo(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_ColladaImport", EntryPoint="CSharp_DocumentImporter_FileInfo_absoluteFileUri_get")]
-    public static extern object DocumentImporter_FileInfo_absoluteFileUri_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr DocumentImporter_FileInfo_absoluteFileUri_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_ColladaImport", EntryPoint="CSharp_DocumentImporter_FileInfo_unitScale_set")]
     public static extern void DocumentImporter_FileInfo_unitScale_set(global::System.Runtime.InteropServices.HandleRef jarg1, float jarg2);

@@ -1371,7 +1371,7 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern bool DwfIdContainerType_isDone(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_DwfIdContainerType_find")]
-    public static extern object DwfIdContainerType_find(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr DwfIdContainerType_find(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_DwfIdContainerType_itemIsErased")]
     public static extern bool DwfIdContainerType_itemIsErased(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1432,5 +1432,6 @@ namespace QUALENIX.Components.TDwfDb {
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObject_subRegenSupportFlags")]
     public static extern uint OdDwfObject_subRegenSupportFlags(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   }
 }

@@ -1399,5 +1399,44 @@ namespace QUALENIX.Components.TRseDb {
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRSeDocumentDbRevisionInfoDoc_m_mapItems_set")]
     public static extern void OdRSeDocumentDbRevisionInfoDoc_m_mapItems_set(global::System.Runtime.InteropServices.HandleRef jarg1, object jarg2);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_OdArray_OdRseDatabaseInterfaces_OdObjectsAllocator")]
+    public static extern void delete_OdArray_OdRseDatabaseInterfaces_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_OdArray_RSeDbRevisionInfo_OdObjectsAllocator")]
+    public static extern void delete_OdArray_RSeDbRevisionInfo_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_map_OdAnsiString_OdRseDatabaseInterfaces")]
+    public static extern void delete_std_map_OdAnsiString_OdRseDatabaseInterfaces(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_map_OdGUID_RSeDbRevisionInfo")]
+    public static extern void delete_std_map_OdGUID_RSeDbRevisionInfo(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_vector_OdRseBMMetaDataSection2_std_allocator_OdRseBMMetaDataSection2")]
+    public static extern void delete_std_vector_OdRseBMMetaDataSection2_std_allocator_OdRseBMMetaDataSection2(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_vector_OdRseBMMetaDataSection3_std_allocator_OdRseBMMetaDataSection3")]
+    public static extern void delete_std_vector_OdRseBMMetaDataSection3_std_allocator_OdRseBMMetaDataSection3(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_vector_OdRSeBMStorageBlockSize_std_allocator_OdRSeBMStorageBlockSize")]
+    public static extern void delete_std_vector_OdRSeBMStorageBlockSize_std_allocator_OdRSeBMStorageBlockSize(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType")]
+    public static extern void delete_std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_vector_OdRSeBMStorageSection7_std_allocator_OdRSeBMStorageSection7")]
+    public static extern void delete_std_vector_OdRSeBMStorageSection7_std_allocator_OdRSeBMStorageSection7(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_vector_OdRSeBMStorageSection8_std_allocator_OdRSeBMStorageSection8")]
+    public static extern void delete_std_vector_OdRSeBMStorageSection8_std_allocator_OdRSeBMStorageSection8(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_vector_OdRSeBMStorageSection9_std_allocator_OdRSeBMStorageSection9")]
+    public static extern void delete_std_vector_OdRSeBMStorageSection9_std_allocator_OdRSeBMStorageSection9(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_vector_OdRSeBMStorageSectionA_std_allocator_OdRSeBMStorageSectionA")]
+    public static extern void delete_std_vector_OdRSeBMStorageSectionA_std_allocator_OdRSeBMStorageSectionA(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+    [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_std_vector_OdRSeBMStorageSectionB_std_allocator_OdRSeBMStorageSectionB")]
+    public static extern void delete_std_vector_OdRSeBMStorageSectionB_std_allocator_OdRSeBMStorageSectionB(global::System.Runtime.InteropServices.HandleRef jarg1);
   }
 }

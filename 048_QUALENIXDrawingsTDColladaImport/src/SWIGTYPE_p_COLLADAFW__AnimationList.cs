@@ -1,0 +1,23 @@
+// Generated from its callers.
+namespace QUALENIX.Drawings.TD_ColladaImport {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_COLLADAFW__AnimationList {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_COLLADAFW__AnimationList(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_COLLADAFW__AnimationList() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_COLLADAFW__AnimationList obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,23 @@
+// Generated from its callers.
+namespace QUALENIX.Drawings.TD_ColladaImport {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_COLLADAFW__Camera {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_COLLADAFW__Camera(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_COLLADAFW__Camera() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_COLLADAFW__Camera obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,42 @@
+// Generated from its callers.
+namespace QUALENIX.Components.TRseDb {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TRseDb_GlobalsPINVOKE.delete_std_vector_OdRSeBMStorageBlockType_std_allocator_OdRSeBMStorageBlockType(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+}
+
+}

@@ -1,0 +1,42 @@
+// Generated from its callers.
+namespace QUALENIX.Components.TRseDb {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class std_vector_OdRseBMMetaDataSection3_std_allocator_OdRseBMMetaDataSection3 : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public std_vector_OdRseBMMetaDataSection3_std_allocator_OdRseBMMetaDataSection3(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(std_vector_OdRseBMMetaDataSection3_std_allocator_OdRseBMMetaDataSection3 obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~std_vector_OdRseBMMetaDataSection3_std_allocator_OdRseBMMetaDataSection3() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TRseDb_GlobalsPINVOKE.delete_std_vector_OdRseBMMetaDataSection3_std_allocator_OdRseBMMetaDataSection3(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+}
+
+}
