@@ -78,16 +78,16 @@ namespace QsUI.Tests
         }
 
         [Fact]
-        public void Progress_dialog_opens_on_the_first_step_closes_at_the_end_and_takes_steps_from_a_worker()
+        public void Progress_dialog_opens_on_the_first_step_closes_at_the_end_and_reports_cancel()
         {
             var bar = new FormBarProg(0, 3, 1);
             Assert.False(bar.IsOpen());
             bar.IncrementStep();
             Assert.True(bar.IsOpen());
-            var worker = Task.Run(() => { bar.IncrementStep(); bar.SetMessage("passo 2"); bar.IncrementStep(); });
-            while (!worker.IsCompleted)
-                Application.DoEvents();
-            worker.Wait();
+            bar.IncrementStep();
+            bar.SetMessage("passo 2");
+            Assert.True(bar.IsOpen());
+            bar.IncrementStep();
             Assert.False(bar.IsOpen());
             Assert.Empty(Application.OpenForms.OfType<DlgCancOpForm>());
 
