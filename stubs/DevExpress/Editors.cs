@@ -346,7 +346,8 @@ namespace DevExpress.XtraEditors
         public ToolTipController ToolTipController { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public virtual void Reset() { EditValue = null; }
+        /// <summary>Resets the selection and caret position (the text stays).</summary>
+        public virtual void Reset() { Select(0, 0); }
         public void SelectAll(bool b) { SelectAll(); }
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
