@@ -63,6 +63,12 @@ namespace QsUI.Tests
         }
 
         [Fact]
+        public void Mail_without_a_MAPI_client_reports_not_sent()
+        {
+            Assert.False(EMail.SilentSendMessage("Log", "assistenza@example.com", "Assistenza", "vedi allegato", "", ""));
+        }
+
+        [Fact]
         public void Resource_archive_loads_its_pictures_under_the_archive_prefix()
         {
             string mnx = Temp("icone.mnx");
