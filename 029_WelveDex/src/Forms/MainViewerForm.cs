@@ -693,7 +693,7 @@ namespace WelveDex.Forms
                     if (!string.IsNullOrEmpty(luaFilename))
                     {
                         Trace.WriteLine(string.Format("QSDWGV: executing lua: {0}", luaFilename));
-                        LuaService.ExecuteLua(luaFilename);
+                        ApiLua.lua_dofile(luaFilename);
                     }
                 }
 

@@ -465,7 +465,7 @@ namespace WelveDex.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute(".")]
         public string TopEnvPath {
             get {
                 return ((string)(this["TopEnvPath"]));

@@ -260,7 +260,7 @@ namespace WelveDex.Services
                 if (t[i] is LuaTable pair)
                 {
                     // The group code must already be a boxed int, or the cast throws.
-                    var groupCode = (int)pair[1];
+                    var groupCode = Convert.ToInt32(pair[1]);
                     if (rv == null)
                     {
                         rv = OdResBuf.newRb(groupCode);
@@ -1607,8 +1607,8 @@ namespace WelveDex.Services
 
             // IndexGroup and UseLargeIcon must be boxed ints if they are present. A missing
             // IndexGroup stays null, and a missing UseLargeIcon becomes 0.
-            int? indexGroup = cmdKeys.Contains("IndexGroup") ? (int)cmdTable["IndexGroup"] : null;
-            int shoolargei = cmdKeys.Contains("UseLargeIcon") ? (int)cmdTable["UseLargeIcon"] : 0;
+            int? indexGroup = cmdKeys.Contains("IndexGroup") ? Convert.ToInt32(cmdTable["IndexGroup"]) : null;
+            int shoolargei = cmdKeys.Contains("UseLargeIcon") ? Convert.ToInt32(cmdTable["UseLargeIcon"]) : 0;
             var callbackFun = (LuaFunction)cmdTable["Callback"];
             if (callbackFun != null)
                 _commands[name] = callbackFun;
@@ -1639,8 +1639,8 @@ namespace WelveDex.Services
             if (callbackFun != null)
                 _commands[name] = callbackFun;
             var cmdKeys = cmdTable.Keys.Cast<string>().ToList();
-            var index = cmdKeys.Contains("Index") ? (int)cmdTable["Index"] : -1;
-            var indexMenu = cmdKeys.Contains("IndexMenu") ? (int)cmdTable["IndexMenu"] : -1;
+            var index = cmdKeys.Contains("Index") ? Convert.ToInt32(cmdTable["Index"]) : -1;
+            var indexMenu = cmdKeys.Contains("IndexMenu") ? Convert.ToInt32(cmdTable["IndexMenu"]) : -1;
 
             _mainForm.AddMenuCommand(name, prompt, description, icon, menu, index, indexMenu);
         }

@@ -144,17 +144,17 @@ namespace WelveDex.Services
                 // A flag is true only when the key holds exactly 1; a missing key gives false, not
                 // the constructor default, so a listed profile must name every panel it wants
                 // shown.
-                profile.Topmost = keyTable[Topmost] != null ? (int)keyTable[Topmost] == 1 : false;
-                profile.ShowRibbons = keyTable[Ribbon] != null ? (int)keyTable[Ribbon] == 1 : false;
-                profile.PageHeaderItemLinks = keyTable[PageHeaderItemLinks] != null ? (int)keyTable[PageHeaderItemLinks] == 1 : false;
-                profile.ShowConsolePanel = keyTable[Console] != null ? (int)keyTable[Console] == 1 : false;
-                profile.ShowAttributesPanel = keyTable[Attributes] != null ? (int)keyTable[Attributes] == 1 : false;
-                profile.ShowPartsStructurePanel = keyTable[PartsStructure] != null ? (int)keyTable[PartsStructure] == 1 : false;
-                profile.ShowPartsStructureFindPanel = keyTable[PartsStructureFindPanel] != null ? (int)keyTable[PartsStructureFindPanel] == 1 : false;
-                profile.ShowLayersPanel = keyTable[LayersPanel] != null ? (int)keyTable[LayersPanel] == 1 : false;
-                profile.ForceZoomExtentsOnOpen = keyTable[ForceZoomExtentsOnOpen] != null ? (int)keyTable[ForceZoomExtentsOnOpen] == 1 : false;
-                profile.Fastmode = keyTable[Fastmode] != null ? (int)keyTable[Fastmode] == 1 : false;
-                profile.SplashScreen = keyTable[SplashScreen] != null ? (int)keyTable[SplashScreen] == 1 : false;
+                profile.Topmost = keyTable[Topmost] != null ? Convert.ToInt32(keyTable[Topmost]) == 1 : false;
+                profile.ShowRibbons = keyTable[Ribbon] != null ? Convert.ToInt32(keyTable[Ribbon]) == 1 : false;
+                profile.PageHeaderItemLinks = keyTable[PageHeaderItemLinks] != null ? Convert.ToInt32(keyTable[PageHeaderItemLinks]) == 1 : false;
+                profile.ShowConsolePanel = keyTable[Console] != null ? Convert.ToInt32(keyTable[Console]) == 1 : false;
+                profile.ShowAttributesPanel = keyTable[Attributes] != null ? Convert.ToInt32(keyTable[Attributes]) == 1 : false;
+                profile.ShowPartsStructurePanel = keyTable[PartsStructure] != null ? Convert.ToInt32(keyTable[PartsStructure]) == 1 : false;
+                profile.ShowPartsStructureFindPanel = keyTable[PartsStructureFindPanel] != null ? Convert.ToInt32(keyTable[PartsStructureFindPanel]) == 1 : false;
+                profile.ShowLayersPanel = keyTable[LayersPanel] != null ? Convert.ToInt32(keyTable[LayersPanel]) == 1 : false;
+                profile.ForceZoomExtentsOnOpen = keyTable[ForceZoomExtentsOnOpen] != null ? Convert.ToInt32(keyTable[ForceZoomExtentsOnOpen]) == 1 : false;
+                profile.Fastmode = keyTable[Fastmode] != null ? Convert.ToInt32(keyTable[Fastmode]) == 1 : false;
+                profile.SplashScreen = keyTable[SplashScreen] != null ? Convert.ToInt32(keyTable[SplashScreen]) == 1 : false;
 
                 if (keyTable[RibbonMenu] != null)
                 {
@@ -164,7 +164,7 @@ namespace WelveDex.Services
 
                 // With UseDedSkin = 1 the skin read from settings or the registry is kept;
                 // otherwise it falls back to the settings skin even if the registry held another.
-                if (keyTable[UseDedSkin] != null && (int)keyTable[UseDedSkin] == 1)
+                if (keyTable[UseDedSkin] != null && Convert.ToInt32(keyTable[UseDedSkin]) == 1)
                 {
                   break;
                 }

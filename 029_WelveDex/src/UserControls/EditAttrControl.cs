@@ -117,7 +117,7 @@ namespace WelveDex.UserControls
 
             // maxlen is required; a missing or non-numeric value throws rather than skipping the
             // row.
-            var maxLen = (int)table["maxlen"];
+            var maxLen = Convert.ToInt32(table["maxlen"]);
 
             string? valIni = null;
             foreach (var part in _parts)
