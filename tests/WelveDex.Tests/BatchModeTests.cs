@@ -15,6 +15,18 @@ namespace WelveDex.Tests
             Assert.Equal(3, Viewer.Run("none.dwg /lua batch.lua /close /nologo /profile tests"));
         }
 
+        [Theory]
+        [InlineData("/pdf_file out.pdf")]
+        [InlineData("/dxf_file out.dxf")]
+        [InlineData("/dwg_file copy.dwg")]
+        public void ExportSwitchOnAnExistingDrawingEndsTheRun(string exportSwitch)
+        {
+            // With the kernel stand-in the drawing gives no database and the export module does not
+            // load; the run still ends by itself after its export step, without /close.
+            File.WriteAllText(Path.Combine(Viewer.Folder, "empty.dwg"), string.Empty);
+            Assert.Equal(0, Viewer.Run("empty.dwg " + exportSwitch + " /nologo /profile tests"));
+        }
+
         [Fact]
         public void TimeoutEndsAViewerLeftOpenWithCodeTwo()
         {
