@@ -21,11 +21,11 @@ namespace QsUI.Tests
                     return;
                 timer.Stop();
                 try { answer(form); }
-                catch (Exception ex) { failure = ex; form.Close(); }
+                catch (Exception ex) { failure = ex; Abandon(form); }
             };
             // A dialog the answer leaves open is closed after 10 s, so a failing test cannot hang the run.
             var watchdog = new Timer { Interval = 10000 };
-            watchdog.Tick += (s, e) => { watchdog.Stop(); failure = failure ?? new TimeoutException(typeof(T).Name + " stayed open"); foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
+            watchdog.Tick += (s, e) => { watchdog.Stop(); failure = failure ?? new TimeoutException(typeof(T).Name + " stayed open"); foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) Abandon(f); };
             timer.Start();
             watchdog.Start();
             R result = show();
@@ -37,6 +37,15 @@ namespace QsUI.Tests
         }
 
         public static void Dialog<T>(Action show, Action<T> answer, string typeName = null) where T : Form => Dialog<T, int>(() => { show(); return 0; }, answer, typeName);
+
+        /// <summary>Closes a dialog a failed answer leaves open, without its validation (which could keep it open).</summary>
+        static void Abandon(Form form)
+        {
+            foreach (Control c in All(form))
+                c.CausesValidation = false;
+            form.DialogResult = DialogResult.Cancel;
+            form.Close();
+        }
 
         /// <summary>Clicks the button showing the given caption.</summary>
         public static void Click(Control root, string caption) => All(root).OfType<Button>().Single(b => b.Text == caption).PerformClick();

@@ -35,12 +35,10 @@ namespace QsUI.Tests
             };
             InputBoxResult res = Dialog<InputBox, InputBoxResult>(() => QsUI.ShowInputBox("Codice?", "Codice", "", validator), f =>
             {
-                f.TextBoxText.Focus();
-                f.DedOkCancelControl.OkButton.Focus();
-                Assert.True(f.TextBoxText.Focused);
+                Assert.False(f.ValidateChildren());
                 Assert.Equal("Obbligatorio", f.TextBoxText.ErrorText);
                 f.TextBoxText.Text = "abc";
-                f.DedOkCancelControl.OkButton.Focus();
+                f.ValidateChildren();
                 Assert.Equal("ABC", f.TextBoxText.Text);
                 f.DedOkCancelControl.OkButton.PerformClick();
             });
