@@ -43,6 +43,9 @@ namespace QsUpdater.Tests
 
         public void Dispose()
         {
+            // A window that a run opened (e.g. after /onlycheck found an update) must not stay on the display for later tests.
+            foreach (var p in Process.GetProcesses())
+                try { if (File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(Root)) p.Kill(); } catch (Exception) { }
             while (Prepared.TryTake(out var dir))
                 try { Directory.Delete(dir, true); } catch (Exception) { }
         }
