@@ -5,6 +5,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using QsControlPanel.Forms;
@@ -31,17 +32,29 @@ namespace QsControlPanel.Tests
         [Fact]
         public void MainFormHidesWithSilentAndFollowsUpdaterMessages()
         {
-            var main = Env.MainForm();
-            new QsDumpSender.QsDumpSender(main);
-            var handle = main.Handle;
-            Assert.False(main.Visible);
+            // The program makes its main form on a thread without a context, which Mono gives the WinForms one: the
+            // messages then come back on that thread, in order. xunit puts its own context in place, so set it here.
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                var main = new FormMain("24.1.3", true) { HideOnLoad = true };
+                new QsDumpSender.QsDumpSender(main);
+                var handle = main.Handle;
+                Assert.False(main.Visible);
 
-            var btnUpdate = Env.Field<DevExpress.XtraBars.BarButtonItem>(main, "btnUpdate");
-            var broadcast = XDBroadcast.CreateBroadcast(XDTransportMode.HighPerformanceUI, false);
-            broadcast.SendToChannel("QsUpdaterCommands", "hotfix");
-            Assert.True(Env.Pump(() => !btnUpdate.Enabled));
-            broadcast.SendToChannel("QsUpdaterCommands", "updated");
-            Assert.True(Env.Pump(() => btnUpdate.Enabled));
+                // The designer starts the button disabled: "updated" enables it, "hotfix" disables it again.
+                var btnUpdate = Env.Field<DevExpress.XtraBars.BarButtonItem>(main, "btnUpdate");
+                var broadcast = XDBroadcast.CreateBroadcast(XDTransportMode.HighPerformanceUI, false);
+                broadcast.SendToChannel("QsUpdaterCommands", "updated");
+                Assert.True(Env.Pump(() => btnUpdate.Enabled));
+                broadcast.SendToChannel("QsUpdaterCommands", "hotfix");
+                Assert.True(Env.Pump(() => !btnUpdate.Enabled));
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
 
         [Fact]
@@ -158,7 +171,7 @@ namespace QsControlPanel.Tests
             var handle = main.Handle;
             Utilities._form = main;
             LegacyAutodeskDumpHandler.Initialize();
-            var before = Directory.Exists(Env.CrashDumps) ? Directory.GetFiles(Env.CrashDumps, "QsDump_QsMech24_A2026_*.zip").Length : 0;
+            var before = Directory.Exists(Env.CrashDumps) ? Directory.GetFiles(Env.CrashDumps, "QsDump_QsMech24_A2026_*.json").Length : 0;
 
             var package = Path.Combine(Env.Root, "QsDumpData.zip");
             using (var zip = ZipFile.Open(package, ZipArchiveMode.Create))
@@ -172,7 +185,8 @@ namespace QsControlPanel.Tests
             }
             File.Move(package, Path.Combine(Env.Temp, "QsDumpData.zip"));
 
-            Assert.True(Env.Pump(() => Directory.Exists(Env.CrashDumps) && Directory.GetFiles(Env.CrashDumps, "QsDump_QsMech24_A2026_*.zip").Length > before, 20000));
+            // Pack writes the .json after the .zip is closed.
+            Assert.True(Env.Pump(() => Directory.Exists(Env.CrashDumps) && Directory.GetFiles(Env.CrashDumps, "QsDump_QsMech24_A2026_*.json").Length > before, 20000));
             Assert.False(File.Exists(Path.Combine(Env.Temp, "QsDumpData.zip")));
             var json = File.ReadAllText(Directory.GetFiles(Env.CrashDumps, "QsDump_QsMech24_A2026_*.json").Last());
             Assert.Contains("\"24.0.0\"", json);

@@ -94,10 +94,14 @@ namespace QsUI.Tests
             var cancellable = new FormBarProg(0, 10, 1, disableCancelButton: false);
             cancellable.IncrementStep();
             Assert.False(cancellable.UserCancOp);
-            Click(Application.OpenForms.OfType<DlgCancOpForm>().Single(), "Annulla");
-            Application.DoEvents();
-            Assert.True(cancellable.UserCancOp);
-            cancellable.Close();
+            // The user clicks on the dialog's own thread (ShowForm runs its modal loop on a task thread); the flag is read
+            // there while the dialog closes, since under Mono a disposed form can no longer be reached from another thread.
+            DlgCancOpForm dlg = Application.OpenForms.OfType<DlgCancOpForm>().Single();
+            bool cancelled = false;
+            dlg.FormClosing += (s, e) => cancelled = cancellable.UserCancOp;
+            dlg.Invoke(new Action(() => Click(dlg, "Annulla")));
+            Assert.True(cancelled);
+            Assert.False(cancellable.IsOpen());
         }
 
         class Job { public string Name { get; set; } }
