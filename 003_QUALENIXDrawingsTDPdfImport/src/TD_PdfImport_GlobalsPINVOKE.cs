@@ -36,7 +36,7 @@ namespace QUALENIX.Drawings.TD_PdfImport {
     public static extern int OdPdfImport_import(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_PdfImport", EntryPoint="CSharp_OdPdfImport_properties")]
-    public static extern object OdPdfImport_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPdfImport_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_PdfImport", EntryPoint="CSharp_OdPdfImport_setPreferableFontCallback")]
     public static extern void OdPdfImport_setPreferableFontCallback(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -51,7 +51,7 @@ namespace QUALENIX.Drawings.TD_PdfImport {
     public static extern void delete_OdPdfImportModule(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_PdfImport", EntryPoint="CSharp_OdPdfImportModule_create")]
-    public static extern object OdPdfImportModule_create(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPdfImportModule_create(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_PdfImport", EntryPoint="CSharp_OdPdfImportModule_getRealClassName")]
     public static extern string OdPdfImportModule_getRealClassName(global::System.IntPtr jarg1);
@@ -63,7 +63,7 @@ namespace QUALENIX.Drawings.TD_PdfImport {
     public static extern void delete_PdfImporterEx(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_PdfImport", EntryPoint="CSharp_PdfImporterEx_properties")]
-    public static extern object PdfImporterEx_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr PdfImporterEx_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_PdfImport", EntryPoint="CSharp_PdfImporterEx_import")]
     public static extern int PdfImporterEx_import(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -216,7 +216,7 @@ namespace QUALENIX.Drawings.TD_PdfImport {
     public static extern void throw_native_OdError__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_PdfImport", EntryPoint="CSharp_createPdfImporter")]
-    public static extern object createPdfImporter();
+    public static extern global::System.IntPtr createPdfImporter();
 
     [global::System.Runtime.InteropServices.DllImport("TD_PdfImport", EntryPoint="CSharp_UINT_MAX_get")]
     public static extern uint UINT_MAX_get();

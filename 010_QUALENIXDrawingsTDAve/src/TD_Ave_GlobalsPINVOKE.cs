@@ -108,28 +108,28 @@ namespace QUALENIX.Drawings.TD_Ave {
     public static extern void delete_OdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_cast")]
-    public static extern object OdAveLight_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveLight_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_desc")]
-    public static extern object OdAveLight_desc();
+    public static extern global::System.IntPtr OdAveLight_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_isASwigExplicitOdAveLight")]
-    public static extern object OdAveLight_isASwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveLight_isASwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_isA")]
-    public static extern object OdAveLight_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveLight_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_queryXSwigExplicitOdAveLight")]
-    public static extern object OdAveLight_queryXSwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAveLight_queryXSwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_queryX")]
-    public static extern object OdAveLight_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAveLight_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_createObject")]
-    public static extern object OdAveLight_createObject();
+    public static extern global::System.IntPtr OdAveLight_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_getLight")]
-    public static extern object OdAveLight_getLight(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveLight_getLight(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_getLightName")]
     public static extern string OdAveLight_getLightName(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -177,22 +177,22 @@ namespace QUALENIX.Drawings.TD_Ave {
     public static extern void OdAveLight_setColor(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_positionSwigExplicitOdAveLight")]
-    public static extern object OdAveLight_positionSwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveLight_positionSwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_position")]
-    public static extern object OdAveLight_position(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveLight_position(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_targetSwigExplicitOdAveLight")]
-    public static extern object OdAveLight_targetSwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveLight_targetSwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_target")]
-    public static extern object OdAveLight_target(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveLight_target(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_directionSwigExplicitOdAveLight")]
-    public static extern object OdAveLight_directionSwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveLight_directionSwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_direction")]
-    public static extern object OdAveLight_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveLight_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_setPosition")]
     public static extern void OdAveLight_setPosition(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -342,25 +342,25 @@ namespace QUALENIX.Drawings.TD_Ave {
     public static extern void delete_OdAveMarbleMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMarbleMaterial_cast")]
-    public static extern object OdAveMarbleMaterial_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveMarbleMaterial_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMarbleMaterial_desc")]
-    public static extern object OdAveMarbleMaterial_desc();
+    public static extern global::System.IntPtr OdAveMarbleMaterial_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMarbleMaterial_isASwigExplicitOdAveMarbleMaterial")]
-    public static extern object OdAveMarbleMaterial_isASwigExplicitOdAveMarbleMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveMarbleMaterial_isASwigExplicitOdAveMarbleMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMarbleMaterial_isA")]
-    public static extern object OdAveMarbleMaterial_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveMarbleMaterial_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMarbleMaterial_queryXSwigExplicitOdAveMarbleMaterial")]
-    public static extern object OdAveMarbleMaterial_queryXSwigExplicitOdAveMarbleMaterial(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAveMarbleMaterial_queryXSwigExplicitOdAveMarbleMaterial(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMarbleMaterial_queryX")]
-    public static extern object OdAveMarbleMaterial_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAveMarbleMaterial_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMarbleMaterial_createObject")]
-    public static extern object OdAveMarbleMaterial_createObject();
+    public static extern global::System.IntPtr OdAveMarbleMaterial_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMarbleMaterial_typeSwigExplicitOdAveMarbleMaterial")]
     public static extern int OdAveMarbleMaterial_typeSwigExplicitOdAveMarbleMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -414,28 +414,28 @@ namespace QUALENIX.Drawings.TD_Ave {
     public static extern void delete_OdAveMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMaterial_cast")]
-    public static extern object OdAveMaterial_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveMaterial_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMaterial_desc")]
-    public static extern object OdAveMaterial_desc();
+    public static extern global::System.IntPtr OdAveMaterial_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMaterial_isASwigExplicitOdAveMaterial")]
-    public static extern object OdAveMaterial_isASwigExplicitOdAveMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveMaterial_isASwigExplicitOdAveMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMaterial_isA")]
-    public static extern object OdAveMaterial_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveMaterial_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMaterial_queryXSwigExplicitOdAveMaterial")]
-    public static extern object OdAveMaterial_queryXSwigExplicitOdAveMaterial(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAveMaterial_queryXSwigExplicitOdAveMaterial(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMaterial_queryX")]
-    public static extern object OdAveMaterial_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAveMaterial_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMaterial_createObject")]
-    public static extern object OdAveMaterial_createObject();
+    public static extern global::System.IntPtr OdAveMaterial_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMaterial_getMaterial")]
-    public static extern object OdAveMaterial_getMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveMaterial_getMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveMaterial_getMaterialName")]
     public static extern string OdAveMaterial_getMaterialName(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -852,28 +852,28 @@ namespace QUALENIX.Drawings.TD_Ave {
     public static extern void delete_OdAveScene(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveScene_cast")]
-    public static extern object OdAveScene_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveScene_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveScene_desc")]
-    public static extern object OdAveScene_desc();
+    public static extern global::System.IntPtr OdAveScene_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveScene_isASwigExplicitOdAveScene")]
-    public static extern object OdAveScene_isASwigExplicitOdAveScene(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveScene_isASwigExplicitOdAveScene(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveScene_isA")]
-    public static extern object OdAveScene_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveScene_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveScene_queryXSwigExplicitOdAveScene")]
-    public static extern object OdAveScene_queryXSwigExplicitOdAveScene(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAveScene_queryXSwigExplicitOdAveScene(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveScene_queryX")]
-    public static extern object OdAveScene_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAveScene_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveScene_createObject")]
-    public static extern object OdAveScene_createObject();
+    public static extern global::System.IntPtr OdAveScene_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveScene_getScene")]
-    public static extern object OdAveScene_getScene(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveScene_getScene(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveScene_getSceneName")]
     public static extern void OdAveScene_getSceneName(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
@@ -921,25 +921,25 @@ namespace QUALENIX.Drawings.TD_Ave {
     public static extern void delete_OdAveWoodMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveWoodMaterial_cast")]
-    public static extern object OdAveWoodMaterial_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveWoodMaterial_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveWoodMaterial_desc")]
-    public static extern object OdAveWoodMaterial_desc();
+    public static extern global::System.IntPtr OdAveWoodMaterial_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveWoodMaterial_isASwigExplicitOdAveWoodMaterial")]
-    public static extern object OdAveWoodMaterial_isASwigExplicitOdAveWoodMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveWoodMaterial_isASwigExplicitOdAveWoodMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveWoodMaterial_isA")]
-    public static extern object OdAveWoodMaterial_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAveWoodMaterial_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveWoodMaterial_queryXSwigExplicitOdAveWoodMaterial")]
-    public static extern object OdAveWoodMaterial_queryXSwigExplicitOdAveWoodMaterial(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAveWoodMaterial_queryXSwigExplicitOdAveWoodMaterial(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveWoodMaterial_queryX")]
-    public static extern object OdAveWoodMaterial_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAveWoodMaterial_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveWoodMaterial_createObject")]
-    public static extern object OdAveWoodMaterial_createObject();
+    public static extern global::System.IntPtr OdAveWoodMaterial_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveWoodMaterial_typeSwigExplicitOdAveWoodMaterial")]
     public static extern int OdAveWoodMaterial_typeSwigExplicitOdAveWoodMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1011,19 +1011,19 @@ namespace QUALENIX.Drawings.TD_Ave {
     public static extern void throw_native_OdError__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_oddbGetMaterials__SWIG_0")]
-    public static extern object oddbGetMaterials__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr oddbGetMaterials__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_oddbGetMaterialIds")]
     public static extern void oddbGetMaterialIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_oddbGetMaterials__SWIG_1")]
-    public static extern object oddbGetMaterials__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr oddbGetMaterials__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_oddbGetLights")]
-    public static extern object oddbGetLights(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr oddbGetLights(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_oddbGetScenes")]
-    public static extern object oddbGetScenes(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr oddbGetScenes(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_UINT_MAX_get")]
     public static extern uint UINT_MAX_get();

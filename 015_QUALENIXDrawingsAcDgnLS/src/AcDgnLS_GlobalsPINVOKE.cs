@@ -33,25 +33,25 @@ namespace QUALENIX.Drawings.AcDgnLS {
     public static extern void delete_OdDbDgnLSPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSPE_cast")]
-    public static extern object OdDbDgnLSPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbDgnLSPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSPE_desc")]
-    public static extern object OdDbDgnLSPE_desc();
+    public static extern global::System.IntPtr OdDbDgnLSPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSPE_isASwigExplicitOdDbDgnLSPE")]
-    public static extern object OdDbDgnLSPE_isASwigExplicitOdDbDgnLSPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbDgnLSPE_isASwigExplicitOdDbDgnLSPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSPE_isA")]
-    public static extern object OdDbDgnLSPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbDgnLSPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSPE_queryXSwigExplicitOdDbDgnLSPE")]
-    public static extern object OdDbDgnLSPE_queryXSwigExplicitOdDbDgnLSPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbDgnLSPE_queryXSwigExplicitOdDbDgnLSPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSPE_queryX")]
-    public static extern object OdDbDgnLSPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbDgnLSPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSPE_createObject")]
-    public static extern object OdDbDgnLSPE_createObject();
+    public static extern global::System.IntPtr OdDbDgnLSPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSPE_setupDgnLSCache")]
     public static extern uint OdDbDgnLSPE_setupDgnLSCache(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, out uint jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -96,10 +96,10 @@ namespace QUALENIX.Drawings.AcDgnLS {
     public static extern global::System.IntPtr oddbDgnLSGetComponentsDictionaryId__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_oddbDgnLSGetComponentsDictionary__SWIG_0")]
-    public static extern object oddbDgnLSGetComponentsDictionary__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, bool jarg3);
+    public static extern global::System.IntPtr oddbDgnLSGetComponentsDictionary__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_oddbDgnLSGetComponentsDictionary__SWIG_1")]
-    public static extern object oddbDgnLSGetComponentsDictionary__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr oddbDgnLSGetComponentsDictionary__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_oddbDgnLSInitializeImportUID")]
     public static extern void oddbDgnLSInitializeImportUID(global::System.IntPtr jarg1);
@@ -153,25 +153,25 @@ namespace QUALENIX.Drawings.AcDgnLS {
     public static extern void delete_OdDbDgnLSModifiersPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSModifiersPE_cast")]
-    public static extern object OdDbDgnLSModifiersPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbDgnLSModifiersPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSModifiersPE_desc")]
-    public static extern object OdDbDgnLSModifiersPE_desc();
+    public static extern global::System.IntPtr OdDbDgnLSModifiersPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSModifiersPE_isASwigExplicitOdDbDgnLSModifiersPE")]
-    public static extern object OdDbDgnLSModifiersPE_isASwigExplicitOdDbDgnLSModifiersPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbDgnLSModifiersPE_isASwigExplicitOdDbDgnLSModifiersPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSModifiersPE_isA")]
-    public static extern object OdDbDgnLSModifiersPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbDgnLSModifiersPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSModifiersPE_queryXSwigExplicitOdDbDgnLSModifiersPE")]
-    public static extern object OdDbDgnLSModifiersPE_queryXSwigExplicitOdDbDgnLSModifiersPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbDgnLSModifiersPE_queryXSwigExplicitOdDbDgnLSModifiersPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSModifiersPE_queryX")]
-    public static extern object OdDbDgnLSModifiersPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbDgnLSModifiersPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSModifiersPE_createObject")]
-    public static extern object OdDbDgnLSModifiersPE_createObject();
+    public static extern global::System.IntPtr OdDbDgnLSModifiersPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcDgnLS", EntryPoint="CSharp_OdDbDgnLSModifiersPE_hasDgnLSModifiersXData")]
     public static extern bool OdDbDgnLSModifiersPE_hasDgnLSModifiersXData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);

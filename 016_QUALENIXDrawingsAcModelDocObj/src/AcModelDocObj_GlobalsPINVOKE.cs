@@ -45,22 +45,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbIdwSheetMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_cast")]
-    public static extern object OdDbIdwSheetMapping_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_desc")]
-    public static extern object OdDbIdwSheetMapping_desc();
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_isASwigExplicitOdDbIdwSheetMapping")]
-    public static extern object OdDbIdwSheetMapping_isASwigExplicitOdDbIdwSheetMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_isASwigExplicitOdDbIdwSheetMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_isA")]
-    public static extern object OdDbIdwSheetMapping_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_queryXSwigExplicitOdDbIdwSheetMapping")]
-    public static extern object OdDbIdwSheetMapping_queryXSwigExplicitOdDbIdwSheetMapping(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_queryXSwigExplicitOdDbIdwSheetMapping(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_queryX")]
-    public static extern object OdDbIdwSheetMapping_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_new_OdDbIdwSheetMapping")]
     public static extern global::System.IntPtr new_OdDbIdwSheetMapping();
@@ -93,19 +93,19 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern bool OdDbIdwSheetMapping_eraseViewMappingByViewId(global::System.Runtime.InteropServices.HandleRef jarg1, ulong jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_addIdwViewMapping")]
-    public static extern object OdDbIdwSheetMapping_addIdwViewMapping(global::System.Runtime.InteropServices.HandleRef jarg1, ulong jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_addIdwViewMapping(global::System.Runtime.InteropServices.HandleRef jarg1, ulong jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_idwViewMappingByViewRepId__SWIG_0")]
-    public static extern object OdDbIdwSheetMapping_idwViewMappingByViewRepId__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_idwViewMappingByViewRepId__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_idwViewMappingByViewportId__SWIG_0")]
-    public static extern object OdDbIdwSheetMapping_idwViewMappingByViewportId__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_idwViewMappingByViewportId__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_idwViewMappingByViewId__SWIG_0")]
-    public static extern object OdDbIdwSheetMapping_idwViewMappingByViewId__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, ulong jarg2);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_idwViewMappingByViewId__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, ulong jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_newIterator")]
-    public static extern object OdDbIdwSheetMapping_newIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_newIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_dwgInFieldsSwigExplicitOdDbIdwSheetMapping")]
     public static extern int OdDbIdwSheetMapping_dwgInFieldsSwigExplicitOdDbIdwSheetMapping(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -138,7 +138,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdDbIdwSheetMapping_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_createObject")]
-    public static extern object OdDbIdwSheetMapping_createObject();
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_director_connect")]
     public static extern void OdDbIdwSheetMapping_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwSheetMapping.SwigDelegateOdDbIdwSheetMapping_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwSheetMapping.SwigDelegateOdDbIdwSheetMapping_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwSheetMapping.SwigDelegateOdDbIdwSheetMapping_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwSheetMapping.SwigDelegateOdDbIdwSheetMapping_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwSheetMapping.SwigDelegateOdDbIdwSheetMapping_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwSheetMapping.SwigDelegateOdDbIdwSheetMapping_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwSheetMapping.SwigDelegateOdDbIdwSheetMapping_6 jarg8);
@@ -150,7 +150,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbIdwSheetMapping_Iterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_Iterator_idwViewMapping")]
-    public static extern object OdDbIdwSheetMapping_Iterator_idwViewMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbIdwSheetMapping_Iterator_idwViewMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwSheetMapping_Iterator_getRealClassName")]
     public static extern string OdDbIdwSheetMapping_Iterator_getRealClassName(global::System.IntPtr jarg1);
@@ -162,22 +162,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbIdwViewMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwViewMapping_cast")]
-    public static extern object OdDbIdwViewMapping_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbIdwViewMapping_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwViewMapping_desc")]
-    public static extern object OdDbIdwViewMapping_desc();
+    public static extern global::System.IntPtr OdDbIdwViewMapping_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwViewMapping_isASwigExplicitOdDbIdwViewMapping")]
-    public static extern object OdDbIdwViewMapping_isASwigExplicitOdDbIdwViewMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbIdwViewMapping_isASwigExplicitOdDbIdwViewMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwViewMapping_isA")]
-    public static extern object OdDbIdwViewMapping_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbIdwViewMapping_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwViewMapping_queryXSwigExplicitOdDbIdwViewMapping")]
-    public static extern object OdDbIdwViewMapping_queryXSwigExplicitOdDbIdwViewMapping(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbIdwViewMapping_queryXSwigExplicitOdDbIdwViewMapping(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwViewMapping_queryX")]
-    public static extern object OdDbIdwViewMapping_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbIdwViewMapping_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_new_OdDbIdwViewMapping")]
     public static extern global::System.IntPtr new_OdDbIdwViewMapping();
@@ -228,7 +228,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdDbIdwViewMapping_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwViewMapping_createObject")]
-    public static extern object OdDbIdwViewMapping_createObject();
+    public static extern global::System.IntPtr OdDbIdwViewMapping_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbIdwViewMapping_director_connect")]
     public static extern void OdDbIdwViewMapping_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwViewMapping.SwigDelegateOdDbIdwViewMapping_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwViewMapping.SwigDelegateOdDbIdwViewMapping_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwViewMapping.SwigDelegateOdDbIdwViewMapping_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwViewMapping.SwigDelegateOdDbIdwViewMapping_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwViewMapping.SwigDelegateOdDbIdwViewMapping_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwViewMapping.SwigDelegateOdDbIdwViewMapping_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbIdwViewMapping.SwigDelegateOdDbIdwViewMapping_6 jarg8);
@@ -258,7 +258,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void OdDbViewInitParams_setViewOrientType(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewInitParams_center")]
-    public static extern object OdDbViewInitParams_center(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewInitParams_center(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewInitParams_setCenter")]
     public static extern void OdDbViewInitParams_setCenter(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -327,19 +327,19 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void OdDbViewInitParams_setSectionMethodAligned(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewInitParams_target")]
-    public static extern object OdDbViewInitParams_target(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewInitParams_target(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewInitParams_setTarget")]
     public static extern void OdDbViewInitParams_setTarget(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewInitParams_eye")]
-    public static extern object OdDbViewInitParams_eye(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewInitParams_eye(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewInitParams_setEye")]
     public static extern void OdDbViewInitParams_setEye(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewInitParams_upVec")]
-    public static extern object OdDbViewInitParams_upVec(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewInitParams_upVec(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewInitParams_setUpVec")]
     public static extern void OdDbViewInitParams_setUpVec(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -414,22 +414,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbViewRep(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_cast")]
-    public static extern object OdDbViewRep_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRep_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_desc")]
-    public static extern object OdDbViewRep_desc();
+    public static extern global::System.IntPtr OdDbViewRep_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_isASwigExplicitOdDbViewRep")]
-    public static extern object OdDbViewRep_isASwigExplicitOdDbViewRep(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRep_isASwigExplicitOdDbViewRep(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_isA")]
-    public static extern object OdDbViewRep_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRep_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_queryXSwigExplicitOdDbViewRep")]
-    public static extern object OdDbViewRep_queryXSwigExplicitOdDbViewRep(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRep_queryXSwigExplicitOdDbViewRep(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_queryX")]
-    public static extern object OdDbViewRep_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRep_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_viewType")]
     public static extern int OdDbViewRep_viewType(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -483,7 +483,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern global::System.IntPtr OdDbViewRep_layoutId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_getSketchManager__SWIG_0")]
-    public static extern object OdDbViewRep_getSketchManager__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRep_getSketchManager__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_viewBlockReference")]
     public static extern global::System.IntPtr OdDbViewRep_viewBlockReference(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -573,10 +573,10 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern double OdDbViewRep_rotationAngle(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_viewBasePoint")]
-    public static extern object OdDbViewRep_viewBasePoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRep_viewBasePoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_center")]
-    public static extern object OdDbViewRep_center(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRep_center(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_updateViewportScale")]
     public static extern int OdDbViewRep_updateViewportScale(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
@@ -597,10 +597,10 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern global::System.IntPtr OdDbViewRep_lookUpSectionSymbol(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_createViewRep__SWIG_0")]
-    public static extern object OdDbViewRep_createViewRep__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdDbViewRep_createViewRep__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_createViewRep__SWIG_1")]
-    public static extern object OdDbViewRep_createViewRep__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRep_createViewRep__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_clearBodyManager")]
     public static extern void OdDbViewRep_clearBodyManager(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -621,7 +621,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdDbViewRep_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_createObject")]
-    public static extern object OdDbViewRep_createObject();
+    public static extern global::System.IntPtr OdDbViewRep_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRep_director_connect")]
     public static extern void OdDbViewRep_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_6 jarg8, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_7 jarg9, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_8 jarg10, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_9 jarg11, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_10 jarg12, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_11 jarg13, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_12 jarg14, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_13 jarg15, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_14 jarg16, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_15 jarg17, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_16 jarg18, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_17 jarg19, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_18 jarg20, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_19 jarg21, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_20 jarg22, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_21 jarg23, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_22 jarg24, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_23 jarg25, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_24 jarg26, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_25 jarg27, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_26 jarg28, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_27 jarg29, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_28 jarg30, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_29 jarg31, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_30 jarg32, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_31 jarg33, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_32 jarg34, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_33 jarg35, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_34 jarg36, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_35 jarg37, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_36 jarg38, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_37 jarg39, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_38 jarg40, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_39 jarg41, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_40 jarg42, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_41 jarg43, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_42 jarg44, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_43 jarg45, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_44 jarg46, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_45 jarg47, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_46 jarg48, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_47 jarg49, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_48 jarg50, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_49 jarg51, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_50 jarg52, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_51 jarg53, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_52 jarg54, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_53 jarg55, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_54 jarg56, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_55 jarg57, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRep.SwigDelegateOdDbViewRep_56 jarg58);
@@ -633,28 +633,28 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbViewRepCutDefinition(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepCutDefinition_cast")]
-    public static extern object OdDbViewRepCutDefinition_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepCutDefinition_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepCutDefinition_desc")]
-    public static extern object OdDbViewRepCutDefinition_desc();
+    public static extern global::System.IntPtr OdDbViewRepCutDefinition_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepCutDefinition_isASwigExplicitOdDbViewRepCutDefinition")]
-    public static extern object OdDbViewRepCutDefinition_isASwigExplicitOdDbViewRepCutDefinition(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepCutDefinition_isASwigExplicitOdDbViewRepCutDefinition(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepCutDefinition_isA")]
-    public static extern object OdDbViewRepCutDefinition_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepCutDefinition_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepCutDefinition_queryXSwigExplicitOdDbViewRepCutDefinition")]
-    public static extern object OdDbViewRepCutDefinition_queryXSwigExplicitOdDbViewRepCutDefinition(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepCutDefinition_queryXSwigExplicitOdDbViewRepCutDefinition(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepCutDefinition_queryX")]
-    public static extern object OdDbViewRepCutDefinition_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepCutDefinition_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepCutDefinition_getRealClassName")]
     public static extern string OdDbViewRepCutDefinition_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepCutDefinition_createObject")]
-    public static extern object OdDbViewRepCutDefinition_createObject();
+    public static extern global::System.IntPtr OdDbViewRepCutDefinition_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepCutDefinition_director_connect")]
     public static extern void OdDbViewRepCutDefinition_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_6 jarg8, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_7 jarg9, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_8 jarg10, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_9 jarg11, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_10 jarg12, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_11 jarg13, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_12 jarg14, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_13 jarg15, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_14 jarg16, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_15 jarg17, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_16 jarg18, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_17 jarg19, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_18 jarg20, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_19 jarg21, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_20 jarg22, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_21 jarg23, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_22 jarg24, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_23 jarg25, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_24 jarg26, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_25 jarg27, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_26 jarg28, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_27 jarg29, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_28 jarg30, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_29 jarg31, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_30 jarg32, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_31 jarg33, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_32 jarg34, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_33 jarg35, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_34 jarg36, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_35 jarg37, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_36 jarg38, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_37 jarg39, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_38 jarg40, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_39 jarg41, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_40 jarg42, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_41 jarg43, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_42 jarg44, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_43 jarg45, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_44 jarg46, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_45 jarg47, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_46 jarg48, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_47 jarg49, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_48 jarg50, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_49 jarg51, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_50 jarg52, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_51 jarg53, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_52 jarg54, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_53 jarg55, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_54 jarg56, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_55 jarg57, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_56 jarg58, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepCutDefinition.SwigDelegateOdDbViewRepCutDefinition_57 jarg59);
@@ -666,22 +666,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbViewRepDetailDefinition(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepDetailDefinition_cast")]
-    public static extern object OdDbViewRepDetailDefinition_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepDetailDefinition_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepDetailDefinition_desc")]
-    public static extern object OdDbViewRepDetailDefinition_desc();
+    public static extern global::System.IntPtr OdDbViewRepDetailDefinition_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepDetailDefinition_isASwigExplicitOdDbViewRepDetailDefinition")]
-    public static extern object OdDbViewRepDetailDefinition_isASwigExplicitOdDbViewRepDetailDefinition(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepDetailDefinition_isASwigExplicitOdDbViewRepDetailDefinition(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepDetailDefinition_isA")]
-    public static extern object OdDbViewRepDetailDefinition_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepDetailDefinition_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepDetailDefinition_queryXSwigExplicitOdDbViewRepDetailDefinition")]
-    public static extern object OdDbViewRepDetailDefinition_queryXSwigExplicitOdDbViewRepDetailDefinition(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepDetailDefinition_queryXSwigExplicitOdDbViewRepDetailDefinition(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepDetailDefinition_queryX")]
-    public static extern object OdDbViewRepDetailDefinition_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepDetailDefinition_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepDetailDefinition_setDisplayConnectLine")]
     public static extern void OdDbViewRepDetailDefinition_setDisplayConnectLine(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -729,7 +729,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void OdDbViewRepDetailDefinition_DxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepDetailDefinition_createObject")]
-    public static extern object OdDbViewRepDetailDefinition_createObject();
+    public static extern global::System.IntPtr OdDbViewRepDetailDefinition_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepDetailDefinition_director_connect")]
     public static extern void OdDbViewRepDetailDefinition_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_6 jarg8, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_7 jarg9, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_8 jarg10, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_9 jarg11, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_10 jarg12, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_11 jarg13, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_12 jarg14, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_13 jarg15, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_14 jarg16, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_15 jarg17, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_16 jarg18, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_17 jarg19, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_18 jarg20, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_19 jarg21, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_20 jarg22, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_21 jarg23, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_22 jarg24, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_23 jarg25, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_24 jarg26, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_25 jarg27, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_26 jarg28, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_27 jarg29, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_28 jarg30, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_29 jarg31, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_30 jarg32, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_31 jarg33, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_32 jarg34, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_33 jarg35, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_34 jarg36, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_35 jarg37, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_36 jarg38, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_37 jarg39, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_38 jarg40, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_39 jarg41, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_40 jarg42, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_41 jarg43, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_42 jarg44, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_43 jarg45, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_44 jarg46, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_45 jarg47, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_46 jarg48, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_47 jarg49, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_48 jarg50, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_49 jarg51, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_50 jarg52, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_51 jarg53, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_52 jarg54, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_53 jarg55, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_54 jarg56, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_55 jarg57, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_56 jarg58, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepDetailDefinition.SwigDelegateOdDbViewRepDetailDefinition_57 jarg59);
@@ -741,22 +741,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbViewRepInventorSource(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepInventorSource_cast")]
-    public static extern object OdDbViewRepInventorSource_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepInventorSource_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepInventorSource_desc")]
-    public static extern object OdDbViewRepInventorSource_desc();
+    public static extern global::System.IntPtr OdDbViewRepInventorSource_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepInventorSource_isASwigExplicitOdDbViewRepInventorSource")]
-    public static extern object OdDbViewRepInventorSource_isASwigExplicitOdDbViewRepInventorSource(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepInventorSource_isASwigExplicitOdDbViewRepInventorSource(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepInventorSource_isA")]
-    public static extern object OdDbViewRepInventorSource_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepInventorSource_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepInventorSource_queryXSwigExplicitOdDbViewRepInventorSource")]
-    public static extern object OdDbViewRepInventorSource_queryXSwigExplicitOdDbViewRepInventorSource(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepInventorSource_queryXSwigExplicitOdDbViewRepInventorSource(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepInventorSource_queryX")]
-    public static extern object OdDbViewRepInventorSource_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepInventorSource_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepInventorSource_path")]
     public static extern string OdDbViewRepInventorSource_path(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -771,7 +771,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdDbViewRepInventorSource_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepInventorSource_createObject")]
-    public static extern object OdDbViewRepInventorSource_createObject();
+    public static extern global::System.IntPtr OdDbViewRepInventorSource_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepInventorSource_director_connect")]
     public static extern void OdDbViewRepInventorSource_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_6 jarg8, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_7 jarg9, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_8 jarg10, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_9 jarg11, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_10 jarg12, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_11 jarg13, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_12 jarg14, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_13 jarg15, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_14 jarg16, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_15 jarg17, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_16 jarg18, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_17 jarg19, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_18 jarg20, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_19 jarg21, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_20 jarg22, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_21 jarg23, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_22 jarg24, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_23 jarg25, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_24 jarg26, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_25 jarg27, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_26 jarg28, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_27 jarg29, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_28 jarg30, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_29 jarg31, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_30 jarg32, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_31 jarg33, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_32 jarg34, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_33 jarg35, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_34 jarg36, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_35 jarg37, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_36 jarg38, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_37 jarg39, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_38 jarg40, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_39 jarg41, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_40 jarg42, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_41 jarg43, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_42 jarg44, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_43 jarg45, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_44 jarg46, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_45 jarg47, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_46 jarg48, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_47 jarg49, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_48 jarg50, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_49 jarg51, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_50 jarg52, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_51 jarg53, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_52 jarg54, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_53 jarg55, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_54 jarg56, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_55 jarg57, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_56 jarg58, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_57 jarg59, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepInventorSource.SwigDelegateOdDbViewRepInventorSource_58 jarg60);
@@ -783,28 +783,28 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbViewRepModelPlaneDef(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepModelPlaneDef_cast")]
-    public static extern object OdDbViewRepModelPlaneDef_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepModelPlaneDef_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepModelPlaneDef_desc")]
-    public static extern object OdDbViewRepModelPlaneDef_desc();
+    public static extern global::System.IntPtr OdDbViewRepModelPlaneDef_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepModelPlaneDef_isASwigExplicitOdDbViewRepModelPlaneDef")]
-    public static extern object OdDbViewRepModelPlaneDef_isASwigExplicitOdDbViewRepModelPlaneDef(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepModelPlaneDef_isASwigExplicitOdDbViewRepModelPlaneDef(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepModelPlaneDef_isA")]
-    public static extern object OdDbViewRepModelPlaneDef_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepModelPlaneDef_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepModelPlaneDef_queryXSwigExplicitOdDbViewRepModelPlaneDef")]
-    public static extern object OdDbViewRepModelPlaneDef_queryXSwigExplicitOdDbViewRepModelPlaneDef(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepModelPlaneDef_queryXSwigExplicitOdDbViewRepModelPlaneDef(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepModelPlaneDef_queryX")]
-    public static extern object OdDbViewRepModelPlaneDef_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepModelPlaneDef_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepModelPlaneDef_getRealClassName")]
     public static extern string OdDbViewRepModelPlaneDef_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepModelPlaneDef_createObject")]
-    public static extern object OdDbViewRepModelPlaneDef_createObject();
+    public static extern global::System.IntPtr OdDbViewRepModelPlaneDef_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepModelPlaneDef_director_connect")]
     public static extern void OdDbViewRepModelPlaneDef_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_6 jarg8, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_7 jarg9, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_8 jarg10, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_9 jarg11, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_10 jarg12, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_11 jarg13, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_12 jarg14, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_13 jarg15, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_14 jarg16, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_15 jarg17, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_16 jarg18, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_17 jarg19, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_18 jarg20, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_19 jarg21, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_20 jarg22, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_21 jarg23, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_22 jarg24, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_23 jarg25, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_24 jarg26, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_25 jarg27, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_26 jarg28, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_27 jarg29, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_28 jarg30, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_29 jarg31, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_30 jarg32, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_31 jarg33, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_32 jarg34, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_33 jarg35, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_34 jarg36, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_35 jarg37, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_36 jarg38, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_37 jarg39, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_38 jarg40, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_39 jarg41, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_40 jarg42, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_41 jarg43, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_42 jarg44, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_43 jarg45, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_44 jarg46, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_45 jarg47, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_46 jarg48, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_47 jarg49, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_48 jarg50, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_49 jarg51, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_50 jarg52, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_51 jarg53, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_52 jarg54, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_53 jarg55, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_54 jarg56, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_55 jarg57, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_56 jarg58, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepModelPlaneDef.SwigDelegateOdDbViewRepModelPlaneDef_57 jarg59);
@@ -816,43 +816,43 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbViewRepOrientation(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_cast")]
-    public static extern object OdDbViewRepOrientation_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepOrientation_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_desc")]
-    public static extern object OdDbViewRepOrientation_desc();
+    public static extern global::System.IntPtr OdDbViewRepOrientation_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_isASwigExplicitOdDbViewRepOrientation")]
-    public static extern object OdDbViewRepOrientation_isASwigExplicitOdDbViewRepOrientation(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepOrientation_isASwigExplicitOdDbViewRepOrientation(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_isA")]
-    public static extern object OdDbViewRepOrientation_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepOrientation_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_queryXSwigExplicitOdDbViewRepOrientation")]
-    public static extern object OdDbViewRepOrientation_queryXSwigExplicitOdDbViewRepOrientation(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepOrientation_queryXSwigExplicitOdDbViewRepOrientation(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_queryX")]
-    public static extern object OdDbViewRepOrientation_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepOrientation_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_upVector")]
-    public static extern object OdDbViewRepOrientation_upVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepOrientation_upVector(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_setUpVector")]
     public static extern void OdDbViewRepOrientation_setUpVector(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_eye")]
-    public static extern object OdDbViewRepOrientation_eye(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepOrientation_eye(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_setEye")]
     public static extern void OdDbViewRepOrientation_setEye(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_target")]
-    public static extern object OdDbViewRepOrientation_target(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepOrientation_target(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_setTarget")]
     public static extern void OdDbViewRepOrientation_setTarget(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_viewDir")]
-    public static extern object OdDbViewRepOrientation_viewDir(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepOrientation_viewDir(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_eyeToWorld")]
     public static extern int OdDbViewRepOrientation_eyeToWorld(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -864,7 +864,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdDbViewRepOrientation_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_createObject")]
-    public static extern object OdDbViewRepOrientation_createObject();
+    public static extern global::System.IntPtr OdDbViewRepOrientation_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepOrientation_director_connect")]
     public static extern void OdDbViewRepOrientation_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_6 jarg8, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_7 jarg9, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_8 jarg10, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_9 jarg11, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_10 jarg12, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_11 jarg13, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_12 jarg14, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_13 jarg15, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_14 jarg16, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_15 jarg17, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_16 jarg18, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_17 jarg19, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_18 jarg20, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_19 jarg21, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_20 jarg22, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_21 jarg23, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_22 jarg24, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_23 jarg25, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_24 jarg26, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_25 jarg27, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_26 jarg28, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_27 jarg29, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_28 jarg30, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_29 jarg31, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_30 jarg32, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_31 jarg33, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_32 jarg34, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_33 jarg35, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_34 jarg36, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_35 jarg37, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_36 jarg38, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_37 jarg39, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_38 jarg40, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_39 jarg41, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_40 jarg42, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_41 jarg43, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_42 jarg44, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_43 jarg45, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_44 jarg46, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_45 jarg47, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_46 jarg48, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_47 jarg49, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_48 jarg50, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_49 jarg51, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_50 jarg52, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_51 jarg53, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_52 jarg54, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_53 jarg55, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_54 jarg56, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_55 jarg57, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_56 jarg58, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepOrientation.SwigDelegateOdDbViewRepOrientation_57 jarg59);
@@ -909,28 +909,28 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbViewRepProjectionDef(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepProjectionDef_cast")]
-    public static extern object OdDbViewRepProjectionDef_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepProjectionDef_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepProjectionDef_desc")]
-    public static extern object OdDbViewRepProjectionDef_desc();
+    public static extern global::System.IntPtr OdDbViewRepProjectionDef_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepProjectionDef_isASwigExplicitOdDbViewRepProjectionDef")]
-    public static extern object OdDbViewRepProjectionDef_isASwigExplicitOdDbViewRepProjectionDef(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepProjectionDef_isASwigExplicitOdDbViewRepProjectionDef(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepProjectionDef_isA")]
-    public static extern object OdDbViewRepProjectionDef_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepProjectionDef_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepProjectionDef_queryXSwigExplicitOdDbViewRepProjectionDef")]
-    public static extern object OdDbViewRepProjectionDef_queryXSwigExplicitOdDbViewRepProjectionDef(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepProjectionDef_queryXSwigExplicitOdDbViewRepProjectionDef(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepProjectionDef_queryX")]
-    public static extern object OdDbViewRepProjectionDef_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepProjectionDef_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepProjectionDef_getRealClassName")]
     public static extern string OdDbViewRepProjectionDef_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepProjectionDef_createObject")]
-    public static extern object OdDbViewRepProjectionDef_createObject();
+    public static extern global::System.IntPtr OdDbViewRepProjectionDef_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepProjectionDef_director_connect")]
     public static extern void OdDbViewRepProjectionDef_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_6 jarg8, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_7 jarg9, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_8 jarg10, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_9 jarg11, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_10 jarg12, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_11 jarg13, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_12 jarg14, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_13 jarg15, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_14 jarg16, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_15 jarg17, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_16 jarg18, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_17 jarg19, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_18 jarg20, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_19 jarg21, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_20 jarg22, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_21 jarg23, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_22 jarg24, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_23 jarg25, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_24 jarg26, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_25 jarg27, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_26 jarg28, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_27 jarg29, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_28 jarg30, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_29 jarg31, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_30 jarg32, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_31 jarg33, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_32 jarg34, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_33 jarg35, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_34 jarg36, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_35 jarg37, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_36 jarg38, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_37 jarg39, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_38 jarg40, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_39 jarg41, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_40 jarg42, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_41 jarg43, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_42 jarg44, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_43 jarg45, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_44 jarg46, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_45 jarg47, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_46 jarg48, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_47 jarg49, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_48 jarg50, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_49 jarg51, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_50 jarg52, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_51 jarg53, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_52 jarg54, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_53 jarg55, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_54 jarg56, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_55 jarg57, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_56 jarg58, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepProjectionDef.SwigDelegateOdDbViewRepProjectionDef_57 jarg59);
@@ -942,22 +942,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbViewRepSectionDefinition(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSectionDefinition_cast")]
-    public static extern object OdDbViewRepSectionDefinition_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepSectionDefinition_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSectionDefinition_desc")]
-    public static extern object OdDbViewRepSectionDefinition_desc();
+    public static extern global::System.IntPtr OdDbViewRepSectionDefinition_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSectionDefinition_isASwigExplicitOdDbViewRepSectionDefinition")]
-    public static extern object OdDbViewRepSectionDefinition_isASwigExplicitOdDbViewRepSectionDefinition(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepSectionDefinition_isASwigExplicitOdDbViewRepSectionDefinition(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSectionDefinition_isA")]
-    public static extern object OdDbViewRepSectionDefinition_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepSectionDefinition_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSectionDefinition_queryXSwigExplicitOdDbViewRepSectionDefinition")]
-    public static extern object OdDbViewRepSectionDefinition_queryXSwigExplicitOdDbViewRepSectionDefinition(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepSectionDefinition_queryXSwigExplicitOdDbViewRepSectionDefinition(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSectionDefinition_queryX")]
-    public static extern object OdDbViewRepSectionDefinition_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepSectionDefinition_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSectionDefinition_setConstrainTo")]
     public static extern void OdDbViewRepSectionDefinition_setConstrainTo(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
@@ -1020,7 +1020,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void OdDbViewRepSectionDefinition_DxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSectionDefinition_createObject")]
-    public static extern object OdDbViewRepSectionDefinition_createObject();
+    public static extern global::System.IntPtr OdDbViewRepSectionDefinition_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSectionDefinition_director_connect")]
     public static extern void OdDbViewRepSectionDefinition_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_6 jarg8, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_7 jarg9, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_8 jarg10, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_9 jarg11, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_10 jarg12, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_11 jarg13, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_12 jarg14, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_13 jarg15, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_14 jarg16, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_15 jarg17, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_16 jarg18, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_17 jarg19, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_18 jarg20, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_19 jarg21, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_20 jarg22, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_21 jarg23, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_22 jarg24, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_23 jarg25, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_24 jarg26, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_25 jarg27, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_26 jarg28, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_27 jarg29, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_28 jarg30, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_29 jarg31, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_30 jarg32, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_31 jarg33, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_32 jarg34, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_33 jarg35, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_34 jarg36, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_35 jarg37, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_36 jarg38, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_37 jarg39, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_38 jarg40, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_39 jarg41, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_40 jarg42, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_41 jarg43, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_42 jarg44, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_43 jarg45, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_44 jarg46, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_45 jarg47, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_46 jarg48, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_47 jarg49, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_48 jarg50, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_49 jarg51, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_50 jarg52, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_51 jarg53, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_52 jarg54, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_53 jarg55, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_54 jarg56, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_55 jarg57, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_56 jarg58, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSectionDefinition.SwigDelegateOdDbViewRepSectionDefinition_57 jarg59);
@@ -1035,22 +1035,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbViewRepSourceMgr(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSourceMgr_cast")]
-    public static extern object OdDbViewRepSourceMgr_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepSourceMgr_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSourceMgr_desc")]
-    public static extern object OdDbViewRepSourceMgr_desc();
+    public static extern global::System.IntPtr OdDbViewRepSourceMgr_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSourceMgr_isASwigExplicitOdDbViewRepSourceMgr")]
-    public static extern object OdDbViewRepSourceMgr_isASwigExplicitOdDbViewRepSourceMgr(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepSourceMgr_isASwigExplicitOdDbViewRepSourceMgr(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSourceMgr_isA")]
-    public static extern object OdDbViewRepSourceMgr_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepSourceMgr_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSourceMgr_queryXSwigExplicitOdDbViewRepSourceMgr")]
-    public static extern object OdDbViewRepSourceMgr_queryXSwigExplicitOdDbViewRepSourceMgr(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepSourceMgr_queryXSwigExplicitOdDbViewRepSourceMgr(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSourceMgr_queryX")]
-    public static extern object OdDbViewRepSourceMgr_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepSourceMgr_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSourceMgr_removeInventorSourceId")]
     public static extern void OdDbViewRepSourceMgr_removeInventorSourceId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1068,7 +1068,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdDbViewRepSourceMgr_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSourceMgr_createObject")]
-    public static extern object OdDbViewRepSourceMgr_createObject();
+    public static extern global::System.IntPtr OdDbViewRepSourceMgr_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSourceMgr_director_connect")]
     public static extern void OdDbViewRepSourceMgr_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_6 jarg8, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_7 jarg9, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_8 jarg10, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_9 jarg11, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_10 jarg12, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_11 jarg13, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_12 jarg14, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_13 jarg15, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_14 jarg16, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_15 jarg17, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_16 jarg18, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_17 jarg19, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_18 jarg20, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_19 jarg21, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_20 jarg22, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_21 jarg23, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_22 jarg24, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_23 jarg25, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_24 jarg26, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_25 jarg27, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_26 jarg28, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_27 jarg29, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_28 jarg30, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_29 jarg31, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_30 jarg32, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_31 jarg33, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_32 jarg34, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_33 jarg35, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_34 jarg36, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_35 jarg37, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_36 jarg38, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_37 jarg39, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_38 jarg40, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_39 jarg41, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_40 jarg42, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_41 jarg43, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_42 jarg44, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_43 jarg45, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_44 jarg46, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_45 jarg47, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_46 jarg48, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_47 jarg49, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_48 jarg50, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_49 jarg51, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_50 jarg52, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_51 jarg53, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_52 jarg54, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_53 jarg55, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_54 jarg56, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_55 jarg57, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_56 jarg58, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepSourceMgr.SwigDelegateOdDbViewRepSourceMgr_57 jarg59);
@@ -1125,10 +1125,10 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdModelDocSynergyModule(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdModelDocSynergyModule_syDrawingMgr__SWIG_0")]
-    public static extern object OdModelDocSynergyModule_syDrawingMgr__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdModelDocSynergyModule_syDrawingMgr__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdModelDocSynergyModule_syDrawingMgr__SWIG_1")]
-    public static extern object OdModelDocSynergyModule_syDrawingMgr__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdModelDocSynergyModule_syDrawingMgr__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdModelDocSynergyModule_getRealClassName")]
     public static extern string OdModelDocSynergyModule_getRealClassName(global::System.IntPtr jarg1);
@@ -1140,28 +1140,28 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdRxDetailSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxDetailSketch_cast")]
-    public static extern object OdRxDetailSketch_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxDetailSketch_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxDetailSketch_desc")]
-    public static extern object OdRxDetailSketch_desc();
+    public static extern global::System.IntPtr OdRxDetailSketch_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxDetailSketch_isASwigExplicitOdRxDetailSketch")]
-    public static extern object OdRxDetailSketch_isASwigExplicitOdRxDetailSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxDetailSketch_isASwigExplicitOdRxDetailSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxDetailSketch_isA")]
-    public static extern object OdRxDetailSketch_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxDetailSketch_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxDetailSketch_queryXSwigExplicitOdRxDetailSketch")]
-    public static extern object OdRxDetailSketch_queryXSwigExplicitOdRxDetailSketch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxDetailSketch_queryXSwigExplicitOdRxDetailSketch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxDetailSketch_queryX")]
-    public static extern object OdRxDetailSketch_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxDetailSketch_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxDetailSketch_getRealClassName")]
     public static extern string OdRxDetailSketch_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxDetailSketch_createObject")]
-    public static extern object OdRxDetailSketch_createObject();
+    public static extern global::System.IntPtr OdRxDetailSketch_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxDetailSketch_director_connect")]
     public static extern void OdRxDetailSketch_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdRxDetailSketch.SwigDelegateOdRxDetailSketch_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdRxDetailSketch.SwigDelegateOdRxDetailSketch_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdRxDetailSketch.SwigDelegateOdRxDetailSketch_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdRxDetailSketch.SwigDelegateOdRxDetailSketch_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdRxDetailSketch.SwigDelegateOdRxDetailSketch_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdRxDetailSketch.SwigDelegateOdRxDetailSketch_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdRxDetailSketch.SwigDelegateOdRxDetailSketch_6 jarg8);
@@ -1173,28 +1173,28 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdRxFreeSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxFreeSketch_cast")]
-    public static extern object OdRxFreeSketch_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxFreeSketch_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxFreeSketch_desc")]
-    public static extern object OdRxFreeSketch_desc();
+    public static extern global::System.IntPtr OdRxFreeSketch_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxFreeSketch_isASwigExplicitOdRxFreeSketch")]
-    public static extern object OdRxFreeSketch_isASwigExplicitOdRxFreeSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxFreeSketch_isASwigExplicitOdRxFreeSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxFreeSketch_isA")]
-    public static extern object OdRxFreeSketch_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxFreeSketch_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxFreeSketch_queryXSwigExplicitOdRxFreeSketch")]
-    public static extern object OdRxFreeSketch_queryXSwigExplicitOdRxFreeSketch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxFreeSketch_queryXSwigExplicitOdRxFreeSketch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxFreeSketch_queryX")]
-    public static extern object OdRxFreeSketch_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxFreeSketch_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxFreeSketch_getRealClassName")]
     public static extern string OdRxFreeSketch_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxFreeSketch_createObject")]
-    public static extern object OdRxFreeSketch_createObject();
+    public static extern global::System.IntPtr OdRxFreeSketch_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxFreeSketch_director_connect")]
     public static extern void OdRxFreeSketch_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdRxFreeSketch.SwigDelegateOdRxFreeSketch_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdRxFreeSketch.SwigDelegateOdRxFreeSketch_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdRxFreeSketch.SwigDelegateOdRxFreeSketch_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdRxFreeSketch.SwigDelegateOdRxFreeSketch_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdRxFreeSketch.SwigDelegateOdRxFreeSketch_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdRxFreeSketch.SwigDelegateOdRxFreeSketch_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdRxFreeSketch.SwigDelegateOdRxFreeSketch_6 jarg8);
@@ -1206,22 +1206,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdRxSectionSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSectionSketch_cast")]
-    public static extern object OdRxSectionSketch_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSectionSketch_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSectionSketch_desc")]
-    public static extern object OdRxSectionSketch_desc();
+    public static extern global::System.IntPtr OdRxSectionSketch_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSectionSketch_isASwigExplicitOdRxSectionSketch")]
-    public static extern object OdRxSectionSketch_isASwigExplicitOdRxSectionSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSectionSketch_isASwigExplicitOdRxSectionSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSectionSketch_isA")]
-    public static extern object OdRxSectionSketch_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSectionSketch_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSectionSketch_queryXSwigExplicitOdRxSectionSketch")]
-    public static extern object OdRxSectionSketch_queryXSwigExplicitOdRxSectionSketch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxSectionSketch_queryXSwigExplicitOdRxSectionSketch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSectionSketch_queryX")]
-    public static extern object OdRxSectionSketch_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxSectionSketch_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSectionSketch_copyFromSwigExplicitOdRxSectionSketch")]
     public static extern void OdRxSectionSketch_copyFromSwigExplicitOdRxSectionSketch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1233,7 +1233,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdRxSectionSketch_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSectionSketch_createObject")]
-    public static extern object OdRxSectionSketch_createObject();
+    public static extern global::System.IntPtr OdRxSectionSketch_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSectionSketch_director_connect")]
     public static extern void OdRxSectionSketch_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdRxSectionSketch.SwigDelegateOdRxSectionSketch_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdRxSectionSketch.SwigDelegateOdRxSectionSketch_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdRxSectionSketch.SwigDelegateOdRxSectionSketch_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdRxSectionSketch.SwigDelegateOdRxSectionSketch_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdRxSectionSketch.SwigDelegateOdRxSectionSketch_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdRxSectionSketch.SwigDelegateOdRxSectionSketch_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdRxSectionSketch.SwigDelegateOdRxSectionSketch_6 jarg8);
@@ -1245,22 +1245,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdRxSketchManager(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_cast")]
-    public static extern object OdRxSketchManager_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSketchManager_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_desc")]
-    public static extern object OdRxSketchManager_desc();
+    public static extern global::System.IntPtr OdRxSketchManager_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_isASwigExplicitOdRxSketchManager")]
-    public static extern object OdRxSketchManager_isASwigExplicitOdRxSketchManager(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSketchManager_isASwigExplicitOdRxSketchManager(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_isA")]
-    public static extern object OdRxSketchManager_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSketchManager_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_queryXSwigExplicitOdRxSketchManager")]
-    public static extern object OdRxSketchManager_queryXSwigExplicitOdRxSketchManager(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxSketchManager_queryXSwigExplicitOdRxSketchManager(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_queryX")]
-    public static extern object OdRxSketchManager_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxSketchManager_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_dwgInFieldsSwigExplicitOdRxSketchManager")]
     public static extern int OdRxSketchManager_dwgInFieldsSwigExplicitOdRxSketchManager(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1305,16 +1305,16 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern int OdRxSketchManager_exitSketchMode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_getActiveSketch")]
-    public static extern object OdRxSketchManager_getActiveSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSketchManager_getActiveSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_getSketchFromTag")]
-    public static extern object OdRxSketchManager_getSketchFromTag(global::System.Runtime.InteropServices.HandleRef jarg1, ushort jarg2);
+    public static extern global::System.IntPtr OdRxSketchManager_getSketchFromTag(global::System.Runtime.InteropServices.HandleRef jarg1, ushort jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_getSymbolSketchFromSymbol")]
-    public static extern object OdRxSketchManager_getSymbolSketchFromSymbol(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxSketchManager_getSymbolSketchFromSymbol(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_getSymbolSketchFromViewRep")]
-    public static extern object OdRxSketchManager_getSymbolSketchFromViewRep(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxSketchManager_getSymbolSketchFromViewRep(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_hasSketchObjects")]
     public static extern bool OdRxSketchManager_hasSketchObjects(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1347,7 +1347,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdRxSketchManager_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_createObject")]
-    public static extern object OdRxSketchManager_createObject();
+    public static extern global::System.IntPtr OdRxSketchManager_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchManager_director_connect")]
     public static extern void OdRxSketchManager_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdRxSketchManager.SwigDelegateOdRxSketchManager_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdRxSketchManager.SwigDelegateOdRxSketchManager_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdRxSketchManager.SwigDelegateOdRxSketchManager_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdRxSketchManager.SwigDelegateOdRxSketchManager_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdRxSketchManager.SwigDelegateOdRxSketchManager_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdRxSketchManager.SwigDelegateOdRxSketchManager_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdRxSketchManager.SwigDelegateOdRxSketchManager_6 jarg8);
@@ -1359,25 +1359,25 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdRxSketchObject(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchObject_cast")]
-    public static extern object OdRxSketchObject_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSketchObject_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchObject_desc")]
-    public static extern object OdRxSketchObject_desc();
+    public static extern global::System.IntPtr OdRxSketchObject_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchObject_isASwigExplicitOdRxSketchObject")]
-    public static extern object OdRxSketchObject_isASwigExplicitOdRxSketchObject(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSketchObject_isASwigExplicitOdRxSketchObject(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchObject_isA")]
-    public static extern object OdRxSketchObject_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSketchObject_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchObject_queryXSwigExplicitOdRxSketchObject")]
-    public static extern object OdRxSketchObject_queryXSwigExplicitOdRxSketchObject(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxSketchObject_queryXSwigExplicitOdRxSketchObject(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchObject_queryX")]
-    public static extern object OdRxSketchObject_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxSketchObject_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchObject_createObject")]
-    public static extern object OdRxSketchObject_createObject();
+    public static extern global::System.IntPtr OdRxSketchObject_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSketchObject_sketchTag")]
     public static extern ushort OdRxSketchObject_sketchTag(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1440,22 +1440,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdRxSymbolSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSymbolSketch_cast")]
-    public static extern object OdRxSymbolSketch_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSymbolSketch_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSymbolSketch_desc")]
-    public static extern object OdRxSymbolSketch_desc();
+    public static extern global::System.IntPtr OdRxSymbolSketch_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSymbolSketch_isASwigExplicitOdRxSymbolSketch")]
-    public static extern object OdRxSymbolSketch_isASwigExplicitOdRxSymbolSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSymbolSketch_isASwigExplicitOdRxSymbolSketch(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSymbolSketch_isA")]
-    public static extern object OdRxSymbolSketch_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRxSymbolSketch_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSymbolSketch_queryXSwigExplicitOdRxSymbolSketch")]
-    public static extern object OdRxSymbolSketch_queryXSwigExplicitOdRxSymbolSketch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxSymbolSketch_queryXSwigExplicitOdRxSymbolSketch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSymbolSketch_queryX")]
-    public static extern object OdRxSymbolSketch_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRxSymbolSketch_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSymbolSketch_symbolObjId")]
     public static extern global::System.IntPtr OdRxSymbolSketch_symbolObjId(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1494,7 +1494,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdRxSymbolSketch_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSymbolSketch_createObject")]
-    public static extern object OdRxSymbolSketch_createObject();
+    public static extern global::System.IntPtr OdRxSymbolSketch_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdRxSymbolSketch_director_connect")]
     public static extern void OdRxSymbolSketch_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdRxSymbolSketch.SwigDelegateOdRxSymbolSketch_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdRxSymbolSketch.SwigDelegateOdRxSymbolSketch_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdRxSymbolSketch.SwigDelegateOdRxSymbolSketch_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdRxSymbolSketch.SwigDelegateOdRxSymbolSketch_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdRxSymbolSketch.SwigDelegateOdRxSymbolSketch_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdRxSymbolSketch.SwigDelegateOdRxSymbolSketch_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdRxSymbolSketch.SwigDelegateOdRxSymbolSketch_6 jarg8);
@@ -1506,22 +1506,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbSynergyLayerMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbSynergyLayerMapping_cast")]
-    public static extern object OdDbSynergyLayerMapping_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSynergyLayerMapping_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbSynergyLayerMapping_desc")]
-    public static extern object OdDbSynergyLayerMapping_desc();
+    public static extern global::System.IntPtr OdDbSynergyLayerMapping_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbSynergyLayerMapping_isASwigExplicitOdDbSynergyLayerMapping")]
-    public static extern object OdDbSynergyLayerMapping_isASwigExplicitOdDbSynergyLayerMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSynergyLayerMapping_isASwigExplicitOdDbSynergyLayerMapping(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbSynergyLayerMapping_isA")]
-    public static extern object OdDbSynergyLayerMapping_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSynergyLayerMapping_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbSynergyLayerMapping_queryXSwigExplicitOdDbSynergyLayerMapping")]
-    public static extern object OdDbSynergyLayerMapping_queryXSwigExplicitOdDbSynergyLayerMapping(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbSynergyLayerMapping_queryXSwigExplicitOdDbSynergyLayerMapping(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbSynergyLayerMapping_queryX")]
-    public static extern object OdDbSynergyLayerMapping_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbSynergyLayerMapping_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_new_OdDbSynergyLayerMapping")]
     public static extern global::System.IntPtr new_OdDbSynergyLayerMapping();
@@ -1566,7 +1566,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdDbSynergyLayerMapping_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbSynergyLayerMapping_createObject")]
-    public static extern object OdDbSynergyLayerMapping_createObject();
+    public static extern global::System.IntPtr OdDbSynergyLayerMapping_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbSynergyLayerMapping_director_connect")]
     public static extern void OdDbSynergyLayerMapping_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbSynergyLayerMapping.SwigDelegateOdDbSynergyLayerMapping_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbSynergyLayerMapping.SwigDelegateOdDbSynergyLayerMapping_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbSynergyLayerMapping.SwigDelegateOdDbSynergyLayerMapping_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbSynergyLayerMapping.SwigDelegateOdDbSynergyLayerMapping_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbSynergyLayerMapping.SwigDelegateOdDbSynergyLayerMapping_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbSynergyLayerMapping.SwigDelegateOdDbSynergyLayerMapping_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbSynergyLayerMapping.SwigDelegateOdDbSynergyLayerMapping_6 jarg8);
@@ -1578,22 +1578,22 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern void delete_OdDbViewRepFusionSource(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepFusionSource_cast")]
-    public static extern object OdDbViewRepFusionSource_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepFusionSource_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepFusionSource_desc")]
-    public static extern object OdDbViewRepFusionSource_desc();
+    public static extern global::System.IntPtr OdDbViewRepFusionSource_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepFusionSource_isASwigExplicitOdDbViewRepFusionSource")]
-    public static extern object OdDbViewRepFusionSource_isASwigExplicitOdDbViewRepFusionSource(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepFusionSource_isASwigExplicitOdDbViewRepFusionSource(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepFusionSource_isA")]
-    public static extern object OdDbViewRepFusionSource_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepFusionSource_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepFusionSource_queryXSwigExplicitOdDbViewRepFusionSource")]
-    public static extern object OdDbViewRepFusionSource_queryXSwigExplicitOdDbViewRepFusionSource(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepFusionSource_queryXSwigExplicitOdDbViewRepFusionSource(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepFusionSource_queryX")]
-    public static extern object OdDbViewRepFusionSource_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepFusionSource_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepFusionSource_typeSwigExplicitOdDbViewRepFusionSource")]
     public static extern int OdDbViewRepFusionSource_typeSwigExplicitOdDbViewRepFusionSource(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1605,7 +1605,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern string OdDbViewRepFusionSource_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepFusionSource_createObject")]
-    public static extern object OdDbViewRepFusionSource_createObject();
+    public static extern global::System.IntPtr OdDbViewRepFusionSource_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepFusionSource_director_connect")]
     public static extern void OdDbViewRepFusionSource_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_0 jarg2, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_1 jarg3, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_2 jarg4, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_3 jarg5, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_4 jarg6, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_5 jarg7, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_6 jarg8, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_7 jarg9, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_8 jarg10, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_9 jarg11, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_10 jarg12, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_11 jarg13, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_12 jarg14, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_13 jarg15, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_14 jarg16, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_15 jarg17, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_16 jarg18, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_17 jarg19, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_18 jarg20, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_19 jarg21, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_20 jarg22, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_21 jarg23, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_22 jarg24, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_23 jarg25, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_24 jarg26, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_25 jarg27, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_26 jarg28, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_27 jarg29, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_28 jarg30, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_29 jarg31, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_30 jarg32, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_31 jarg33, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_32 jarg34, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_33 jarg35, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_34 jarg36, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_35 jarg37, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_36 jarg38, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_37 jarg39, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_38 jarg40, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_39 jarg41, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_40 jarg42, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_41 jarg43, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_42 jarg44, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_43 jarg45, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_44 jarg46, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_45 jarg47, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_46 jarg48, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_47 jarg49, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_48 jarg50, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_49 jarg51, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_50 jarg52, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_51 jarg53, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_52 jarg54, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_53 jarg55, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_54 jarg56, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_55 jarg57, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_56 jarg58, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_57 jarg59, global::QUALENIX.Drawings.AcModelDocObj.OdDbViewRepFusionSource.SwigDelegateOdDbViewRepFusionSource_58 jarg60);
@@ -1914,10 +1914,10 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern global::System.IntPtr OdDbViewRepSource_SWIGUpcast(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_isA")]
-    public static extern object OdDbViewRepSource_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepSource_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_queryX")]
-    public static extern object OdDbViewRepSource_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepSource_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_type")]
     public static extern int OdDbViewRepSource_type(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1965,10 +1965,10 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern int OdDbViewRepSource_mergeStyle(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_xData__SWIG_0")]
-    public static extern object OdDbViewRepSource_xData__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr OdDbViewRepSource_xData__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_xData__SWIG_1")]
-    public static extern object OdDbViewRepSource_xData__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbViewRepSource_xData__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_setXData")]
     public static extern void OdDbViewRepSource_setXData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -2052,7 +2052,7 @@ namespace QUALENIX.Drawings.AcModelDocObj {
     public static extern int OdDbViewRepSource_removeField(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_saveAsClass")]
-    public static extern object OdDbViewRepSource_saveAsClass(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbViewRepSource_saveAsClass(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcModelDocObj", EntryPoint="CSharp_OdDbViewRepSource_subGetClassID")]
     public static extern int OdDbViewRepSource_subGetClassID(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);

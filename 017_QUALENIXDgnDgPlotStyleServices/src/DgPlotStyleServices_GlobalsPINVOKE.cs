@@ -84,31 +84,31 @@ namespace QUALENIX.Dgn.DgPlotStyleServices {
     public static extern void delete_OdDgPsPlotStyleServices(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_cast")]
-    public static extern object OdDgPsPlotStyleServices_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDgPsPlotStyleServices_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_desc")]
-    public static extern object OdDgPsPlotStyleServices_desc();
+    public static extern global::System.IntPtr OdDgPsPlotStyleServices_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_isASwigExplicitOdDgPsPlotStyleServices")]
-    public static extern object OdDgPsPlotStyleServices_isASwigExplicitOdDgPsPlotStyleServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDgPsPlotStyleServices_isASwigExplicitOdDgPsPlotStyleServices(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_isA")]
-    public static extern object OdDgPsPlotStyleServices_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDgPsPlotStyleServices_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_queryXSwigExplicitOdDgPsPlotStyleServices")]
-    public static extern object OdDgPsPlotStyleServices_queryXSwigExplicitOdDgPsPlotStyleServices(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgPsPlotStyleServices_queryXSwigExplicitOdDgPsPlotStyleServices(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_queryX")]
-    public static extern object OdDgPsPlotStyleServices_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgPsPlotStyleServices_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_createObject")]
-    public static extern object OdDgPsPlotStyleServices_createObject();
+    public static extern global::System.IntPtr OdDgPsPlotStyleServices_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_createPlotStyle")]
-    public static extern object OdDgPsPlotStyleServices_createPlotStyle(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDgPsPlotStyleServices_createPlotStyle(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_loadPlotStyle")]
-    public static extern object OdDgPsPlotStyleServices_loadPlotStyle(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr OdDgPsPlotStyleServices_loadPlotStyle(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DgPlotStyleServices", EntryPoint="CSharp_OdDgPsPlotStyleServices_savePlotStyle")]
     public static extern void OdDgPsPlotStyleServices_savePlotStyle(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);

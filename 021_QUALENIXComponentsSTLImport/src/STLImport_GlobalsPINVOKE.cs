@@ -36,25 +36,25 @@ namespace QUALENIX.Components.STLImport {
     public static extern void delete_STLFileImport_OdStlImport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("STLImport", EntryPoint="CSharp_STLFileImport_OdStlImport_cast")]
-    public static extern object STLFileImport_OdStlImport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr STLFileImport_OdStlImport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("STLImport", EntryPoint="CSharp_STLFileImport_OdStlImport_desc")]
-    public static extern object STLFileImport_OdStlImport_desc();
+    public static extern global::System.IntPtr STLFileImport_OdStlImport_desc();
 
     [global::System.Runtime.InteropServices.DllImport("STLImport", EntryPoint="CSharp_STLFileImport_OdStlImport_isASwigExplicitSTLFileImport_OdStlImport")]
-    public static extern object STLFileImport_OdStlImport_isASwigExplicitSTLFileImport_OdStlImport(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr STLFileImport_OdStlImport_isASwigExplicitSTLFileImport_OdStlImport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("STLImport", EntryPoint="CSharp_STLFileImport_OdStlImport_isA")]
-    public static extern object STLFileImport_OdStlImport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr STLFileImport_OdStlImport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("STLImport", EntryPoint="CSharp_STLFileImport_OdStlImport_queryXSwigExplicitSTLFileImport_OdStlImport")]
-    public static extern object STLFileImport_OdStlImport_queryXSwigExplicitSTLFileImport_OdStlImport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr STLFileImport_OdStlImport_queryXSwigExplicitSTLFileImport_OdStlImport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("STLImport", EntryPoint="CSharp_STLFileImport_OdStlImport_queryX")]
-    public static extern object STLFileImport_OdStlImport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr STLFileImport_OdStlImport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("STLImport", EntryPoint="CSharp_STLFileImport_OdStlImport_createObject")]
-    public static extern object STLFileImport_OdStlImport_createObject();
+    public static extern global::System.IntPtr STLFileImport_OdStlImport_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("STLImport", EntryPoint="CSharp_STLFileImport_OdStlImport_import__SWIG_0")]
     public static extern int STLFileImport_OdStlImport_import__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -138,7 +138,7 @@ namespace QUALENIX.Components.STLImport {
     public static extern void throw_native_OdError__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("STLImport", EntryPoint="CSharp_STLFileImport_createStlImporter")]
-    public static extern object STLFileImport_createStlImporter();
+    public static extern global::System.IntPtr STLFileImport_createStlImporter();
 
     [global::System.Runtime.InteropServices.DllImport("STLImport", EntryPoint="CSharp_STLFileImport_OdStlImport_getShell__SWIG_0")]
     public static extern int STLFileImport_OdStlImport_getShell__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2, global::System.IntPtr jarg3, global::System.IntPtr jarg4, byte jarg5, global::System.Runtime.InteropServices.HandleRef jarg6);

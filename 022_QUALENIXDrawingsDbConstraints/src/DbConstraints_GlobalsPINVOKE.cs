@@ -33,25 +33,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_AssocActionPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_AssocActionPE_cast")]
-    public static extern object AssocActionPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr AssocActionPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_AssocActionPE_desc")]
-    public static extern object AssocActionPE_desc();
+    public static extern global::System.IntPtr AssocActionPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_AssocActionPE_isASwigExplicitAssocActionPE")]
-    public static extern object AssocActionPE_isASwigExplicitAssocActionPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr AssocActionPE_isASwigExplicitAssocActionPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_AssocActionPE_isA")]
-    public static extern object AssocActionPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr AssocActionPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_AssocActionPE_queryXSwigExplicitAssocActionPE")]
-    public static extern object AssocActionPE_queryXSwigExplicitAssocActionPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr AssocActionPE_queryXSwigExplicitAssocActionPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_AssocActionPE_queryX")]
-    public static extern object AssocActionPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr AssocActionPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_AssocActionPE_createObject")]
-    public static extern object AssocActionPE_createObject();
+    public static extern global::System.IntPtr AssocActionPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_AssocActionPE")]
     public static extern global::System.IntPtr new_AssocActionPE();
@@ -75,22 +75,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdEqualCurvatureConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualCurvatureConstraint_cast")]
-    public static extern object OdEqualCurvatureConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualCurvatureConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualCurvatureConstraint_desc")]
-    public static extern object OdEqualCurvatureConstraint_desc();
+    public static extern global::System.IntPtr OdEqualCurvatureConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualCurvatureConstraint_isASwigExplicitOdEqualCurvatureConstraint")]
-    public static extern object OdEqualCurvatureConstraint_isASwigExplicitOdEqualCurvatureConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualCurvatureConstraint_isASwigExplicitOdEqualCurvatureConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualCurvatureConstraint_isA")]
-    public static extern object OdEqualCurvatureConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualCurvatureConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualCurvatureConstraint_queryXSwigExplicitOdEqualCurvatureConstraint")]
-    public static extern object OdEqualCurvatureConstraint_queryXSwigExplicitOdEqualCurvatureConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdEqualCurvatureConstraint_queryXSwigExplicitOdEqualCurvatureConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualCurvatureConstraint_queryX")]
-    public static extern object OdEqualCurvatureConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdEqualCurvatureConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdEqualCurvatureConstraint")]
     public static extern global::System.IntPtr new_OdEqualCurvatureConstraint();
@@ -105,7 +105,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdEqualCurvatureConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualCurvatureConstraint_createObject")]
-    public static extern object OdEqualCurvatureConstraint_createObject();
+    public static extern global::System.IntPtr OdEqualCurvatureConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualCurvatureConstraint_director_connect")]
     public static extern void OdEqualCurvatureConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdEqualCurvatureConstraint.SwigDelegateOdEqualCurvatureConstraint_10 jarg12);
@@ -273,7 +273,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string kEdgeFilletChamferParamName_get();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_getModelerGeometry")]
-    public static extern object getModelerGeometry(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr getModelerGeometry(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_odrxAssocArrayAdjustLocation")]
     public static extern void odrxAssocArrayAdjustLocation(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -288,22 +288,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_Od3PointAngleConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_Od3PointAngleConstraint_cast")]
-    public static extern object Od3PointAngleConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr Od3PointAngleConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_Od3PointAngleConstraint_desc")]
-    public static extern object Od3PointAngleConstraint_desc();
+    public static extern global::System.IntPtr Od3PointAngleConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_Od3PointAngleConstraint_isASwigExplicitOd3PointAngleConstraint")]
-    public static extern object Od3PointAngleConstraint_isASwigExplicitOd3PointAngleConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr Od3PointAngleConstraint_isASwigExplicitOd3PointAngleConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_Od3PointAngleConstraint_isA")]
-    public static extern object Od3PointAngleConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr Od3PointAngleConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_Od3PointAngleConstraint_queryXSwigExplicitOd3PointAngleConstraint")]
-    public static extern object Od3PointAngleConstraint_queryXSwigExplicitOd3PointAngleConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr Od3PointAngleConstraint_queryXSwigExplicitOd3PointAngleConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_Od3PointAngleConstraint_queryX")]
-    public static extern object Od3PointAngleConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr Od3PointAngleConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_Od3PointAngleConstraint")]
     public static extern global::System.IntPtr new_Od3PointAngleConstraint();
@@ -318,7 +318,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string Od3PointAngleConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_Od3PointAngleConstraint_createObject")]
-    public static extern object Od3PointAngleConstraint_createObject();
+    public static extern global::System.IntPtr Od3PointAngleConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_Od3PointAngleConstraint_director_connect")]
     public static extern void Od3PointAngleConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_10 jarg12, global::QUALENIX.Drawings.DbConstraints.Od3PointAngleConstraint.SwigDelegateOd3PointAngleConstraint_11 jarg13);
@@ -525,22 +525,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdColinearConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdColinearConstraint_cast")]
-    public static extern object OdColinearConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdColinearConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdColinearConstraint_desc")]
-    public static extern object OdColinearConstraint_desc();
+    public static extern global::System.IntPtr OdColinearConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdColinearConstraint_isASwigExplicitOdColinearConstraint")]
-    public static extern object OdColinearConstraint_isASwigExplicitOdColinearConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdColinearConstraint_isASwigExplicitOdColinearConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdColinearConstraint_isA")]
-    public static extern object OdColinearConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdColinearConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdColinearConstraint_queryXSwigExplicitOdColinearConstraint")]
-    public static extern object OdColinearConstraint_queryXSwigExplicitOdColinearConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdColinearConstraint_queryXSwigExplicitOdColinearConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdColinearConstraint_queryX")]
-    public static extern object OdColinearConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdColinearConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdColinearConstraint")]
     public static extern global::System.IntPtr new_OdColinearConstraint();
@@ -549,7 +549,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdColinearConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdColinearConstraint_createObject")]
-    public static extern object OdColinearConstraint_createObject();
+    public static extern global::System.IntPtr OdColinearConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdColinearConstraint_director_connect")]
     public static extern void OdColinearConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdColinearConstraint.SwigDelegateOdColinearConstraint_10 jarg12);
@@ -561,25 +561,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdCompositeConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdCompositeConstraint_cast")]
-    public static extern object OdCompositeConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdCompositeConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdCompositeConstraint_desc")]
-    public static extern object OdCompositeConstraint_desc();
+    public static extern global::System.IntPtr OdCompositeConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdCompositeConstraint_isASwigExplicitOdCompositeConstraint")]
-    public static extern object OdCompositeConstraint_isASwigExplicitOdCompositeConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdCompositeConstraint_isASwigExplicitOdCompositeConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdCompositeConstraint_isA")]
-    public static extern object OdCompositeConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdCompositeConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdCompositeConstraint_queryXSwigExplicitOdCompositeConstraint")]
-    public static extern object OdCompositeConstraint_queryXSwigExplicitOdCompositeConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdCompositeConstraint_queryXSwigExplicitOdCompositeConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdCompositeConstraint_queryX")]
-    public static extern object OdCompositeConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdCompositeConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdCompositeConstraint_createObject")]
-    public static extern object OdCompositeConstraint_createObject();
+    public static extern global::System.IntPtr OdCompositeConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdCompositeConstraint_getOwnedConstraints")]
     public static extern int OdCompositeConstraint_getOwnedConstraints(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -642,22 +642,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConcentricConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConcentricConstraint_cast")]
-    public static extern object OdConcentricConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConcentricConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConcentricConstraint_desc")]
-    public static extern object OdConcentricConstraint_desc();
+    public static extern global::System.IntPtr OdConcentricConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConcentricConstraint_isASwigExplicitOdConcentricConstraint")]
-    public static extern object OdConcentricConstraint_isASwigExplicitOdConcentricConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConcentricConstraint_isASwigExplicitOdConcentricConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConcentricConstraint_isA")]
-    public static extern object OdConcentricConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConcentricConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConcentricConstraint_queryXSwigExplicitOdConcentricConstraint")]
-    public static extern object OdConcentricConstraint_queryXSwigExplicitOdConcentricConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConcentricConstraint_queryXSwigExplicitOdConcentricConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConcentricConstraint_queryX")]
-    public static extern object OdConcentricConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConcentricConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConcentricConstraint")]
     public static extern global::System.IntPtr new_OdConcentricConstraint();
@@ -672,7 +672,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdConcentricConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConcentricConstraint_createObject")]
-    public static extern object OdConcentricConstraint_createObject();
+    public static extern global::System.IntPtr OdConcentricConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConcentricConstraint_director_connect")]
     public static extern void OdConcentricConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdConcentricConstraint.SwigDelegateOdConcentricConstraint_10 jarg12);
@@ -684,22 +684,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrained2PointsConstructionLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrained2PointsConstructionLine_cast")]
-    public static extern object OdConstrained2PointsConstructionLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrained2PointsConstructionLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrained2PointsConstructionLine_desc")]
-    public static extern object OdConstrained2PointsConstructionLine_desc();
+    public static extern global::System.IntPtr OdConstrained2PointsConstructionLine_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrained2PointsConstructionLine_isASwigExplicitOdConstrained2PointsConstructionLine")]
-    public static extern object OdConstrained2PointsConstructionLine_isASwigExplicitOdConstrained2PointsConstructionLine(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrained2PointsConstructionLine_isASwigExplicitOdConstrained2PointsConstructionLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrained2PointsConstructionLine_isA")]
-    public static extern object OdConstrained2PointsConstructionLine_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrained2PointsConstructionLine_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrained2PointsConstructionLine_queryXSwigExplicitOdConstrained2PointsConstructionLine")]
-    public static extern object OdConstrained2PointsConstructionLine_queryXSwigExplicitOdConstrained2PointsConstructionLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrained2PointsConstructionLine_queryXSwigExplicitOdConstrained2PointsConstructionLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrained2PointsConstructionLine_queryX")]
-    public static extern object OdConstrained2PointsConstructionLine_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrained2PointsConstructionLine_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrained2PointsConstructionLine")]
     public static extern global::System.IntPtr new_OdConstrained2PointsConstructionLine();
@@ -711,7 +711,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdConstrained2PointsConstructionLine_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrained2PointsConstructionLine_createObject")]
-    public static extern object OdConstrained2PointsConstructionLine_createObject();
+    public static extern global::System.IntPtr OdConstrained2PointsConstructionLine_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrained2PointsConstructionLine_director_connect")]
     public static extern void OdConstrained2PointsConstructionLine_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdConstrained2PointsConstructionLine.SwigDelegateOdConstrained2PointsConstructionLine_11 jarg13);
@@ -750,34 +750,34 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedArc(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_cast")]
-    public static extern object OdConstrainedArc_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArc_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_desc")]
-    public static extern object OdConstrainedArc_desc();
+    public static extern global::System.IntPtr OdConstrainedArc_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_isASwigExplicitOdConstrainedArc")]
-    public static extern object OdConstrainedArc_isASwigExplicitOdConstrainedArc(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArc_isASwigExplicitOdConstrainedArc(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_isA")]
-    public static extern object OdConstrainedArc_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArc_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_queryXSwigExplicitOdConstrainedArc")]
-    public static extern object OdConstrainedArc_queryXSwigExplicitOdConstrainedArc(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedArc_queryXSwigExplicitOdConstrainedArc(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_queryX")]
-    public static extern object OdConstrainedArc_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedArc_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedArc")]
     public static extern global::System.IntPtr new_OdConstrainedArc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_startPoint")]
-    public static extern object OdConstrainedArc_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArc_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_endPoint")]
-    public static extern object OdConstrainedArc_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArc_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_midPoint")]
-    public static extern object OdConstrainedArc_midPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArc_midPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_isBoundedSwigExplicitOdConstrainedArc")]
     public static extern bool OdConstrainedArc_isBoundedSwigExplicitOdConstrainedArc(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -798,7 +798,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdConstrainedArc_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_createObject")]
-    public static extern object OdConstrainedArc_createObject();
+    public static extern global::System.IntPtr OdConstrainedArc_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArc_director_connect")]
     public static extern void OdConstrainedArc_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdConstrainedArc.SwigDelegateOdConstrainedArc_11 jarg13);
@@ -819,13 +819,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedArcImpl_init(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArcImpl_startPoint")]
-    public static extern object OdConstrainedArcImpl_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArcImpl_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArcImpl_endPoint")]
-    public static extern object OdConstrainedArcImpl_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArcImpl_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArcImpl_midPoint")]
-    public static extern object OdConstrainedArcImpl_midPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArcImpl_midPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArcImpl_isBoundedSwigExplicitOdConstrainedArcImpl")]
     public static extern bool OdConstrainedArcImpl_isBoundedSwigExplicitOdConstrainedArcImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -912,16 +912,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedArcImpl_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArcImpl_getOdGeCircArc3dSwigExplicitOdConstrainedArcImpl")]
-    public static extern object OdConstrainedArcImpl_getOdGeCircArc3dSwigExplicitOdConstrainedArcImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArcImpl_getOdGeCircArc3dSwigExplicitOdConstrainedArcImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArcImpl_getOdGeCircArc3d")]
-    public static extern object OdConstrainedArcImpl_getOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArcImpl_getOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArcImpl_getOriginalOdGeCircArc3dSwigExplicitOdConstrainedArcImpl")]
-    public static extern object OdConstrainedArcImpl_getOriginalOdGeCircArc3dSwigExplicitOdConstrainedArcImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArcImpl_getOriginalOdGeCircArc3dSwigExplicitOdConstrainedArcImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArcImpl_getOriginalOdGeCircArc3d")]
-    public static extern object OdConstrainedArcImpl_getOriginalOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedArcImpl_getOriginalOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedArcImpl_getFullSubentPathsSwigExplicitOdConstrainedArcImpl")]
     public static extern int OdConstrainedArcImpl_getFullSubentPathsSwigExplicitOdConstrainedArcImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -957,31 +957,31 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedBoundedEllipse(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_cast")]
-    public static extern object OdConstrainedBoundedEllipse_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipse_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_desc")]
-    public static extern object OdConstrainedBoundedEllipse_desc();
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipse_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_isASwigExplicitOdConstrainedBoundedEllipse")]
-    public static extern object OdConstrainedBoundedEllipse_isASwigExplicitOdConstrainedBoundedEllipse(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipse_isASwigExplicitOdConstrainedBoundedEllipse(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_isA")]
-    public static extern object OdConstrainedBoundedEllipse_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipse_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_queryXSwigExplicitOdConstrainedBoundedEllipse")]
-    public static extern object OdConstrainedBoundedEllipse_queryXSwigExplicitOdConstrainedBoundedEllipse(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipse_queryXSwigExplicitOdConstrainedBoundedEllipse(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_queryX")]
-    public static extern object OdConstrainedBoundedEllipse_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipse_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedBoundedEllipse")]
     public static extern global::System.IntPtr new_OdConstrainedBoundedEllipse();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_startPoint")]
-    public static extern object OdConstrainedBoundedEllipse_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipse_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_endPoint")]
-    public static extern object OdConstrainedBoundedEllipse_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipse_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_setStartPoint")]
     public static extern int OdConstrainedBoundedEllipse_setStartPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -996,7 +996,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdConstrainedBoundedEllipse_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_createObject")]
-    public static extern object OdConstrainedBoundedEllipse_createObject();
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipse_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipse_director_connect")]
     public static extern void OdConstrainedBoundedEllipse_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedEllipse.SwigDelegateOdConstrainedBoundedEllipse_11 jarg13);
@@ -1017,10 +1017,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedBoundedEllipseImpl_init(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipseImpl_startPoint")]
-    public static extern object OdConstrainedBoundedEllipseImpl_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipseImpl_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipseImpl_endPoint")]
-    public static extern object OdConstrainedBoundedEllipseImpl_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipseImpl_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipseImpl_dwgInFieldsSwigExplicitOdConstrainedBoundedEllipseImpl")]
     public static extern int OdConstrainedBoundedEllipseImpl_dwgInFieldsSwigExplicitOdConstrainedBoundedEllipseImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1089,16 +1089,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedBoundedEllipseImpl_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipseImpl_getOdGeEllipArc3dSwigExplicitOdConstrainedBoundedEllipseImpl")]
-    public static extern object OdConstrainedBoundedEllipseImpl_getOdGeEllipArc3dSwigExplicitOdConstrainedBoundedEllipseImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipseImpl_getOdGeEllipArc3dSwigExplicitOdConstrainedBoundedEllipseImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipseImpl_getOdGeEllipArc3d")]
-    public static extern object OdConstrainedBoundedEllipseImpl_getOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipseImpl_getOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipseImpl_getOriginalOdGeEllipArc3dSwigExplicitOdConstrainedBoundedEllipseImpl")]
-    public static extern object OdConstrainedBoundedEllipseImpl_getOriginalOdGeEllipArc3dSwigExplicitOdConstrainedBoundedEllipseImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipseImpl_getOriginalOdGeEllipArc3dSwigExplicitOdConstrainedBoundedEllipseImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipseImpl_getOriginalOdGeEllipArc3d")]
-    public static extern object OdConstrainedBoundedEllipseImpl_getOriginalOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedEllipseImpl_getOriginalOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedEllipseImpl_set")]
     public static extern int OdConstrainedBoundedEllipseImpl_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, double jarg4, double jarg5, global::System.Runtime.InteropServices.HandleRef jarg6, global::System.Runtime.InteropServices.HandleRef jarg7);
@@ -1119,22 +1119,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedBoundedLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_cast")]
-    public static extern object OdConstrainedBoundedLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_desc")]
-    public static extern object OdConstrainedBoundedLine_desc();
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_isASwigExplicitOdConstrainedBoundedLine")]
-    public static extern object OdConstrainedBoundedLine_isASwigExplicitOdConstrainedBoundedLine(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_isASwigExplicitOdConstrainedBoundedLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_isA")]
-    public static extern object OdConstrainedBoundedLine_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_queryXSwigExplicitOdConstrainedBoundedLine")]
-    public static extern object OdConstrainedBoundedLine_queryXSwigExplicitOdConstrainedBoundedLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_queryXSwigExplicitOdConstrainedBoundedLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_queryX")]
-    public static extern object OdConstrainedBoundedLine_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedBoundedLine")]
     public static extern global::System.IntPtr new_OdConstrainedBoundedLine();
@@ -1149,13 +1149,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern bool OdConstrainedBoundedLine_isRay(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_startPoint")]
-    public static extern object OdConstrainedBoundedLine_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_endPoint")]
-    public static extern object OdConstrainedBoundedLine_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_midPoint")]
-    public static extern object OdConstrainedBoundedLine_midPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_midPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_isBoundedSwigExplicitOdConstrainedBoundedLine")]
     public static extern bool OdConstrainedBoundedLine_isBoundedSwigExplicitOdConstrainedBoundedLine(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1173,22 +1173,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedBoundedLine_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_getOdGeLineSeg3d")]
-    public static extern object OdConstrainedBoundedLine_getOdGeLineSeg3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_getOdGeLineSeg3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_getOriginalOdGeLineSeg3d")]
-    public static extern object OdConstrainedBoundedLine_getOriginalOdGeLineSeg3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_getOriginalOdGeLineSeg3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_getOdGeRay3d")]
-    public static extern object OdConstrainedBoundedLine_getOdGeRay3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_getOdGeRay3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_getOriginalOdGeRay3d")]
-    public static extern object OdConstrainedBoundedLine_getOriginalOdGeRay3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_getOriginalOdGeRay3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_getRealClassName")]
     public static extern string OdConstrainedBoundedLine_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_createObject")]
-    public static extern object OdConstrainedBoundedLine_createObject();
+    public static extern global::System.IntPtr OdConstrainedBoundedLine_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLine_director_connect")]
     public static extern void OdConstrainedBoundedLine_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdConstrainedBoundedLine.SwigDelegateOdConstrainedBoundedLine_11 jarg13);
@@ -1215,13 +1215,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern bool OdConstrainedBoundedLineImpl_isRay(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLineImpl_startPoint")]
-    public static extern object OdConstrainedBoundedLineImpl_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLineImpl_startPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLineImpl_endPoint")]
-    public static extern object OdConstrainedBoundedLineImpl_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLineImpl_endPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLineImpl_midPoint")]
-    public static extern object OdConstrainedBoundedLineImpl_midPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLineImpl_midPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLineImpl_isBounded")]
     public static extern bool OdConstrainedBoundedLineImpl_isBounded(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1272,16 +1272,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern bool OdConstrainedBoundedLineImpl_IsNotEqual(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLineImpl_getOdGeLineSeg3d")]
-    public static extern object OdConstrainedBoundedLineImpl_getOdGeLineSeg3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLineImpl_getOdGeLineSeg3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLineImpl_getOriginalOdGeLineSeg3d")]
-    public static extern object OdConstrainedBoundedLineImpl_getOriginalOdGeLineSeg3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLineImpl_getOriginalOdGeLineSeg3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLineImpl_getOdGeRay3d")]
-    public static extern object OdConstrainedBoundedLineImpl_getOdGeRay3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLineImpl_getOdGeRay3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLineImpl_getOriginalOdGeRay3d")]
-    public static extern object OdConstrainedBoundedLineImpl_getOriginalOdGeRay3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedBoundedLineImpl_getOriginalOdGeRay3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedBoundedLineImpl_getFullSubentPaths")]
     public static extern int OdConstrainedBoundedLineImpl_getFullSubentPaths(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -1302,25 +1302,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedCircle(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_cast")]
-    public static extern object OdConstrainedCircle_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircle_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_desc")]
-    public static extern object OdConstrainedCircle_desc();
+    public static extern global::System.IntPtr OdConstrainedCircle_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_isASwigExplicitOdConstrainedCircle")]
-    public static extern object OdConstrainedCircle_isASwigExplicitOdConstrainedCircle(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircle_isASwigExplicitOdConstrainedCircle(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_isA")]
-    public static extern object OdConstrainedCircle_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircle_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_queryXSwigExplicitOdConstrainedCircle")]
-    public static extern object OdConstrainedCircle_queryXSwigExplicitOdConstrainedCircle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedCircle_queryXSwigExplicitOdConstrainedCircle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_queryX")]
-    public static extern object OdConstrainedCircle_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedCircle_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_createObject")]
-    public static extern object OdConstrainedCircle_createObject();
+    public static extern global::System.IntPtr OdConstrainedCircle_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedCircle__SWIG_0")]
     public static extern global::System.IntPtr new_OdConstrainedCircle__SWIG_0(bool jarg1);
@@ -1332,7 +1332,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern double OdConstrainedCircle_radius(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_centerPoint")]
-    public static extern object OdConstrainedCircle_centerPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircle_centerPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_isBoundedSwigExplicitOdConstrainedCircle")]
     public static extern bool OdConstrainedCircle_isBoundedSwigExplicitOdConstrainedCircle(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1350,10 +1350,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedCircle_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_getOdGeCircArc3d")]
-    public static extern object OdConstrainedCircle_getOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircle_getOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_getOriginalOdGeCircArc3d")]
-    public static extern object OdConstrainedCircle_getOriginalOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircle_getOriginalOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircle_getRealClassName")]
     public static extern string OdConstrainedCircle_getRealClassName(global::System.IntPtr jarg1);
@@ -1380,7 +1380,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern double OdConstrainedCircleImpl_radius(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircleImpl_centerPoint")]
-    public static extern object OdConstrainedCircleImpl_centerPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircleImpl_centerPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircleImpl_isBoundedSwigExplicitOdConstrainedCircleImpl")]
     public static extern bool OdConstrainedCircleImpl_isBoundedSwigExplicitOdConstrainedCircleImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1461,16 +1461,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedCircleImpl_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircleImpl_getOdGeCircArc3dSwigExplicitOdConstrainedCircleImpl")]
-    public static extern object OdConstrainedCircleImpl_getOdGeCircArc3dSwigExplicitOdConstrainedCircleImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircleImpl_getOdGeCircArc3dSwigExplicitOdConstrainedCircleImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircleImpl_getOdGeCircArc3d")]
-    public static extern object OdConstrainedCircleImpl_getOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircleImpl_getOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircleImpl_getOriginalOdGeCircArc3dSwigExplicitOdConstrainedCircleImpl")]
-    public static extern object OdConstrainedCircleImpl_getOriginalOdGeCircArc3dSwigExplicitOdConstrainedCircleImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircleImpl_getOriginalOdGeCircArc3dSwigExplicitOdConstrainedCircleImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircleImpl_getOriginalOdGeCircArc3d")]
-    public static extern object OdConstrainedCircleImpl_getOriginalOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCircleImpl_getOriginalOdGeCircArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCircleImpl_set")]
     public static extern int OdConstrainedCircleImpl_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3);
@@ -1515,25 +1515,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedCurve(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCurve_cast")]
-    public static extern object OdConstrainedCurve_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCurve_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCurve_desc")]
-    public static extern object OdConstrainedCurve_desc();
+    public static extern global::System.IntPtr OdConstrainedCurve_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCurve_isASwigExplicitOdConstrainedCurve")]
-    public static extern object OdConstrainedCurve_isASwigExplicitOdConstrainedCurve(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCurve_isASwigExplicitOdConstrainedCurve(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCurve_isA")]
-    public static extern object OdConstrainedCurve_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedCurve_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCurve_queryXSwigExplicitOdConstrainedCurve")]
-    public static extern object OdConstrainedCurve_queryXSwigExplicitOdConstrainedCurve(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedCurve_queryXSwigExplicitOdConstrainedCurve(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCurve_queryX")]
-    public static extern object OdConstrainedCurve_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedCurve_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCurve_createObject")]
-    public static extern object OdConstrainedCurve_createObject();
+    public static extern global::System.IntPtr OdConstrainedCurve_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedCurve_isBounded")]
     public static extern bool OdConstrainedCurve_isBounded(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1605,22 +1605,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedDatumLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedDatumLine_cast")]
-    public static extern object OdConstrainedDatumLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedDatumLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedDatumLine_desc")]
-    public static extern object OdConstrainedDatumLine_desc();
+    public static extern global::System.IntPtr OdConstrainedDatumLine_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedDatumLine_isASwigExplicitOdConstrainedDatumLine")]
-    public static extern object OdConstrainedDatumLine_isASwigExplicitOdConstrainedDatumLine(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedDatumLine_isASwigExplicitOdConstrainedDatumLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedDatumLine_isA")]
-    public static extern object OdConstrainedDatumLine_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedDatumLine_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedDatumLine_queryXSwigExplicitOdConstrainedDatumLine")]
-    public static extern object OdConstrainedDatumLine_queryXSwigExplicitOdConstrainedDatumLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedDatumLine_queryXSwigExplicitOdConstrainedDatumLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedDatumLine_queryX")]
-    public static extern object OdConstrainedDatumLine_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedDatumLine_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedDatumLine")]
     public static extern global::System.IntPtr new_OdConstrainedDatumLine();
@@ -1629,7 +1629,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdConstrainedDatumLine_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedDatumLine_createObject")]
-    public static extern object OdConstrainedDatumLine_createObject();
+    public static extern global::System.IntPtr OdConstrainedDatumLine_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedDatumLine_director_connect")]
     public static extern void OdConstrainedDatumLine_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdConstrainedDatumLine.SwigDelegateOdConstrainedDatumLine_11 jarg13);
@@ -1659,25 +1659,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedEllipse(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_cast")]
-    public static extern object OdConstrainedEllipse_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipse_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_desc")]
-    public static extern object OdConstrainedEllipse_desc();
+    public static extern global::System.IntPtr OdConstrainedEllipse_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_isASwigExplicitOdConstrainedEllipse")]
-    public static extern object OdConstrainedEllipse_isASwigExplicitOdConstrainedEllipse(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipse_isASwigExplicitOdConstrainedEllipse(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_isA")]
-    public static extern object OdConstrainedEllipse_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipse_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_queryXSwigExplicitOdConstrainedEllipse")]
-    public static extern object OdConstrainedEllipse_queryXSwigExplicitOdConstrainedEllipse(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedEllipse_queryXSwigExplicitOdConstrainedEllipse(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_queryX")]
-    public static extern object OdConstrainedEllipse_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedEllipse_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_createObject")]
-    public static extern object OdConstrainedEllipse_createObject();
+    public static extern global::System.IntPtr OdConstrainedEllipse_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedEllipse__SWIG_0")]
     public static extern global::System.IntPtr new_OdConstrainedEllipse__SWIG_0(bool jarg1);
@@ -1692,7 +1692,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern bool OdConstrainedEllipse_isBounded(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_direction")]
-    public static extern object OdConstrainedEllipse_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipse_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_majorRadius")]
     public static extern double OdConstrainedEllipse_majorRadius(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1701,7 +1701,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern double OdConstrainedEllipse_minorRadius(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_centerPoint")]
-    public static extern object OdConstrainedEllipse_centerPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipse_centerPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_setDirection")]
     public static extern int OdConstrainedEllipse_setDirection(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1719,10 +1719,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedEllipse_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, double jarg4, double jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_getOdGeEllipArc3d")]
-    public static extern object OdConstrainedEllipse_getOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipse_getOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_getOriginalOdGeEllipArc3d")]
-    public static extern object OdConstrainedEllipse_getOriginalOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipse_getOriginalOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipse_getRealClassName")]
     public static extern string OdConstrainedEllipse_getRealClassName(global::System.IntPtr jarg1);
@@ -1752,7 +1752,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern bool OdConstrainedEllipseImpl_isBounded(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipseImpl_direction")]
-    public static extern object OdConstrainedEllipseImpl_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipseImpl_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipseImpl_majorRadius")]
     public static extern double OdConstrainedEllipseImpl_majorRadius(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1761,7 +1761,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern double OdConstrainedEllipseImpl_minorRadius(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipseImpl_centerPoint")]
-    public static extern object OdConstrainedEllipseImpl_centerPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipseImpl_centerPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipseImpl_dwgInFieldsSwigExplicitOdConstrainedEllipseImpl")]
     public static extern int OdConstrainedEllipseImpl_dwgInFieldsSwigExplicitOdConstrainedEllipseImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1836,16 +1836,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedEllipseImpl_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipseImpl_getOdGeEllipArc3dSwigExplicitOdConstrainedEllipseImpl")]
-    public static extern object OdConstrainedEllipseImpl_getOdGeEllipArc3dSwigExplicitOdConstrainedEllipseImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipseImpl_getOdGeEllipArc3dSwigExplicitOdConstrainedEllipseImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipseImpl_getOdGeEllipArc3d")]
-    public static extern object OdConstrainedEllipseImpl_getOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipseImpl_getOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipseImpl_getOriginalOdGeEllipArc3dSwigExplicitOdConstrainedEllipseImpl")]
-    public static extern object OdConstrainedEllipseImpl_getOriginalOdGeEllipArc3dSwigExplicitOdConstrainedEllipseImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipseImpl_getOriginalOdGeEllipArc3dSwigExplicitOdConstrainedEllipseImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipseImpl_getOriginalOdGeEllipArc3d")]
-    public static extern object OdConstrainedEllipseImpl_getOriginalOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedEllipseImpl_getOriginalOdGeEllipArc3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedEllipseImpl_set")]
     public static extern int OdConstrainedEllipseImpl_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, double jarg4, double jarg5);
@@ -1974,7 +1974,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdConstrainedGeometryImpl_geomDependencyId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedGeometryImpl_getOwningRigidSet")]
-    public static extern object OdConstrainedGeometryImpl_getOwningRigidSet(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedGeometryImpl_getOwningRigidSet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedGeometryImpl_setOwningRigidSet")]
     public static extern int OdConstrainedGeometryImpl_setOwningRigidSet(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
@@ -2049,10 +2049,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdConstrainedGeometryImpl_DoPostEvaluateJob(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedGeometryImpl_geomObject__SWIG_0")]
-    public static extern object OdConstrainedGeometryImpl_geomObject__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdConstrainedGeometryImpl_geomObject__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedGeometryImpl_geomObject__SWIG_1")]
-    public static extern object OdConstrainedGeometryImpl_geomObject__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedGeometryImpl_geomObject__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedGeometryImpl_isPlainChangedSwigExplicitOdConstrainedGeometryImpl")]
     public static extern bool OdConstrainedGeometryImpl_isPlainChangedSwigExplicitOdConstrainedGeometryImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -2076,22 +2076,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedImplicitPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPoint_cast")]
-    public static extern object OdConstrainedImplicitPoint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedImplicitPoint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPoint_desc")]
-    public static extern object OdConstrainedImplicitPoint_desc();
+    public static extern global::System.IntPtr OdConstrainedImplicitPoint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPoint_isASwigExplicitOdConstrainedImplicitPoint")]
-    public static extern object OdConstrainedImplicitPoint_isASwigExplicitOdConstrainedImplicitPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedImplicitPoint_isASwigExplicitOdConstrainedImplicitPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPoint_isA")]
-    public static extern object OdConstrainedImplicitPoint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedImplicitPoint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPoint_queryXSwigExplicitOdConstrainedImplicitPoint")]
-    public static extern object OdConstrainedImplicitPoint_queryXSwigExplicitOdConstrainedImplicitPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedImplicitPoint_queryXSwigExplicitOdConstrainedImplicitPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPoint_queryX")]
-    public static extern object OdConstrainedImplicitPoint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedImplicitPoint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedImplicitPoint")]
     public static extern global::System.IntPtr new_OdConstrainedImplicitPoint();
@@ -2115,7 +2115,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdConstrainedImplicitPoint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPoint_createObject")]
-    public static extern object OdConstrainedImplicitPoint_createObject();
+    public static extern global::System.IntPtr OdConstrainedImplicitPoint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPoint_director_connect")]
     public static extern void OdConstrainedImplicitPoint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdConstrainedImplicitPoint.SwigDelegateOdConstrainedImplicitPoint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdConstrainedImplicitPoint.SwigDelegateOdConstrainedImplicitPoint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdConstrainedImplicitPoint.SwigDelegateOdConstrainedImplicitPoint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdConstrainedImplicitPoint.SwigDelegateOdConstrainedImplicitPoint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdConstrainedImplicitPoint.SwigDelegateOdConstrainedImplicitPoint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdConstrainedImplicitPoint.SwigDelegateOdConstrainedImplicitPoint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdConstrainedImplicitPoint.SwigDelegateOdConstrainedImplicitPoint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdConstrainedImplicitPoint.SwigDelegateOdConstrainedImplicitPoint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdConstrainedImplicitPoint.SwigDelegateOdConstrainedImplicitPoint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdConstrainedImplicitPoint.SwigDelegateOdConstrainedImplicitPoint_9 jarg11);
@@ -2187,10 +2187,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedImplicitPointImpl_updateDbObject(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPointImpl_pointSwigExplicitOdConstrainedImplicitPointImpl")]
-    public static extern object OdConstrainedImplicitPointImpl_pointSwigExplicitOdConstrainedImplicitPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedImplicitPointImpl_pointSwigExplicitOdConstrainedImplicitPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPointImpl_point")]
-    public static extern object OdConstrainedImplicitPointImpl_point(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedImplicitPointImpl_point(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPointImpl_setPointSwigExplicitOdConstrainedImplicitPointImpl")]
     public static extern int OdConstrainedImplicitPointImpl_setPointSwigExplicitOdConstrainedImplicitPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -2199,10 +2199,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedImplicitPointImpl_setPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPointImpl_getOriginalPointSwigExplicitOdConstrainedImplicitPointImpl")]
-    public static extern object OdConstrainedImplicitPointImpl_getOriginalPointSwigExplicitOdConstrainedImplicitPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedImplicitPointImpl_getOriginalPointSwigExplicitOdConstrainedImplicitPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPointImpl_getOriginalPoint")]
-    public static extern object OdConstrainedImplicitPointImpl_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedImplicitPointImpl_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedImplicitPointImpl_getFullSubentPathsSwigExplicitOdConstrainedImplicitPointImpl")]
     public static extern int OdConstrainedImplicitPointImpl_getFullSubentPathsSwigExplicitOdConstrainedImplicitPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -2232,37 +2232,37 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_cast")]
-    public static extern object OdConstrainedLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_desc")]
-    public static extern object OdConstrainedLine_desc();
+    public static extern global::System.IntPtr OdConstrainedLine_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_isASwigExplicitOdConstrainedLine")]
-    public static extern object OdConstrainedLine_isASwigExplicitOdConstrainedLine(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLine_isASwigExplicitOdConstrainedLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_isA")]
-    public static extern object OdConstrainedLine_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLine_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_queryXSwigExplicitOdConstrainedLine")]
-    public static extern object OdConstrainedLine_queryXSwigExplicitOdConstrainedLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedLine_queryXSwigExplicitOdConstrainedLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_queryX")]
-    public static extern object OdConstrainedLine_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedLine_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedLine__SWIG_1")]
     public static extern global::System.IntPtr new_OdConstrainedLine__SWIG_1();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_createObject")]
-    public static extern object OdConstrainedLine_createObject();
+    public static extern global::System.IntPtr OdConstrainedLine_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedLine__SWIG_0")]
     public static extern global::System.IntPtr new_OdConstrainedLine__SWIG_0(bool jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_pointOnLine")]
-    public static extern object OdConstrainedLine_pointOnLine(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLine_pointOnLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_direction")]
-    public static extern object OdConstrainedLine_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLine_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_isBoundedSwigExplicitOdConstrainedLine")]
     public static extern bool OdConstrainedLine_isBoundedSwigExplicitOdConstrainedLine(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -2280,10 +2280,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedLine_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_getOdGeLine3d")]
-    public static extern object OdConstrainedLine_getOdGeLine3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLine_getOdGeLine3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_getOriginalOdGeLine3d")]
-    public static extern object OdConstrainedLine_getOriginalOdGeLine3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLine_getOriginalOdGeLine3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLine_getRealClassName")]
     public static extern string OdConstrainedLine_getRealClassName(global::System.IntPtr jarg1);
@@ -2307,16 +2307,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedLineImpl_init(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLineImpl_pointOnLineSwigExplicitOdConstrainedLineImpl")]
-    public static extern object OdConstrainedLineImpl_pointOnLineSwigExplicitOdConstrainedLineImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLineImpl_pointOnLineSwigExplicitOdConstrainedLineImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLineImpl_pointOnLine")]
-    public static extern object OdConstrainedLineImpl_pointOnLine(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLineImpl_pointOnLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLineImpl_directionSwigExplicitOdConstrainedLineImpl")]
-    public static extern object OdConstrainedLineImpl_directionSwigExplicitOdConstrainedLineImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLineImpl_directionSwigExplicitOdConstrainedLineImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLineImpl_direction")]
-    public static extern object OdConstrainedLineImpl_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLineImpl_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLineImpl_isBoundedSwigExplicitOdConstrainedLineImpl")]
     public static extern bool OdConstrainedLineImpl_isBoundedSwigExplicitOdConstrainedLineImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -2403,16 +2403,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedLineImpl_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLineImpl_getOdGeLine3dSwigExplicitOdConstrainedLineImpl")]
-    public static extern object OdConstrainedLineImpl_getOdGeLine3dSwigExplicitOdConstrainedLineImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLineImpl_getOdGeLine3dSwigExplicitOdConstrainedLineImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLineImpl_getOdGeLine3d")]
-    public static extern object OdConstrainedLineImpl_getOdGeLine3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLineImpl_getOdGeLine3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLineImpl_getOriginalOdGeLine3dSwigExplicitOdConstrainedLineImpl")]
-    public static extern object OdConstrainedLineImpl_getOriginalOdGeLine3dSwigExplicitOdConstrainedLineImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLineImpl_getOriginalOdGeLine3dSwigExplicitOdConstrainedLineImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLineImpl_getOriginalOdGeLine3d")]
-    public static extern object OdConstrainedLineImpl_getOriginalOdGeLine3d(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedLineImpl_getOriginalOdGeLine3d(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedLineImpl_restoreOriginalGeometrySwigExplicitOdConstrainedLineImpl")]
     public static extern void OdConstrainedLineImpl_restoreOriginalGeometrySwigExplicitOdConstrainedLineImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -2430,10 +2430,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPoint_cast")]
-    public static extern object OdConstrainedPoint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedPoint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPoint_desc")]
-    public static extern object OdConstrainedPoint_desc();
+    public static extern global::System.IntPtr OdConstrainedPoint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPoint_isASwigExplicitOdConstrainedPoint")]
     public static extern global::System.IntPtr OdConstrainedPoint_isASwigExplicitOdConstrainedPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -2448,7 +2448,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdConstrainedPoint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPoint_createObject")]
-    public static extern object OdConstrainedPoint_createObject();
+    public static extern global::System.IntPtr OdConstrainedPoint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedPoint__SWIG_0")]
     public static extern global::System.IntPtr new_OdConstrainedPoint__SWIG_0(bool jarg1);
@@ -2457,13 +2457,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr new_OdConstrainedPoint__SWIG_1();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPoint_point")]
-    public static extern object OdConstrainedPoint_point(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedPoint_point(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPoint_setPoint")]
     public static extern int OdConstrainedPoint_setPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPoint_getOriginalPoint")]
-    public static extern object OdConstrainedPoint_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedPoint_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPoint_getRealClassName")]
     public static extern string OdConstrainedPoint_getRealClassName(global::System.IntPtr jarg1);
@@ -2487,10 +2487,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedPointImpl_init(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPointImpl_pointSwigExplicitOdConstrainedPointImpl")]
-    public static extern object OdConstrainedPointImpl_pointSwigExplicitOdConstrainedPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedPointImpl_pointSwigExplicitOdConstrainedPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPointImpl_point")]
-    public static extern object OdConstrainedPointImpl_point(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedPointImpl_point(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPointImpl_dwgInFieldsSwigExplicitOdConstrainedPointImpl")]
     public static extern int OdConstrainedPointImpl_dwgInFieldsSwigExplicitOdConstrainedPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -2541,10 +2541,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedPointImpl_setPoint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPointImpl_getOriginalPointSwigExplicitOdConstrainedPointImpl")]
-    public static extern object OdConstrainedPointImpl_getOriginalPointSwigExplicitOdConstrainedPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedPointImpl_getOriginalPointSwigExplicitOdConstrainedPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPointImpl_getOriginalPoint")]
-    public static extern object OdConstrainedPointImpl_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedPointImpl_getOriginalPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedPointImpl_restoreOriginalGeometrySwigExplicitOdConstrainedPointImpl")]
     public static extern void OdConstrainedPointImpl_restoreOriginalGeometrySwigExplicitOdConstrainedPointImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -2568,22 +2568,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedRigidSet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_cast")]
-    public static extern object OdConstrainedRigidSet_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedRigidSet_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_desc")]
-    public static extern object OdConstrainedRigidSet_desc();
+    public static extern global::System.IntPtr OdConstrainedRigidSet_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_isASwigExplicitOdConstrainedRigidSet")]
-    public static extern object OdConstrainedRigidSet_isASwigExplicitOdConstrainedRigidSet(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedRigidSet_isASwigExplicitOdConstrainedRigidSet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_isA")]
-    public static extern object OdConstrainedRigidSet_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedRigidSet_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_queryXSwigExplicitOdConstrainedRigidSet")]
-    public static extern object OdConstrainedRigidSet_queryXSwigExplicitOdConstrainedRigidSet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedRigidSet_queryXSwigExplicitOdConstrainedRigidSet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_queryX")]
-    public static extern object OdConstrainedRigidSet_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedRigidSet_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedRigidSet")]
     public static extern global::System.IntPtr new_OdConstrainedRigidSet();
@@ -2592,22 +2592,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedRigidSet_numOfConstrainedGeoms(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_getConstrainedGeomAt")]
-    public static extern object OdConstrainedRigidSet_getConstrainedGeomAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdConstrainedRigidSet_getConstrainedGeomAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_transform")]
-    public static extern object OdConstrainedRigidSet_transform(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedRigidSet_transform(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_setTransform")]
     public static extern void OdConstrainedRigidSet_setTransform(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_originalTransform")]
-    public static extern object OdConstrainedRigidSet_originalTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedRigidSet_originalTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_getRealClassName")]
     public static extern string OdConstrainedRigidSet_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_createObject")]
-    public static extern object OdConstrainedRigidSet_createObject();
+    public static extern global::System.IntPtr OdConstrainedRigidSet_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSet_director_connect")]
     public static extern void OdConstrainedRigidSet_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdConstrainedRigidSet.SwigDelegateOdConstrainedRigidSet_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdConstrainedRigidSet.SwigDelegateOdConstrainedRigidSet_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdConstrainedRigidSet.SwigDelegateOdConstrainedRigidSet_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdConstrainedRigidSet.SwigDelegateOdConstrainedRigidSet_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdConstrainedRigidSet.SwigDelegateOdConstrainedRigidSet_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdConstrainedRigidSet.SwigDelegateOdConstrainedRigidSet_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdConstrainedRigidSet.SwigDelegateOdConstrainedRigidSet_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdConstrainedRigidSet.SwigDelegateOdConstrainedRigidSet_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdConstrainedRigidSet.SwigDelegateOdConstrainedRigidSet_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdConstrainedRigidSet.SwigDelegateOdConstrainedRigidSet_9 jarg11);
@@ -2637,13 +2637,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedRigidSetImpl_numOfConstrainedGeoms(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSetImpl_getConstrainedGeomAt")]
-    public static extern object OdConstrainedRigidSetImpl_getConstrainedGeomAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdConstrainedRigidSetImpl_getConstrainedGeomAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSetImpl_transform")]
-    public static extern object OdConstrainedRigidSetImpl_transform(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedRigidSetImpl_transform(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSetImpl_originalTransform")]
-    public static extern object OdConstrainedRigidSetImpl_originalTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedRigidSetImpl_originalTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedRigidSetImpl_dwgInFieldsSwigExplicitOdConstrainedRigidSetImpl")]
     public static extern int OdConstrainedRigidSetImpl_dwgInFieldsSwigExplicitOdConstrainedRigidSetImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -2694,22 +2694,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedSpline(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSpline_cast")]
-    public static extern object OdConstrainedSpline_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedSpline_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSpline_desc")]
-    public static extern object OdConstrainedSpline_desc();
+    public static extern global::System.IntPtr OdConstrainedSpline_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSpline_isASwigExplicitOdConstrainedSpline")]
-    public static extern object OdConstrainedSpline_isASwigExplicitOdConstrainedSpline(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedSpline_isASwigExplicitOdConstrainedSpline(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSpline_isA")]
-    public static extern object OdConstrainedSpline_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedSpline_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSpline_queryXSwigExplicitOdConstrainedSpline")]
-    public static extern object OdConstrainedSpline_queryXSwigExplicitOdConstrainedSpline(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedSpline_queryXSwigExplicitOdConstrainedSpline(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSpline_queryX")]
-    public static extern object OdConstrainedSpline_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedSpline_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSpline_director_connect")]
     public static extern void OdConstrainedSpline_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdConstrainedSpline.SwigDelegateOdConstrainedSpline_12 jarg14);
@@ -2730,13 +2730,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedSpline_numOfDefinePoints(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSpline_definePointAt")]
-    public static extern object OdConstrainedSpline_definePointAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdConstrainedSpline_definePointAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSpline_getRealClassName")]
     public static extern string OdConstrainedSpline_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSpline_createObject")]
-    public static extern object OdConstrainedSpline_createObject();
+    public static extern global::System.IntPtr OdConstrainedSpline_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedSpline")]
     public static extern global::System.IntPtr new_OdConstrainedSpline();
@@ -2763,7 +2763,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdConstrainedSplineImpl_numOfDefinePoints(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSplineImpl_definePointAt")]
-    public static extern object OdConstrainedSplineImpl_definePointAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdConstrainedSplineImpl_definePointAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedSplineImpl_dwgInFields")]
     public static extern int OdConstrainedSplineImpl_dwgInFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -2976,22 +2976,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssoc2dConstraintGroup(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_cast")]
-    public static extern object OdDbAssoc2dConstraintGroup_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc2dConstraintGroup_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_desc")]
-    public static extern object OdDbAssoc2dConstraintGroup_desc();
+    public static extern global::System.IntPtr OdDbAssoc2dConstraintGroup_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_isASwigExplicitOdDbAssoc2dConstraintGroup")]
-    public static extern object OdDbAssoc2dConstraintGroup_isASwigExplicitOdDbAssoc2dConstraintGroup(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc2dConstraintGroup_isASwigExplicitOdDbAssoc2dConstraintGroup(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_isA")]
-    public static extern object OdDbAssoc2dConstraintGroup_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc2dConstraintGroup_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_queryXSwigExplicitOdDbAssoc2dConstraintGroup")]
-    public static extern object OdDbAssoc2dConstraintGroup_queryXSwigExplicitOdDbAssoc2dConstraintGroup(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssoc2dConstraintGroup_queryXSwigExplicitOdDbAssoc2dConstraintGroup(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_queryX")]
-    public static extern object OdDbAssoc2dConstraintGroup_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssoc2dConstraintGroup_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssoc2dConstraintGroup")]
     public static extern global::System.IntPtr new_OdDbAssoc2dConstraintGroup();
@@ -3099,19 +3099,19 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssoc2dConstraintGroup_getAllConnectedGeomDependencies(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2, global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_getGroupNodePtr")]
-    public static extern object OdDbAssoc2dConstraintGroup_getGroupNodePtr(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
+    public static extern global::System.IntPtr OdDbAssoc2dConstraintGroup_getGroupNodePtr(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_addImplicitPoint__SWIG_0")]
-    public static extern object OdDbAssoc2dConstraintGroup_addImplicitPoint__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, int jarg4);
+    public static extern global::System.IntPtr OdDbAssoc2dConstraintGroup_addImplicitPoint__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, int jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_addImplicitPoint__SWIG_1")]
-    public static extern object OdDbAssoc2dConstraintGroup_addImplicitPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbAssoc2dConstraintGroup_addImplicitPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_getRealClassName")]
     public static extern string OdDbAssoc2dConstraintGroup_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_createObject")]
-    public static extern object OdDbAssoc2dConstraintGroup_createObject();
+    public static extern global::System.IntPtr OdDbAssoc2dConstraintGroup_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dConstraintGroup_director_connect")]
     public static extern void OdDbAssoc2dConstraintGroup_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_17 jarg19, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_18 jarg20, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_19 jarg21, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_20 jarg22, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_21 jarg23, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_22 jarg24, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_23 jarg25, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_24 jarg26, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_25 jarg27, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_26 jarg28, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_27 jarg29, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_28 jarg30, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_29 jarg31, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_30 jarg32, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_31 jarg33, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_32 jarg34, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_33 jarg35, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_34 jarg36, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_35 jarg37, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_36 jarg38, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_37 jarg39, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_38 jarg40, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_39 jarg41, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_40 jarg42, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_41 jarg43, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_42 jarg44, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_43 jarg45, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_44 jarg46, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_45 jarg47, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_46 jarg48, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_47 jarg49, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_48 jarg50, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_49 jarg51, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_50 jarg52, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_51 jarg53, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_52 jarg54, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_53 jarg55, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_54 jarg56, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_55 jarg57, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_56 jarg58, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_57 jarg59, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_58 jarg60, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_59 jarg61, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_60 jarg62, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_61 jarg63, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_62 jarg64, global::QUALENIX.Drawings.DbConstraints.OdDbAssoc2dConstraintGroup.SwigDelegateOdDbAssoc2dConstraintGroup_63 jarg65);
@@ -3123,22 +3123,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssoc2dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dPolylinePersSubentIdPE_cast")]
-    public static extern object OdDbAssoc2dPolylinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc2dPolylinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dPolylinePersSubentIdPE_desc")]
-    public static extern object OdDbAssoc2dPolylinePersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssoc2dPolylinePersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dPolylinePersSubentIdPE_isASwigExplicitOdDbAssoc2dPolylinePersSubentIdPE")]
-    public static extern object OdDbAssoc2dPolylinePersSubentIdPE_isASwigExplicitOdDbAssoc2dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc2dPolylinePersSubentIdPE_isASwigExplicitOdDbAssoc2dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dPolylinePersSubentIdPE_isA")]
-    public static extern object OdDbAssoc2dPolylinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc2dPolylinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dPolylinePersSubentIdPE_queryXSwigExplicitOdDbAssoc2dPolylinePersSubentIdPE")]
-    public static extern object OdDbAssoc2dPolylinePersSubentIdPE_queryXSwigExplicitOdDbAssoc2dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssoc2dPolylinePersSubentIdPE_queryXSwigExplicitOdDbAssoc2dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dPolylinePersSubentIdPE_queryX")]
-    public static extern object OdDbAssoc2dPolylinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssoc2dPolylinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dPolylinePersSubentIdPE_fillStartVertexSubentIdSwigExplicitOdDbAssoc2dPolylinePersSubentIdPE")]
     public static extern void OdDbAssoc2dPolylinePersSubentIdPE_fillStartVertexSubentIdSwigExplicitOdDbAssoc2dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -3156,7 +3156,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssoc2dPolylinePersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dPolylinePersSubentIdPE_createObject")]
-    public static extern object OdDbAssoc2dPolylinePersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssoc2dPolylinePersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssoc2dPolylinePersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssoc2dPolylinePersSubentIdPE();
@@ -3174,19 +3174,19 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdDbAssoc3dPolylinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dPolylinePersSubentIdPE_desc")]
-    public static extern object OdDbAssoc3dPolylinePersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssoc3dPolylinePersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dPolylinePersSubentIdPE_isASwigExplicitOdDbAssoc3dPolylinePersSubentIdPE")]
-    public static extern object OdDbAssoc3dPolylinePersSubentIdPE_isASwigExplicitOdDbAssoc3dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc3dPolylinePersSubentIdPE_isASwigExplicitOdDbAssoc3dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dPolylinePersSubentIdPE_isA")]
-    public static extern object OdDbAssoc3dPolylinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc3dPolylinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dPolylinePersSubentIdPE_queryXSwigExplicitOdDbAssoc3dPolylinePersSubentIdPE")]
-    public static extern object OdDbAssoc3dPolylinePersSubentIdPE_queryXSwigExplicitOdDbAssoc3dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssoc3dPolylinePersSubentIdPE_queryXSwigExplicitOdDbAssoc3dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dPolylinePersSubentIdPE_queryX")]
-    public static extern object OdDbAssoc3dPolylinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssoc3dPolylinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dPolylinePersSubentIdPE_fillStartVertexSubentIdSwigExplicitOdDbAssoc3dPolylinePersSubentIdPE")]
     public static extern void OdDbAssoc3dPolylinePersSubentIdPE_fillStartVertexSubentIdSwigExplicitOdDbAssoc3dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -3204,7 +3204,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssoc3dPolylinePersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dPolylinePersSubentIdPE_createObject")]
-    public static extern object OdDbAssoc3dPolylinePersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssoc3dPolylinePersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssoc3dPolylinePersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssoc3dPolylinePersSubentIdPE();
@@ -3219,22 +3219,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssoc3dSolidPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dSolidPersSubentIdPE_cast")]
-    public static extern object OdDbAssoc3dSolidPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc3dSolidPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dSolidPersSubentIdPE_desc")]
-    public static extern object OdDbAssoc3dSolidPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssoc3dSolidPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dSolidPersSubentIdPE_isASwigExplicitOdDbAssoc3dSolidPersSubentIdPE")]
-    public static extern object OdDbAssoc3dSolidPersSubentIdPE_isASwigExplicitOdDbAssoc3dSolidPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc3dSolidPersSubentIdPE_isASwigExplicitOdDbAssoc3dSolidPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dSolidPersSubentIdPE_isA")]
-    public static extern object OdDbAssoc3dSolidPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc3dSolidPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dSolidPersSubentIdPE_queryXSwigExplicitOdDbAssoc3dSolidPersSubentIdPE")]
-    public static extern object OdDbAssoc3dSolidPersSubentIdPE_queryXSwigExplicitOdDbAssoc3dSolidPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssoc3dSolidPersSubentIdPE_queryXSwigExplicitOdDbAssoc3dSolidPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dSolidPersSubentIdPE_queryX")]
-    public static extern object OdDbAssoc3dSolidPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssoc3dSolidPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dSolidPersSubentIdPE_addSubentitySpecialSettingsSwigExplicitOdDbAssoc3dSolidPersSubentIdPE")]
     public static extern int OdDbAssoc3dSolidPersSubentIdPE_addSubentitySpecialSettingsSwigExplicitOdDbAssoc3dSolidPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, uint jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
@@ -3246,7 +3246,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssoc3dSolidPersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3dSolidPersSubentIdPE_createObject")]
-    public static extern object OdDbAssoc3dSolidPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssoc3dSolidPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssoc3dSolidPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssoc3dSolidPersSubentIdPE();
@@ -3261,25 +3261,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssoc3PointAngularDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3PointAngularDimActionBody_cast")]
-    public static extern object OdDbAssoc3PointAngularDimActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc3PointAngularDimActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3PointAngularDimActionBody_desc")]
-    public static extern object OdDbAssoc3PointAngularDimActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssoc3PointAngularDimActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3PointAngularDimActionBody_isASwigExplicitOdDbAssoc3PointAngularDimActionBody")]
-    public static extern object OdDbAssoc3PointAngularDimActionBody_isASwigExplicitOdDbAssoc3PointAngularDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc3PointAngularDimActionBody_isASwigExplicitOdDbAssoc3PointAngularDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3PointAngularDimActionBody_isA")]
-    public static extern object OdDbAssoc3PointAngularDimActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssoc3PointAngularDimActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3PointAngularDimActionBody_queryXSwigExplicitOdDbAssoc3PointAngularDimActionBody")]
-    public static extern object OdDbAssoc3PointAngularDimActionBody_queryXSwigExplicitOdDbAssoc3PointAngularDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssoc3PointAngularDimActionBody_queryXSwigExplicitOdDbAssoc3PointAngularDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3PointAngularDimActionBody_queryX")]
-    public static extern object OdDbAssoc3PointAngularDimActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssoc3PointAngularDimActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc3PointAngularDimActionBody_createObject")]
-    public static extern object OdDbAssoc3PointAngularDimActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssoc3PointAngularDimActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssoc3PointAngularDimActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssoc3PointAngularDimActionBody__SWIG_0(bool jarg1);
@@ -3579,16 +3579,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocAction_scaleAllDistanceValueParams(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAction_compareWithSwigExplicitOdDbAssocAction__SWIG_0")]
-    public static extern object OdDbAssocAction_compareWithSwigExplicitOdDbAssocAction__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbAssocAction_compareWithSwigExplicitOdDbAssocAction__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAction_compareWith__SWIG_0")]
-    public static extern object OdDbAssocAction_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbAssocAction_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAction_compareWithSwigExplicitOdDbAssocAction__SWIG_1")]
-    public static extern object OdDbAssocAction_compareWithSwigExplicitOdDbAssocAction__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAction_compareWithSwigExplicitOdDbAssocAction__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAction_compareWith__SWIG_1")]
-    public static extern object OdDbAssocAction_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAction_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAction_appendToOwnerSwigExplicitOdDbAssocAction")]
     public static extern void OdDbAssocAction_appendToOwnerSwigExplicitOdDbAssocAction(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, ref global::System.IntPtr jarg4);
@@ -3603,10 +3603,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocAction_subErase(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAction_SubDeepClone")]
-    public static extern object OdDbAssocAction_SubDeepClone(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDbAssocAction_SubDeepClone(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAction_SubWblockClone")]
-    public static extern object OdDbAssocAction_SubWblockClone(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDbAssocAction_SubWblockClone(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAction_getRealClassName")]
     public static extern string OdDbAssocAction_getRealClassName(global::System.IntPtr jarg1);
@@ -3870,16 +3870,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbAssocActionBody_ownedValueParamNames(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionBody_compareWithSwigExplicitOdDbAssocActionBody__SWIG_0")]
-    public static extern object OdDbAssocActionBody_compareWithSwigExplicitOdDbAssocActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbAssocActionBody_compareWithSwigExplicitOdDbAssocActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionBody_compareWith__SWIG_0")]
-    public static extern object OdDbAssocActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbAssocActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionBody_compareWithSwigExplicitOdDbAssocActionBody__SWIG_1")]
-    public static extern object OdDbAssocActionBody_compareWithSwigExplicitOdDbAssocActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocActionBody_compareWithSwigExplicitOdDbAssocActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionBody_compareWith__SWIG_1")]
-    public static extern object OdDbAssocActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionBody_getActionBodiesOnObject__SWIG_0")]
     public static extern int OdDbAssocActionBody_getActionBodiesOnObject__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2, bool jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.IntPtr jarg5, global::System.IntPtr jarg6);
@@ -3906,25 +3906,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_cast")]
-    public static extern object OdDbAssocActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_desc")]
-    public static extern object OdDbAssocActionParam_desc();
+    public static extern global::System.IntPtr OdDbAssocActionParam_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_isASwigExplicitOdDbAssocActionParam")]
-    public static extern object OdDbAssocActionParam_isASwigExplicitOdDbAssocActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocActionParam_isASwigExplicitOdDbAssocActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_isA")]
-    public static extern object OdDbAssocActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_queryXSwigExplicitOdDbAssocActionParam")]
-    public static extern object OdDbAssocActionParam_queryXSwigExplicitOdDbAssocActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocActionParam_queryXSwigExplicitOdDbAssocActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_queryX")]
-    public static extern object OdDbAssocActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_createObject")]
-    public static extern object OdDbAssocActionParam_createObject();
+    public static extern global::System.IntPtr OdDbAssocActionParam_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocActionParam__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocActionParam__SWIG_0(bool jarg1);
@@ -4035,16 +4035,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdDbAssocActionParam_getObject__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_compareWithSwigExplicitOdDbAssocActionParam__SWIG_0")]
-    public static extern object OdDbAssocActionParam_compareWithSwigExplicitOdDbAssocActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbAssocActionParam_compareWithSwigExplicitOdDbAssocActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_compareWith__SWIG_0")]
-    public static extern object OdDbAssocActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbAssocActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_compareWithSwigExplicitOdDbAssocActionParam__SWIG_1")]
-    public static extern object OdDbAssocActionParam_compareWithSwigExplicitOdDbAssocActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocActionParam_compareWithSwigExplicitOdDbAssocActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_compareWith__SWIG_1")]
-    public static extern object OdDbAssocActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocActionParam_getRealClassName")]
     public static extern string OdDbAssocActionParam_getRealClassName(global::System.IntPtr jarg1);
@@ -4065,19 +4065,19 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdDbAssocAlignedDimActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAlignedDimActionBody_isASwigExplicitOdDbAssocAlignedDimActionBody")]
-    public static extern object OdDbAssocAlignedDimActionBody_isASwigExplicitOdDbAssocAlignedDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAlignedDimActionBody_isASwigExplicitOdDbAssocAlignedDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAlignedDimActionBody_isA")]
-    public static extern object OdDbAssocAlignedDimActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAlignedDimActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAlignedDimActionBody_queryXSwigExplicitOdDbAssocAlignedDimActionBody")]
-    public static extern object OdDbAssocAlignedDimActionBody_queryXSwigExplicitOdDbAssocAlignedDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAlignedDimActionBody_queryXSwigExplicitOdDbAssocAlignedDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAlignedDimActionBody_queryX")]
-    public static extern object OdDbAssocAlignedDimActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAlignedDimActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAlignedDimActionBody_createObject")]
-    public static extern object OdDbAssocAlignedDimActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocAlignedDimActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocAlignedDimActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocAlignedDimActionBody__SWIG_0(bool jarg1);
@@ -4101,22 +4101,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocAnnotationActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAnnotationActionBody_cast")]
-    public static extern object OdDbAssocAnnotationActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAnnotationActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAnnotationActionBody_desc")]
-    public static extern object OdDbAssocAnnotationActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocAnnotationActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAnnotationActionBody_isASwigExplicitOdDbAssocAnnotationActionBody")]
-    public static extern object OdDbAssocAnnotationActionBody_isASwigExplicitOdDbAssocAnnotationActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAnnotationActionBody_isASwigExplicitOdDbAssocAnnotationActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAnnotationActionBody_isA")]
-    public static extern object OdDbAssocAnnotationActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAnnotationActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAnnotationActionBody_queryXSwigExplicitOdDbAssocAnnotationActionBody")]
-    public static extern object OdDbAssocAnnotationActionBody_queryXSwigExplicitOdDbAssocAnnotationActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAnnotationActionBody_queryXSwigExplicitOdDbAssocAnnotationActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAnnotationActionBody_queryX")]
-    public static extern object OdDbAssocAnnotationActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAnnotationActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocAnnotationActionBody")]
     public static extern global::System.IntPtr new_OdDbAssocAnnotationActionBody();
@@ -4140,7 +4140,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocAnnotationActionBody_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAnnotationActionBody_createObject")]
-    public static extern object OdDbAssocAnnotationActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocAnnotationActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAnnotationActionBody_director_connect")]
     public static extern void OdDbAssocAnnotationActionBody_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_17 jarg19, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_18 jarg20, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_19 jarg21, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_20 jarg22, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_21 jarg23, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_22 jarg24, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_23 jarg25, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_24 jarg26, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_25 jarg27, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_26 jarg28, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_27 jarg29, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_28 jarg30, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_29 jarg31, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_30 jarg32, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_31 jarg33, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_32 jarg34, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_33 jarg35, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_34 jarg36, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_35 jarg37, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_36 jarg38, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_37 jarg39, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_38 jarg40, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_39 jarg41, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_40 jarg42, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_41 jarg43, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_42 jarg44, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_43 jarg45, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_44 jarg46, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_45 jarg47, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_46 jarg48, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_47 jarg49, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_48 jarg50, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_49 jarg51, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_50 jarg52, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_51 jarg53, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_52 jarg54, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_53 jarg55, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_54 jarg56, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_55 jarg57, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_56 jarg58, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_57 jarg59, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_58 jarg60, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_59 jarg61, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_60 jarg62, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_61 jarg63, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_62 jarg64, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_63 jarg65, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_64 jarg66, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_65 jarg67, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_66 jarg68, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_67 jarg69, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_68 jarg70, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_69 jarg71, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_70 jarg72, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_71 jarg73, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_72 jarg74, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_73 jarg75, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_74 jarg76, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_75 jarg77, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_76 jarg78, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_77 jarg79, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_78 jarg80, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_79 jarg81, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_80 jarg82, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_81 jarg83, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAnnotationActionBody.SwigDelegateOdDbAssocAnnotationActionBody_82 jarg84);
@@ -4152,22 +4152,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_cast")]
-    public static extern object OdDbAssocArcPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArcPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_desc")]
-    public static extern object OdDbAssocArcPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocArcPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_isASwigExplicitOdDbAssocArcPersSubentIdPE")]
-    public static extern object OdDbAssocArcPersSubentIdPE_isASwigExplicitOdDbAssocArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArcPersSubentIdPE_isASwigExplicitOdDbAssocArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_isA")]
-    public static extern object OdDbAssocArcPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArcPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_queryXSwigExplicitOdDbAssocArcPersSubentIdPE")]
-    public static extern object OdDbAssocArcPersSubentIdPE_queryXSwigExplicitOdDbAssocArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArcPersSubentIdPE_queryXSwigExplicitOdDbAssocArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocArcPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArcPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocArcPersSubentIdPE")]
     public static extern int OdDbAssocArcPersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::System.IntPtr jarg4);
@@ -4215,7 +4215,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocArcPersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_createObject")]
-    public static extern object OdDbAssocArcPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocArcPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocArcPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocArcPersSubentIdPE();
@@ -4230,25 +4230,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocArrayActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_cast")]
-    public static extern object OdDbAssocArrayActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_desc")]
-    public static extern object OdDbAssocArrayActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_isASwigExplicitOdDbAssocArrayActionBody")]
-    public static extern object OdDbAssocArrayActionBody_isASwigExplicitOdDbAssocArrayActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_isASwigExplicitOdDbAssocArrayActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_isA")]
-    public static extern object OdDbAssocArrayActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_queryXSwigExplicitOdDbAssocArrayActionBody")]
-    public static extern object OdDbAssocArrayActionBody_queryXSwigExplicitOdDbAssocArrayActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_queryXSwigExplicitOdDbAssocArrayActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_queryX")]
-    public static extern object OdDbAssocArrayActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_createObject")]
-    public static extern object OdDbAssocArrayActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocArrayActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocArrayActionBody__SWIG_0(bool jarg1);
@@ -4257,7 +4257,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr new_OdDbAssocArrayActionBody__SWIG_1();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_parameters__SWIG_0")]
-    public static extern object OdDbAssocArrayActionBody_parameters__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_parameters__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_auditSwigExplicitOdDbAssocArrayActionBody")]
     public static extern void OdDbAssocArrayActionBody_auditSwigExplicitOdDbAssocArrayActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -4287,13 +4287,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbAssocArrayActionBody_getItems__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_getItemAt__SWIG_0")]
-    public static extern object OdDbAssocArrayActionBody_getItemAt__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_getItemAt__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_getItemAt__SWIG_1")]
-    public static extern object OdDbAssocArrayActionBody_getItemAt__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_getItemAt__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_getItemAt__SWIG_2")]
-    public static extern object OdDbAssocArrayActionBody_getItemAt__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_getItemAt__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_evaluateOverrideSwigExplicitOdDbAssocArrayActionBody")]
     public static extern void OdDbAssocArrayActionBody_evaluateOverrideSwigExplicitOdDbAssocArrayActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4320,10 +4320,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocArrayActionBody_transformBy(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_getTransformSwigExplicitOdDbAssocArrayActionBody")]
-    public static extern object OdDbAssocArrayActionBody_getTransformSwigExplicitOdDbAssocArrayActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_getTransformSwigExplicitOdDbAssocArrayActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_getTransform")]
-    public static extern object OdDbAssocArrayActionBody_getTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayActionBody_getTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayActionBody_getSourceEntities")]
     public static extern global::System.IntPtr OdDbAssocArrayActionBody_getSourceEntities(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4395,25 +4395,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocArrayCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayCommonParameters_cast")]
-    public static extern object OdDbAssocArrayCommonParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayCommonParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayCommonParameters_desc")]
-    public static extern object OdDbAssocArrayCommonParameters_desc();
+    public static extern global::System.IntPtr OdDbAssocArrayCommonParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayCommonParameters_isASwigExplicitOdDbAssocArrayCommonParameters")]
-    public static extern object OdDbAssocArrayCommonParameters_isASwigExplicitOdDbAssocArrayCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayCommonParameters_isASwigExplicitOdDbAssocArrayCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayCommonParameters_isA")]
-    public static extern object OdDbAssocArrayCommonParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayCommonParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayCommonParameters_queryXSwigExplicitOdDbAssocArrayCommonParameters")]
-    public static extern object OdDbAssocArrayCommonParameters_queryXSwigExplicitOdDbAssocArrayCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayCommonParameters_queryXSwigExplicitOdDbAssocArrayCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayCommonParameters_queryX")]
-    public static extern object OdDbAssocArrayCommonParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayCommonParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayCommonParameters_createObject")]
-    public static extern object OdDbAssocArrayCommonParameters_createObject();
+    public static extern global::System.IntPtr OdDbAssocArrayCommonParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayCommonParameters_levelCount__SWIG_0")]
     public static extern int OdDbAssocArrayCommonParameters_levelCount__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, ref global::System.IntPtr jarg3);
@@ -4605,22 +4605,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocArrayItem(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_cast")]
-    public static extern object OdDbAssocArrayItem_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayItem_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_desc")]
-    public static extern object OdDbAssocArrayItem_desc();
+    public static extern global::System.IntPtr OdDbAssocArrayItem_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_isASwigExplicitOdDbAssocArrayItem")]
-    public static extern object OdDbAssocArrayItem_isASwigExplicitOdDbAssocArrayItem(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayItem_isASwigExplicitOdDbAssocArrayItem(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_isA")]
-    public static extern object OdDbAssocArrayItem_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayItem_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_queryXSwigExplicitOdDbAssocArrayItem")]
-    public static extern object OdDbAssocArrayItem_queryXSwigExplicitOdDbAssocArrayItem(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayItem_queryXSwigExplicitOdDbAssocArrayItem(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_queryX")]
-    public static extern object OdDbAssocArrayItem_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayItem_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocArrayItem__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocArrayItem__SWIG_0();
@@ -4629,10 +4629,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr new_OdDbAssocArrayItem__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_createObject__SWIG_0")]
-    public static extern object OdDbAssocArrayItem_createObject__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayItem_createObject__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_createObject__SWIG_1")]
-    public static extern object OdDbAssocArrayItem_createObject__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayItem_createObject__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_getTransform__SWIG_0")]
     public static extern int OdDbAssocArrayItem_getTransform__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
@@ -4698,7 +4698,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocArrayItem_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_createObject__SWIG_2")]
-    public static extern object OdDbAssocArrayItem_createObject__SWIG_2();
+    public static extern global::System.IntPtr OdDbAssocArrayItem_createObject__SWIG_2();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayItem_director_connect")]
     public static extern void OdDbAssocArrayItem_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayItem.SwigDelegateOdDbAssocArrayItem_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayItem.SwigDelegateOdDbAssocArrayItem_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayItem.SwigDelegateOdDbAssocArrayItem_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayItem.SwigDelegateOdDbAssocArrayItem_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayItem.SwigDelegateOdDbAssocArrayItem_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayItem.SwigDelegateOdDbAssocArrayItem_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayItem.SwigDelegateOdDbAssocArrayItem_6 jarg8);
@@ -4710,22 +4710,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocArrayModifyActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyActionBody_cast")]
-    public static extern object OdDbAssocArrayModifyActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayModifyActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyActionBody_desc")]
-    public static extern object OdDbAssocArrayModifyActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocArrayModifyActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyActionBody_isASwigExplicitOdDbAssocArrayModifyActionBody")]
-    public static extern object OdDbAssocArrayModifyActionBody_isASwigExplicitOdDbAssocArrayModifyActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayModifyActionBody_isASwigExplicitOdDbAssocArrayModifyActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyActionBody_isA")]
-    public static extern object OdDbAssocArrayModifyActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayModifyActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyActionBody_queryXSwigExplicitOdDbAssocArrayModifyActionBody")]
-    public static extern object OdDbAssocArrayModifyActionBody_queryXSwigExplicitOdDbAssocArrayModifyActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayModifyActionBody_queryXSwigExplicitOdDbAssocArrayModifyActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyActionBody_queryX")]
-    public static extern object OdDbAssocArrayModifyActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayModifyActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocArrayModifyActionBody")]
     public static extern global::System.IntPtr new_OdDbAssocArrayModifyActionBody();
@@ -4749,7 +4749,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocArrayModifyActionBody_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyActionBody_createObject")]
-    public static extern object OdDbAssocArrayModifyActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocArrayModifyActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyActionBody_director_connect")]
     public static extern void OdDbAssocArrayModifyActionBody_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_17 jarg19, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_18 jarg20, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_19 jarg21, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_20 jarg22, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_21 jarg23, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_22 jarg24, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_23 jarg25, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_24 jarg26, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_25 jarg27, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_26 jarg28, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_27 jarg29, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_28 jarg30, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_29 jarg31, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_30 jarg32, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_31 jarg33, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_32 jarg34, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_33 jarg35, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_34 jarg36, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_35 jarg37, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_36 jarg38, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_37 jarg39, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_38 jarg40, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_39 jarg41, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_40 jarg42, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_41 jarg43, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_42 jarg44, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_43 jarg45, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_44 jarg46, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_45 jarg47, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_46 jarg48, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_47 jarg49, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_48 jarg50, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_49 jarg51, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_50 jarg52, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_51 jarg53, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_52 jarg54, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_53 jarg55, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_54 jarg56, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_55 jarg57, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_56 jarg58, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_57 jarg59, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_58 jarg60, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_59 jarg61, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_60 jarg62, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_61 jarg63, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_62 jarg64, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_63 jarg65, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_64 jarg66, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_65 jarg67, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_66 jarg68, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_67 jarg69, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_68 jarg70, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_69 jarg71, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_70 jarg72, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_71 jarg73, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_72 jarg74, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_73 jarg75, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_74 jarg76, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_75 jarg77, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_76 jarg78, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_77 jarg79, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_78 jarg80, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_79 jarg81, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_80 jarg82, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_81 jarg83, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_82 jarg84, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_83 jarg85, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_84 jarg86, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_85 jarg87, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyActionBody.SwigDelegateOdDbAssocArrayModifyActionBody_86 jarg88);
@@ -4761,22 +4761,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocArrayModifyParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyParameters_cast")]
-    public static extern object OdDbAssocArrayModifyParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayModifyParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyParameters_desc")]
-    public static extern object OdDbAssocArrayModifyParameters_desc();
+    public static extern global::System.IntPtr OdDbAssocArrayModifyParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyParameters_isASwigExplicitOdDbAssocArrayModifyParameters")]
-    public static extern object OdDbAssocArrayModifyParameters_isASwigExplicitOdDbAssocArrayModifyParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayModifyParameters_isASwigExplicitOdDbAssocArrayModifyParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyParameters_isA")]
-    public static extern object OdDbAssocArrayModifyParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayModifyParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyParameters_queryXSwigExplicitOdDbAssocArrayModifyParameters")]
-    public static extern object OdDbAssocArrayModifyParameters_queryXSwigExplicitOdDbAssocArrayModifyParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayModifyParameters_queryXSwigExplicitOdDbAssocArrayModifyParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyParameters_queryX")]
-    public static extern object OdDbAssocArrayModifyParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayModifyParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocArrayModifyParameters__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocArrayModifyParameters__SWIG_0();
@@ -4794,7 +4794,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocArrayModifyParameters_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyParameters_createObject")]
-    public static extern object OdDbAssocArrayModifyParameters_createObject();
+    public static extern global::System.IntPtr OdDbAssocArrayModifyParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayModifyParameters_director_connect")]
     public static extern void OdDbAssocArrayModifyParameters_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocArrayModifyParameters.SwigDelegateOdDbAssocArrayModifyParameters_12 jarg14);
@@ -4806,25 +4806,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocArrayParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayParameters_cast")]
-    public static extern object OdDbAssocArrayParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayParameters_desc")]
-    public static extern object OdDbAssocArrayParameters_desc();
+    public static extern global::System.IntPtr OdDbAssocArrayParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayParameters_isASwigExplicitOdDbAssocArrayParameters")]
-    public static extern object OdDbAssocArrayParameters_isASwigExplicitOdDbAssocArrayParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayParameters_isASwigExplicitOdDbAssocArrayParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayParameters_isA")]
-    public static extern object OdDbAssocArrayParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayParameters_queryXSwigExplicitOdDbAssocArrayParameters")]
-    public static extern object OdDbAssocArrayParameters_queryXSwigExplicitOdDbAssocArrayParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayParameters_queryXSwigExplicitOdDbAssocArrayParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayParameters_queryX")]
-    public static extern object OdDbAssocArrayParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayParameters_createObject")]
-    public static extern object OdDbAssocArrayParameters_createObject();
+    public static extern global::System.IntPtr OdDbAssocArrayParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayParameters_getValueParam")]
     public static extern int OdDbAssocArrayParameters_getValueParam(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4, ref global::System.IntPtr jarg5, out global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdValue_UnitType jarg6);
@@ -4845,7 +4845,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocArrayParameters_setOwner(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayParameters_owner")]
-    public static extern object OdDbAssocArrayParameters_owner(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayParameters_owner(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayParameters_copyFromSwigExplicitOdDbAssocArrayParameters")]
     public static extern void OdDbAssocArrayParameters_copyFromSwigExplicitOdDbAssocArrayParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -4929,25 +4929,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocArrayPathParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPathParameters_cast")]
-    public static extern object OdDbAssocArrayPathParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayPathParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPathParameters_desc")]
-    public static extern object OdDbAssocArrayPathParameters_desc();
+    public static extern global::System.IntPtr OdDbAssocArrayPathParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPathParameters_isASwigExplicitOdDbAssocArrayPathParameters")]
-    public static extern object OdDbAssocArrayPathParameters_isASwigExplicitOdDbAssocArrayPathParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayPathParameters_isASwigExplicitOdDbAssocArrayPathParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPathParameters_isA")]
-    public static extern object OdDbAssocArrayPathParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayPathParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPathParameters_queryXSwigExplicitOdDbAssocArrayPathParameters")]
-    public static extern object OdDbAssocArrayPathParameters_queryXSwigExplicitOdDbAssocArrayPathParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayPathParameters_queryXSwigExplicitOdDbAssocArrayPathParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPathParameters_queryX")]
-    public static extern object OdDbAssocArrayPathParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayPathParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPathParameters_createObject")]
-    public static extern object OdDbAssocArrayPathParameters_createObject();
+    public static extern global::System.IntPtr OdDbAssocArrayPathParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocArrayPathParameters__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocArrayPathParameters__SWIG_0(double jarg1, double jarg2, double jarg3, int jarg4, int jarg5, int jarg6, double jarg7);
@@ -5169,25 +5169,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocArrayRectangularParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayRectangularParameters_cast")]
-    public static extern object OdDbAssocArrayRectangularParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayRectangularParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayRectangularParameters_desc")]
-    public static extern object OdDbAssocArrayRectangularParameters_desc();
+    public static extern global::System.IntPtr OdDbAssocArrayRectangularParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayRectangularParameters_isASwigExplicitOdDbAssocArrayRectangularParameters")]
-    public static extern object OdDbAssocArrayRectangularParameters_isASwigExplicitOdDbAssocArrayRectangularParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayRectangularParameters_isASwigExplicitOdDbAssocArrayRectangularParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayRectangularParameters_isA")]
-    public static extern object OdDbAssocArrayRectangularParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayRectangularParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayRectangularParameters_queryXSwigExplicitOdDbAssocArrayRectangularParameters")]
-    public static extern object OdDbAssocArrayRectangularParameters_queryXSwigExplicitOdDbAssocArrayRectangularParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayRectangularParameters_queryXSwigExplicitOdDbAssocArrayRectangularParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayRectangularParameters_queryX")]
-    public static extern object OdDbAssocArrayRectangularParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayRectangularParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayRectangularParameters_createObject")]
-    public static extern object OdDbAssocArrayRectangularParameters_createObject();
+    public static extern global::System.IntPtr OdDbAssocArrayRectangularParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocArrayRectangularParameters__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocArrayRectangularParameters__SWIG_0(double jarg1, double jarg2, double jarg3, int jarg4, int jarg5, int jarg6, double jarg7, double jarg8);
@@ -5244,10 +5244,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern double OdDbAssocArrayRectangularParameters_axesAngle__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayRectangularParameters_axisDirection__SWIG_0")]
-    public static extern object OdDbAssocArrayRectangularParameters_axisDirection__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayRectangularParameters_axisDirection__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayRectangularParameters_axisDirection__SWIG_1")]
-    public static extern object OdDbAssocArrayRectangularParameters_axisDirection__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayRectangularParameters_axisDirection__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayRectangularParameters_setColumnCount__SWIG_0")]
     public static extern int OdDbAssocArrayRectangularParameters_setColumnCount__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, string jarg3, string jarg4, ref global::System.IntPtr jarg5);
@@ -5316,22 +5316,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocAsmBasedEntityPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedEntityPersSubentId_cast")]
-    public static extern object OdDbAssocAsmBasedEntityPersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAsmBasedEntityPersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedEntityPersSubentId_desc")]
-    public static extern object OdDbAssocAsmBasedEntityPersSubentId_desc();
+    public static extern global::System.IntPtr OdDbAssocAsmBasedEntityPersSubentId_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedEntityPersSubentId_isASwigExplicitOdDbAssocAsmBasedEntityPersSubentId")]
-    public static extern object OdDbAssocAsmBasedEntityPersSubentId_isASwigExplicitOdDbAssocAsmBasedEntityPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAsmBasedEntityPersSubentId_isASwigExplicitOdDbAssocAsmBasedEntityPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedEntityPersSubentId_isA")]
-    public static extern object OdDbAssocAsmBasedEntityPersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAsmBasedEntityPersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedEntityPersSubentId_queryXSwigExplicitOdDbAssocAsmBasedEntityPersSubentId")]
-    public static extern object OdDbAssocAsmBasedEntityPersSubentId_queryXSwigExplicitOdDbAssocAsmBasedEntityPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAsmBasedEntityPersSubentId_queryXSwigExplicitOdDbAssocAsmBasedEntityPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedEntityPersSubentId_queryX")]
-    public static extern object OdDbAssocAsmBasedEntityPersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAsmBasedEntityPersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocAsmBasedEntityPersSubentId")]
     public static extern global::System.IntPtr new_OdDbAssocAsmBasedEntityPersSubentId();
@@ -5358,7 +5358,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocAsmBasedEntityPersSubentId_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedEntityPersSubentId_createObject")]
-    public static extern object OdDbAssocAsmBasedEntityPersSubentId_createObject();
+    public static extern global::System.IntPtr OdDbAssocAsmBasedEntityPersSubentId_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedEntityPersSubentId_director_connect")]
     public static extern void OdDbAssocAsmBasedEntityPersSubentId_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssocAsmBasedEntityPersSubentId.SwigDelegateOdDbAssocAsmBasedEntityPersSubentId_14 jarg16);
@@ -5370,22 +5370,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocAsmBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedPersSubentIdPE_cast")]
-    public static extern object OdDbAssocAsmBasedPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAsmBasedPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedPersSubentIdPE_desc")]
-    public static extern object OdDbAssocAsmBasedPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocAsmBasedPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedPersSubentIdPE_isASwigExplicitOdDbAssocAsmBasedPersSubentIdPE")]
-    public static extern object OdDbAssocAsmBasedPersSubentIdPE_isASwigExplicitOdDbAssocAsmBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAsmBasedPersSubentIdPE_isASwigExplicitOdDbAssocAsmBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedPersSubentIdPE_isA")]
-    public static extern object OdDbAssocAsmBasedPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAsmBasedPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedPersSubentIdPE_queryXSwigExplicitOdDbAssocAsmBasedPersSubentIdPE")]
-    public static extern object OdDbAssocAsmBasedPersSubentIdPE_queryXSwigExplicitOdDbAssocAsmBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAsmBasedPersSubentIdPE_queryXSwigExplicitOdDbAssocAsmBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocAsmBasedPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAsmBasedPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedPersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocAsmBasedPersSubentIdPE")]
     public static extern int OdDbAssocAsmBasedPersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocAsmBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::System.IntPtr jarg4);
@@ -5403,7 +5403,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocAsmBasedPersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBasedPersSubentIdPE_createObject")]
-    public static extern object OdDbAssocAsmBasedPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocAsmBasedPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocAsmBasedPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocAsmBasedPersSubentIdPE();
@@ -5418,25 +5418,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocAsmBodyActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBodyActionParam_cast")]
-    public static extern object OdDbAssocAsmBodyActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAsmBodyActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBodyActionParam_desc")]
-    public static extern object OdDbAssocAsmBodyActionParam_desc();
+    public static extern global::System.IntPtr OdDbAssocAsmBodyActionParam_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBodyActionParam_isASwigExplicitOdDbAssocAsmBodyActionParam")]
-    public static extern object OdDbAssocAsmBodyActionParam_isASwigExplicitOdDbAssocAsmBodyActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAsmBodyActionParam_isASwigExplicitOdDbAssocAsmBodyActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBodyActionParam_isA")]
-    public static extern object OdDbAssocAsmBodyActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocAsmBodyActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBodyActionParam_queryXSwigExplicitOdDbAssocAsmBodyActionParam")]
-    public static extern object OdDbAssocAsmBodyActionParam_queryXSwigExplicitOdDbAssocAsmBodyActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAsmBodyActionParam_queryXSwigExplicitOdDbAssocAsmBodyActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBodyActionParam_queryX")]
-    public static extern object OdDbAssocAsmBodyActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocAsmBodyActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocAsmBodyActionParam_createObject")]
-    public static extern object OdDbAssocAsmBodyActionParam_createObject();
+    public static extern global::System.IntPtr OdDbAssocAsmBodyActionParam_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocAsmBodyActionParam__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocAsmBodyActionParam__SWIG_0(bool jarg1);
@@ -5520,25 +5520,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocBlendSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_cast")]
-    public static extern object OdDbAssocBlendSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocBlendSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_desc")]
-    public static extern object OdDbAssocBlendSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocBlendSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_isASwigExplicitOdDbAssocBlendSurfaceActionBody")]
-    public static extern object OdDbAssocBlendSurfaceActionBody_isASwigExplicitOdDbAssocBlendSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocBlendSurfaceActionBody_isASwigExplicitOdDbAssocBlendSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_isA")]
-    public static extern object OdDbAssocBlendSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocBlendSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_queryXSwigExplicitOdDbAssocBlendSurfaceActionBody")]
-    public static extern object OdDbAssocBlendSurfaceActionBody_queryXSwigExplicitOdDbAssocBlendSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocBlendSurfaceActionBody_queryXSwigExplicitOdDbAssocBlendSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocBlendSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocBlendSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocBlendSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocBlendSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocBlendSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocBlendSurfaceActionBody__SWIG_0(bool jarg1);
@@ -5559,7 +5559,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern short OdDbAssocBlendSurfaceActionBody_endEdgeContinuity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_arrayEdgeContinuity")]
-    public static extern object OdDbAssocBlendSurfaceActionBody_arrayEdgeContinuity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
+    public static extern global::System.IntPtr OdDbAssocBlendSurfaceActionBody_arrayEdgeContinuity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_setArrayEdgeContinuity")]
     public static extern int OdDbAssocBlendSurfaceActionBody_setArrayEdgeContinuity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, ref global::System.IntPtr jarg4, ref global::System.IntPtr jarg5);
@@ -5571,7 +5571,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern double OdDbAssocBlendSurfaceActionBody_startEdgeBulge(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_arrayEdgeBulge")]
-    public static extern object OdDbAssocBlendSurfaceActionBody_arrayEdgeBulge(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
+    public static extern global::System.IntPtr OdDbAssocBlendSurfaceActionBody_arrayEdgeBulge(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlendSurfaceActionBody_setArrayEdgeBulge")]
     public static extern int OdDbAssocBlendSurfaceActionBody_setArrayEdgeBulge(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, ref global::System.IntPtr jarg4, ref global::System.IntPtr jarg5);
@@ -5598,22 +5598,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocBlockReferncePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_cast")]
-    public static extern object OdDbAssocBlockReferncePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocBlockReferncePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_desc")]
-    public static extern object OdDbAssocBlockReferncePersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocBlockReferncePersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_isASwigExplicitOdDbAssocBlockReferncePersSubentIdPE")]
-    public static extern object OdDbAssocBlockReferncePersSubentIdPE_isASwigExplicitOdDbAssocBlockReferncePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocBlockReferncePersSubentIdPE_isASwigExplicitOdDbAssocBlockReferncePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_isA")]
-    public static extern object OdDbAssocBlockReferncePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocBlockReferncePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_queryXSwigExplicitOdDbAssocBlockReferncePersSubentIdPE")]
-    public static extern object OdDbAssocBlockReferncePersSubentIdPE_queryXSwigExplicitOdDbAssocBlockReferncePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocBlockReferncePersSubentIdPE_queryXSwigExplicitOdDbAssocBlockReferncePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_queryX")]
-    public static extern object OdDbAssocBlockReferncePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocBlockReferncePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_getVertexSubentityGeometrySwigExplicitOdDbAssocBlockReferncePersSubentIdPE")]
     public static extern int OdDbAssocBlockReferncePersSubentIdPE_getVertexSubentityGeometrySwigExplicitOdDbAssocBlockReferncePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -5637,7 +5637,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocBlockReferncePersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_createObject")]
-    public static extern object OdDbAssocBlockReferncePersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocBlockReferncePersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocBlockReferncePersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocBlockReferncePersSubentIdPE();
@@ -5652,28 +5652,28 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocBodyPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBodyPersSubentIdPE_cast")]
-    public static extern object OdDbAssocBodyPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocBodyPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBodyPersSubentIdPE_desc")]
-    public static extern object OdDbAssocBodyPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocBodyPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBodyPersSubentIdPE_isASwigExplicitOdDbAssocBodyPersSubentIdPE")]
-    public static extern object OdDbAssocBodyPersSubentIdPE_isASwigExplicitOdDbAssocBodyPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocBodyPersSubentIdPE_isASwigExplicitOdDbAssocBodyPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBodyPersSubentIdPE_isA")]
-    public static extern object OdDbAssocBodyPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocBodyPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBodyPersSubentIdPE_queryXSwigExplicitOdDbAssocBodyPersSubentIdPE")]
-    public static extern object OdDbAssocBodyPersSubentIdPE_queryXSwigExplicitOdDbAssocBodyPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocBodyPersSubentIdPE_queryXSwigExplicitOdDbAssocBodyPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBodyPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocBodyPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocBodyPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBodyPersSubentIdPE_getRealClassName")]
     public static extern string OdDbAssocBodyPersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBodyPersSubentIdPE_createObject")]
-    public static extern object OdDbAssocBodyPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocBodyPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocBodyPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocBodyPersSubentIdPE();
@@ -5688,22 +5688,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocCirclePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_cast")]
-    public static extern object OdDbAssocCirclePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocCirclePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_desc")]
-    public static extern object OdDbAssocCirclePersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocCirclePersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_isASwigExplicitOdDbAssocCirclePersSubentIdPE")]
-    public static extern object OdDbAssocCirclePersSubentIdPE_isASwigExplicitOdDbAssocCirclePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocCirclePersSubentIdPE_isASwigExplicitOdDbAssocCirclePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_isA")]
-    public static extern object OdDbAssocCirclePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocCirclePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_queryXSwigExplicitOdDbAssocCirclePersSubentIdPE")]
-    public static extern object OdDbAssocCirclePersSubentIdPE_queryXSwigExplicitOdDbAssocCirclePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocCirclePersSubentIdPE_queryXSwigExplicitOdDbAssocCirclePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_queryX")]
-    public static extern object OdDbAssocCirclePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocCirclePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocCirclePersSubentIdPE")]
     public static extern int OdDbAssocCirclePersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocCirclePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::System.IntPtr jarg4);
@@ -5751,7 +5751,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocCirclePersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_createObject")]
-    public static extern object OdDbAssocCirclePersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocCirclePersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocCirclePersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocCirclePersSubentIdPE();
@@ -5766,25 +5766,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocCompoundActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCompoundActionParam_cast")]
-    public static extern object OdDbAssocCompoundActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocCompoundActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCompoundActionParam_desc")]
-    public static extern object OdDbAssocCompoundActionParam_desc();
+    public static extern global::System.IntPtr OdDbAssocCompoundActionParam_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCompoundActionParam_isASwigExplicitOdDbAssocCompoundActionParam")]
-    public static extern object OdDbAssocCompoundActionParam_isASwigExplicitOdDbAssocCompoundActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocCompoundActionParam_isASwigExplicitOdDbAssocCompoundActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCompoundActionParam_isA")]
-    public static extern object OdDbAssocCompoundActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocCompoundActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCompoundActionParam_queryXSwigExplicitOdDbAssocCompoundActionParam")]
-    public static extern object OdDbAssocCompoundActionParam_queryXSwigExplicitOdDbAssocCompoundActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocCompoundActionParam_queryXSwigExplicitOdDbAssocCompoundActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCompoundActionParam_queryX")]
-    public static extern object OdDbAssocCompoundActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocCompoundActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCompoundActionParam_createObject")]
-    public static extern object OdDbAssocCompoundActionParam_createObject();
+    public static extern global::System.IntPtr OdDbAssocCompoundActionParam_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocCompoundActionParam__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocCompoundActionParam__SWIG_0(bool jarg1);
@@ -5862,22 +5862,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr new_OdDbAssocCurvePersSubentIdPE();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCurvePersSubentIdPE_cast")]
-    public static extern object OdDbAssocCurvePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocCurvePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCurvePersSubentIdPE_desc")]
-    public static extern object OdDbAssocCurvePersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocCurvePersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCurvePersSubentIdPE_isASwigExplicitOdDbAssocCurvePersSubentIdPE")]
-    public static extern object OdDbAssocCurvePersSubentIdPE_isASwigExplicitOdDbAssocCurvePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocCurvePersSubentIdPE_isASwigExplicitOdDbAssocCurvePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCurvePersSubentIdPE_isA")]
-    public static extern object OdDbAssocCurvePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocCurvePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCurvePersSubentIdPE_queryXSwigExplicitOdDbAssocCurvePersSubentIdPE")]
-    public static extern object OdDbAssocCurvePersSubentIdPE_queryXSwigExplicitOdDbAssocCurvePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocCurvePersSubentIdPE_queryXSwigExplicitOdDbAssocCurvePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCurvePersSubentIdPE_queryX")]
-    public static extern object OdDbAssocCurvePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocCurvePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCurvePersSubentIdPE_fillStartVertexSubentIdSwigExplicitOdDbAssocCurvePersSubentIdPE")]
     public static extern void OdDbAssocCurvePersSubentIdPE_fillStartVertexSubentIdSwigExplicitOdDbAssocCurvePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -5895,7 +5895,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocCurvePersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCurvePersSubentIdPE_createObject")]
-    public static extern object OdDbAssocCurvePersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocCurvePersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCurvePersSubentIdPE_director_connect")]
     public static extern void OdDbAssocCurvePersSubentIdPE_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_17 jarg19, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_18 jarg20, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_19 jarg21, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_20 jarg22, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_21 jarg23, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_22 jarg24, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_23 jarg25, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_24 jarg26, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_25 jarg27, global::QUALENIX.Drawings.DbConstraints.OdDbAssocCurvePersSubentIdPE.SwigDelegateOdDbAssocCurvePersSubentIdPE_26 jarg28);
@@ -5907,25 +5907,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_cast")]
-    public static extern object OdDbAssocDependency_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDependency_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_desc")]
-    public static extern object OdDbAssocDependency_desc();
+    public static extern global::System.IntPtr OdDbAssocDependency_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_isASwigExplicitOdDbAssocDependency")]
-    public static extern object OdDbAssocDependency_isASwigExplicitOdDbAssocDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDependency_isASwigExplicitOdDbAssocDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_isA")]
-    public static extern object OdDbAssocDependency_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDependency_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_queryXSwigExplicitOdDbAssocDependency")]
-    public static extern object OdDbAssocDependency_queryXSwigExplicitOdDbAssocDependency(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDependency_queryXSwigExplicitOdDbAssocDependency(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_queryX")]
-    public static extern object OdDbAssocDependency_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDependency_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_createObject")]
-    public static extern object OdDbAssocDependency_createObject();
+    public static extern global::System.IntPtr OdDbAssocDependency_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocDependency__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocDependency__SWIG_0(bool jarg1);
@@ -6084,16 +6084,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbAssocDependency_dxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_compareWithSwigExplicitOdDbAssocDependency__SWIG_0")]
-    public static extern object OdDbAssocDependency_compareWithSwigExplicitOdDbAssocDependency__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbAssocDependency_compareWithSwigExplicitOdDbAssocDependency__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_compareWith__SWIG_0")]
-    public static extern object OdDbAssocDependency_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbAssocDependency_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_compareWithSwigExplicitOdDbAssocDependency__SWIG_1")]
-    public static extern object OdDbAssocDependency_compareWithSwigExplicitOdDbAssocDependency__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDependency_compareWithSwigExplicitOdDbAssocDependency__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_compareWith__SWIG_1")]
-    public static extern object OdDbAssocDependency_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDependency_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_subEraseSwigExplicitOdDbAssocDependency")]
     public static extern int OdDbAssocDependency_subEraseSwigExplicitOdDbAssocDependency(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -6102,7 +6102,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocDependency_subErase(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_SubDeepClone")]
-    public static extern object OdDbAssocDependency_SubDeepClone(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDbAssocDependency_SubDeepClone(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependency_getRealClassName")]
     public static extern string OdDbAssocDependency_getRealClassName(global::System.IntPtr jarg1);
@@ -6117,25 +6117,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyBody_cast")]
-    public static extern object OdDbAssocDependencyBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDependencyBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyBody_desc")]
-    public static extern object OdDbAssocDependencyBody_desc();
+    public static extern global::System.IntPtr OdDbAssocDependencyBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyBody_isASwigExplicitOdDbAssocDependencyBody")]
-    public static extern object OdDbAssocDependencyBody_isASwigExplicitOdDbAssocDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDependencyBody_isASwigExplicitOdDbAssocDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyBody_isA")]
-    public static extern object OdDbAssocDependencyBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDependencyBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyBody_queryXSwigExplicitOdDbAssocDependencyBody")]
-    public static extern object OdDbAssocDependencyBody_queryXSwigExplicitOdDbAssocDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDependencyBody_queryXSwigExplicitOdDbAssocDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyBody_queryX")]
-    public static extern object OdDbAssocDependencyBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDependencyBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyBody_createObject")]
-    public static extern object OdDbAssocDependencyBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocDependencyBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocDependencyBody")]
     public static extern global::System.IntPtr new_OdDbAssocDependencyBody();
@@ -6279,22 +6279,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocDependencyPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyPE_cast")]
-    public static extern object OdDbAssocDependencyPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDependencyPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyPE_desc")]
-    public static extern object OdDbAssocDependencyPE_desc();
+    public static extern global::System.IntPtr OdDbAssocDependencyPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyPE_isASwigExplicitOdDbAssocDependencyPE")]
-    public static extern object OdDbAssocDependencyPE_isASwigExplicitOdDbAssocDependencyPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDependencyPE_isASwigExplicitOdDbAssocDependencyPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyPE_isA")]
-    public static extern object OdDbAssocDependencyPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDependencyPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyPE_queryXSwigExplicitOdDbAssocDependencyPE")]
-    public static extern object OdDbAssocDependencyPE_queryXSwigExplicitOdDbAssocDependencyPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDependencyPE_queryXSwigExplicitOdDbAssocDependencyPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyPE_queryX")]
-    public static extern object OdDbAssocDependencyPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDependencyPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyPE_allowsDependenciesSwigExplicitOdDbAssocDependencyPE")]
     public static extern bool OdDbAssocDependencyPE_allowsDependenciesSwigExplicitOdDbAssocDependencyPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
@@ -6306,7 +6306,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocDependencyPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDependencyPE_createObject")]
-    public static extern object OdDbAssocDependencyPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocDependencyPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocDependencyPE")]
     public static extern global::System.IntPtr new_OdDbAssocDependencyPE();
@@ -6321,22 +6321,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocDimDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBody_cast")]
-    public static extern object OdDbAssocDimDependencyBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBody_desc")]
-    public static extern object OdDbAssocDimDependencyBody_desc();
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBody_isASwigExplicitOdDbAssocDimDependencyBody")]
-    public static extern object OdDbAssocDimDependencyBody_isASwigExplicitOdDbAssocDimDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBody_isASwigExplicitOdDbAssocDimDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBody_isA")]
-    public static extern object OdDbAssocDimDependencyBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBody_queryXSwigExplicitOdDbAssocDimDependencyBody")]
-    public static extern object OdDbAssocDimDependencyBody_queryXSwigExplicitOdDbAssocDimDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBody_queryXSwigExplicitOdDbAssocDimDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBody_queryX")]
-    public static extern object OdDbAssocDimDependencyBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocDimDependencyBody")]
     public static extern global::System.IntPtr new_OdDbAssocDimDependencyBody();
@@ -6402,7 +6402,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocDimDependencyBody_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBody_createObject")]
-    public static extern object OdDbAssocDimDependencyBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBody_director_connect")]
     public static extern void OdDbAssocDimDependencyBody_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_17 jarg19, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_18 jarg20, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_19 jarg21, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_20 jarg22, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_21 jarg23, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_22 jarg24, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_23 jarg25, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_24 jarg26, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_25 jarg27, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_26 jarg28, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_27 jarg29, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_28 jarg30, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_29 jarg31, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_30 jarg32, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_31 jarg33, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_32 jarg34, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_33 jarg35, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_34 jarg36, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_35 jarg37, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_36 jarg38, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_37 jarg39, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_38 jarg40, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_39 jarg41, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_40 jarg42, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_41 jarg43, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_42 jarg44, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_43 jarg45, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_44 jarg46, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_45 jarg47, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_46 jarg48, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_47 jarg49, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_48 jarg50, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_49 jarg51, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_50 jarg52, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_51 jarg53, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_52 jarg54, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_53 jarg55, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_54 jarg56, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_55 jarg57, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_56 jarg58, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_57 jarg59, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_58 jarg60, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_59 jarg61, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_60 jarg62, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_61 jarg63, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_62 jarg64, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_63 jarg65, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_64 jarg66, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_65 jarg67, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_66 jarg68, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_67 jarg69, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_68 jarg70, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_69 jarg71, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_70 jarg72, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_71 jarg73, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_72 jarg74, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_73 jarg75, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_74 jarg76, global::QUALENIX.Drawings.DbConstraints.OdDbAssocDimDependencyBody.SwigDelegateOdDbAssocDimDependencyBody_75 jarg77);
@@ -6414,25 +6414,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocDimDependencyBodyBase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBodyBase_cast")]
-    public static extern object OdDbAssocDimDependencyBodyBase_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBodyBase_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBodyBase_desc")]
-    public static extern object OdDbAssocDimDependencyBodyBase_desc();
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBodyBase_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBodyBase_isASwigExplicitOdDbAssocDimDependencyBodyBase")]
-    public static extern object OdDbAssocDimDependencyBodyBase_isASwigExplicitOdDbAssocDimDependencyBodyBase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBodyBase_isASwigExplicitOdDbAssocDimDependencyBodyBase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBodyBase_isA")]
-    public static extern object OdDbAssocDimDependencyBodyBase_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBodyBase_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBodyBase_queryXSwigExplicitOdDbAssocDimDependencyBodyBase")]
-    public static extern object OdDbAssocDimDependencyBodyBase_queryXSwigExplicitOdDbAssocDimDependencyBodyBase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBodyBase_queryXSwigExplicitOdDbAssocDimDependencyBodyBase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBodyBase_queryX")]
-    public static extern object OdDbAssocDimDependencyBodyBase_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBodyBase_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBodyBase_createObject")]
-    public static extern object OdDbAssocDimDependencyBodyBase_createObject();
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBodyBase_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocDimDependencyBodyBase")]
     public static extern global::System.IntPtr new_OdDbAssocDimDependencyBodyBase();
@@ -6456,7 +6456,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocDimDependencyBodyBase_updateDependentOnObjectOverride(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBodyBase_constraint")]
-    public static extern object OdDbAssocDimDependencyBodyBase_constraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocDimDependencyBodyBase_constraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocDimDependencyBodyBase_variable")]
     public static extern global::System.IntPtr OdDbAssocDimDependencyBodyBase_variable(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -6651,25 +6651,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocEdgeChamferActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgeChamferActionBody_cast")]
-    public static extern object OdDbAssocEdgeChamferActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocEdgeChamferActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgeChamferActionBody_desc")]
-    public static extern object OdDbAssocEdgeChamferActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocEdgeChamferActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgeChamferActionBody_isASwigExplicitOdDbAssocEdgeChamferActionBody")]
-    public static extern object OdDbAssocEdgeChamferActionBody_isASwigExplicitOdDbAssocEdgeChamferActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocEdgeChamferActionBody_isASwigExplicitOdDbAssocEdgeChamferActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgeChamferActionBody_isA")]
-    public static extern object OdDbAssocEdgeChamferActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocEdgeChamferActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgeChamferActionBody_queryXSwigExplicitOdDbAssocEdgeChamferActionBody")]
-    public static extern object OdDbAssocEdgeChamferActionBody_queryXSwigExplicitOdDbAssocEdgeChamferActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocEdgeChamferActionBody_queryXSwigExplicitOdDbAssocEdgeChamferActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgeChamferActionBody_queryX")]
-    public static extern object OdDbAssocEdgeChamferActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocEdgeChamferActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgeChamferActionBody_createObject")]
-    public static extern object OdDbAssocEdgeChamferActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocEdgeChamferActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocEdgeChamferActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocEdgeChamferActionBody__SWIG_0(bool jarg1);
@@ -6729,22 +6729,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocEdgePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgePersSubentId_cast")]
-    public static extern object OdDbAssocEdgePersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocEdgePersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgePersSubentId_desc")]
-    public static extern object OdDbAssocEdgePersSubentId_desc();
+    public static extern global::System.IntPtr OdDbAssocEdgePersSubentId_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgePersSubentId_isASwigExplicitOdDbAssocEdgePersSubentId")]
-    public static extern object OdDbAssocEdgePersSubentId_isASwigExplicitOdDbAssocEdgePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocEdgePersSubentId_isASwigExplicitOdDbAssocEdgePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgePersSubentId_isA")]
-    public static extern object OdDbAssocEdgePersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocEdgePersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgePersSubentId_queryXSwigExplicitOdDbAssocEdgePersSubentId")]
-    public static extern object OdDbAssocEdgePersSubentId_queryXSwigExplicitOdDbAssocEdgePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocEdgePersSubentId_queryXSwigExplicitOdDbAssocEdgePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgePersSubentId_queryX")]
-    public static extern object OdDbAssocEdgePersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocEdgePersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocEdgePersSubentId")]
     public static extern global::System.IntPtr new_OdDbAssocEdgePersSubentId();
@@ -6819,7 +6819,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocEdgePersSubentId_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgePersSubentId_createObject")]
-    public static extern object OdDbAssocEdgePersSubentId_createObject();
+    public static extern global::System.IntPtr OdDbAssocEdgePersSubentId_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEdgePersSubentId_director_connect")]
     public static extern void OdDbAssocEdgePersSubentId_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocEdgePersSubentId.SwigDelegateOdDbAssocEdgePersSubentId_13 jarg15);
@@ -6831,22 +6831,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocEllArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_cast")]
-    public static extern object OdDbAssocEllArcPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocEllArcPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_desc")]
-    public static extern object OdDbAssocEllArcPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocEllArcPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_isASwigExplicitOdDbAssocEllArcPersSubentIdPE")]
-    public static extern object OdDbAssocEllArcPersSubentIdPE_isASwigExplicitOdDbAssocEllArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocEllArcPersSubentIdPE_isASwigExplicitOdDbAssocEllArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_isA")]
-    public static extern object OdDbAssocEllArcPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocEllArcPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_queryXSwigExplicitOdDbAssocEllArcPersSubentIdPE")]
-    public static extern object OdDbAssocEllArcPersSubentIdPE_queryXSwigExplicitOdDbAssocEllArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocEllArcPersSubentIdPE_queryXSwigExplicitOdDbAssocEllArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocEllArcPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocEllArcPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocEllArcPersSubentIdPE")]
     public static extern int OdDbAssocEllArcPersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocEllArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::System.IntPtr jarg4);
@@ -6906,7 +6906,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocEllArcPersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_createObject")]
-    public static extern object OdDbAssocEllArcPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocEllArcPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocEllArcPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocEllArcPersSubentIdPE();
@@ -6927,25 +6927,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocExtendSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtendSurfaceActionBody_cast")]
-    public static extern object OdDbAssocExtendSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocExtendSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtendSurfaceActionBody_desc")]
-    public static extern object OdDbAssocExtendSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocExtendSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtendSurfaceActionBody_isASwigExplicitOdDbAssocExtendSurfaceActionBody")]
-    public static extern object OdDbAssocExtendSurfaceActionBody_isASwigExplicitOdDbAssocExtendSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocExtendSurfaceActionBody_isASwigExplicitOdDbAssocExtendSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtendSurfaceActionBody_isA")]
-    public static extern object OdDbAssocExtendSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocExtendSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtendSurfaceActionBody_queryXSwigExplicitOdDbAssocExtendSurfaceActionBody")]
-    public static extern object OdDbAssocExtendSurfaceActionBody_queryXSwigExplicitOdDbAssocExtendSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocExtendSurfaceActionBody_queryXSwigExplicitOdDbAssocExtendSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtendSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocExtendSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocExtendSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtendSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocExtendSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocExtendSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocExtendSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocExtendSurfaceActionBody__SWIG_0(bool jarg1);
@@ -6966,25 +6966,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocExtrudedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtrudedSurfaceActionBody_cast")]
-    public static extern object OdDbAssocExtrudedSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocExtrudedSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtrudedSurfaceActionBody_desc")]
-    public static extern object OdDbAssocExtrudedSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocExtrudedSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtrudedSurfaceActionBody_isASwigExplicitOdDbAssocExtrudedSurfaceActionBody")]
-    public static extern object OdDbAssocExtrudedSurfaceActionBody_isASwigExplicitOdDbAssocExtrudedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocExtrudedSurfaceActionBody_isASwigExplicitOdDbAssocExtrudedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtrudedSurfaceActionBody_isA")]
-    public static extern object OdDbAssocExtrudedSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocExtrudedSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtrudedSurfaceActionBody_queryXSwigExplicitOdDbAssocExtrudedSurfaceActionBody")]
-    public static extern object OdDbAssocExtrudedSurfaceActionBody_queryXSwigExplicitOdDbAssocExtrudedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocExtrudedSurfaceActionBody_queryXSwigExplicitOdDbAssocExtrudedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtrudedSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocExtrudedSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocExtrudedSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocExtrudedSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocExtrudedSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocExtrudedSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocExtrudedSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocExtrudedSurfaceActionBody__SWIG_0(bool jarg1);
@@ -7059,25 +7059,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocFilletSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocFilletSurfaceActionBody_cast")]
-    public static extern object OdDbAssocFilletSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocFilletSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocFilletSurfaceActionBody_desc")]
-    public static extern object OdDbAssocFilletSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocFilletSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocFilletSurfaceActionBody_isASwigExplicitOdDbAssocFilletSurfaceActionBody")]
-    public static extern object OdDbAssocFilletSurfaceActionBody_isASwigExplicitOdDbAssocFilletSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocFilletSurfaceActionBody_isASwigExplicitOdDbAssocFilletSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocFilletSurfaceActionBody_isA")]
-    public static extern object OdDbAssocFilletSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocFilletSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocFilletSurfaceActionBody_queryXSwigExplicitOdDbAssocFilletSurfaceActionBody")]
-    public static extern object OdDbAssocFilletSurfaceActionBody_queryXSwigExplicitOdDbAssocFilletSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocFilletSurfaceActionBody_queryXSwigExplicitOdDbAssocFilletSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocFilletSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocFilletSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocFilletSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocFilletSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocFilletSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocFilletSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocFilletSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocFilletSurfaceActionBody__SWIG_0(bool jarg1);
@@ -7098,25 +7098,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocGeomDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocGeomDependency_cast")]
-    public static extern object OdDbAssocGeomDependency_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocGeomDependency_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocGeomDependency_desc")]
-    public static extern object OdDbAssocGeomDependency_desc();
+    public static extern global::System.IntPtr OdDbAssocGeomDependency_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocGeomDependency_isASwigExplicitOdDbAssocGeomDependency")]
-    public static extern object OdDbAssocGeomDependency_isASwigExplicitOdDbAssocGeomDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocGeomDependency_isASwigExplicitOdDbAssocGeomDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocGeomDependency_isA")]
-    public static extern object OdDbAssocGeomDependency_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocGeomDependency_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocGeomDependency_queryXSwigExplicitOdDbAssocGeomDependency")]
-    public static extern object OdDbAssocGeomDependency_queryXSwigExplicitOdDbAssocGeomDependency(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocGeomDependency_queryXSwigExplicitOdDbAssocGeomDependency(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocGeomDependency_queryX")]
-    public static extern object OdDbAssocGeomDependency_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocGeomDependency_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocGeomDependency_createObject__SWIG_0")]
-    public static extern object OdDbAssocGeomDependency_createObject__SWIG_0();
+    public static extern global::System.IntPtr OdDbAssocGeomDependency_createObject__SWIG_0();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocGeomDependency__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocGeomDependency__SWIG_0(bool jarg1);
@@ -7125,7 +7125,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr new_OdDbAssocGeomDependency__SWIG_1();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocGeomDependency_createObject__SWIG_1")]
-    public static extern object OdDbAssocGeomDependency_createObject__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocGeomDependency_createObject__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocGeomDependency_persistentSubentId")]
     public static extern global::System.IntPtr OdDbAssocGeomDependency_persistentSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -7191,22 +7191,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocIndexPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocIndexPersSubentId_cast")]
-    public static extern object OdDbAssocIndexPersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocIndexPersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocIndexPersSubentId_desc")]
-    public static extern object OdDbAssocIndexPersSubentId_desc();
+    public static extern global::System.IntPtr OdDbAssocIndexPersSubentId_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocIndexPersSubentId_isASwigExplicitOdDbAssocIndexPersSubentId")]
-    public static extern object OdDbAssocIndexPersSubentId_isASwigExplicitOdDbAssocIndexPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocIndexPersSubentId_isASwigExplicitOdDbAssocIndexPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocIndexPersSubentId_isA")]
-    public static extern object OdDbAssocIndexPersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocIndexPersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocIndexPersSubentId_queryXSwigExplicitOdDbAssocIndexPersSubentId")]
-    public static extern object OdDbAssocIndexPersSubentId_queryXSwigExplicitOdDbAssocIndexPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocIndexPersSubentId_queryXSwigExplicitOdDbAssocIndexPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocIndexPersSubentId_queryX")]
-    public static extern object OdDbAssocIndexPersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocIndexPersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocIndexPersSubentId")]
     public static extern global::System.IntPtr new_OdDbAssocIndexPersSubentId();
@@ -7287,7 +7287,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocIndexPersSubentId_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocIndexPersSubentId_createObject")]
-    public static extern object OdDbAssocIndexPersSubentId_createObject();
+    public static extern global::System.IntPtr OdDbAssocIndexPersSubentId_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocIndexPersSubentId_director_connect")]
     public static extern void OdDbAssocIndexPersSubentId_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssocIndexPersSubentId.SwigDelegateOdDbAssocIndexPersSubentId_14 jarg16);
@@ -7299,22 +7299,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_cast")]
-    public static extern object OdDbAssocLinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocLinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_desc")]
-    public static extern object OdDbAssocLinePersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocLinePersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_isASwigExplicitOdDbAssocLinePersSubentIdPE")]
-    public static extern object OdDbAssocLinePersSubentIdPE_isASwigExplicitOdDbAssocLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocLinePersSubentIdPE_isASwigExplicitOdDbAssocLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_isA")]
-    public static extern object OdDbAssocLinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocLinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_queryXSwigExplicitOdDbAssocLinePersSubentIdPE")]
-    public static extern object OdDbAssocLinePersSubentIdPE_queryXSwigExplicitOdDbAssocLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocLinePersSubentIdPE_queryXSwigExplicitOdDbAssocLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_queryX")]
-    public static extern object OdDbAssocLinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocLinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocLinePersSubentIdPE")]
     public static extern int OdDbAssocLinePersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::System.IntPtr jarg4);
@@ -7362,7 +7362,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocLinePersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_createObject")]
-    public static extern object OdDbAssocLinePersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocLinePersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocLinePersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocLinePersSubentIdPE();
@@ -7377,25 +7377,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocLoftedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftedSurfaceActionBody_cast")]
-    public static extern object OdDbAssocLoftedSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocLoftedSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftedSurfaceActionBody_desc")]
-    public static extern object OdDbAssocLoftedSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocLoftedSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftedSurfaceActionBody_isASwigExplicitOdDbAssocLoftedSurfaceActionBody")]
-    public static extern object OdDbAssocLoftedSurfaceActionBody_isASwigExplicitOdDbAssocLoftedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocLoftedSurfaceActionBody_isASwigExplicitOdDbAssocLoftedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftedSurfaceActionBody_isA")]
-    public static extern object OdDbAssocLoftedSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocLoftedSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftedSurfaceActionBody_queryXSwigExplicitOdDbAssocLoftedSurfaceActionBody")]
-    public static extern object OdDbAssocLoftedSurfaceActionBody_queryXSwigExplicitOdDbAssocLoftedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocLoftedSurfaceActionBody_queryXSwigExplicitOdDbAssocLoftedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftedSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocLoftedSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocLoftedSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftedSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocLoftedSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocLoftedSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocLoftedSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocLoftedSurfaceActionBody__SWIG_0(bool jarg1);
@@ -7404,7 +7404,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr new_OdDbAssocLoftedSurfaceActionBody__SWIG_1();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftedSurfaceActionBody_parameters__SWIG_0")]
-    public static extern object OdDbAssocLoftedSurfaceActionBody_parameters__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocLoftedSurfaceActionBody_parameters__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftedSurfaceActionBody_createInstance")]
     public static extern int OdDbAssocLoftedSurfaceActionBody_createInstance(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
@@ -7422,19 +7422,19 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocLoftParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftParameters_cast")]
-    public static extern object OdDbAssocLoftParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocLoftParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftParameters_desc")]
-    public static extern object OdDbAssocLoftParameters_desc();
+    public static extern global::System.IntPtr OdDbAssocLoftParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftParameters_isA")]
-    public static extern object OdDbAssocLoftParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocLoftParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftParameters_queryX")]
-    public static extern object OdDbAssocLoftParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocLoftParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftParameters_createObject")]
-    public static extern object OdDbAssocLoftParameters_createObject();
+    public static extern global::System.IntPtr OdDbAssocLoftParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLoftParameters_getCanonicalForm")]
     public static extern global::System.IntPtr OdDbAssocLoftParameters_getCanonicalForm(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -7512,7 +7512,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocManager_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocManager_createObject")]
-    public static extern object OdDbAssocManager_createObject();
+    public static extern global::System.IntPtr OdDbAssocManager_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocManager_director_connect")]
     public static extern void OdDbAssocManager_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_17 jarg19, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_18 jarg20, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_19 jarg21, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_20 jarg22, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_21 jarg23, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_22 jarg24, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_23 jarg25, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_24 jarg26, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_25 jarg27, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_26 jarg28, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_27 jarg29, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_28 jarg30, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_29 jarg31, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_30 jarg32, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_31 jarg33, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_32 jarg34, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_33 jarg35, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_34 jarg36, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_35 jarg37, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_36 jarg38, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_37 jarg39, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_38 jarg40, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_39 jarg41, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_40 jarg42, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_41 jarg43, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_42 jarg44, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_43 jarg45, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_44 jarg46, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_45 jarg47, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_46 jarg48, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_47 jarg49, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_48 jarg50, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_49 jarg51, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_50 jarg52, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_51 jarg53, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_52 jarg54, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_53 jarg55, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_54 jarg56, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_55 jarg57, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_56 jarg58, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_57 jarg59, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_58 jarg60, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_59 jarg61, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_60 jarg62, global::QUALENIX.Drawings.DbConstraints.OdDbAssocManager.SwigDelegateOdDbAssocManager_61 jarg63);
@@ -7524,25 +7524,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocMLeaderActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMLeaderActionBody_cast")]
-    public static extern object OdDbAssocMLeaderActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocMLeaderActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMLeaderActionBody_desc")]
-    public static extern object OdDbAssocMLeaderActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocMLeaderActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMLeaderActionBody_isASwigExplicitOdDbAssocMLeaderActionBody")]
-    public static extern object OdDbAssocMLeaderActionBody_isASwigExplicitOdDbAssocMLeaderActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocMLeaderActionBody_isASwigExplicitOdDbAssocMLeaderActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMLeaderActionBody_isA")]
-    public static extern object OdDbAssocMLeaderActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocMLeaderActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMLeaderActionBody_queryXSwigExplicitOdDbAssocMLeaderActionBody")]
-    public static extern object OdDbAssocMLeaderActionBody_queryXSwigExplicitOdDbAssocMLeaderActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocMLeaderActionBody_queryXSwigExplicitOdDbAssocMLeaderActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMLeaderActionBody_queryX")]
-    public static extern object OdDbAssocMLeaderActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocMLeaderActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMLeaderActionBody_createObject")]
-    public static extern object OdDbAssocMLeaderActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocMLeaderActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocMLeaderActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocMLeaderActionBody__SWIG_0(bool jarg1);
@@ -7566,22 +7566,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocMTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_cast")]
-    public static extern object OdDbAssocMTextPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocMTextPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_desc")]
-    public static extern object OdDbAssocMTextPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocMTextPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_isASwigExplicitOdDbAssocMTextPersSubentIdPE")]
-    public static extern object OdDbAssocMTextPersSubentIdPE_isASwigExplicitOdDbAssocMTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocMTextPersSubentIdPE_isASwigExplicitOdDbAssocMTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_isA")]
-    public static extern object OdDbAssocMTextPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocMTextPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_queryXSwigExplicitOdDbAssocMTextPersSubentIdPE")]
-    public static extern object OdDbAssocMTextPersSubentIdPE_queryXSwigExplicitOdDbAssocMTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocMTextPersSubentIdPE_queryXSwigExplicitOdDbAssocMTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocMTextPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocMTextPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_getVertexSubentityGeometrySwigExplicitOdDbAssocMTextPersSubentIdPE")]
     public static extern int OdDbAssocMTextPersSubentIdPE_getVertexSubentityGeometrySwigExplicitOdDbAssocMTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -7617,7 +7617,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocMTextPersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_createObject")]
-    public static extern object OdDbAssocMTextPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocMTextPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocMTextPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocMTextPersSubentIdPE();
@@ -7632,22 +7632,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocNetwork(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_cast")]
-    public static extern object OdDbAssocNetwork_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocNetwork_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_desc")]
-    public static extern object OdDbAssocNetwork_desc();
+    public static extern global::System.IntPtr OdDbAssocNetwork_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_isASwigExplicitOdDbAssocNetwork")]
-    public static extern object OdDbAssocNetwork_isASwigExplicitOdDbAssocNetwork(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocNetwork_isASwigExplicitOdDbAssocNetwork(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_isA")]
-    public static extern object OdDbAssocNetwork_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocNetwork_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_queryXSwigExplicitOdDbAssocNetwork")]
-    public static extern object OdDbAssocNetwork_queryXSwigExplicitOdDbAssocNetwork(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocNetwork_queryXSwigExplicitOdDbAssocNetwork(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_queryX")]
-    public static extern object OdDbAssocNetwork_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocNetwork_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocNetwork")]
     public static extern global::System.IntPtr new_OdDbAssocNetwork();
@@ -7671,10 +7671,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbAssocNetwork_composeForLoad(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_decomposeForSaveSwigExplicitOdDbAssocNetwork")]
-    public static extern object OdDbAssocNetwork_decomposeForSaveSwigExplicitOdDbAssocNetwork(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out bool jarg4);
+    public static extern global::System.IntPtr OdDbAssocNetwork_decomposeForSaveSwigExplicitOdDbAssocNetwork(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_decomposeForSave")]
-    public static extern object OdDbAssocNetwork_decomposeForSave(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out bool jarg4);
+    public static extern global::System.IntPtr OdDbAssocNetwork_decomposeForSave(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_ownedActionStatusChanged")]
     public static extern int OdDbAssocNetwork_ownedActionStatusChanged(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
@@ -7713,16 +7713,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocNetwork_subErase(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_SubDeepClone")]
-    public static extern object OdDbAssocNetwork_SubDeepClone(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDbAssocNetwork_SubDeepClone(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_SubWblockClone")]
-    public static extern object OdDbAssocNetwork_SubWblockClone(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDbAssocNetwork_SubWblockClone(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_getRealClassName")]
     public static extern string OdDbAssocNetwork_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_createObject")]
-    public static extern object OdDbAssocNetwork_createObject();
+    public static extern global::System.IntPtr OdDbAssocNetwork_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetwork_director_connect")]
     public static extern void OdDbAssocNetwork_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_17 jarg19, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_18 jarg20, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_19 jarg21, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_20 jarg22, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_21 jarg23, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_22 jarg24, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_23 jarg25, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_24 jarg26, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_25 jarg27, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_26 jarg28, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_27 jarg29, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_28 jarg30, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_29 jarg31, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_30 jarg32, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_31 jarg33, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_32 jarg34, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_33 jarg35, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_34 jarg36, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_35 jarg37, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_36 jarg38, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_37 jarg39, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_38 jarg40, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_39 jarg41, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_40 jarg42, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_41 jarg43, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_42 jarg44, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_43 jarg45, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_44 jarg46, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_45 jarg47, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_46 jarg48, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_47 jarg49, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_48 jarg50, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_49 jarg51, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_50 jarg52, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_51 jarg53, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_52 jarg54, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_53 jarg55, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_54 jarg56, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_55 jarg57, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_56 jarg58, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_57 jarg59, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_58 jarg60, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_59 jarg61, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_60 jarg62, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_61 jarg63, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_62 jarg64, global::QUALENIX.Drawings.DbConstraints.OdDbAssocNetwork.SwigDelegateOdDbAssocNetwork_63 jarg65);
@@ -7734,25 +7734,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocNetworkSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetworkSurfaceActionBody_cast")]
-    public static extern object OdDbAssocNetworkSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocNetworkSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetworkSurfaceActionBody_desc")]
-    public static extern object OdDbAssocNetworkSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocNetworkSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetworkSurfaceActionBody_isASwigExplicitOdDbAssocNetworkSurfaceActionBody")]
-    public static extern object OdDbAssocNetworkSurfaceActionBody_isASwigExplicitOdDbAssocNetworkSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocNetworkSurfaceActionBody_isASwigExplicitOdDbAssocNetworkSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetworkSurfaceActionBody_isA")]
-    public static extern object OdDbAssocNetworkSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocNetworkSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetworkSurfaceActionBody_queryXSwigExplicitOdDbAssocNetworkSurfaceActionBody")]
-    public static extern object OdDbAssocNetworkSurfaceActionBody_queryXSwigExplicitOdDbAssocNetworkSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocNetworkSurfaceActionBody_queryXSwigExplicitOdDbAssocNetworkSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetworkSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocNetworkSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocNetworkSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocNetworkSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocNetworkSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocNetworkSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocNetworkSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocNetworkSurfaceActionBody__SWIG_0(bool jarg1);
@@ -7773,25 +7773,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocObjectActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocObjectActionParam_cast")]
-    public static extern object OdDbAssocObjectActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocObjectActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocObjectActionParam_desc")]
-    public static extern object OdDbAssocObjectActionParam_desc();
+    public static extern global::System.IntPtr OdDbAssocObjectActionParam_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocObjectActionParam_isASwigExplicitOdDbAssocObjectActionParam")]
-    public static extern object OdDbAssocObjectActionParam_isASwigExplicitOdDbAssocObjectActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocObjectActionParam_isASwigExplicitOdDbAssocObjectActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocObjectActionParam_isA")]
-    public static extern object OdDbAssocObjectActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocObjectActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocObjectActionParam_queryXSwigExplicitOdDbAssocObjectActionParam")]
-    public static extern object OdDbAssocObjectActionParam_queryXSwigExplicitOdDbAssocObjectActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocObjectActionParam_queryXSwigExplicitOdDbAssocObjectActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocObjectActionParam_queryX")]
-    public static extern object OdDbAssocObjectActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocObjectActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocObjectActionParam_createObject")]
-    public static extern object OdDbAssocObjectActionParam_createObject();
+    public static extern global::System.IntPtr OdDbAssocObjectActionParam_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocObjectActionParam__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocObjectActionParam__SWIG_0(bool jarg1);
@@ -7815,25 +7815,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocOffsetSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOffsetSurfaceActionBody_cast")]
-    public static extern object OdDbAssocOffsetSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocOffsetSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOffsetSurfaceActionBody_desc")]
-    public static extern object OdDbAssocOffsetSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocOffsetSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOffsetSurfaceActionBody_isASwigExplicitOdDbAssocOffsetSurfaceActionBody")]
-    public static extern object OdDbAssocOffsetSurfaceActionBody_isASwigExplicitOdDbAssocOffsetSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocOffsetSurfaceActionBody_isASwigExplicitOdDbAssocOffsetSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOffsetSurfaceActionBody_isA")]
-    public static extern object OdDbAssocOffsetSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocOffsetSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOffsetSurfaceActionBody_queryXSwigExplicitOdDbAssocOffsetSurfaceActionBody")]
-    public static extern object OdDbAssocOffsetSurfaceActionBody_queryXSwigExplicitOdDbAssocOffsetSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocOffsetSurfaceActionBody_queryXSwigExplicitOdDbAssocOffsetSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOffsetSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocOffsetSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocOffsetSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOffsetSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocOffsetSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocOffsetSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocOffsetSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocOffsetSurfaceActionBody__SWIG_0(bool jarg1);
@@ -7854,25 +7854,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocOrdinateDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOrdinateDimActionBody_cast")]
-    public static extern object OdDbAssocOrdinateDimActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocOrdinateDimActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOrdinateDimActionBody_desc")]
-    public static extern object OdDbAssocOrdinateDimActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocOrdinateDimActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOrdinateDimActionBody_isASwigExplicitOdDbAssocOrdinateDimActionBody")]
-    public static extern object OdDbAssocOrdinateDimActionBody_isASwigExplicitOdDbAssocOrdinateDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocOrdinateDimActionBody_isASwigExplicitOdDbAssocOrdinateDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOrdinateDimActionBody_isA")]
-    public static extern object OdDbAssocOrdinateDimActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocOrdinateDimActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOrdinateDimActionBody_queryXSwigExplicitOdDbAssocOrdinateDimActionBody")]
-    public static extern object OdDbAssocOrdinateDimActionBody_queryXSwigExplicitOdDbAssocOrdinateDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocOrdinateDimActionBody_queryXSwigExplicitOdDbAssocOrdinateDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOrdinateDimActionBody_queryX")]
-    public static extern object OdDbAssocOrdinateDimActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocOrdinateDimActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOrdinateDimActionBody_createObject")]
-    public static extern object OdDbAssocOrdinateDimActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocOrdinateDimActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocOrdinateDimActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocOrdinateDimActionBody__SWIG_0(bool jarg1);
@@ -7893,25 +7893,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocOsnapPointRefActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOsnapPointRefActionParam_cast")]
-    public static extern object OdDbAssocOsnapPointRefActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocOsnapPointRefActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOsnapPointRefActionParam_desc")]
-    public static extern object OdDbAssocOsnapPointRefActionParam_desc();
+    public static extern global::System.IntPtr OdDbAssocOsnapPointRefActionParam_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOsnapPointRefActionParam_isASwigExplicitOdDbAssocOsnapPointRefActionParam")]
-    public static extern object OdDbAssocOsnapPointRefActionParam_isASwigExplicitOdDbAssocOsnapPointRefActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocOsnapPointRefActionParam_isASwigExplicitOdDbAssocOsnapPointRefActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOsnapPointRefActionParam_isA")]
-    public static extern object OdDbAssocOsnapPointRefActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocOsnapPointRefActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOsnapPointRefActionParam_queryXSwigExplicitOdDbAssocOsnapPointRefActionParam")]
-    public static extern object OdDbAssocOsnapPointRefActionParam_queryXSwigExplicitOdDbAssocOsnapPointRefActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocOsnapPointRefActionParam_queryXSwigExplicitOdDbAssocOsnapPointRefActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOsnapPointRefActionParam_queryX")]
-    public static extern object OdDbAssocOsnapPointRefActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocOsnapPointRefActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocOsnapPointRefActionParam_createObject")]
-    public static extern object OdDbAssocOsnapPointRefActionParam_createObject();
+    public static extern global::System.IntPtr OdDbAssocOsnapPointRefActionParam_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocOsnapPointRefActionParam__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocOsnapPointRefActionParam__SWIG_0(bool jarg1);
@@ -7962,25 +7962,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocParamBasedActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocParamBasedActionBody_cast")]
-    public static extern object OdDbAssocParamBasedActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocParamBasedActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocParamBasedActionBody_desc")]
-    public static extern object OdDbAssocParamBasedActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocParamBasedActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocParamBasedActionBody_isASwigExplicitOdDbAssocParamBasedActionBody")]
-    public static extern object OdDbAssocParamBasedActionBody_isASwigExplicitOdDbAssocParamBasedActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocParamBasedActionBody_isASwigExplicitOdDbAssocParamBasedActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocParamBasedActionBody_isA")]
-    public static extern object OdDbAssocParamBasedActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocParamBasedActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocParamBasedActionBody_queryXSwigExplicitOdDbAssocParamBasedActionBody")]
-    public static extern object OdDbAssocParamBasedActionBody_queryXSwigExplicitOdDbAssocParamBasedActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocParamBasedActionBody_queryXSwigExplicitOdDbAssocParamBasedActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocParamBasedActionBody_queryX")]
-    public static extern object OdDbAssocParamBasedActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocParamBasedActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocParamBasedActionBody_createObject")]
-    public static extern object OdDbAssocParamBasedActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocParamBasedActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocParamBasedActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocParamBasedActionBody__SWIG_0(bool jarg1);
@@ -8001,25 +8001,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocPatchSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPatchSurfaceActionBody_cast")]
-    public static extern object OdDbAssocPatchSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPatchSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPatchSurfaceActionBody_desc")]
-    public static extern object OdDbAssocPatchSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocPatchSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPatchSurfaceActionBody_isASwigExplicitOdDbAssocPatchSurfaceActionBody")]
-    public static extern object OdDbAssocPatchSurfaceActionBody_isASwigExplicitOdDbAssocPatchSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPatchSurfaceActionBody_isASwigExplicitOdDbAssocPatchSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPatchSurfaceActionBody_isA")]
-    public static extern object OdDbAssocPatchSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPatchSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPatchSurfaceActionBody_queryXSwigExplicitOdDbAssocPatchSurfaceActionBody")]
-    public static extern object OdDbAssocPatchSurfaceActionBody_queryXSwigExplicitOdDbAssocPatchSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPatchSurfaceActionBody_queryXSwigExplicitOdDbAssocPatchSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPatchSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocPatchSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPatchSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPatchSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocPatchSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocPatchSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocPatchSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocPatchSurfaceActionBody__SWIG_0(bool jarg1);
@@ -8040,25 +8040,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocPathActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathActionParam_cast")]
-    public static extern object OdDbAssocPathActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPathActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathActionParam_desc")]
-    public static extern object OdDbAssocPathActionParam_desc();
+    public static extern global::System.IntPtr OdDbAssocPathActionParam_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathActionParam_isASwigExplicitOdDbAssocPathActionParam")]
-    public static extern object OdDbAssocPathActionParam_isASwigExplicitOdDbAssocPathActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPathActionParam_isASwigExplicitOdDbAssocPathActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathActionParam_isA")]
-    public static extern object OdDbAssocPathActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPathActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathActionParam_queryXSwigExplicitOdDbAssocPathActionParam")]
-    public static extern object OdDbAssocPathActionParam_queryXSwigExplicitOdDbAssocPathActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPathActionParam_queryXSwigExplicitOdDbAssocPathActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathActionParam_queryX")]
-    public static extern object OdDbAssocPathActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPathActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathActionParam_createObject")]
-    public static extern object OdDbAssocPathActionParam_createObject();
+    public static extern global::System.IntPtr OdDbAssocPathActionParam_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocPathActionParam__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocPathActionParam__SWIG_0(bool jarg1);
@@ -8079,25 +8079,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocPathBasedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathBasedSurfaceActionBody_cast")]
-    public static extern object OdDbAssocPathBasedSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPathBasedSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathBasedSurfaceActionBody_desc")]
-    public static extern object OdDbAssocPathBasedSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocPathBasedSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathBasedSurfaceActionBody_isASwigExplicitOdDbAssocPathBasedSurfaceActionBody")]
-    public static extern object OdDbAssocPathBasedSurfaceActionBody_isASwigExplicitOdDbAssocPathBasedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPathBasedSurfaceActionBody_isASwigExplicitOdDbAssocPathBasedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathBasedSurfaceActionBody_isA")]
-    public static extern object OdDbAssocPathBasedSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPathBasedSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathBasedSurfaceActionBody_queryXSwigExplicitOdDbAssocPathBasedSurfaceActionBody")]
-    public static extern object OdDbAssocPathBasedSurfaceActionBody_queryXSwigExplicitOdDbAssocPathBasedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPathBasedSurfaceActionBody_queryXSwigExplicitOdDbAssocPathBasedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathBasedSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocPathBasedSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPathBasedSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPathBasedSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocPathBasedSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocPathBasedSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocPathBasedSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocPathBasedSurfaceActionBody__SWIG_0(bool jarg1);
@@ -8118,25 +8118,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentId_cast")]
-    public static extern object OdDbAssocPersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentId_desc")]
-    public static extern object OdDbAssocPersSubentId_desc();
+    public static extern global::System.IntPtr OdDbAssocPersSubentId_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentId_isASwigExplicitOdDbAssocPersSubentId")]
-    public static extern object OdDbAssocPersSubentId_isASwigExplicitOdDbAssocPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPersSubentId_isASwigExplicitOdDbAssocPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentId_isA")]
-    public static extern object OdDbAssocPersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentId_queryXSwigExplicitOdDbAssocPersSubentId")]
-    public static extern object OdDbAssocPersSubentId_queryXSwigExplicitOdDbAssocPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPersSubentId_queryXSwigExplicitOdDbAssocPersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentId_queryX")]
-    public static extern object OdDbAssocPersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentId_createObject")]
-    public static extern object OdDbAssocPersSubentId_createObject();
+    public static extern global::System.IntPtr OdDbAssocPersSubentId_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocPersSubentId")]
     public static extern global::System.IntPtr new_OdDbAssocPersSubentId();
@@ -8214,25 +8214,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_cast")]
-    public static extern object OdDbAssocPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_desc")]
-    public static extern object OdDbAssocPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_isASwigExplicitOdDbAssocPersSubentIdPE")]
-    public static extern object OdDbAssocPersSubentIdPE_isASwigExplicitOdDbAssocPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPersSubentIdPE_isASwigExplicitOdDbAssocPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_isA")]
-    public static extern object OdDbAssocPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_queryXSwigExplicitOdDbAssocPersSubentIdPE")]
-    public static extern object OdDbAssocPersSubentIdPE_queryXSwigExplicitOdDbAssocPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPersSubentIdPE_queryXSwigExplicitOdDbAssocPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_createObject")]
-    public static extern object OdDbAssocPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocPersSubentIdPE();
@@ -8346,25 +8346,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocPlaneSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPlaneSurfaceActionBody_cast")]
-    public static extern object OdDbAssocPlaneSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPlaneSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPlaneSurfaceActionBody_desc")]
-    public static extern object OdDbAssocPlaneSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocPlaneSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPlaneSurfaceActionBody_isASwigExplicitOdDbAssocPlaneSurfaceActionBody")]
-    public static extern object OdDbAssocPlaneSurfaceActionBody_isASwigExplicitOdDbAssocPlaneSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPlaneSurfaceActionBody_isASwigExplicitOdDbAssocPlaneSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPlaneSurfaceActionBody_isA")]
-    public static extern object OdDbAssocPlaneSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPlaneSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPlaneSurfaceActionBody_queryXSwigExplicitOdDbAssocPlaneSurfaceActionBody")]
-    public static extern object OdDbAssocPlaneSurfaceActionBody_queryXSwigExplicitOdDbAssocPlaneSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPlaneSurfaceActionBody_queryXSwigExplicitOdDbAssocPlaneSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPlaneSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocPlaneSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPlaneSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPlaneSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocPlaneSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocPlaneSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocPlaneSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocPlaneSurfaceActionBody__SWIG_0(bool jarg1);
@@ -8397,22 +8397,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbAssocPointBasedPersSubentIdPE_fillEndVertexSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_cast")]
-    public static extern object OdDbAssocPointBasedPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPointBasedPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_desc")]
-    public static extern object OdDbAssocPointBasedPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocPointBasedPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_isASwigExplicitOdDbAssocPointBasedPersSubentIdPE")]
-    public static extern object OdDbAssocPointBasedPersSubentIdPE_isASwigExplicitOdDbAssocPointBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPointBasedPersSubentIdPE_isASwigExplicitOdDbAssocPointBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_isA")]
-    public static extern object OdDbAssocPointBasedPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPointBasedPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_queryXSwigExplicitOdDbAssocPointBasedPersSubentIdPE")]
-    public static extern object OdDbAssocPointBasedPersSubentIdPE_queryXSwigExplicitOdDbAssocPointBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPointBasedPersSubentIdPE_queryXSwigExplicitOdDbAssocPointBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocPointBasedPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPointBasedPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_getVertexSubentityGeometrySwigExplicitOdDbAssocPointBasedPersSubentIdPE")]
     public static extern int OdDbAssocPointBasedPersSubentIdPE_getVertexSubentityGeometrySwigExplicitOdDbAssocPointBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -8436,7 +8436,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocPointBasedPersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_createObject")]
-    public static extern object OdDbAssocPointBasedPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocPointBasedPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocPointBasedPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocPointBasedPersSubentIdPE();
@@ -8451,25 +8451,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocPointRefActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointRefActionParam_cast")]
-    public static extern object OdDbAssocPointRefActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPointRefActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointRefActionParam_desc")]
-    public static extern object OdDbAssocPointRefActionParam_desc();
+    public static extern global::System.IntPtr OdDbAssocPointRefActionParam_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointRefActionParam_isASwigExplicitOdDbAssocPointRefActionParam")]
-    public static extern object OdDbAssocPointRefActionParam_isASwigExplicitOdDbAssocPointRefActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPointRefActionParam_isASwigExplicitOdDbAssocPointRefActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointRefActionParam_isA")]
-    public static extern object OdDbAssocPointRefActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPointRefActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointRefActionParam_queryXSwigExplicitOdDbAssocPointRefActionParam")]
-    public static extern object OdDbAssocPointRefActionParam_queryXSwigExplicitOdDbAssocPointRefActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPointRefActionParam_queryXSwigExplicitOdDbAssocPointRefActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointRefActionParam_queryX")]
-    public static extern object OdDbAssocPointRefActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPointRefActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointRefActionParam_createObject")]
-    public static extern object OdDbAssocPointRefActionParam_createObject();
+    public static extern global::System.IntPtr OdDbAssocPointRefActionParam_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocPointRefActionParam__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocPointRefActionParam__SWIG_0(bool jarg1);
@@ -8490,22 +8490,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_cast")]
-    public static extern object OdDbAssocPolylinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPolylinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_desc")]
-    public static extern object OdDbAssocPolylinePersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocPolylinePersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_isASwigExplicitOdDbAssocPolylinePersSubentIdPE")]
-    public static extern object OdDbAssocPolylinePersSubentIdPE_isASwigExplicitOdDbAssocPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPolylinePersSubentIdPE_isASwigExplicitOdDbAssocPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_isA")]
-    public static extern object OdDbAssocPolylinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocPolylinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_queryXSwigExplicitOdDbAssocPolylinePersSubentIdPE")]
-    public static extern object OdDbAssocPolylinePersSubentIdPE_queryXSwigExplicitOdDbAssocPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPolylinePersSubentIdPE_queryXSwigExplicitOdDbAssocPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_queryX")]
-    public static extern object OdDbAssocPolylinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocPolylinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocPolylinePersSubentIdPE")]
     public static extern int OdDbAssocPolylinePersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::System.IntPtr jarg4);
@@ -8553,7 +8553,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocPolylinePersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_createObject")]
-    public static extern object OdDbAssocPolylinePersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocPolylinePersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocPolylinePersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocPolylinePersSubentIdPE();
@@ -8568,22 +8568,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocRayPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_cast")]
-    public static extern object OdDbAssocRayPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRayPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_desc")]
-    public static extern object OdDbAssocRayPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocRayPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_isASwigExplicitOdDbAssocRayPersSubentIdPE")]
-    public static extern object OdDbAssocRayPersSubentIdPE_isASwigExplicitOdDbAssocRayPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRayPersSubentIdPE_isASwigExplicitOdDbAssocRayPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_isA")]
-    public static extern object OdDbAssocRayPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRayPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_queryXSwigExplicitOdDbAssocRayPersSubentIdPE")]
-    public static extern object OdDbAssocRayPersSubentIdPE_queryXSwigExplicitOdDbAssocRayPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocRayPersSubentIdPE_queryXSwigExplicitOdDbAssocRayPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocRayPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocRayPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocRayPersSubentIdPE")]
     public static extern int OdDbAssocRayPersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocRayPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::System.IntPtr jarg4);
@@ -8625,7 +8625,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocRayPersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_createObject")]
-    public static extern object OdDbAssocRayPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocRayPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocRayPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocRayPersSubentIdPE();
@@ -8640,28 +8640,28 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocRegionPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRegionPersSubentIdPE_cast")]
-    public static extern object OdDbAssocRegionPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRegionPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRegionPersSubentIdPE_desc")]
-    public static extern object OdDbAssocRegionPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocRegionPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRegionPersSubentIdPE_isASwigExplicitOdDbAssocRegionPersSubentIdPE")]
-    public static extern object OdDbAssocRegionPersSubentIdPE_isASwigExplicitOdDbAssocRegionPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRegionPersSubentIdPE_isASwigExplicitOdDbAssocRegionPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRegionPersSubentIdPE_isA")]
-    public static extern object OdDbAssocRegionPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRegionPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRegionPersSubentIdPE_queryXSwigExplicitOdDbAssocRegionPersSubentIdPE")]
-    public static extern object OdDbAssocRegionPersSubentIdPE_queryXSwigExplicitOdDbAssocRegionPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocRegionPersSubentIdPE_queryXSwigExplicitOdDbAssocRegionPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRegionPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocRegionPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocRegionPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRegionPersSubentIdPE_getRealClassName")]
     public static extern string OdDbAssocRegionPersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRegionPersSubentIdPE_createObject")]
-    public static extern object OdDbAssocRegionPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocRegionPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocRegionPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocRegionPersSubentIdPE();
@@ -8676,25 +8676,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocRestoreEntityStateActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRestoreEntityStateActionBody_cast")]
-    public static extern object OdDbAssocRestoreEntityStateActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRestoreEntityStateActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRestoreEntityStateActionBody_desc")]
-    public static extern object OdDbAssocRestoreEntityStateActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocRestoreEntityStateActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRestoreEntityStateActionBody_isASwigExplicitOdDbAssocRestoreEntityStateActionBody")]
-    public static extern object OdDbAssocRestoreEntityStateActionBody_isASwigExplicitOdDbAssocRestoreEntityStateActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRestoreEntityStateActionBody_isASwigExplicitOdDbAssocRestoreEntityStateActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRestoreEntityStateActionBody_isA")]
-    public static extern object OdDbAssocRestoreEntityStateActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRestoreEntityStateActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRestoreEntityStateActionBody_queryXSwigExplicitOdDbAssocRestoreEntityStateActionBody")]
-    public static extern object OdDbAssocRestoreEntityStateActionBody_queryXSwigExplicitOdDbAssocRestoreEntityStateActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocRestoreEntityStateActionBody_queryXSwigExplicitOdDbAssocRestoreEntityStateActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRestoreEntityStateActionBody_queryX")]
-    public static extern object OdDbAssocRestoreEntityStateActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocRestoreEntityStateActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRestoreEntityStateActionBody_createObject")]
-    public static extern object OdDbAssocRestoreEntityStateActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocRestoreEntityStateActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocRestoreEntityStateActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocRestoreEntityStateActionBody__SWIG_0(bool jarg1);
@@ -8721,25 +8721,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocRevolvedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRevolvedSurfaceActionBody_cast")]
-    public static extern object OdDbAssocRevolvedSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRevolvedSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRevolvedSurfaceActionBody_desc")]
-    public static extern object OdDbAssocRevolvedSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocRevolvedSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRevolvedSurfaceActionBody_isASwigExplicitOdDbAssocRevolvedSurfaceActionBody")]
-    public static extern object OdDbAssocRevolvedSurfaceActionBody_isASwigExplicitOdDbAssocRevolvedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRevolvedSurfaceActionBody_isASwigExplicitOdDbAssocRevolvedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRevolvedSurfaceActionBody_isA")]
-    public static extern object OdDbAssocRevolvedSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRevolvedSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRevolvedSurfaceActionBody_queryXSwigExplicitOdDbAssocRevolvedSurfaceActionBody")]
-    public static extern object OdDbAssocRevolvedSurfaceActionBody_queryXSwigExplicitOdDbAssocRevolvedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocRevolvedSurfaceActionBody_queryXSwigExplicitOdDbAssocRevolvedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRevolvedSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocRevolvedSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocRevolvedSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRevolvedSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocRevolvedSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocRevolvedSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocRevolvedSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocRevolvedSurfaceActionBody__SWIG_0(bool jarg1);
@@ -8760,25 +8760,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocRotatedDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRotatedDimActionBody_cast")]
-    public static extern object OdDbAssocRotatedDimActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRotatedDimActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRotatedDimActionBody_desc")]
-    public static extern object OdDbAssocRotatedDimActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocRotatedDimActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRotatedDimActionBody_isASwigExplicitOdDbAssocRotatedDimActionBody")]
-    public static extern object OdDbAssocRotatedDimActionBody_isASwigExplicitOdDbAssocRotatedDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRotatedDimActionBody_isASwigExplicitOdDbAssocRotatedDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRotatedDimActionBody_isA")]
-    public static extern object OdDbAssocRotatedDimActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocRotatedDimActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRotatedDimActionBody_queryXSwigExplicitOdDbAssocRotatedDimActionBody")]
-    public static extern object OdDbAssocRotatedDimActionBody_queryXSwigExplicitOdDbAssocRotatedDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocRotatedDimActionBody_queryXSwigExplicitOdDbAssocRotatedDimActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRotatedDimActionBody_queryX")]
-    public static extern object OdDbAssocRotatedDimActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocRotatedDimActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRotatedDimActionBody_createObject")]
-    public static extern object OdDbAssocRotatedDimActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocRotatedDimActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocRotatedDimActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocRotatedDimActionBody__SWIG_0(bool jarg1);
@@ -8802,22 +8802,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocSingleEdgePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSingleEdgePersSubentId_cast")]
-    public static extern object OdDbAssocSingleEdgePersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSingleEdgePersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSingleEdgePersSubentId_desc")]
-    public static extern object OdDbAssocSingleEdgePersSubentId_desc();
+    public static extern global::System.IntPtr OdDbAssocSingleEdgePersSubentId_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSingleEdgePersSubentId_isASwigExplicitOdDbAssocSingleEdgePersSubentId")]
-    public static extern object OdDbAssocSingleEdgePersSubentId_isASwigExplicitOdDbAssocSingleEdgePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSingleEdgePersSubentId_isASwigExplicitOdDbAssocSingleEdgePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSingleEdgePersSubentId_isA")]
-    public static extern object OdDbAssocSingleEdgePersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSingleEdgePersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSingleEdgePersSubentId_queryXSwigExplicitOdDbAssocSingleEdgePersSubentId")]
-    public static extern object OdDbAssocSingleEdgePersSubentId_queryXSwigExplicitOdDbAssocSingleEdgePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSingleEdgePersSubentId_queryXSwigExplicitOdDbAssocSingleEdgePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSingleEdgePersSubentId_queryX")]
-    public static extern object OdDbAssocSingleEdgePersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSingleEdgePersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocSingleEdgePersSubentId")]
     public static extern global::System.IntPtr new_OdDbAssocSingleEdgePersSubentId();
@@ -8853,7 +8853,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocSingleEdgePersSubentId_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSingleEdgePersSubentId_createObject")]
-    public static extern object OdDbAssocSingleEdgePersSubentId_createObject();
+    public static extern global::System.IntPtr OdDbAssocSingleEdgePersSubentId_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSingleEdgePersSubentId_director_connect")]
     public static extern void OdDbAssocSingleEdgePersSubentId_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSingleEdgePersSubentId.SwigDelegateOdDbAssocSingleEdgePersSubentId_13 jarg15);
@@ -8865,22 +8865,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocSplinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_cast")]
-    public static extern object OdDbAssocSplinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSplinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_desc")]
-    public static extern object OdDbAssocSplinePersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocSplinePersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_isASwigExplicitOdDbAssocSplinePersSubentIdPE")]
-    public static extern object OdDbAssocSplinePersSubentIdPE_isASwigExplicitOdDbAssocSplinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSplinePersSubentIdPE_isASwigExplicitOdDbAssocSplinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_isA")]
-    public static extern object OdDbAssocSplinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSplinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_queryXSwigExplicitOdDbAssocSplinePersSubentIdPE")]
-    public static extern object OdDbAssocSplinePersSubentIdPE_queryXSwigExplicitOdDbAssocSplinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSplinePersSubentIdPE_queryXSwigExplicitOdDbAssocSplinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_queryX")]
-    public static extern object OdDbAssocSplinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSplinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocSplinePersSubentIdPE")]
     public static extern int OdDbAssocSplinePersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocSplinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::System.IntPtr jarg4);
@@ -8928,7 +8928,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocSplinePersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_createObject")]
-    public static extern object OdDbAssocSplinePersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocSplinePersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocSplinePersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocSplinePersSubentIdPE();
@@ -9009,25 +9009,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfaceActionBody_cast")]
-    public static extern object OdDbAssocSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfaceActionBody_desc")]
-    public static extern object OdDbAssocSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfaceActionBody_isASwigExplicitOdDbAssocSurfaceActionBody")]
-    public static extern object OdDbAssocSurfaceActionBody_isASwigExplicitOdDbAssocSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSurfaceActionBody_isASwigExplicitOdDbAssocSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfaceActionBody_isA")]
-    public static extern object OdDbAssocSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfaceActionBody_queryXSwigExplicitOdDbAssocSurfaceActionBody")]
-    public static extern object OdDbAssocSurfaceActionBody_queryXSwigExplicitOdDbAssocSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSurfaceActionBody_queryXSwigExplicitOdDbAssocSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocSurfaceActionBody__SWIG_0(bool jarg1);
@@ -9063,28 +9063,28 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocSurfacePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfacePersSubentIdPE_cast")]
-    public static extern object OdDbAssocSurfacePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSurfacePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfacePersSubentIdPE_desc")]
-    public static extern object OdDbAssocSurfacePersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocSurfacePersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfacePersSubentIdPE_isASwigExplicitOdDbAssocSurfacePersSubentIdPE")]
-    public static extern object OdDbAssocSurfacePersSubentIdPE_isASwigExplicitOdDbAssocSurfacePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSurfacePersSubentIdPE_isASwigExplicitOdDbAssocSurfacePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfacePersSubentIdPE_isA")]
-    public static extern object OdDbAssocSurfacePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSurfacePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfacePersSubentIdPE_queryXSwigExplicitOdDbAssocSurfacePersSubentIdPE")]
-    public static extern object OdDbAssocSurfacePersSubentIdPE_queryXSwigExplicitOdDbAssocSurfacePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSurfacePersSubentIdPE_queryXSwigExplicitOdDbAssocSurfacePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfacePersSubentIdPE_queryX")]
-    public static extern object OdDbAssocSurfacePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSurfacePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfacePersSubentIdPE_getRealClassName")]
     public static extern string OdDbAssocSurfacePersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSurfacePersSubentIdPE_createObject")]
-    public static extern object OdDbAssocSurfacePersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocSurfacePersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocSurfacePersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocSurfacePersSubentIdPE();
@@ -9099,25 +9099,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocSweptSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSweptSurfaceActionBody_cast")]
-    public static extern object OdDbAssocSweptSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSweptSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSweptSurfaceActionBody_desc")]
-    public static extern object OdDbAssocSweptSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocSweptSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSweptSurfaceActionBody_isASwigExplicitOdDbAssocSweptSurfaceActionBody")]
-    public static extern object OdDbAssocSweptSurfaceActionBody_isASwigExplicitOdDbAssocSweptSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSweptSurfaceActionBody_isASwigExplicitOdDbAssocSweptSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSweptSurfaceActionBody_isA")]
-    public static extern object OdDbAssocSweptSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSweptSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSweptSurfaceActionBody_queryXSwigExplicitOdDbAssocSweptSurfaceActionBody")]
-    public static extern object OdDbAssocSweptSurfaceActionBody_queryXSwigExplicitOdDbAssocSweptSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSweptSurfaceActionBody_queryXSwigExplicitOdDbAssocSweptSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSweptSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocSweptSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSweptSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSweptSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocSweptSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocSweptSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocSweptSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocSweptSurfaceActionBody__SWIG_0(bool jarg1);
@@ -9144,16 +9144,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdDbAssocTextPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTextPersSubentIdPE_isASwigExplicitOdDbAssocTextPersSubentIdPE")]
-    public static extern object OdDbAssocTextPersSubentIdPE_isASwigExplicitOdDbAssocTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocTextPersSubentIdPE_isASwigExplicitOdDbAssocTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTextPersSubentIdPE_isA")]
-    public static extern object OdDbAssocTextPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocTextPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTextPersSubentIdPE_queryXSwigExplicitOdDbAssocTextPersSubentIdPE")]
-    public static extern object OdDbAssocTextPersSubentIdPE_queryXSwigExplicitOdDbAssocTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocTextPersSubentIdPE_queryXSwigExplicitOdDbAssocTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTextPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocTextPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocTextPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTextPersSubentIdPE_getVertexSubentityGeometrySwigExplicitOdDbAssocTextPersSubentIdPE")]
     public static extern int OdDbAssocTextPersSubentIdPE_getVertexSubentityGeometrySwigExplicitOdDbAssocTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -9204,25 +9204,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocTrimmingBodyActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimmingBodyActionParam_cast")]
-    public static extern object OdDbAssocTrimmingBodyActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocTrimmingBodyActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimmingBodyActionParam_desc")]
-    public static extern object OdDbAssocTrimmingBodyActionParam_desc();
+    public static extern global::System.IntPtr OdDbAssocTrimmingBodyActionParam_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimmingBodyActionParam_isASwigExplicitOdDbAssocTrimmingBodyActionParam")]
-    public static extern object OdDbAssocTrimmingBodyActionParam_isASwigExplicitOdDbAssocTrimmingBodyActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocTrimmingBodyActionParam_isASwigExplicitOdDbAssocTrimmingBodyActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimmingBodyActionParam_isA")]
-    public static extern object OdDbAssocTrimmingBodyActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocTrimmingBodyActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimmingBodyActionParam_queryXSwigExplicitOdDbAssocTrimmingBodyActionParam")]
-    public static extern object OdDbAssocTrimmingBodyActionParam_queryXSwigExplicitOdDbAssocTrimmingBodyActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocTrimmingBodyActionParam_queryXSwigExplicitOdDbAssocTrimmingBodyActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimmingBodyActionParam_queryX")]
-    public static extern object OdDbAssocTrimmingBodyActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocTrimmingBodyActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimmingBodyActionParam_createObject")]
-    public static extern object OdDbAssocTrimmingBodyActionParam_createObject();
+    public static extern global::System.IntPtr OdDbAssocTrimmingBodyActionParam_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocTrimmingBodyActionParam__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocTrimmingBodyActionParam__SWIG_0(bool jarg1);
@@ -9243,25 +9243,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocTrimSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimSurfaceActionBody_cast")]
-    public static extern object OdDbAssocTrimSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocTrimSurfaceActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimSurfaceActionBody_desc")]
-    public static extern object OdDbAssocTrimSurfaceActionBody_desc();
+    public static extern global::System.IntPtr OdDbAssocTrimSurfaceActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimSurfaceActionBody_isASwigExplicitOdDbAssocTrimSurfaceActionBody")]
-    public static extern object OdDbAssocTrimSurfaceActionBody_isASwigExplicitOdDbAssocTrimSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocTrimSurfaceActionBody_isASwigExplicitOdDbAssocTrimSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimSurfaceActionBody_isA")]
-    public static extern object OdDbAssocTrimSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocTrimSurfaceActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimSurfaceActionBody_queryXSwigExplicitOdDbAssocTrimSurfaceActionBody")]
-    public static extern object OdDbAssocTrimSurfaceActionBody_queryXSwigExplicitOdDbAssocTrimSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocTrimSurfaceActionBody_queryXSwigExplicitOdDbAssocTrimSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimSurfaceActionBody_queryX")]
-    public static extern object OdDbAssocTrimSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocTrimSurfaceActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTrimSurfaceActionBody_createObject")]
-    public static extern object OdDbAssocTrimSurfaceActionBody_createObject();
+    public static extern global::System.IntPtr OdDbAssocTrimSurfaceActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocTrimSurfaceActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocTrimSurfaceActionBody__SWIG_0(bool jarg1);
@@ -9282,25 +9282,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocValueDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocValueDependency_cast")]
-    public static extern object OdDbAssocValueDependency_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocValueDependency_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocValueDependency_desc")]
-    public static extern object OdDbAssocValueDependency_desc();
+    public static extern global::System.IntPtr OdDbAssocValueDependency_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocValueDependency_isASwigExplicitOdDbAssocValueDependency")]
-    public static extern object OdDbAssocValueDependency_isASwigExplicitOdDbAssocValueDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocValueDependency_isASwigExplicitOdDbAssocValueDependency(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocValueDependency_isA")]
-    public static extern object OdDbAssocValueDependency_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocValueDependency_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocValueDependency_queryXSwigExplicitOdDbAssocValueDependency")]
-    public static extern object OdDbAssocValueDependency_queryXSwigExplicitOdDbAssocValueDependency(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocValueDependency_queryXSwigExplicitOdDbAssocValueDependency(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocValueDependency_queryX")]
-    public static extern object OdDbAssocValueDependency_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocValueDependency_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocValueDependency_createObject")]
-    public static extern object OdDbAssocValueDependency_createObject();
+    public static extern global::System.IntPtr OdDbAssocValueDependency_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocValueDependency__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocValueDependency__SWIG_0(bool jarg1);
@@ -9333,22 +9333,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocVariable(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariable_cast")]
-    public static extern object OdDbAssocVariable_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocVariable_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariable_desc")]
-    public static extern object OdDbAssocVariable_desc();
+    public static extern global::System.IntPtr OdDbAssocVariable_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariable_isASwigExplicitOdDbAssocVariable")]
-    public static extern object OdDbAssocVariable_isASwigExplicitOdDbAssocVariable(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocVariable_isASwigExplicitOdDbAssocVariable(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariable_isA")]
-    public static extern object OdDbAssocVariable_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocVariable_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariable_queryXSwigExplicitOdDbAssocVariable")]
-    public static extern object OdDbAssocVariable_queryXSwigExplicitOdDbAssocVariable(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocVariable_queryXSwigExplicitOdDbAssocVariable(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariable_queryX")]
-    public static extern object OdDbAssocVariable_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocVariable_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocVariable")]
     public static extern global::System.IntPtr new_OdDbAssocVariable();
@@ -9363,7 +9363,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocVariable_expression(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariable_value")]
-    public static extern object OdDbAssocVariable_value(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocVariable_value(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariable_description")]
     public static extern string OdDbAssocVariable_description(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -9420,7 +9420,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocVariable_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariable_createObject")]
-    public static extern object OdDbAssocVariable_createObject();
+    public static extern global::System.IntPtr OdDbAssocVariable_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariable_director_connect")]
     public static extern void OdDbAssocVariable_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_17 jarg19, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_18 jarg20, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_19 jarg21, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_20 jarg22, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_21 jarg23, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_22 jarg24, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_23 jarg25, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_24 jarg26, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_25 jarg27, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_26 jarg28, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_27 jarg29, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_28 jarg30, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_29 jarg31, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_30 jarg32, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_31 jarg33, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_32 jarg34, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_33 jarg35, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_34 jarg36, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_35 jarg37, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_36 jarg38, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_37 jarg39, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_38 jarg40, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_39 jarg41, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_40 jarg42, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_41 jarg43, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_42 jarg44, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_43 jarg45, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_44 jarg46, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_45 jarg47, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_46 jarg48, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_47 jarg49, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_48 jarg50, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_49 jarg51, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_50 jarg52, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_51 jarg53, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_52 jarg54, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_53 jarg55, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_54 jarg56, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_55 jarg57, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_56 jarg58, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_57 jarg59, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_58 jarg60, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_59 jarg61, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_60 jarg62, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_61 jarg63, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_62 jarg64, global::QUALENIX.Drawings.DbConstraints.OdDbAssocVariable.SwigDelegateOdDbAssocVariable_63 jarg65);
@@ -9432,25 +9432,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocVertexActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVertexActionParam_cast")]
-    public static extern object OdDbAssocVertexActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocVertexActionParam_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVertexActionParam_desc")]
-    public static extern object OdDbAssocVertexActionParam_desc();
+    public static extern global::System.IntPtr OdDbAssocVertexActionParam_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVertexActionParam_isASwigExplicitOdDbAssocVertexActionParam")]
-    public static extern object OdDbAssocVertexActionParam_isASwigExplicitOdDbAssocVertexActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocVertexActionParam_isASwigExplicitOdDbAssocVertexActionParam(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVertexActionParam_isA")]
-    public static extern object OdDbAssocVertexActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocVertexActionParam_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVertexActionParam_queryXSwigExplicitOdDbAssocVertexActionParam")]
-    public static extern object OdDbAssocVertexActionParam_queryXSwigExplicitOdDbAssocVertexActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocVertexActionParam_queryXSwigExplicitOdDbAssocVertexActionParam(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVertexActionParam_queryX")]
-    public static extern object OdDbAssocVertexActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocVertexActionParam_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVertexActionParam_createObject")]
-    public static extern object OdDbAssocVertexActionParam_createObject();
+    public static extern global::System.IntPtr OdDbAssocVertexActionParam_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocVertexActionParam__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocVertexActionParam__SWIG_0(bool jarg1);
@@ -9489,22 +9489,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocViewPortPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocViewPortPersSubentIdPE_cast")]
-    public static extern object OdDbAssocViewPortPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocViewPortPersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocViewPortPersSubentIdPE_desc")]
-    public static extern object OdDbAssocViewPortPersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocViewPortPersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocViewPortPersSubentIdPE_isASwigExplicitOdDbAssocViewPortPersSubentIdPE")]
-    public static extern object OdDbAssocViewPortPersSubentIdPE_isASwigExplicitOdDbAssocViewPortPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocViewPortPersSubentIdPE_isASwigExplicitOdDbAssocViewPortPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocViewPortPersSubentIdPE_isA")]
-    public static extern object OdDbAssocViewPortPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocViewPortPersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocViewPortPersSubentIdPE_queryXSwigExplicitOdDbAssocViewPortPersSubentIdPE")]
-    public static extern object OdDbAssocViewPortPersSubentIdPE_queryXSwigExplicitOdDbAssocViewPortPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocViewPortPersSubentIdPE_queryXSwigExplicitOdDbAssocViewPortPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocViewPortPersSubentIdPE_queryX")]
-    public static extern object OdDbAssocViewPortPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocViewPortPersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocViewPortPersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocViewPortPersSubentIdPE__SWIG_0")]
     public static extern int OdDbAssocViewPortPersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocViewPortPersSubentIdPE__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::System.IntPtr jarg4);
@@ -9522,7 +9522,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocViewPortPersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocViewPortPersSubentIdPE_createObject")]
-    public static extern object OdDbAssocViewPortPersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocViewPortPersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocViewPortPersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocViewPortPersSubentIdPE();
@@ -9537,22 +9537,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocXLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_cast")]
-    public static extern object OdDbAssocXLinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocXLinePersSubentIdPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_desc")]
-    public static extern object OdDbAssocXLinePersSubentIdPE_desc();
+    public static extern global::System.IntPtr OdDbAssocXLinePersSubentIdPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_isASwigExplicitOdDbAssocXLinePersSubentIdPE")]
-    public static extern object OdDbAssocXLinePersSubentIdPE_isASwigExplicitOdDbAssocXLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocXLinePersSubentIdPE_isASwigExplicitOdDbAssocXLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_isA")]
-    public static extern object OdDbAssocXLinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocXLinePersSubentIdPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_queryXSwigExplicitOdDbAssocXLinePersSubentIdPE")]
-    public static extern object OdDbAssocXLinePersSubentIdPE_queryXSwigExplicitOdDbAssocXLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocXLinePersSubentIdPE_queryXSwigExplicitOdDbAssocXLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_queryX")]
-    public static extern object OdDbAssocXLinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocXLinePersSubentIdPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocXLinePersSubentIdPE")]
     public static extern int OdDbAssocXLinePersSubentIdPE_getEdgeSubentityGeometrySwigExplicitOdDbAssocXLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::System.IntPtr jarg4);
@@ -9588,7 +9588,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocXLinePersSubentIdPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_createObject")]
-    public static extern object OdDbAssocXLinePersSubentIdPE_createObject();
+    public static extern global::System.IntPtr OdDbAssocXLinePersSubentIdPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocXLinePersSubentIdPE")]
     public static extern global::System.IntPtr new_OdDbAssocXLinePersSubentIdPE();
@@ -9603,22 +9603,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbBlockParameterDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbBlockParameterDependencyBody_cast")]
-    public static extern object OdDbBlockParameterDependencyBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbBlockParameterDependencyBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbBlockParameterDependencyBody_desc")]
-    public static extern object OdDbBlockParameterDependencyBody_desc();
+    public static extern global::System.IntPtr OdDbBlockParameterDependencyBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbBlockParameterDependencyBody_isASwigExplicitOdDbBlockParameterDependencyBody")]
-    public static extern object OdDbBlockParameterDependencyBody_isASwigExplicitOdDbBlockParameterDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbBlockParameterDependencyBody_isASwigExplicitOdDbBlockParameterDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbBlockParameterDependencyBody_isA")]
-    public static extern object OdDbBlockParameterDependencyBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbBlockParameterDependencyBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbBlockParameterDependencyBody_queryXSwigExplicitOdDbBlockParameterDependencyBody")]
-    public static extern object OdDbBlockParameterDependencyBody_queryXSwigExplicitOdDbBlockParameterDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbBlockParameterDependencyBody_queryXSwigExplicitOdDbBlockParameterDependencyBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbBlockParameterDependencyBody_queryX")]
-    public static extern object OdDbBlockParameterDependencyBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbBlockParameterDependencyBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbBlockParameterDependencyBody")]
     public static extern global::System.IntPtr new_OdDbBlockParameterDependencyBody();
@@ -9675,7 +9675,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbBlockParameterDependencyBody_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbBlockParameterDependencyBody_createObject")]
-    public static extern object OdDbBlockParameterDependencyBody_createObject();
+    public static extern global::System.IntPtr OdDbBlockParameterDependencyBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbBlockParameterDependencyBody_director_connect")]
     public static extern void OdDbBlockParameterDependencyBody_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_17 jarg19, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_18 jarg20, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_19 jarg21, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_20 jarg22, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_21 jarg23, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_22 jarg24, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_23 jarg25, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_24 jarg26, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_25 jarg27, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_26 jarg28, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_27 jarg29, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_28 jarg30, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_29 jarg31, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_30 jarg32, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_31 jarg33, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_32 jarg34, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_33 jarg35, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_34 jarg36, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_35 jarg37, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_36 jarg38, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_37 jarg39, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_38 jarg40, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_39 jarg41, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_40 jarg42, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_41 jarg43, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_42 jarg44, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_43 jarg45, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_44 jarg46, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_45 jarg47, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_46 jarg48, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_47 jarg49, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_48 jarg50, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_49 jarg51, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_50 jarg52, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_51 jarg53, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_52 jarg54, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_53 jarg55, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_54 jarg56, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_55 jarg57, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_56 jarg58, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_57 jarg59, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_58 jarg60, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_59 jarg61, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_60 jarg62, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_61 jarg63, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_62 jarg64, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_63 jarg65, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_64 jarg66, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_65 jarg67, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_66 jarg68, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_67 jarg69, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_68 jarg70, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_69 jarg71, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_70 jarg72, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_71 jarg73, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_72 jarg74, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_73 jarg75, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_74 jarg76, global::QUALENIX.Drawings.DbConstraints.OdDbBlockParameterDependencyBody.SwigDelegateOdDbBlockParameterDependencyBody_75 jarg77);
@@ -9687,25 +9687,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbCenterLineActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterLineActionBody_cast")]
-    public static extern object OdDbCenterLineActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbCenterLineActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterLineActionBody_desc")]
-    public static extern object OdDbCenterLineActionBody_desc();
+    public static extern global::System.IntPtr OdDbCenterLineActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterLineActionBody_isASwigExplicitOdDbCenterLineActionBody")]
-    public static extern object OdDbCenterLineActionBody_isASwigExplicitOdDbCenterLineActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbCenterLineActionBody_isASwigExplicitOdDbCenterLineActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterLineActionBody_isA")]
-    public static extern object OdDbCenterLineActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbCenterLineActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterLineActionBody_queryXSwigExplicitOdDbCenterLineActionBody")]
-    public static extern object OdDbCenterLineActionBody_queryXSwigExplicitOdDbCenterLineActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbCenterLineActionBody_queryXSwigExplicitOdDbCenterLineActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterLineActionBody_queryX")]
-    public static extern object OdDbCenterLineActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbCenterLineActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterLineActionBody_createObject")]
-    public static extern object OdDbCenterLineActionBody_createObject();
+    public static extern global::System.IntPtr OdDbCenterLineActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbCenterLineActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbCenterLineActionBody__SWIG_0(bool jarg1);
@@ -9744,25 +9744,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbCenterMarkActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterMarkActionBody_cast")]
-    public static extern object OdDbCenterMarkActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbCenterMarkActionBody_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterMarkActionBody_desc")]
-    public static extern object OdDbCenterMarkActionBody_desc();
+    public static extern global::System.IntPtr OdDbCenterMarkActionBody_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterMarkActionBody_isASwigExplicitOdDbCenterMarkActionBody")]
-    public static extern object OdDbCenterMarkActionBody_isASwigExplicitOdDbCenterMarkActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbCenterMarkActionBody_isASwigExplicitOdDbCenterMarkActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterMarkActionBody_isA")]
-    public static extern object OdDbCenterMarkActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbCenterMarkActionBody_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterMarkActionBody_queryXSwigExplicitOdDbCenterMarkActionBody")]
-    public static extern object OdDbCenterMarkActionBody_queryXSwigExplicitOdDbCenterMarkActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbCenterMarkActionBody_queryXSwigExplicitOdDbCenterMarkActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterMarkActionBody_queryX")]
-    public static extern object OdDbCenterMarkActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbCenterMarkActionBody_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbCenterMarkActionBody_createObject")]
-    public static extern object OdDbCenterMarkActionBody_createObject();
+    public static extern global::System.IntPtr OdDbCenterMarkActionBody_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbCenterMarkActionBody__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbCenterMarkActionBody__SWIG_0(bool jarg1);
@@ -10011,7 +10011,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssoc2dConstraintGroup_getAllConnectedGeomDependencies(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2, global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssoc2dConstraintGroup_getGroupNodePtr")]
-    public static extern object OdDbImpAssoc2dConstraintGroup_getGroupNodePtr(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
+    public static extern global::System.IntPtr OdDbImpAssoc2dConstraintGroup_getGroupNodePtr(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssoc2dConstraintGroup_auditAssociativeDataSwigExplicitOdDbImpAssoc2dConstraintGroup")]
     public static extern void OdDbImpAssoc2dConstraintGroup_auditAssociativeDataSwigExplicitOdDbImpAssoc2dConstraintGroup(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -10107,10 +10107,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern bool OdDbImpAssoc2dConstraintGroup_isRelevantDependencyChange(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssoc2dConstraintGroup_addImplicitPoint__SWIG_0")]
-    public static extern object OdDbImpAssoc2dConstraintGroup_addImplicitPoint__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, int jarg4);
+    public static extern global::System.IntPtr OdDbImpAssoc2dConstraintGroup_addImplicitPoint__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, int jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssoc2dConstraintGroup_addImplicitPoint__SWIG_1")]
-    public static extern object OdDbImpAssoc2dConstraintGroup_addImplicitPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssoc2dConstraintGroup_addImplicitPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssoc2dConstraintGroup_director_connect")]
     public static extern void OdDbImpAssoc2dConstraintGroup_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_17 jarg19, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_18 jarg20, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_19 jarg21, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_20 jarg22, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_21 jarg23, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_22 jarg24, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_23 jarg25, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_24 jarg26, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_25 jarg27, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_26 jarg28, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_27 jarg29, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_28 jarg30, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_29 jarg31, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_30 jarg32, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_31 jarg33, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_32 jarg34, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_33 jarg35, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_34 jarg36, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_35 jarg37, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_36 jarg38, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_37 jarg39, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_38 jarg40, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssoc2dConstraintGroup.SwigDelegateOdDbImpAssoc2dConstraintGroup_39 jarg41);
@@ -10488,16 +10488,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpAssocAction_setParamStatus__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocAction_compareWithSwigExplicitOdDbImpAssocAction__SWIG_0")]
-    public static extern object OdDbImpAssocAction_compareWithSwigExplicitOdDbImpAssocAction__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocAction_compareWithSwigExplicitOdDbImpAssocAction__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocAction_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocAction_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocAction_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocAction_compareWithSwigExplicitOdDbImpAssocAction__SWIG_1")]
-    public static extern object OdDbImpAssocAction_compareWithSwigExplicitOdDbImpAssocAction__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocAction_compareWithSwigExplicitOdDbImpAssocAction__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocAction_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocAction_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocAction_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocAction_checkGetBody__SWIG_0")]
     public static extern int OdDbImpAssocAction_checkGetBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, int jarg3);
@@ -10569,16 +10569,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocActionBody_createActionAndActionBodyAndPostToDatabase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocActionBody_compareWithSwigExplicitOdDbImpAssocActionBody__SWIG_0")]
-    public static extern object OdDbImpAssocActionBody_compareWithSwigExplicitOdDbImpAssocActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocActionBody_compareWithSwigExplicitOdDbImpAssocActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocActionBody_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocActionBody_compareWithSwigExplicitOdDbImpAssocActionBody__SWIG_1")]
-    public static extern object OdDbImpAssocActionBody_compareWithSwigExplicitOdDbImpAssocActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocActionBody_compareWithSwigExplicitOdDbImpAssocActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocActionBody_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocActionBody_composeForLoadSwigExplicitOdDbImpAssocActionBody")]
     public static extern void OdDbImpAssocActionBody_composeForLoadSwigExplicitOdDbImpAssocActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, int jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
@@ -10641,16 +10641,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpAssocActionParam_dxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocActionParam_compareWithSwigExplicitOdDbImpAssocActionParam__SWIG_0")]
-    public static extern object OdDbImpAssocActionParam_compareWithSwigExplicitOdDbImpAssocActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocActionParam_compareWithSwigExplicitOdDbImpAssocActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocActionParam_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocActionParam_compareWithSwigExplicitOdDbImpAssocActionParam__SWIG_1")]
-    public static extern object OdDbImpAssocActionParam_compareWithSwigExplicitOdDbImpAssocActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocActionParam_compareWithSwigExplicitOdDbImpAssocActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocActionParam_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocActionParam_director_connect")]
     public static extern void OdDbImpAssocActionParam_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocActionParam.SwigDelegateOdDbImpAssocActionParam_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocActionParam.SwigDelegateOdDbImpAssocActionParam_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocActionParam.SwigDelegateOdDbImpAssocActionParam_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocActionParam.SwigDelegateOdDbImpAssocActionParam_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocActionParam.SwigDelegateOdDbImpAssocActionParam_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocActionParam.SwigDelegateOdDbImpAssocActionParam_5 jarg7);
@@ -10764,13 +10764,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocArrayActionBody_addMoreObjectsToDeepCloneOverride(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayActionBody_parameters__SWIG_0")]
-    public static extern object OdDbImpAssocArrayActionBody_parameters__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocArrayActionBody_parameters__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayActionBody_deleteItem")]
     public static extern int OdDbImpAssocArrayActionBody_deleteItem(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayActionBody_getItemAt__SWIG_0")]
-    public static extern object OdDbImpAssocArrayActionBody_getItemAt__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbImpAssocArrayActionBody_getItemAt__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayActionBody_transformItemBy")]
     public static extern int OdDbImpAssocArrayActionBody_transformItemBy(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -10779,7 +10779,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocArrayActionBody_getArrayItemLocators(global::System.IntPtr jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayActionBody_getItemAt__SWIG_1")]
-    public static extern object OdDbImpAssocArrayActionBody_getItemAt__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocArrayActionBody_getItemAt__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayActionBody_getItems")]
     public static extern void OdDbImpAssocArrayActionBody_getItems(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
@@ -10788,7 +10788,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocArrayActionBody_createInstance(global::System.IntPtr jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayActionBody_getTransform")]
-    public static extern object OdDbImpAssocArrayActionBody_getTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocArrayActionBody_getTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayActionBody_getArraySourceBTR")]
     public static extern global::System.IntPtr OdDbImpAssocArrayActionBody_getArraySourceBTR(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -10833,7 +10833,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocArrayActionBody_getSourceBasePoint(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayActionBody_getSourceBTR__SWIG_0")]
-    public static extern object OdDbImpAssocArrayActionBody_getSourceBTR__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocArrayActionBody_getSourceBTR__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayActionBody_GetArrayEntity")]
     public static extern global::System.IntPtr OdDbImpAssocArrayActionBody_GetArrayEntity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -10929,19 +10929,19 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpAssocArrayCommonParameters_CalculateAxes__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayCommonParameters_GetStartMatrixSwigExplicitOdDbImpAssocArrayCommonParameters")]
-    public static extern object OdDbImpAssocArrayCommonParameters_GetStartMatrixSwigExplicitOdDbImpAssocArrayCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocArrayCommonParameters_GetStartMatrixSwigExplicitOdDbImpAssocArrayCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayCommonParameters_GetStartMatrix")]
-    public static extern object OdDbImpAssocArrayCommonParameters_GetStartMatrix(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocArrayCommonParameters_GetStartMatrix(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayCommonParameters_vXaxis")]
-    public static extern object OdDbImpAssocArrayCommonParameters_vXaxis(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocArrayCommonParameters_vXaxis(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayCommonParameters_vYaxis")]
-    public static extern object OdDbImpAssocArrayCommonParameters_vYaxis(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocArrayCommonParameters_vYaxis(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayCommonParameters_vZaxis")]
-    public static extern object OdDbImpAssocArrayCommonParameters_vZaxis(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocArrayCommonParameters_vZaxis(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayCommonParameters_director_connect")]
     public static extern void OdDbImpAssocArrayCommonParameters_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayCommonParameters.SwigDelegateOdDbImpAssocArrayCommonParameters_12 jarg14);
@@ -11103,10 +11103,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocArrayModifyParameters_getItems(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayModifyParameters_CalculateDefaultMatrixSwigExplicitOdDbImpAssocArrayModifyParameters")]
-    public static extern object OdDbImpAssocArrayModifyParameters_CalculateDefaultMatrixSwigExplicitOdDbImpAssocArrayModifyParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocArrayModifyParameters_CalculateDefaultMatrixSwigExplicitOdDbImpAssocArrayModifyParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayModifyParameters_CalculateDefaultMatrix")]
-    public static extern object OdDbImpAssocArrayModifyParameters_CalculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocArrayModifyParameters_CalculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayModifyParameters_GetItemByLocatorSwigExplicitOdDbImpAssocArrayModifyParameters")]
     public static extern int OdDbImpAssocArrayModifyParameters_GetItemByLocatorSwigExplicitOdDbImpAssocArrayModifyParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3);
@@ -11184,7 +11184,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocArrayParameters_GetItemByLocator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayParameters_CalculateDefaultMatrix")]
-    public static extern object OdDbImpAssocArrayParameters_CalculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocArrayParameters_CalculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayParameters_director_connect")]
     public static extern void OdDbImpAssocArrayParameters_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayParameters.SwigDelegateOdDbImpAssocArrayParameters_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayParameters.SwigDelegateOdDbImpAssocArrayParameters_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayParameters.SwigDelegateOdDbImpAssocArrayParameters_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayParameters.SwigDelegateOdDbImpAssocArrayParameters_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayParameters.SwigDelegateOdDbImpAssocArrayParameters_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayParameters.SwigDelegateOdDbImpAssocArrayParameters_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayParameters.SwigDelegateOdDbImpAssocArrayParameters_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayParameters.SwigDelegateOdDbImpAssocArrayParameters_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayParameters.SwigDelegateOdDbImpAssocArrayParameters_8 jarg10);
@@ -11268,7 +11268,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocArrayPathParameters_getItems(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayPathParameters_calculateDefaultMatrix")]
-    public static extern object OdDbImpAssocArrayPathParameters_calculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocArrayPathParameters_calculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayPathParameters_director_connect")]
     public static extern void OdDbImpAssocArrayPathParameters_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPathParameters.SwigDelegateOdDbImpAssocArrayPathParameters_11 jarg13);
@@ -11367,7 +11367,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocArrayPolarParameters_getItems(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayPolarParameters_calculateDefaultMatrix")]
-    public static extern object OdDbImpAssocArrayPolarParameters_calculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocArrayPolarParameters_calculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayPolarParameters_director_connect")]
     public static extern void OdDbImpAssocArrayPolarParameters_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayPolarParameters.SwigDelegateOdDbImpAssocArrayPolarParameters_11 jarg13);
@@ -11412,10 +11412,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocArrayRectangularParameters_getItems(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayRectangularParameters_CalculateDefaultMatrixSwigExplicitOdDbImpAssocArrayRectangularParameters")]
-    public static extern object OdDbImpAssocArrayRectangularParameters_CalculateDefaultMatrixSwigExplicitOdDbImpAssocArrayRectangularParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocArrayRectangularParameters_CalculateDefaultMatrixSwigExplicitOdDbImpAssocArrayRectangularParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayRectangularParameters_CalculateDefaultMatrix")]
-    public static extern object OdDbImpAssocArrayRectangularParameters_CalculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocArrayRectangularParameters_CalculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocArrayRectangularParameters_director_connect")]
     public static extern void OdDbImpAssocArrayRectangularParameters_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocArrayRectangularParameters.SwigDelegateOdDbImpAssocArrayRectangularParameters_12 jarg14);
@@ -11508,7 +11508,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern short OdDbImpAssocBlendSurfaceActionBody_endEdgeContinuity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocBlendSurfaceActionBody_arrayEdgeContinuity")]
-    public static extern object OdDbImpAssocBlendSurfaceActionBody_arrayEdgeContinuity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
+    public static extern global::System.IntPtr OdDbImpAssocBlendSurfaceActionBody_arrayEdgeContinuity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocBlendSurfaceActionBody_setArrayEdgeContinuity")]
     public static extern int OdDbImpAssocBlendSurfaceActionBody_setArrayEdgeContinuity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, ref global::System.IntPtr jarg4, ref global::System.IntPtr jarg5);
@@ -11520,7 +11520,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern double OdDbImpAssocBlendSurfaceActionBody_startEdgeBulge(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocBlendSurfaceActionBody_arrayEdgeBulge")]
-    public static extern object OdDbImpAssocBlendSurfaceActionBody_arrayEdgeBulge(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
+    public static extern global::System.IntPtr OdDbImpAssocBlendSurfaceActionBody_arrayEdgeBulge(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocBlendSurfaceActionBody_setArrayEdgeBulge")]
     public static extern int OdDbImpAssocBlendSurfaceActionBody_setArrayEdgeBulge(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, ref global::System.IntPtr jarg4, ref global::System.IntPtr jarg5);
@@ -11601,16 +11601,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdDbImpAssocCompoundActionParam_paramAtName__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocCompoundActionParam_compareWithSwigExplicitOdDbImpAssocCompoundActionParam__SWIG_0")]
-    public static extern object OdDbImpAssocCompoundActionParam_compareWithSwigExplicitOdDbImpAssocCompoundActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocCompoundActionParam_compareWithSwigExplicitOdDbImpAssocCompoundActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocCompoundActionParam_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocCompoundActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocCompoundActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocCompoundActionParam_compareWithSwigExplicitOdDbImpAssocCompoundActionParam__SWIG_1")]
-    public static extern object OdDbImpAssocCompoundActionParam_compareWithSwigExplicitOdDbImpAssocCompoundActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocCompoundActionParam_compareWithSwigExplicitOdDbImpAssocCompoundActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocCompoundActionParam_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocCompoundActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocCompoundActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocCompoundActionParam_director_connect")]
     public static extern void OdDbImpAssocCompoundActionParam_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocCompoundActionParam.SwigDelegateOdDbImpAssocCompoundActionParam_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocCompoundActionParam.SwigDelegateOdDbImpAssocCompoundActionParam_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocCompoundActionParam.SwigDelegateOdDbImpAssocCompoundActionParam_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocCompoundActionParam.SwigDelegateOdDbImpAssocCompoundActionParam_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocCompoundActionParam.SwigDelegateOdDbImpAssocCompoundActionParam_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocCompoundActionParam.SwigDelegateOdDbImpAssocCompoundActionParam_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocCompoundActionParam.SwigDelegateOdDbImpAssocCompoundActionParam_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocCompoundActionParam.SwigDelegateOdDbImpAssocCompoundActionParam_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocCompoundActionParam.SwigDelegateOdDbImpAssocCompoundActionParam_8 jarg10);
@@ -11787,16 +11787,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpAssocDependency_relinkDependenciesOn(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocDependency_compareWithSwigExplicitOdDbImpAssocDependency__SWIG_0")]
-    public static extern object OdDbImpAssocDependency_compareWithSwigExplicitOdDbImpAssocDependency__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocDependency_compareWithSwigExplicitOdDbImpAssocDependency__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocDependency_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocDependency_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocDependency_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocDependency_compareWithSwigExplicitOdDbImpAssocDependency__SWIG_1")]
-    public static extern object OdDbImpAssocDependency_compareWithSwigExplicitOdDbImpAssocDependency__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocDependency_compareWithSwigExplicitOdDbImpAssocDependency__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocDependency_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocDependency_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocDependency_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocDependency_checkGetBody__SWIG_0")]
     public static extern int OdDbImpAssocDependency_checkGetBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, int jarg3);
@@ -11847,16 +11847,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocEdgeActionParam_getDependentOnCompoundObject(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocEdgeActionParam_compareWithSwigExplicitOdDbImpAssocEdgeActionParam__SWIG_0")]
-    public static extern object OdDbImpAssocEdgeActionParam_compareWithSwigExplicitOdDbImpAssocEdgeActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocEdgeActionParam_compareWithSwigExplicitOdDbImpAssocEdgeActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocEdgeActionParam_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocEdgeActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocEdgeActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocEdgeActionParam_compareWithSwigExplicitOdDbImpAssocEdgeActionParam__SWIG_1")]
-    public static extern object OdDbImpAssocEdgeActionParam_compareWithSwigExplicitOdDbImpAssocEdgeActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocEdgeActionParam_compareWithSwigExplicitOdDbImpAssocEdgeActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocEdgeActionParam_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocEdgeActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocEdgeActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocEdgeActionParam_director_connect")]
     public static extern void OdDbImpAssocEdgeActionParam_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocEdgeActionParam.SwigDelegateOdDbImpAssocEdgeActionParam_14 jarg16);
@@ -12057,7 +12057,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr new_OdDbImpAssocGeomDependency();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocGeomDependency_persistentSubentId")]
-    public static extern object OdDbImpAssocGeomDependency_persistentSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocGeomDependency_persistentSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocGeomDependency_setSubentity")]
     public static extern int OdDbImpAssocGeomDependency_setSubentity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -12144,16 +12144,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocGeomDependency_createNewAssocSimplePersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, int jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocGeomDependency_compareWithSwigExplicitOdDbImpAssocGeomDependency__SWIG_0")]
-    public static extern object OdDbImpAssocGeomDependency_compareWithSwigExplicitOdDbImpAssocGeomDependency__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocGeomDependency_compareWithSwigExplicitOdDbImpAssocGeomDependency__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocGeomDependency_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocGeomDependency_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocGeomDependency_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocGeomDependency_compareWithSwigExplicitOdDbImpAssocGeomDependency__SWIG_1")]
-    public static extern object OdDbImpAssocGeomDependency_compareWithSwigExplicitOdDbImpAssocGeomDependency__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocGeomDependency_compareWithSwigExplicitOdDbImpAssocGeomDependency__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocGeomDependency_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocGeomDependency_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocGeomDependency_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocGeomDependency_director_connect")]
     public static extern void OdDbImpAssocGeomDependency_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_14 jarg16, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_15 jarg17, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_16 jarg18, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocGeomDependency.SwigDelegateOdDbImpAssocGeomDependency_17 jarg19);
@@ -12180,7 +12180,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpAssocLoftedSurfaceActionBody_dxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocLoftedSurfaceActionBody_parameters__SWIG_0")]
-    public static extern object OdDbImpAssocLoftedSurfaceActionBody_parameters__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocLoftedSurfaceActionBody_parameters__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocLoftedSurfaceActionBody_evaluateOverrideSwigExplicitOdDbImpAssocLoftedSurfaceActionBody")]
     public static extern void OdDbImpAssocLoftedSurfaceActionBody_evaluateOverrideSwigExplicitOdDbImpAssocLoftedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -12204,16 +12204,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocLoftedSurfaceActionBody_createInstance(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocLoftedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocLoftedSurfaceActionBody__SWIG_0")]
-    public static extern object OdDbImpAssocLoftedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocLoftedSurfaceActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocLoftedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocLoftedSurfaceActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocLoftedSurfaceActionBody_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocLoftedSurfaceActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocLoftedSurfaceActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocLoftedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocLoftedSurfaceActionBody__SWIG_1")]
-    public static extern object OdDbImpAssocLoftedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocLoftedSurfaceActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocLoftedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocLoftedSurfaceActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocLoftedSurfaceActionBody_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocLoftedSurfaceActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocLoftedSurfaceActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocLoftedSurfaceActionBody_director_connect")]
     public static extern void OdDbImpAssocLoftedSurfaceActionBody_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftedSurfaceActionBody.SwigDelegateOdDbImpAssocLoftedSurfaceActionBody_10 jarg12);
@@ -12279,7 +12279,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdDbImpAssocNetwork_getActions(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocNetwork_getActionsToEvaluate")]
-    public static extern object OdDbImpAssocNetwork_getActionsToEvaluate(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocNetwork_getActionsToEvaluate(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocNetwork_getDependentActionsToEvaluateSwigExplicitOdDbImpAssocNetwork")]
     public static extern void OdDbImpAssocNetwork_getDependentActionsToEvaluateSwigExplicitOdDbImpAssocNetwork(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -12567,16 +12567,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpAssocOsnapPointRefActionParam_setParam(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocOsnapPointRefActionParam_compareWithSwigExplicitOdDbImpAssocOsnapPointRefActionParam__SWIG_0")]
-    public static extern object OdDbImpAssocOsnapPointRefActionParam_compareWithSwigExplicitOdDbImpAssocOsnapPointRefActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocOsnapPointRefActionParam_compareWithSwigExplicitOdDbImpAssocOsnapPointRefActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocOsnapPointRefActionParam_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocOsnapPointRefActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocOsnapPointRefActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocOsnapPointRefActionParam_compareWithSwigExplicitOdDbImpAssocOsnapPointRefActionParam__SWIG_1")]
-    public static extern object OdDbImpAssocOsnapPointRefActionParam_compareWithSwigExplicitOdDbImpAssocOsnapPointRefActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocOsnapPointRefActionParam_compareWithSwigExplicitOdDbImpAssocOsnapPointRefActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocOsnapPointRefActionParam_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocOsnapPointRefActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocOsnapPointRefActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocOsnapPointRefActionParam_director_connect")]
     public static extern void OdDbImpAssocOsnapPointRefActionParam_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocOsnapPointRefActionParam.SwigDelegateOdDbImpAssocOsnapPointRefActionParam_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocOsnapPointRefActionParam.SwigDelegateOdDbImpAssocOsnapPointRefActionParam_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocOsnapPointRefActionParam.SwigDelegateOdDbImpAssocOsnapPointRefActionParam_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocOsnapPointRefActionParam.SwigDelegateOdDbImpAssocOsnapPointRefActionParam_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocOsnapPointRefActionParam.SwigDelegateOdDbImpAssocOsnapPointRefActionParam_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocOsnapPointRefActionParam.SwigDelegateOdDbImpAssocOsnapPointRefActionParam_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocOsnapPointRefActionParam.SwigDelegateOdDbImpAssocOsnapPointRefActionParam_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocOsnapPointRefActionParam.SwigDelegateOdDbImpAssocOsnapPointRefActionParam_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocOsnapPointRefActionParam.SwigDelegateOdDbImpAssocOsnapPointRefActionParam_8 jarg10);
@@ -12621,16 +12621,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdDbImpAssocParamBasedActionBody_assocDependencyID(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_compareWithSwigExplicitOdDbImpAssocParamBasedActionBody__SWIG_0")]
-    public static extern object OdDbImpAssocParamBasedActionBody_compareWithSwigExplicitOdDbImpAssocParamBasedActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocParamBasedActionBody_compareWithSwigExplicitOdDbImpAssocParamBasedActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocParamBasedActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocParamBasedActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_compareWithSwigExplicitOdDbImpAssocParamBasedActionBody__SWIG_1")]
-    public static extern object OdDbImpAssocParamBasedActionBody_compareWithSwigExplicitOdDbImpAssocParamBasedActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocParamBasedActionBody_compareWithSwigExplicitOdDbImpAssocParamBasedActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocParamBasedActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocParamBasedActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocParamBasedActionBody_director_connect")]
     public static extern void OdDbImpAssocParamBasedActionBody_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocParamBasedActionBody.SwigDelegateOdDbImpAssocParamBasedActionBody_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocParamBasedActionBody.SwigDelegateOdDbImpAssocParamBasedActionBody_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocParamBasedActionBody.SwigDelegateOdDbImpAssocParamBasedActionBody_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocParamBasedActionBody.SwigDelegateOdDbImpAssocParamBasedActionBody_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocParamBasedActionBody.SwigDelegateOdDbImpAssocParamBasedActionBody_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocParamBasedActionBody.SwigDelegateOdDbImpAssocParamBasedActionBody_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocParamBasedActionBody.SwigDelegateOdDbImpAssocParamBasedActionBody_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocParamBasedActionBody.SwigDelegateOdDbImpAssocParamBasedActionBody_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocParamBasedActionBody.SwigDelegateOdDbImpAssocParamBasedActionBody_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocParamBasedActionBody.SwigDelegateOdDbImpAssocParamBasedActionBody_9 jarg11);
@@ -12699,10 +12699,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpAssocPathActionParam_dxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocPathActionParam_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocPathActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocPathActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocPathActionParam_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocPathActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocPathActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocPathBasedSurfaceActionBody_SWIGUpcast")]
     public static extern global::System.IntPtr OdDbImpAssocPathBasedSurfaceActionBody_SWIGUpcast(global::System.IntPtr jarg1);
@@ -12744,16 +12744,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdDbImpAssocPathBasedSurfaceActionBody_createOdDdAssocPathActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, string jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocPathBasedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocPathBasedSurfaceActionBody__SWIG_0")]
-    public static extern object OdDbImpAssocPathBasedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocPathBasedSurfaceActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocPathBasedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocPathBasedSurfaceActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocPathBasedSurfaceActionBody_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocPathBasedSurfaceActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocPathBasedSurfaceActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocPathBasedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocPathBasedSurfaceActionBody__SWIG_1")]
-    public static extern object OdDbImpAssocPathBasedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocPathBasedSurfaceActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocPathBasedSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocPathBasedSurfaceActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocPathBasedSurfaceActionBody_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocPathBasedSurfaceActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocPathBasedSurfaceActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocPathBasedSurfaceActionBody_evaluateOverrideSwigExplicitOdDbImpAssocPathBasedSurfaceActionBody")]
     public static extern void OdDbImpAssocPathBasedSurfaceActionBody_evaluateOverrideSwigExplicitOdDbImpAssocPathBasedSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -12948,16 +12948,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocRotatedDimActionBody_createInstance__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocRotatedDimActionBody_compareWithSwigExplicitOdDbImpAssocRotatedDimActionBody__SWIG_0")]
-    public static extern object OdDbImpAssocRotatedDimActionBody_compareWithSwigExplicitOdDbImpAssocRotatedDimActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocRotatedDimActionBody_compareWithSwigExplicitOdDbImpAssocRotatedDimActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocRotatedDimActionBody_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocRotatedDimActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocRotatedDimActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocRotatedDimActionBody_compareWithSwigExplicitOdDbImpAssocRotatedDimActionBody__SWIG_1")]
-    public static extern object OdDbImpAssocRotatedDimActionBody_compareWithSwigExplicitOdDbImpAssocRotatedDimActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocRotatedDimActionBody_compareWithSwigExplicitOdDbImpAssocRotatedDimActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocRotatedDimActionBody_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocRotatedDimActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocRotatedDimActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocRotatedDimActionBody_director_connect")]
     public static extern void OdDbImpAssocRotatedDimActionBody_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocRotatedDimActionBody.SwigDelegateOdDbImpAssocRotatedDimActionBody_12 jarg14);
@@ -13011,16 +13011,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdDbImpAssocSingleDependencyActionParam_getObject__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSingleDependencyActionParam_compareWithSwigExplicitOdDbImpAssocSingleDependencyActionParam__SWIG_0")]
-    public static extern object OdDbImpAssocSingleDependencyActionParam_compareWithSwigExplicitOdDbImpAssocSingleDependencyActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocSingleDependencyActionParam_compareWithSwigExplicitOdDbImpAssocSingleDependencyActionParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSingleDependencyActionParam_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocSingleDependencyActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocSingleDependencyActionParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSingleDependencyActionParam_compareWithSwigExplicitOdDbImpAssocSingleDependencyActionParam__SWIG_1")]
-    public static extern object OdDbImpAssocSingleDependencyActionParam_compareWithSwigExplicitOdDbImpAssocSingleDependencyActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocSingleDependencyActionParam_compareWithSwigExplicitOdDbImpAssocSingleDependencyActionParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSingleDependencyActionParam_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocSingleDependencyActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocSingleDependencyActionParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSingleDependencyActionParam_director_connect")]
     public static extern void OdDbImpAssocSingleDependencyActionParam_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSingleDependencyActionParam.SwigDelegateOdDbImpAssocSingleDependencyActionParam_14 jarg16);
@@ -13068,16 +13068,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr OdDbImpAssocSurfaceActionBody_surfaceObjectDepId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocSurfaceActionBody__SWIG_0")]
-    public static extern object OdDbImpAssocSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocSurfaceActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocSurfaceActionBody__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSurfaceActionBody_compareWith__SWIG_0")]
-    public static extern object OdDbImpAssocSurfaceActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocSurfaceActionBody_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocSurfaceActionBody__SWIG_1")]
-    public static extern object OdDbImpAssocSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocSurfaceActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocSurfaceActionBody_compareWithSwigExplicitOdDbImpAssocSurfaceActionBody__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSurfaceActionBody_compareWith__SWIG_1")]
-    public static extern object OdDbImpAssocSurfaceActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocSurfaceActionBody_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSurfaceActionBody_director_connect")]
     public static extern void OdDbImpAssocSurfaceActionBody_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocSurfaceActionBody.SwigDelegateOdDbImpAssocSurfaceActionBody_10 jarg12);
@@ -13089,10 +13089,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbImpAssocSweptSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_dxfInFieldsSwigExplicitOdDbImpAssocSweptSurfaceActionBody")]
-    public static extern object OdDbImpAssocSweptSurfaceActionBody_dxfInFieldsSwigExplicitOdDbImpAssocSweptSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocSweptSurfaceActionBody_dxfInFieldsSwigExplicitOdDbImpAssocSweptSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_dxfInFields")]
-    public static extern object OdDbImpAssocSweptSurfaceActionBody_dxfInFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocSweptSurfaceActionBody_dxfInFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_dxfOutFieldsSwigExplicitOdDbImpAssocSweptSurfaceActionBody")]
     public static extern void OdDbImpAssocSweptSurfaceActionBody_dxfOutFieldsSwigExplicitOdDbImpAssocSweptSurfaceActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -13107,25 +13107,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpAssocSweptSurfaceActionBody_evaluateOverride(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_setScaleFactor__SWIG_0")]
-    public static extern object OdDbImpAssocSweptSurfaceActionBody_setScaleFactor__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3, string jarg4, string jarg5);
+    public static extern global::System.IntPtr OdDbImpAssocSweptSurfaceActionBody_setScaleFactor__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3, string jarg4, string jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_setScaleFactor__SWIG_1")]
-    public static extern object OdDbImpAssocSweptSurfaceActionBody_setScaleFactor__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3, string jarg4);
+    public static extern global::System.IntPtr OdDbImpAssocSweptSurfaceActionBody_setScaleFactor__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3, string jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_setScaleFactor__SWIG_2")]
-    public static extern object OdDbImpAssocSweptSurfaceActionBody_setScaleFactor__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3);
+    public static extern global::System.IntPtr OdDbImpAssocSweptSurfaceActionBody_setScaleFactor__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_scaleFactor")]
     public static extern double OdDbImpAssocSweptSurfaceActionBody_scaleFactor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_setAlignAngle")]
-    public static extern object OdDbImpAssocSweptSurfaceActionBody_setAlignAngle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3, string jarg4, string jarg5);
+    public static extern global::System.IntPtr OdDbImpAssocSweptSurfaceActionBody_setAlignAngle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3, string jarg4, string jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_alignAngle")]
     public static extern double OdDbImpAssocSweptSurfaceActionBody_alignAngle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_setTwistAngle")]
-    public static extern object OdDbImpAssocSweptSurfaceActionBody_setTwistAngle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3, string jarg4, string jarg5);
+    public static extern global::System.IntPtr OdDbImpAssocSweptSurfaceActionBody_setTwistAngle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, double jarg3, string jarg4, string jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocSweptSurfaceActionBody_twistAngle")]
     public static extern double OdDbImpAssocSweptSurfaceActionBody_twistAngle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, ref global::System.IntPtr jarg4);
@@ -13263,7 +13263,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbImpAssocVariable_expression(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocVariable_value")]
-    public static extern object OdDbImpAssocVariable_value(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocVariable_value(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocVariable_description")]
     public static extern string OdDbImpAssocVariable_description(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -13284,7 +13284,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocVariable_checkCyclicDependencies(global::System.IntPtr jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocVariable_createVariableCopy")]
-    public static extern object OdDbImpAssocVariable_createVariableCopy(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpAssocVariable_createVariableCopy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocVariable_findObjectByName")]
     public static extern global::System.IntPtr OdDbImpAssocVariable_findObjectByName(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -13620,7 +13620,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr new_OdDbImpSmartCenterActionBody();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpSmartCenterActionBody_parameters__SWIG_0")]
-    public static extern object OdDbImpSmartCenterActionBody_parameters__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpSmartCenterActionBody_parameters__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpSmartCenterActionBody_dwgInFieldsSwigExplicitOdDbImpSmartCenterActionBody")]
     public static extern int OdDbImpSmartCenterActionBody_dwgInFieldsSwigExplicitOdDbImpSmartCenterActionBody(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -13653,7 +13653,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpSmartCenterActionBody_evaluateOverride(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpSmartCenterActionBody_getViewPortFromCompoundObject")]
-    public static extern object OdDbImpSmartCenterActionBody_getViewPortFromCompoundObject(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpSmartCenterActionBody_getViewPortFromCompoundObject(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpSmartCenterActionBody_setSubentLineType")]
     public static extern int OdDbImpSmartCenterActionBody_setSubentLineType(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -13881,7 +13881,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern double OdDbImpSmartCenterLineParameters_cachedCenterLineLength(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, ref global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpSmartCenterLineParameters_cachedCenterLineDirection")]
-    public static extern object OdDbImpSmartCenterLineParameters_cachedCenterLineDirection(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, ref global::System.IntPtr jarg3);
+    public static extern global::System.IntPtr OdDbImpSmartCenterLineParameters_cachedCenterLineDirection(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, ref global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpSmartCenterLineParameters_getItemsSwigExplicitOdDbImpSmartCenterLineParameters")]
     public static extern int OdDbImpSmartCenterLineParameters_getItemsSwigExplicitOdDbImpSmartCenterLineParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -13890,7 +13890,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpSmartCenterLineParameters_getItems(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpSmartCenterLineParameters_calculateDefaultMatrix")]
-    public static extern object OdDbImpSmartCenterLineParameters_calculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpSmartCenterLineParameters_calculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpSmartCenterLineParameters_director_connect")]
     public static extern void OdDbImpSmartCenterLineParameters_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterLineParameters.SwigDelegateOdDbImpSmartCenterLineParameters_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterLineParameters.SwigDelegateOdDbImpSmartCenterLineParameters_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterLineParameters.SwigDelegateOdDbImpSmartCenterLineParameters_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterLineParameters.SwigDelegateOdDbImpSmartCenterLineParameters_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterLineParameters.SwigDelegateOdDbImpSmartCenterLineParameters_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterLineParameters.SwigDelegateOdDbImpSmartCenterLineParameters_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterLineParameters.SwigDelegateOdDbImpSmartCenterLineParameters_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterLineParameters.SwigDelegateOdDbImpSmartCenterLineParameters_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterLineParameters.SwigDelegateOdDbImpSmartCenterLineParameters_8 jarg10);
@@ -14064,7 +14064,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpSmartCenterMarkParameters_getItems(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpSmartCenterMarkParameters_calculateDefaultMatrix")]
-    public static extern object OdDbImpSmartCenterMarkParameters_calculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpSmartCenterMarkParameters_calculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpSmartCenterMarkParameters_director_connect")]
     public static extern void OdDbImpSmartCenterMarkParameters_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterMarkParameters.SwigDelegateOdDbImpSmartCenterMarkParameters_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterMarkParameters.SwigDelegateOdDbImpSmartCenterMarkParameters_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterMarkParameters.SwigDelegateOdDbImpSmartCenterMarkParameters_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterMarkParameters.SwigDelegateOdDbImpSmartCenterMarkParameters_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterMarkParameters.SwigDelegateOdDbImpSmartCenterMarkParameters_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterMarkParameters.SwigDelegateOdDbImpSmartCenterMarkParameters_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterMarkParameters.SwigDelegateOdDbImpSmartCenterMarkParameters_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterMarkParameters.SwigDelegateOdDbImpSmartCenterMarkParameters_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpSmartCenterMarkParameters.SwigDelegateOdDbImpSmartCenterMarkParameters_8 jarg10);
@@ -14115,7 +14115,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpValueParam_setUnitType(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpValueParam_value")]
-    public static extern object OdDbImpValueParam_value(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbImpValueParam_value(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpValueParam_controlledObjectDepId")]
     public static extern global::System.IntPtr OdDbImpValueParam_controlledObjectDepId(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -14130,16 +14130,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbImpValueParam_setInputVariablesIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpValueParam_compareWithSwigExplicitOdDbImpValueParam__SWIG_0")]
-    public static extern object OdDbImpValueParam_compareWithSwigExplicitOdDbImpValueParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpValueParam_compareWithSwigExplicitOdDbImpValueParam__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpValueParam_compareWith__SWIG_0")]
-    public static extern object OdDbImpValueParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
+    public static extern global::System.IntPtr OdDbImpValueParam_compareWith__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpValueParam_compareWithSwigExplicitOdDbImpValueParam__SWIG_1")]
-    public static extern object OdDbImpValueParam_compareWithSwigExplicitOdDbImpValueParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpValueParam_compareWithSwigExplicitOdDbImpValueParam__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpValueParam_compareWith__SWIG_1")]
-    public static extern object OdDbImpValueParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpValueParam_compareWith__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpValueParam_getRealClassName")]
     public static extern string OdDbImpValueParam_getRealClassName(global::System.IntPtr jarg1);
@@ -14190,16 +14190,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr new_OdDbNamedObjectIndex();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectIndex_isASwigExplicitOdDbNamedObjectIndex")]
-    public static extern object OdDbNamedObjectIndex_isASwigExplicitOdDbNamedObjectIndex(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbNamedObjectIndex_isASwigExplicitOdDbNamedObjectIndex(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectIndex_isA")]
-    public static extern object OdDbNamedObjectIndex_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbNamedObjectIndex_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectIndex_queryXSwigExplicitOdDbNamedObjectIndex")]
-    public static extern object OdDbNamedObjectIndex_queryXSwigExplicitOdDbNamedObjectIndex(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbNamedObjectIndex_queryXSwigExplicitOdDbNamedObjectIndex(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectIndex_queryX")]
-    public static extern object OdDbNamedObjectIndex_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbNamedObjectIndex_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectIndex_objectByName")]
     public static extern global::System.IntPtr OdDbNamedObjectIndex_objectByName(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -14220,16 +14220,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbNamedObjectIndexNode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectIndexNode_isASwigExplicitOdDbNamedObjectIndexNode")]
-    public static extern object OdDbNamedObjectIndexNode_isASwigExplicitOdDbNamedObjectIndexNode(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbNamedObjectIndexNode_isASwigExplicitOdDbNamedObjectIndexNode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectIndexNode_isA")]
-    public static extern object OdDbNamedObjectIndexNode_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbNamedObjectIndexNode_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectIndexNode_queryXSwigExplicitOdDbNamedObjectIndexNode")]
-    public static extern object OdDbNamedObjectIndexNode_queryXSwigExplicitOdDbNamedObjectIndexNode(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbNamedObjectIndexNode_queryXSwigExplicitOdDbNamedObjectIndexNode(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectIndexNode_queryX")]
-    public static extern object OdDbNamedObjectIndexNode_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbNamedObjectIndexNode_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbNamedObjectIndexNode")]
     public static extern global::System.IntPtr new_OdDbNamedObjectIndexNode();
@@ -14289,10 +14289,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbNamedObjectPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectPE_isA")]
-    public static extern object OdDbNamedObjectPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbNamedObjectPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectPE_queryX")]
-    public static extern object OdDbNamedObjectPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbNamedObjectPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectPE_getObjectName")]
     public static extern int OdDbNamedObjectPE_getObjectName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3);
@@ -14301,7 +14301,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbNamedObjectPE_setObjectName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectPE_indexingObjectClass")]
-    public static extern object OdDbNamedObjectPE_indexingObjectClass(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbNamedObjectPE_indexingObjectClass(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbNamedObjectPE_getRealClassName")]
     public static extern string OdDbNamedObjectPE_getRealClassName(global::System.IntPtr jarg1);
@@ -14388,25 +14388,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbSmartCenterActionBodyBase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterActionBodyBase_cast")]
-    public static extern object OdDbSmartCenterActionBodyBase_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterActionBodyBase_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterActionBodyBase_desc")]
-    public static extern object OdDbSmartCenterActionBodyBase_desc();
+    public static extern global::System.IntPtr OdDbSmartCenterActionBodyBase_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterActionBodyBase_isASwigExplicitOdDbSmartCenterActionBodyBase")]
-    public static extern object OdDbSmartCenterActionBodyBase_isASwigExplicitOdDbSmartCenterActionBodyBase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterActionBodyBase_isASwigExplicitOdDbSmartCenterActionBodyBase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterActionBodyBase_isA")]
-    public static extern object OdDbSmartCenterActionBodyBase_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterActionBodyBase_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterActionBodyBase_queryXSwigExplicitOdDbSmartCenterActionBodyBase")]
-    public static extern object OdDbSmartCenterActionBodyBase_queryXSwigExplicitOdDbSmartCenterActionBodyBase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbSmartCenterActionBodyBase_queryXSwigExplicitOdDbSmartCenterActionBodyBase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterActionBodyBase_queryX")]
-    public static extern object OdDbSmartCenterActionBodyBase_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbSmartCenterActionBodyBase_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterActionBodyBase_createObject")]
-    public static extern object OdDbSmartCenterActionBodyBase_createObject();
+    public static extern global::System.IntPtr OdDbSmartCenterActionBodyBase_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbSmartCenterActionBodyBase")]
     public static extern global::System.IntPtr new_OdDbSmartCenterActionBodyBase();
@@ -14427,25 +14427,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr new_OdDbSmartCenterCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterCommonParameters_cast")]
-    public static extern object OdDbSmartCenterCommonParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterCommonParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterCommonParameters_desc")]
-    public static extern object OdDbSmartCenterCommonParameters_desc();
+    public static extern global::System.IntPtr OdDbSmartCenterCommonParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterCommonParameters_isASwigExplicitOdDbSmartCenterCommonParameters")]
-    public static extern object OdDbSmartCenterCommonParameters_isASwigExplicitOdDbSmartCenterCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterCommonParameters_isASwigExplicitOdDbSmartCenterCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterCommonParameters_isA")]
-    public static extern object OdDbSmartCenterCommonParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterCommonParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterCommonParameters_queryXSwigExplicitOdDbSmartCenterCommonParameters")]
-    public static extern object OdDbSmartCenterCommonParameters_queryXSwigExplicitOdDbSmartCenterCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbSmartCenterCommonParameters_queryXSwigExplicitOdDbSmartCenterCommonParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterCommonParameters_queryX")]
-    public static extern object OdDbSmartCenterCommonParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbSmartCenterCommonParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterCommonParameters_createObject")]
-    public static extern object OdDbSmartCenterCommonParameters_createObject();
+    public static extern global::System.IntPtr OdDbSmartCenterCommonParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterCommonParameters_MAX_EXTENSIONS")]
     public static extern double OdDbSmartCenterCommonParameters_MAX_EXTENSIONS();
@@ -14478,25 +14478,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbSmartCenterLineParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterLineParameters_cast")]
-    public static extern object OdDbSmartCenterLineParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterLineParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterLineParameters_desc")]
-    public static extern object OdDbSmartCenterLineParameters_desc();
+    public static extern global::System.IntPtr OdDbSmartCenterLineParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterLineParameters_isASwigExplicitOdDbSmartCenterLineParameters")]
-    public static extern object OdDbSmartCenterLineParameters_isASwigExplicitOdDbSmartCenterLineParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterLineParameters_isASwigExplicitOdDbSmartCenterLineParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterLineParameters_isA")]
-    public static extern object OdDbSmartCenterLineParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterLineParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterLineParameters_queryXSwigExplicitOdDbSmartCenterLineParameters")]
-    public static extern object OdDbSmartCenterLineParameters_queryXSwigExplicitOdDbSmartCenterLineParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbSmartCenterLineParameters_queryXSwigExplicitOdDbSmartCenterLineParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterLineParameters_queryX")]
-    public static extern object OdDbSmartCenterLineParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbSmartCenterLineParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterLineParameters_createObject")]
-    public static extern object OdDbSmartCenterLineParameters_createObject();
+    public static extern global::System.IntPtr OdDbSmartCenterLineParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbSmartCenterLineParameters__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbSmartCenterLineParameters__SWIG_0(double jarg1, double jarg2, double jarg3, double jarg4, int jarg5, global::System.Runtime.InteropServices.HandleRef jarg6, double jarg7, double jarg8, double jarg9, double jarg10, string jarg11, double jarg12, double jarg13, double jarg14);
@@ -14577,25 +14577,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbSmartCenterMarkParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterMarkParameters_cast")]
-    public static extern object OdDbSmartCenterMarkParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterMarkParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterMarkParameters_desc")]
-    public static extern object OdDbSmartCenterMarkParameters_desc();
+    public static extern global::System.IntPtr OdDbSmartCenterMarkParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterMarkParameters_isASwigExplicitOdDbSmartCenterMarkParameters")]
-    public static extern object OdDbSmartCenterMarkParameters_isASwigExplicitOdDbSmartCenterMarkParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterMarkParameters_isASwigExplicitOdDbSmartCenterMarkParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterMarkParameters_isA")]
-    public static extern object OdDbSmartCenterMarkParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSmartCenterMarkParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterMarkParameters_queryXSwigExplicitOdDbSmartCenterMarkParameters")]
-    public static extern object OdDbSmartCenterMarkParameters_queryXSwigExplicitOdDbSmartCenterMarkParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbSmartCenterMarkParameters_queryXSwigExplicitOdDbSmartCenterMarkParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterMarkParameters_queryX")]
-    public static extern object OdDbSmartCenterMarkParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbSmartCenterMarkParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSmartCenterMarkParameters_createObject")]
-    public static extern object OdDbSmartCenterMarkParameters_createObject();
+    public static extern global::System.IntPtr OdDbSmartCenterMarkParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbSmartCenterMarkParameters__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbSmartCenterMarkParameters__SWIG_0(double jarg1, double jarg2, double jarg3, double jarg4, double jarg5, double jarg6, double jarg7, double jarg8, string jarg9, string jarg10, global::System.Runtime.InteropServices.HandleRef jarg11, int jarg12, double jarg13, string jarg14, double jarg15, double jarg16, double jarg17);
@@ -14691,7 +14691,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbSubentGeometry_type(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSubentGeometry_point")]
-    public static extern object OdDbSubentGeometry_point(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbSubentGeometry_point(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbSubentGeometry_curve")]
     public static extern global::System.IntPtr OdDbSubentGeometry_curve(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -14703,22 +14703,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDistanceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraint_cast")]
-    public static extern object OdDistanceConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDistanceConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraint_desc")]
-    public static extern object OdDistanceConstraint_desc();
+    public static extern global::System.IntPtr OdDistanceConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraint_isASwigExplicitOdDistanceConstraint")]
-    public static extern object OdDistanceConstraint_isASwigExplicitOdDistanceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDistanceConstraint_isASwigExplicitOdDistanceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraint_isA")]
-    public static extern object OdDistanceConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDistanceConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraint_queryXSwigExplicitOdDistanceConstraint")]
-    public static extern object OdDistanceConstraint_queryXSwigExplicitOdDistanceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDistanceConstraint_queryXSwigExplicitOdDistanceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraint_queryX")]
-    public static extern object OdDistanceConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDistanceConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDistanceConstraint")]
     public static extern global::System.IntPtr new_OdDistanceConstraint();
@@ -14736,7 +14736,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDistanceConstraint_directionType(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraint_direction")]
-    public static extern object OdDistanceConstraint_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDistanceConstraint_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraint_constrainedLineId")]
     public static extern uint OdDistanceConstraint_constrainedLineId(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -14751,7 +14751,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDistanceConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraint_createObject")]
-    public static extern object OdDistanceConstraint_createObject();
+    public static extern global::System.IntPtr OdDistanceConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraint_director_connect")]
     public static extern void OdDistanceConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDistanceConstraint.SwigDelegateOdDistanceConstraint_11 jarg13);
@@ -14787,7 +14787,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDistanceConstraintImpl_directionType(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraintImpl_direction")]
-    public static extern object OdDistanceConstraintImpl_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDistanceConstraintImpl_direction(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDistanceConstraintImpl_constrainedLineId")]
     public static extern uint OdDistanceConstraintImpl_constrainedLineId(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -14835,22 +14835,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdEqualDistanceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualDistanceConstraint_cast")]
-    public static extern object OdEqualDistanceConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualDistanceConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualDistanceConstraint_desc")]
-    public static extern object OdEqualDistanceConstraint_desc();
+    public static extern global::System.IntPtr OdEqualDistanceConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualDistanceConstraint_isASwigExplicitOdEqualDistanceConstraint")]
-    public static extern object OdEqualDistanceConstraint_isASwigExplicitOdEqualDistanceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualDistanceConstraint_isASwigExplicitOdEqualDistanceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualDistanceConstraint_isA")]
-    public static extern object OdEqualDistanceConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualDistanceConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualDistanceConstraint_queryXSwigExplicitOdEqualDistanceConstraint")]
-    public static extern object OdEqualDistanceConstraint_queryXSwigExplicitOdEqualDistanceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdEqualDistanceConstraint_queryXSwigExplicitOdEqualDistanceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualDistanceConstraint_queryX")]
-    public static extern object OdEqualDistanceConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdEqualDistanceConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdEqualDistanceConstraint")]
     public static extern global::System.IntPtr new_OdEqualDistanceConstraint();
@@ -14859,7 +14859,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdEqualDistanceConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualDistanceConstraint_createObject")]
-    public static extern object OdEqualDistanceConstraint_createObject();
+    public static extern global::System.IntPtr OdEqualDistanceConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualDistanceConstraint_director_connect")]
     public static extern void OdEqualDistanceConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdEqualDistanceConstraint.SwigDelegateOdEqualDistanceConstraint_10 jarg12);
@@ -14871,22 +14871,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdEqualRadiusConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualRadiusConstraint_cast")]
-    public static extern object OdEqualRadiusConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualRadiusConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualRadiusConstraint_desc")]
-    public static extern object OdEqualRadiusConstraint_desc();
+    public static extern global::System.IntPtr OdEqualRadiusConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualRadiusConstraint_isASwigExplicitOdEqualRadiusConstraint")]
-    public static extern object OdEqualRadiusConstraint_isASwigExplicitOdEqualRadiusConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualRadiusConstraint_isASwigExplicitOdEqualRadiusConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualRadiusConstraint_isA")]
-    public static extern object OdEqualRadiusConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualRadiusConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualRadiusConstraint_queryXSwigExplicitOdEqualRadiusConstraint")]
-    public static extern object OdEqualRadiusConstraint_queryXSwigExplicitOdEqualRadiusConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdEqualRadiusConstraint_queryXSwigExplicitOdEqualRadiusConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualRadiusConstraint_queryX")]
-    public static extern object OdEqualRadiusConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdEqualRadiusConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdEqualRadiusConstraint")]
     public static extern global::System.IntPtr new_OdEqualRadiusConstraint();
@@ -14895,7 +14895,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdEqualRadiusConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualRadiusConstraint_createObject")]
-    public static extern object OdEqualRadiusConstraint_createObject();
+    public static extern global::System.IntPtr OdEqualRadiusConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualRadiusConstraint_director_connect")]
     public static extern void OdEqualRadiusConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdEqualRadiusConstraint.SwigDelegateOdEqualRadiusConstraint_10 jarg12);
@@ -14907,25 +14907,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdExplicitConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdExplicitConstraint_cast")]
-    public static extern object OdExplicitConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdExplicitConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdExplicitConstraint_desc")]
-    public static extern object OdExplicitConstraint_desc();
+    public static extern global::System.IntPtr OdExplicitConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdExplicitConstraint_isASwigExplicitOdExplicitConstraint")]
-    public static extern object OdExplicitConstraint_isASwigExplicitOdExplicitConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdExplicitConstraint_isASwigExplicitOdExplicitConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdExplicitConstraint_isA")]
-    public static extern object OdExplicitConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdExplicitConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdExplicitConstraint_queryXSwigExplicitOdExplicitConstraint")]
-    public static extern object OdExplicitConstraint_queryXSwigExplicitOdExplicitConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdExplicitConstraint_queryXSwigExplicitOdExplicitConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdExplicitConstraint_queryX")]
-    public static extern object OdExplicitConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdExplicitConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdExplicitConstraint_createObject")]
-    public static extern object OdExplicitConstraint_createObject();
+    public static extern global::System.IntPtr OdExplicitConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdExplicitConstraint_dimDependencyId")]
     public static extern global::System.IntPtr OdExplicitConstraint_dimDependencyId(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -15021,25 +15021,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdGeomConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_cast")]
-    public static extern object OdGeomConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdGeomConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_desc")]
-    public static extern object OdGeomConstraint_desc();
+    public static extern global::System.IntPtr OdGeomConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_isASwigExplicitOdGeomConstraint")]
-    public static extern object OdGeomConstraint_isASwigExplicitOdGeomConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdGeomConstraint_isASwigExplicitOdGeomConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_isA")]
-    public static extern object OdGeomConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdGeomConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_queryXSwigExplicitOdGeomConstraint")]
-    public static extern object OdGeomConstraint_queryXSwigExplicitOdGeomConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdGeomConstraint_queryXSwigExplicitOdGeomConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_queryX")]
-    public static extern object OdGeomConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdGeomConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_createObject")]
-    public static extern object OdGeomConstraint_createObject();
+    public static extern global::System.IntPtr OdGeomConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_getConnectedGeometriesSwigExplicitOdGeomConstraint")]
     public static extern int OdGeomConstraint_getConnectedGeometriesSwigExplicitOdGeomConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -15054,13 +15054,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdGeomConstraint_getConnectedHelpParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_getConnectedHelpParameterForSwigExplicitOdGeomConstraint")]
-    public static extern object OdGeomConstraint_getConnectedHelpParameterForSwigExplicitOdGeomConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdGeomConstraint_getConnectedHelpParameterForSwigExplicitOdGeomConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_getConnectedHelpParameterFor")]
-    public static extern object OdGeomConstraint_getConnectedHelpParameterFor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdGeomConstraint_getConnectedHelpParameterFor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_getOwningCompositeConstraint")]
-    public static extern object OdGeomConstraint_getOwningCompositeConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdGeomConstraint_getOwningCompositeConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraint_deactivate")]
     public static extern int OdGeomConstraint_deactivate(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -15117,13 +15117,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdGeomConstraintImpl_getConnectedHelpParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraintImpl_getConnectedHelpParameterForSwigExplicitOdGeomConstraintImpl")]
-    public static extern object OdGeomConstraintImpl_getConnectedHelpParameterForSwigExplicitOdGeomConstraintImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdGeomConstraintImpl_getConnectedHelpParameterForSwigExplicitOdGeomConstraintImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraintImpl_getConnectedHelpParameterFor")]
-    public static extern object OdGeomConstraintImpl_getConnectedHelpParameterFor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdGeomConstraintImpl_getConnectedHelpParameterFor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraintImpl_getOwningCompositeConstraint")]
-    public static extern object OdGeomConstraintImpl_getOwningCompositeConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdGeomConstraintImpl_getOwningCompositeConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdGeomConstraintImpl_setOwningCompositeConstraintId")]
     public static extern int OdGeomConstraintImpl_setOwningCompositeConstraintId(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
@@ -15189,22 +15189,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdHelpParameter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHelpParameter_cast")]
-    public static extern object OdHelpParameter_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdHelpParameter_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHelpParameter_desc")]
-    public static extern object OdHelpParameter_desc();
+    public static extern global::System.IntPtr OdHelpParameter_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHelpParameter_isASwigExplicitOdHelpParameter")]
-    public static extern object OdHelpParameter_isASwigExplicitOdHelpParameter(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdHelpParameter_isASwigExplicitOdHelpParameter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHelpParameter_isA")]
-    public static extern object OdHelpParameter_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdHelpParameter_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHelpParameter_queryXSwigExplicitOdHelpParameter")]
-    public static extern object OdHelpParameter_queryXSwigExplicitOdHelpParameter(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdHelpParameter_queryXSwigExplicitOdHelpParameter(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHelpParameter_queryX")]
-    public static extern object OdHelpParameter_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdHelpParameter_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdHelpParameter")]
     public static extern global::System.IntPtr new_OdHelpParameter();
@@ -15228,7 +15228,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdHelpParameter_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHelpParameter_createObject")]
-    public static extern object OdHelpParameter_createObject();
+    public static extern global::System.IntPtr OdHelpParameter_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHelpParameter_director_connect")]
     public static extern void OdHelpParameter_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdHelpParameter.SwigDelegateOdHelpParameter_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdHelpParameter.SwigDelegateOdHelpParameter_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdHelpParameter.SwigDelegateOdHelpParameter_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdHelpParameter.SwigDelegateOdHelpParameter_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdHelpParameter.SwigDelegateOdHelpParameter_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdHelpParameter.SwigDelegateOdHelpParameter_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdHelpParameter.SwigDelegateOdHelpParameter_6 jarg8);
@@ -15291,22 +15291,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdHorizontalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHorizontalConstraint_cast")]
-    public static extern object OdHorizontalConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdHorizontalConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHorizontalConstraint_desc")]
-    public static extern object OdHorizontalConstraint_desc();
+    public static extern global::System.IntPtr OdHorizontalConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHorizontalConstraint_isASwigExplicitOdHorizontalConstraint")]
-    public static extern object OdHorizontalConstraint_isASwigExplicitOdHorizontalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdHorizontalConstraint_isASwigExplicitOdHorizontalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHorizontalConstraint_isA")]
-    public static extern object OdHorizontalConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdHorizontalConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHorizontalConstraint_queryXSwigExplicitOdHorizontalConstraint")]
-    public static extern object OdHorizontalConstraint_queryXSwigExplicitOdHorizontalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdHorizontalConstraint_queryXSwigExplicitOdHorizontalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHorizontalConstraint_queryX")]
-    public static extern object OdHorizontalConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdHorizontalConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdHorizontalConstraint")]
     public static extern global::System.IntPtr new_OdHorizontalConstraint();
@@ -15315,7 +15315,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdHorizontalConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHorizontalConstraint_createObject")]
-    public static extern object OdHorizontalConstraint_createObject();
+    public static extern global::System.IntPtr OdHorizontalConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdHorizontalConstraint_director_connect")]
     public static extern void OdHorizontalConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdHorizontalConstraint.SwigDelegateOdHorizontalConstraint_10 jarg12);
@@ -15543,22 +15543,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdMidPointConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdMidPointConstraint_cast")]
-    public static extern object OdMidPointConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMidPointConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdMidPointConstraint_desc")]
-    public static extern object OdMidPointConstraint_desc();
+    public static extern global::System.IntPtr OdMidPointConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdMidPointConstraint_isASwigExplicitOdMidPointConstraint")]
-    public static extern object OdMidPointConstraint_isASwigExplicitOdMidPointConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMidPointConstraint_isASwigExplicitOdMidPointConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdMidPointConstraint_isA")]
-    public static extern object OdMidPointConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMidPointConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdMidPointConstraint_queryXSwigExplicitOdMidPointConstraint")]
-    public static extern object OdMidPointConstraint_queryXSwigExplicitOdMidPointConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMidPointConstraint_queryXSwigExplicitOdMidPointConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdMidPointConstraint_queryX")]
-    public static extern object OdMidPointConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMidPointConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdMidPointConstraint")]
     public static extern global::System.IntPtr new_OdMidPointConstraint();
@@ -15567,7 +15567,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdMidPointConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdMidPointConstraint_createObject")]
-    public static extern object OdMidPointConstraint_createObject();
+    public static extern global::System.IntPtr OdMidPointConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdMidPointConstraint_director_connect")]
     public static extern void OdMidPointConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdMidPointConstraint.SwigDelegateOdMidPointConstraint_10 jarg12);
@@ -15579,22 +15579,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdParallelConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdParallelConstraint_cast")]
-    public static extern object OdParallelConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdParallelConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdParallelConstraint_desc")]
-    public static extern object OdParallelConstraint_desc();
+    public static extern global::System.IntPtr OdParallelConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdParallelConstraint_isASwigExplicitOdParallelConstraint")]
-    public static extern object OdParallelConstraint_isASwigExplicitOdParallelConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdParallelConstraint_isASwigExplicitOdParallelConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdParallelConstraint_isA")]
-    public static extern object OdParallelConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdParallelConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdParallelConstraint_queryXSwigExplicitOdParallelConstraint")]
-    public static extern object OdParallelConstraint_queryXSwigExplicitOdParallelConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdParallelConstraint_queryXSwigExplicitOdParallelConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdParallelConstraint_queryX")]
-    public static extern object OdParallelConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdParallelConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdParallelConstraint__SWIG_0")]
     public static extern global::System.IntPtr new_OdParallelConstraint__SWIG_0();
@@ -15615,7 +15615,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdParallelConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdParallelConstraint_createObject")]
-    public static extern object OdParallelConstraint_createObject();
+    public static extern global::System.IntPtr OdParallelConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdParallelConstraint_director_connect")]
     public static extern void OdParallelConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdParallelConstraint.SwigDelegateOdParallelConstraint_10 jarg12);
@@ -15669,22 +15669,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdPerpendicularConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPerpendicularConstraint_cast")]
-    public static extern object OdPerpendicularConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPerpendicularConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPerpendicularConstraint_desc")]
-    public static extern object OdPerpendicularConstraint_desc();
+    public static extern global::System.IntPtr OdPerpendicularConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPerpendicularConstraint_isASwigExplicitOdPerpendicularConstraint")]
-    public static extern object OdPerpendicularConstraint_isASwigExplicitOdPerpendicularConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPerpendicularConstraint_isASwigExplicitOdPerpendicularConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPerpendicularConstraint_isA")]
-    public static extern object OdPerpendicularConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPerpendicularConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPerpendicularConstraint_queryXSwigExplicitOdPerpendicularConstraint")]
-    public static extern object OdPerpendicularConstraint_queryXSwigExplicitOdPerpendicularConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdPerpendicularConstraint_queryXSwigExplicitOdPerpendicularConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPerpendicularConstraint_queryX")]
-    public static extern object OdPerpendicularConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdPerpendicularConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdPerpendicularConstraint")]
     public static extern global::System.IntPtr new_OdPerpendicularConstraint();
@@ -15693,7 +15693,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdPerpendicularConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPerpendicularConstraint_createObject")]
-    public static extern object OdPerpendicularConstraint_createObject();
+    public static extern global::System.IntPtr OdPerpendicularConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPerpendicularConstraint_director_connect")]
     public static extern void OdPerpendicularConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdPerpendicularConstraint.SwigDelegateOdPerpendicularConstraint_10 jarg12);
@@ -15705,22 +15705,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdPointCoincidenceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCoincidenceConstraint_cast")]
-    public static extern object OdPointCoincidenceConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPointCoincidenceConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCoincidenceConstraint_desc")]
-    public static extern object OdPointCoincidenceConstraint_desc();
+    public static extern global::System.IntPtr OdPointCoincidenceConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCoincidenceConstraint_isASwigExplicitOdPointCoincidenceConstraint")]
-    public static extern object OdPointCoincidenceConstraint_isASwigExplicitOdPointCoincidenceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPointCoincidenceConstraint_isASwigExplicitOdPointCoincidenceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCoincidenceConstraint_isA")]
-    public static extern object OdPointCoincidenceConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPointCoincidenceConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCoincidenceConstraint_queryXSwigExplicitOdPointCoincidenceConstraint")]
-    public static extern object OdPointCoincidenceConstraint_queryXSwigExplicitOdPointCoincidenceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdPointCoincidenceConstraint_queryXSwigExplicitOdPointCoincidenceConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCoincidenceConstraint_queryX")]
-    public static extern object OdPointCoincidenceConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdPointCoincidenceConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdPointCoincidenceConstraint")]
     public static extern global::System.IntPtr new_OdPointCoincidenceConstraint();
@@ -15729,7 +15729,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdPointCoincidenceConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCoincidenceConstraint_createObject")]
-    public static extern object OdPointCoincidenceConstraint_createObject();
+    public static extern global::System.IntPtr OdPointCoincidenceConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCoincidenceConstraint_director_connect")]
     public static extern void OdPointCoincidenceConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdPointCoincidenceConstraint.SwigDelegateOdPointCoincidenceConstraint_10 jarg12);
@@ -15741,22 +15741,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdPointCurveConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCurveConstraint_cast")]
-    public static extern object OdPointCurveConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPointCurveConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCurveConstraint_desc")]
-    public static extern object OdPointCurveConstraint_desc();
+    public static extern global::System.IntPtr OdPointCurveConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCurveConstraint_isASwigExplicitOdPointCurveConstraint")]
-    public static extern object OdPointCurveConstraint_isASwigExplicitOdPointCurveConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPointCurveConstraint_isASwigExplicitOdPointCurveConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCurveConstraint_isA")]
-    public static extern object OdPointCurveConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPointCurveConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCurveConstraint_queryXSwigExplicitOdPointCurveConstraint")]
-    public static extern object OdPointCurveConstraint_queryXSwigExplicitOdPointCurveConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdPointCurveConstraint_queryXSwigExplicitOdPointCurveConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCurveConstraint_queryX")]
-    public static extern object OdPointCurveConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdPointCurveConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdPointCurveConstraint")]
     public static extern global::System.IntPtr new_OdPointCurveConstraint();
@@ -15771,7 +15771,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdPointCurveConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCurveConstraint_createObject")]
-    public static extern object OdPointCurveConstraint_createObject();
+    public static extern global::System.IntPtr OdPointCurveConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdPointCurveConstraint_director_connect")]
     public static extern void OdPointCurveConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdPointCurveConstraint.SwigDelegateOdPointCurveConstraint_10 jarg12);
@@ -15783,22 +15783,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdRadiusDiameterConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdRadiusDiameterConstraint_cast")]
-    public static extern object OdRadiusDiameterConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRadiusDiameterConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdRadiusDiameterConstraint_desc")]
-    public static extern object OdRadiusDiameterConstraint_desc();
+    public static extern global::System.IntPtr OdRadiusDiameterConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdRadiusDiameterConstraint_isASwigExplicitOdRadiusDiameterConstraint")]
-    public static extern object OdRadiusDiameterConstraint_isASwigExplicitOdRadiusDiameterConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRadiusDiameterConstraint_isASwigExplicitOdRadiusDiameterConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdRadiusDiameterConstraint_isA")]
-    public static extern object OdRadiusDiameterConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRadiusDiameterConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdRadiusDiameterConstraint_queryXSwigExplicitOdRadiusDiameterConstraint")]
-    public static extern object OdRadiusDiameterConstraint_queryXSwigExplicitOdRadiusDiameterConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRadiusDiameterConstraint_queryXSwigExplicitOdRadiusDiameterConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdRadiusDiameterConstraint_queryX")]
-    public static extern object OdRadiusDiameterConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdRadiusDiameterConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdRadiusDiameterConstraint")]
     public static extern global::System.IntPtr new_OdRadiusDiameterConstraint();
@@ -15819,7 +15819,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdRadiusDiameterConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdRadiusDiameterConstraint_createObject")]
-    public static extern object OdRadiusDiameterConstraint_createObject();
+    public static extern global::System.IntPtr OdRadiusDiameterConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdRadiusDiameterConstraint_director_connect")]
     public static extern void OdRadiusDiameterConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdRadiusDiameterConstraint.SwigDelegateOdRadiusDiameterConstraint_11 jarg13);
@@ -15900,10 +15900,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocVariableValueProviderPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariableValueProviderPE_isA")]
-    public static extern object OdDbAssocVariableValueProviderPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocVariableValueProviderPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariableValueProviderPE_queryX")]
-    public static extern object OdDbAssocVariableValueProviderPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocVariableValueProviderPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocVariableValueProviderPE_getRealClassName")]
     public static extern string OdDbAssocVariableValueProviderPE_getRealClassName(global::System.IntPtr jarg1);
@@ -15915,22 +15915,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdAngleConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdAngleConstraint_cast")]
-    public static extern object OdAngleConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAngleConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdAngleConstraint_desc")]
-    public static extern object OdAngleConstraint_desc();
+    public static extern global::System.IntPtr OdAngleConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdAngleConstraint_isASwigExplicitOdAngleConstraint")]
-    public static extern object OdAngleConstraint_isASwigExplicitOdAngleConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAngleConstraint_isASwigExplicitOdAngleConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdAngleConstraint_isA")]
-    public static extern object OdAngleConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAngleConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdAngleConstraint_queryXSwigExplicitOdAngleConstraint")]
-    public static extern object OdAngleConstraint_queryXSwigExplicitOdAngleConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAngleConstraint_queryXSwigExplicitOdAngleConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdAngleConstraint_queryX")]
-    public static extern object OdAngleConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdAngleConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdAngleConstraint")]
     public static extern global::System.IntPtr new_OdAngleConstraint();
@@ -15957,7 +15957,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdAngleConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdAngleConstraint_createObject")]
-    public static extern object OdAngleConstraint_createObject();
+    public static extern global::System.IntPtr OdAngleConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdAngleConstraint_director_connect")]
     public static extern void OdAngleConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdAngleConstraint.SwigDelegateOdAngleConstraint_11 jarg13);
@@ -15969,22 +15969,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdSymmetricConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdSymmetricConstraint_cast")]
-    public static extern object OdSymmetricConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdSymmetricConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdSymmetricConstraint_desc")]
-    public static extern object OdSymmetricConstraint_desc();
+    public static extern global::System.IntPtr OdSymmetricConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdSymmetricConstraint_isASwigExplicitOdSymmetricConstraint")]
-    public static extern object OdSymmetricConstraint_isASwigExplicitOdSymmetricConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdSymmetricConstraint_isASwigExplicitOdSymmetricConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdSymmetricConstraint_isA")]
-    public static extern object OdSymmetricConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdSymmetricConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdSymmetricConstraint_queryXSwigExplicitOdSymmetricConstraint")]
-    public static extern object OdSymmetricConstraint_queryXSwigExplicitOdSymmetricConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdSymmetricConstraint_queryXSwigExplicitOdSymmetricConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdSymmetricConstraint_queryX")]
-    public static extern object OdSymmetricConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdSymmetricConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdSymmetricConstraint")]
     public static extern global::System.IntPtr new_OdSymmetricConstraint();
@@ -15993,7 +15993,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdSymmetricConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdSymmetricConstraint_createObject")]
-    public static extern object OdSymmetricConstraint_createObject();
+    public static extern global::System.IntPtr OdSymmetricConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdSymmetricConstraint_director_connect")]
     public static extern void OdSymmetricConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdSymmetricConstraint.SwigDelegateOdSymmetricConstraint_10 jarg12);
@@ -16005,22 +16005,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdTangentConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdTangentConstraint_cast")]
-    public static extern object OdTangentConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTangentConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdTangentConstraint_desc")]
-    public static extern object OdTangentConstraint_desc();
+    public static extern global::System.IntPtr OdTangentConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdTangentConstraint_isASwigExplicitOdTangentConstraint")]
-    public static extern object OdTangentConstraint_isASwigExplicitOdTangentConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTangentConstraint_isASwigExplicitOdTangentConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdTangentConstraint_isA")]
-    public static extern object OdTangentConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTangentConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdTangentConstraint_queryXSwigExplicitOdTangentConstraint")]
-    public static extern object OdTangentConstraint_queryXSwigExplicitOdTangentConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdTangentConstraint_queryXSwigExplicitOdTangentConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdTangentConstraint_queryX")]
-    public static extern object OdTangentConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdTangentConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdTangentConstraint")]
     public static extern global::System.IntPtr new_OdTangentConstraint();
@@ -16029,7 +16029,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdTangentConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdTangentConstraint_createObject")]
-    public static extern object OdTangentConstraint_createObject();
+    public static extern global::System.IntPtr OdTangentConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdTangentConstraint_director_connect")]
     public static extern void OdTangentConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdTangentConstraint.SwigDelegateOdTangentConstraint_10 jarg12);
@@ -16041,22 +16041,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdVerticalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdVerticalConstraint_cast")]
-    public static extern object OdVerticalConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdVerticalConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdVerticalConstraint_desc")]
-    public static extern object OdVerticalConstraint_desc();
+    public static extern global::System.IntPtr OdVerticalConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdVerticalConstraint_isASwigExplicitOdVerticalConstraint")]
-    public static extern object OdVerticalConstraint_isASwigExplicitOdVerticalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdVerticalConstraint_isASwigExplicitOdVerticalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdVerticalConstraint_isA")]
-    public static extern object OdVerticalConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdVerticalConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdVerticalConstraint_queryXSwigExplicitOdVerticalConstraint")]
-    public static extern object OdVerticalConstraint_queryXSwigExplicitOdVerticalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdVerticalConstraint_queryXSwigExplicitOdVerticalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdVerticalConstraint_queryX")]
-    public static extern object OdVerticalConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdVerticalConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdVerticalConstraint")]
     public static extern global::System.IntPtr new_OdVerticalConstraint();
@@ -16065,7 +16065,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdVerticalConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdVerticalConstraint_createObject")]
-    public static extern object OdVerticalConstraint_createObject();
+    public static extern global::System.IntPtr OdVerticalConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdVerticalConstraint_director_connect")]
     public static extern void OdVerticalConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdVerticalConstraint.SwigDelegateOdVerticalConstraint_10 jarg12);
@@ -16077,22 +16077,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocSimplePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSimplePersSubentId_cast")]
-    public static extern object OdDbAssocSimplePersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSimplePersSubentId_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSimplePersSubentId_desc")]
-    public static extern object OdDbAssocSimplePersSubentId_desc();
+    public static extern global::System.IntPtr OdDbAssocSimplePersSubentId_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSimplePersSubentId_isASwigExplicitOdDbAssocSimplePersSubentId")]
-    public static extern object OdDbAssocSimplePersSubentId_isASwigExplicitOdDbAssocSimplePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSimplePersSubentId_isASwigExplicitOdDbAssocSimplePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSimplePersSubentId_isA")]
-    public static extern object OdDbAssocSimplePersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocSimplePersSubentId_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSimplePersSubentId_queryXSwigExplicitOdDbAssocSimplePersSubentId")]
-    public static extern object OdDbAssocSimplePersSubentId_queryXSwigExplicitOdDbAssocSimplePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSimplePersSubentId_queryXSwigExplicitOdDbAssocSimplePersSubentId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSimplePersSubentId_queryX")]
-    public static extern object OdDbAssocSimplePersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocSimplePersSubentId_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocSimplePersSubentId")]
     public static extern global::System.IntPtr new_OdDbAssocSimplePersSubentId();
@@ -16167,7 +16167,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdDbAssocSimplePersSubentId_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSimplePersSubentId_createObject")]
-    public static extern object OdDbAssocSimplePersSubentId_createObject();
+    public static extern global::System.IntPtr OdDbAssocSimplePersSubentId_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSimplePersSubentId_director_connect")]
     public static extern void OdDbAssocSimplePersSubentId_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_10 jarg12, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_11 jarg13, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_12 jarg14, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_13 jarg15, global::QUALENIX.Drawings.DbConstraints.OdDbAssocSimplePersSubentId.SwigDelegateOdDbAssocSimplePersSubentId_14 jarg16);
@@ -16179,22 +16179,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdEqualLengthConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualLengthConstraint_cast")]
-    public static extern object OdEqualLengthConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualLengthConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualLengthConstraint_desc")]
-    public static extern object OdEqualLengthConstraint_desc();
+    public static extern global::System.IntPtr OdEqualLengthConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualLengthConstraint_isASwigExplicitOdEqualLengthConstraint")]
-    public static extern object OdEqualLengthConstraint_isASwigExplicitOdEqualLengthConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualLengthConstraint_isASwigExplicitOdEqualLengthConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualLengthConstraint_isA")]
-    public static extern object OdEqualLengthConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdEqualLengthConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualLengthConstraint_queryXSwigExplicitOdEqualLengthConstraint")]
-    public static extern object OdEqualLengthConstraint_queryXSwigExplicitOdEqualLengthConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdEqualLengthConstraint_queryXSwigExplicitOdEqualLengthConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualLengthConstraint_queryX")]
-    public static extern object OdEqualLengthConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdEqualLengthConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdEqualLengthConstraint")]
     public static extern global::System.IntPtr new_OdEqualLengthConstraint();
@@ -16203,7 +16203,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdEqualLengthConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualLengthConstraint_createObject")]
-    public static extern object OdEqualLengthConstraint_createObject();
+    public static extern global::System.IntPtr OdEqualLengthConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdEqualLengthConstraint_director_connect")]
     public static extern void OdEqualLengthConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdEqualLengthConstraint.SwigDelegateOdEqualLengthConstraint_10 jarg12);
@@ -16215,25 +16215,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdConstrainedConstructionLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedConstructionLine_cast")]
-    public static extern object OdConstrainedConstructionLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedConstructionLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedConstructionLine_desc")]
-    public static extern object OdConstrainedConstructionLine_desc();
+    public static extern global::System.IntPtr OdConstrainedConstructionLine_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedConstructionLine_isASwigExplicitOdConstrainedConstructionLine")]
-    public static extern object OdConstrainedConstructionLine_isASwigExplicitOdConstrainedConstructionLine(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedConstructionLine_isASwigExplicitOdConstrainedConstructionLine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedConstructionLine_isA")]
-    public static extern object OdConstrainedConstructionLine_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstrainedConstructionLine_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedConstructionLine_queryXSwigExplicitOdConstrainedConstructionLine")]
-    public static extern object OdConstrainedConstructionLine_queryXSwigExplicitOdConstrainedConstructionLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedConstructionLine_queryXSwigExplicitOdConstrainedConstructionLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedConstructionLine_queryX")]
-    public static extern object OdConstrainedConstructionLine_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstrainedConstructionLine_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstrainedConstructionLine_createObject")]
-    public static extern object OdConstrainedConstructionLine_createObject();
+    public static extern global::System.IntPtr OdConstrainedConstructionLine_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdConstrainedConstructionLine")]
     public static extern global::System.IntPtr new_OdConstrainedConstructionLine();
@@ -16251,25 +16251,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdDbAssocArrayPolarParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPolarParameters_cast")]
-    public static extern object OdDbAssocArrayPolarParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayPolarParameters_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPolarParameters_desc")]
-    public static extern object OdDbAssocArrayPolarParameters_desc();
+    public static extern global::System.IntPtr OdDbAssocArrayPolarParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPolarParameters_isASwigExplicitOdDbAssocArrayPolarParameters")]
-    public static extern object OdDbAssocArrayPolarParameters_isASwigExplicitOdDbAssocArrayPolarParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayPolarParameters_isASwigExplicitOdDbAssocArrayPolarParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPolarParameters_isA")]
-    public static extern object OdDbAssocArrayPolarParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbAssocArrayPolarParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPolarParameters_queryXSwigExplicitOdDbAssocArrayPolarParameters")]
-    public static extern object OdDbAssocArrayPolarParameters_queryXSwigExplicitOdDbAssocArrayPolarParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayPolarParameters_queryXSwigExplicitOdDbAssocArrayPolarParameters(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPolarParameters_queryX")]
-    public static extern object OdDbAssocArrayPolarParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbAssocArrayPolarParameters_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArrayPolarParameters_createObject")]
-    public static extern object OdDbAssocArrayPolarParameters_createObject();
+    public static extern global::System.IntPtr OdDbAssocArrayPolarParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdDbAssocArrayPolarParameters__SWIG_0")]
     public static extern global::System.IntPtr new_OdDbAssocArrayPolarParameters__SWIG_0(double jarg1, double jarg2, double jarg3, int jarg4, int jarg5, int jarg6, double jarg7);
@@ -16554,22 +16554,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdFixedConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdFixedConstraint_cast")]
-    public static extern object OdFixedConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdFixedConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdFixedConstraint_desc")]
-    public static extern object OdFixedConstraint_desc();
+    public static extern global::System.IntPtr OdFixedConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdFixedConstraint_isASwigExplicitOdFixedConstraint")]
-    public static extern object OdFixedConstraint_isASwigExplicitOdFixedConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdFixedConstraint_isASwigExplicitOdFixedConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdFixedConstraint_isA")]
-    public static extern object OdFixedConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdFixedConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdFixedConstraint_queryXSwigExplicitOdFixedConstraint")]
-    public static extern object OdFixedConstraint_queryXSwigExplicitOdFixedConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdFixedConstraint_queryXSwigExplicitOdFixedConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdFixedConstraint_queryX")]
-    public static extern object OdFixedConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdFixedConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdFixedConstraint")]
     public static extern global::System.IntPtr new_OdFixedConstraint();
@@ -16578,7 +16578,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdFixedConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdFixedConstraint_createObject")]
-    public static extern object OdFixedConstraint_createObject();
+    public static extern global::System.IntPtr OdFixedConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdFixedConstraint_director_connect")]
     public static extern void OdFixedConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdFixedConstraint.SwigDelegateOdFixedConstraint_10 jarg12);
@@ -16590,22 +16590,22 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdG2SmoothConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdG2SmoothConstraint_cast")]
-    public static extern object OdG2SmoothConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdG2SmoothConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdG2SmoothConstraint_desc")]
-    public static extern object OdG2SmoothConstraint_desc();
+    public static extern global::System.IntPtr OdG2SmoothConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdG2SmoothConstraint_isASwigExplicitOdG2SmoothConstraint")]
-    public static extern object OdG2SmoothConstraint_isASwigExplicitOdG2SmoothConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdG2SmoothConstraint_isASwigExplicitOdG2SmoothConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdG2SmoothConstraint_isA")]
-    public static extern object OdG2SmoothConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdG2SmoothConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdG2SmoothConstraint_queryXSwigExplicitOdG2SmoothConstraint")]
-    public static extern object OdG2SmoothConstraint_queryXSwigExplicitOdG2SmoothConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdG2SmoothConstraint_queryXSwigExplicitOdG2SmoothConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdG2SmoothConstraint_queryX")]
-    public static extern object OdG2SmoothConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdG2SmoothConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdG2SmoothConstraint")]
     public static extern global::System.IntPtr new_OdG2SmoothConstraint();
@@ -16614,7 +16614,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern string OdG2SmoothConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdG2SmoothConstraint_createObject")]
-    public static extern object OdG2SmoothConstraint_createObject();
+    public static extern global::System.IntPtr OdG2SmoothConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdG2SmoothConstraint_director_connect")]
     public static extern void OdG2SmoothConstraint_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_8 jarg10, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_9 jarg11, global::QUALENIX.Drawings.DbConstraints.OdG2SmoothConstraint.SwigDelegateOdG2SmoothConstraint_10 jarg12);
@@ -16776,34 +16776,34 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern double std_unique_ptr_OdGeCurve3d_distanceTo__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_0")]
-    public static extern object std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_1")]
-    public static extern object std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_2")]
-    public static extern object std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_3")]
-    public static extern object std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_4")]
-    public static extern object std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, out double jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, out double jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_5")]
-    public static extern object std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, out double jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_closestPointTo__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, out double jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_0")]
-    public static extern object std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_1")]
-    public static extern object std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_2")]
-    public static extern object std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_3")]
-    public static extern object std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_projClosestPointTo__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_boundBlock__SWIG_0")]
     public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_boundBlock__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -16818,13 +16818,13 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_orthoBoundBlock__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_getGeomExtents__SWIG_0")]
-    public static extern object std_unique_ptr_OdGeCurve3d_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_getGeomExtents__SWIG_1")]
-    public static extern object std_unique_ptr_OdGeCurve3d_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_getGeomExtents__SWIG_2")]
-    public static extern object std_unique_ptr_OdGeCurve3d_getGeomExtents__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_getGeomExtents__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_project__SWIG_0")]
     public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_project__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -16929,16 +16929,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern bool std_unique_ptr_OdGeCurve3d_hasMidPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_midPoint__SWIG_0")]
-    public static extern object std_unique_ptr_OdGeCurve3d_midPoint__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_midPoint__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_midPoint__SWIG_1")]
-    public static extern object std_unique_ptr_OdGeCurve3d_midPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_midPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_evalPoint__SWIG_0")]
-    public static extern object std_unique_ptr_OdGeCurve3d_evalPoint__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_evalPoint__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_evalPoint__SWIG_1")]
-    public static extern object std_unique_ptr_OdGeCurve3d_evalPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2, int jarg3, global::System.IntPtr jarg4);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeCurve3d_evalPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2, int jarg3, global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeCurve3d_getSamplePoints__SWIG_0")]
     public static extern void std_unique_ptr_OdGeCurve3d_getSamplePoints__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2, double jarg3, double jarg4, global::System.IntPtr jarg5, global::System.IntPtr jarg6, bool jarg7);
@@ -17049,16 +17049,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_scaleBy__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_paramOf__SWIG_0")]
-    public static extern object std_unique_ptr_OdGeSurface_paramOf__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_paramOf__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_paramOf__SWIG_1")]
-    public static extern object std_unique_ptr_OdGeSurface_paramOf__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_paramOf__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_paramOf__SWIG_2")]
-    public static extern object std_unique_ptr_OdGeSurface_paramOf__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_paramOf__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_paramOf__SWIG_3")]
-    public static extern object std_unique_ptr_OdGeSurface_paramOf__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_paramOf__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_isOn__SWIG_0")]
     public static extern bool std_unique_ptr_OdGeSurface_isOn__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -17067,16 +17067,16 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern bool std_unique_ptr_OdGeSurface_isOn__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_closestPointTo__SWIG_0")]
-    public static extern object std_unique_ptr_OdGeSurface_closestPointTo__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_closestPointTo__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_closestPointTo__SWIG_1")]
-    public static extern object std_unique_ptr_OdGeSurface_closestPointTo__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_closestPointTo__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_closestPointTo__SWIG_2")]
-    public static extern object std_unique_ptr_OdGeSurface_closestPointTo__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_closestPointTo__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_closestPointTo__SWIG_3")]
-    public static extern object std_unique_ptr_OdGeSurface_closestPointTo__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_closestPointTo__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_distanceTo__SWIG_0")]
     public static extern double std_unique_ptr_OdGeSurface_distanceTo__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -17112,25 +17112,25 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern bool std_unique_ptr_OdGeSurface_isClosedInV__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_evalPoint__SWIG_0")]
-    public static extern object std_unique_ptr_OdGeSurface_evalPoint__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_evalPoint__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_evalPoint__SWIG_1")]
-    public static extern object std_unique_ptr_OdGeSurface_evalPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_evalPoint__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_evalPoint__SWIG_2")]
-    public static extern object std_unique_ptr_OdGeSurface_evalPoint__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_evalPoint__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_Assign")]
     public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_Assign(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_getGeomExtents__SWIG_0")]
-    public static extern object std_unique_ptr_OdGeSurface_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_getGeomExtents__SWIG_1")]
-    public static extern object std_unique_ptr_OdGeSurface_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_getGeomExtents__SWIG_2")]
-    public static extern object std_unique_ptr_OdGeSurface_getGeomExtents__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr std_unique_ptr_OdGeSurface_getGeomExtents__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_std_unique_ptr_OdGeSurface_project__SWIG_0")]
     public static extern bool std_unique_ptr_OdGeSurface_project__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -17208,7 +17208,7 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbImpAssocLoftParameters_GetItemByLocator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocLoftParameters_calculateDefaultMatrix")]
-    public static extern object OdDbImpAssocLoftParameters_calculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbImpAssocLoftParameters_calculateDefaultMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbImpAssocLoftParameters_director_connect")]
     public static extern void OdDbImpAssocLoftParameters_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftParameters.SwigDelegateOdDbImpAssocLoftParameters_0 jarg2, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftParameters.SwigDelegateOdDbImpAssocLoftParameters_1 jarg3, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftParameters.SwigDelegateOdDbImpAssocLoftParameters_2 jarg4, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftParameters.SwigDelegateOdDbImpAssocLoftParameters_3 jarg5, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftParameters.SwigDelegateOdDbImpAssocLoftParameters_4 jarg6, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftParameters.SwigDelegateOdDbImpAssocLoftParameters_5 jarg7, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftParameters.SwigDelegateOdDbImpAssocLoftParameters_6 jarg8, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftParameters.SwigDelegateOdDbImpAssocLoftParameters_7 jarg9, global::QUALENIX.Drawings.DbConstraints.OdDbImpAssocLoftParameters.SwigDelegateOdDbImpAssocLoftParameters_8 jarg10);
@@ -17241,10 +17241,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdConstraintGroupNode_dxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstraintGroupNode_isA")]
-    public static extern object OdConstraintGroupNode_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdConstraintGroupNode_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdConstraintGroupNode_queryX")]
-    public static extern object OdConstraintGroupNode_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdConstraintGroupNode_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssoc2dPolylinePersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssoc2dPolylinePersSubentIdPE")]
     public static extern int OdDbAssoc2dPolylinePersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssoc2dPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
@@ -17304,10 +17304,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocActionParam_setObjectOnly__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocArcPersSubentIdPE")]
-    public static extern object OdDbAssocArcPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocArcPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocArcPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocArcPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocArcPersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocArcPersSubentIdPE")]
     public static extern int OdDbAssocArcPersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
@@ -17364,10 +17364,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocAsmBasedPersSubentIdPE_getAllSubentities(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocBlockReferncePersSubentIdPE")]
-    public static extern object OdDbAssocBlockReferncePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocBlockReferncePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocBlockReferncePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocBlockReferncePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocBlockReferncePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocBlockReferncePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocBlockReferncePersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocBlockReferncePersSubentIdPE")]
     public static extern int OdDbAssocBlockReferncePersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocBlockReferncePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
@@ -17382,10 +17382,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocBlockReferncePersSubentIdPE_getAllSubentities(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocCirclePersSubentIdPE")]
-    public static extern object OdDbAssocCirclePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocCirclePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocCirclePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocCirclePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocCirclePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocCirclePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocCirclePersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocCirclePersSubentIdPE")]
     public static extern int OdDbAssocCirclePersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocCirclePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
@@ -17475,10 +17475,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocEdgePersSubentId_getTransientSubentIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocEllArcPersSubentIdPE")]
-    public static extern object OdDbAssocEllArcPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocEllArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocEllArcPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocEllArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocEllArcPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocEllArcPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocEllArcPersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocEllArcPersSubentIdPE")]
     public static extern int OdDbAssocEllArcPersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocEllArcPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
@@ -17526,10 +17526,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocGeomDependency_getTransientSubentIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocLinePersSubentIdPE")]
-    public static extern object OdDbAssocLinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocLinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocLinePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocLinePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocLinePersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocLinePersSubentIdPE")]
     public static extern int OdDbAssocLinePersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
@@ -17550,10 +17550,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbAssocLinePersSubentIdPE_getOtherVertexSubentIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocMTextPersSubentIdPE")]
-    public static extern object OdDbAssocMTextPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocMTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocMTextPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocMTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocMTextPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocMTextPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocMTextPersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocMTextPersSubentIdPE")]
     public static extern int OdDbAssocMTextPersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocMTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
@@ -17574,10 +17574,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocPersSubentId_getTransientSubentIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocPersSubentIdPE")]
-    public static extern object OdDbAssocPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPersSubentIdPE_getTransientSubentIds")]
     public static extern int OdDbAssocPersSubentIdPE_getTransientSubentIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
@@ -17607,10 +17607,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbAssocPointBasedPersSubentIdPE_getOtherVertexSubentIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocPointBasedPersSubentIdPE")]
-    public static extern object OdDbAssocPointBasedPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocPointBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocPointBasedPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocPointBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocPointBasedPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocPointBasedPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPointBasedPersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocPointBasedPersSubentIdPE")]
     public static extern int OdDbAssocPointBasedPersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocPointBasedPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
@@ -17631,10 +17631,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocPointBasedPersSubentIdPE_getEdgeVertexSubentities(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, global::System.IntPtr jarg6);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocPolylinePersSubentIdPE")]
-    public static extern object OdDbAssocPolylinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocPolylinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocPolylinePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocPolylinePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocPolylinePersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocPolylinePersSubentIdPE")]
     public static extern int OdDbAssocPolylinePersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocPolylinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
@@ -17661,10 +17661,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbAssocPolylinePersSubentIdPE_getOtherVertexSubentIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocRayPersSubentIdPE")]
-    public static extern object OdDbAssocRayPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocRayPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocRayPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocRayPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocRayPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocRayPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocRayPersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocRayPersSubentIdPE")]
     public static extern int OdDbAssocRayPersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocRayPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
@@ -17679,10 +17679,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocRayPersSubentIdPE_getEdgeVertexSubentities(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, global::System.IntPtr jarg6);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocSplinePersSubentIdPE")]
-    public static extern object OdDbAssocSplinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocSplinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocSplinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocSplinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocSplinePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocSplinePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocSplinePersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocSplinePersSubentIdPE")]
     public static extern int OdDbAssocSplinePersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocSplinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
@@ -17703,10 +17703,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void OdDbAssocSplinePersSubentIdPE_getOtherVertexSubentIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTextPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocTextPersSubentIdPE")]
-    public static extern object OdDbAssocTextPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocTextPersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTextPersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocTextPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocTextPersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocTextPersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocTextPersSubentIdPE")]
     public static extern int OdDbAssocTextPersSubentIdPE_getTransientSubentIdsSwigExplicitOdDbAssocTextPersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
@@ -17757,10 +17757,10 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern int OdDbAssocViewPortPersSubentIdPE_getTransientSubentIds(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocXLinePersSubentIdPE")]
-    public static extern object OdDbAssocXLinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocXLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocXLinePersSubentIdPE_createNewPersSubentSwigExplicitOdDbAssocXLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_createNewPersSubent")]
-    public static extern object OdDbAssocXLinePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdDbAssocXLinePersSubentIdPE_createNewPersSubent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdDbAssocXLinePersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocXLinePersSubentIdPE")]
     public static extern int OdDbAssocXLinePersSubentIdPE_getAllSubentitiesSwigExplicitOdDbAssocXLinePersSubentIdPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4);
@@ -18033,28 +18033,28 @@ namespace QUALENIX.Drawings.DbConstraints {
     public static extern void delete_OdNormalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdNormalConstraint_cast")]
-    public static extern object OdNormalConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdNormalConstraint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdNormalConstraint_desc")]
-    public static extern object OdNormalConstraint_desc();
+    public static extern global::System.IntPtr OdNormalConstraint_desc();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdNormalConstraint_isASwigExplicitOdNormalConstraint")]
-    public static extern object OdNormalConstraint_isASwigExplicitOdNormalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdNormalConstraint_isASwigExplicitOdNormalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdNormalConstraint_isA")]
-    public static extern object OdNormalConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdNormalConstraint_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdNormalConstraint_queryXSwigExplicitOdNormalConstraint")]
-    public static extern object OdNormalConstraint_queryXSwigExplicitOdNormalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdNormalConstraint_queryXSwigExplicitOdNormalConstraint(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdNormalConstraint_queryX")]
-    public static extern object OdNormalConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdNormalConstraint_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdNormalConstraint_getRealClassName")]
     public static extern string OdNormalConstraint_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_OdNormalConstraint_createObject")]
-    public static extern object OdNormalConstraint_createObject();
+    public static extern global::System.IntPtr OdNormalConstraint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("DbConstraints", EntryPoint="CSharp_new_OdNormalConstraint")]
     public static extern global::System.IntPtr new_OdNormalConstraint();

@@ -51,7 +51,7 @@ namespace QUALENIX.Prc.OdPrcBaseExport {
     public static extern void std_map_DrawingColorNode_OdPrcObjectId_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_std_map_DrawingColorNode_OdPrcObjectId_getitem")]
-    public static extern object std_map_DrawingColorNode_OdPrcObjectId_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr std_map_DrawingColorNode_OdPrcObjectId_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_std_map_DrawingColorNode_OdPrcObjectId_ContainsKey")]
     public static extern bool std_map_DrawingColorNode_OdPrcObjectId_ContainsKey(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -78,25 +78,25 @@ namespace QUALENIX.Prc.OdPrcBaseExport {
     public static extern global::System.IntPtr new_OdPrcExportContext();
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_cast")]
-    public static extern object OdPrcExportContext_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPrcExportContext_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_desc")]
-    public static extern object OdPrcExportContext_desc();
+    public static extern global::System.IntPtr OdPrcExportContext_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_isASwigExplicitOdPrcExportContext")]
-    public static extern object OdPrcExportContext_isASwigExplicitOdPrcExportContext(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPrcExportContext_isASwigExplicitOdPrcExportContext(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_isA")]
-    public static extern object OdPrcExportContext_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPrcExportContext_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_queryXSwigExplicitOdPrcExportContext")]
-    public static extern object OdPrcExportContext_queryXSwigExplicitOdPrcExportContext(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdPrcExportContext_queryXSwigExplicitOdPrcExportContext(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_queryX")]
-    public static extern object OdPrcExportContext_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdPrcExportContext_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_createObject")]
-    public static extern object OdPrcExportContext_createObject();
+    public static extern global::System.IntPtr OdPrcExportContext_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_colorCache__SWIG_0")]
     public static extern global::System.IntPtr OdPrcExportContext_colorCache__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -105,25 +105,25 @@ namespace QUALENIX.Prc.OdPrcBaseExport {
     public static extern void OdPrcExportContext_setDatabase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_getFile")]
-    public static extern object OdPrcExportContext_getFile(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPrcExportContext_getFile(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_materialCache__SWIG_0")]
     public static extern global::System.IntPtr OdPrcExportContext_materialCache__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_getDatabase")]
-    public static extern object OdPrcExportContext_getDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdPrcExportContext_getDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_getLineStyleID__SWIG_0")]
-    public static extern object OdPrcExportContext_getLineStyleID__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdPrcExportContext_getLineStyleID__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_getLineStyleID__SWIG_1")]
-    public static extern object OdPrcExportContext_getLineStyleID__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3);
+    public static extern global::System.IntPtr OdPrcExportContext_getLineStyleID__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_getLineStyleID__SWIG_2")]
-    public static extern object OdPrcExportContext_getLineStyleID__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdPrcExportContext_getLineStyleID__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_getLineStyleID__SWIG_3")]
-    public static extern object OdPrcExportContext_getLineStyleID__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3);
+    public static extern global::System.IntPtr OdPrcExportContext_getLineStyleID__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, ref global::System.IntPtr jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_OdPrcExportContext_setAmbientColorBehavior")]
     public static extern void OdPrcExportContext_setAmbientColorBehavior(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
@@ -162,7 +162,7 @@ namespace QUALENIX.Prc.OdPrcBaseExport {
     public static extern void std_map_DrawingMaterialNode_OdPrcObjectId_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_std_map_DrawingMaterialNode_OdPrcObjectId_getitem")]
-    public static extern object std_map_DrawingMaterialNode_OdPrcObjectId_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr std_map_DrawingMaterialNode_OdPrcObjectId_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdPrcBaseExport", EntryPoint="CSharp_std_map_DrawingMaterialNode_OdPrcObjectId_ContainsKey")]
     public static extern bool std_map_DrawingMaterialNode_OdPrcObjectId_ContainsKey(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);

@@ -45,16 +45,16 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern int OBJToolkit_OdObjToolkitModule_exportObj__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjToolkitModule_createObjImporter")]
-    public static extern object OBJToolkit_OdObjToolkitModule_createObjImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjToolkitModule_createObjImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjToolkitModule_createObjExporter")]
-    public static extern object OBJToolkit_OdObjToolkitModule_createObjExporter(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjToolkitModule_createObjExporter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjToolkitModule_createMtlImporter")]
-    public static extern object OBJToolkit_OdObjToolkitModule_createMtlImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjToolkitModule_createMtlImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjToolkitModule_createMtlExporter")]
-    public static extern object OBJToolkit_OdObjToolkitModule_createMtlExporter(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjToolkitModule_createMtlExporter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjToolkitModule_updateTexturesPaths__SWIG_0")]
     public static extern void OBJToolkit_OdObjToolkitModule_updateTexturesPaths__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, string jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
@@ -123,16 +123,16 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void throw_native_OdError__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_loadObjToolkitModule")]
-    public static extern object OBJToolkit_loadObjToolkitModule();
+    public static extern global::System.IntPtr OBJToolkit_loadObjToolkitModule();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_createObjImporter")]
-    public static extern object OBJToolkit_createObjImporter();
+    public static extern global::System.IntPtr OBJToolkit_createObjImporter();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_createObjExporter")]
-    public static extern object OBJToolkit_createObjExporter();
+    public static extern global::System.IntPtr OBJToolkit_createObjExporter();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_createMtlImporter")]
-    public static extern object OBJToolkit_createMtlImporter();
+    public static extern global::System.IntPtr OBJToolkit_createMtlImporter();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlImport_SWIGUpcast")]
     public static extern global::System.IntPtr OBJToolkit_OdMtlImport_SWIGUpcast(global::System.IntPtr jarg1);
@@ -141,28 +141,28 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdMtlImport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlImport_cast")]
-    public static extern object OBJToolkit_OdMtlImport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlImport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlImport_desc")]
-    public static extern object OBJToolkit_OdMtlImport_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdMtlImport_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlImport_isASwigExplicitOBJToolkit_OdMtlImport")]
-    public static extern object OBJToolkit_OdMtlImport_isASwigExplicitOBJToolkit_OdMtlImport(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlImport_isASwigExplicitOBJToolkit_OdMtlImport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlImport_isA")]
-    public static extern object OBJToolkit_OdMtlImport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlImport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlImport_queryXSwigExplicitOBJToolkit_OdMtlImport")]
-    public static extern object OBJToolkit_OdMtlImport_queryXSwigExplicitOBJToolkit_OdMtlImport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlImport_queryXSwigExplicitOBJToolkit_OdMtlImport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlImport_queryX")]
-    public static extern object OBJToolkit_OdMtlImport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlImport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlImport_createObject")]
-    public static extern object OBJToolkit_OdMtlImport_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdMtlImport_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlImport_getMtlDb")]
-    public static extern object OBJToolkit_OdMtlImport_getMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlImport_getMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlImport_importFile__SWIG_0")]
     public static extern int OBJToolkit_OdMtlImport_importFile__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -186,25 +186,25 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdMtlIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlIterator_cast")]
-    public static extern object OBJToolkit_OdMtlIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlIterator_desc")]
-    public static extern object OBJToolkit_OdMtlIterator_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdMtlIterator_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlIterator_isASwigExplicitOBJToolkit_OdMtlIterator")]
-    public static extern object OBJToolkit_OdMtlIterator_isASwigExplicitOBJToolkit_OdMtlIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlIterator_isASwigExplicitOBJToolkit_OdMtlIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlIterator_isA")]
-    public static extern object OBJToolkit_OdMtlIterator_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlIterator_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlIterator_queryXSwigExplicitOBJToolkit_OdMtlIterator")]
-    public static extern object OBJToolkit_OdMtlIterator_queryXSwigExplicitOBJToolkit_OdMtlIterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlIterator_queryXSwigExplicitOBJToolkit_OdMtlIterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlIterator_queryX")]
-    public static extern object OBJToolkit_OdMtlIterator_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlIterator_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlIterator_createObject")]
-    public static extern object OBJToolkit_OdMtlIterator_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdMtlIterator_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlIterator_start")]
     public static extern void OBJToolkit_OdMtlIterator_start(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -219,7 +219,7 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void OBJToolkit_OdMtlIterator_step(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlIterator_element")]
-    public static extern object OBJToolkit_OdMtlIterator_element(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlIterator_element(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlIterator_getRealClassName")]
     public static extern string OBJToolkit_OdMtlIterator_getRealClassName(global::System.IntPtr jarg1);
@@ -237,28 +237,28 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdMtlOptions(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlOptions_cast")]
-    public static extern object OBJToolkit_OdMtlOptions_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlOptions_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlOptions_desc")]
-    public static extern object OBJToolkit_OdMtlOptions_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdMtlOptions_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlOptions_isASwigExplicitOBJToolkit_OdMtlOptions")]
-    public static extern object OBJToolkit_OdMtlOptions_isASwigExplicitOBJToolkit_OdMtlOptions(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlOptions_isASwigExplicitOBJToolkit_OdMtlOptions(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlOptions_isA")]
-    public static extern object OBJToolkit_OdMtlOptions_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlOptions_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlOptions_queryXSwigExplicitOBJToolkit_OdMtlOptions")]
-    public static extern object OBJToolkit_OdMtlOptions_queryXSwigExplicitOBJToolkit_OdMtlOptions(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlOptions_queryXSwigExplicitOBJToolkit_OdMtlOptions(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlOptions_queryX")]
-    public static extern object OBJToolkit_OdMtlOptions_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlOptions_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlOptions_createObject")]
-    public static extern object OBJToolkit_OdMtlOptions_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdMtlOptions_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlOptions_getOption")]
-    public static extern object OBJToolkit_OdMtlOptions_getOption(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlOptions_getOption(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlOptions_getRealClassName")]
     public static extern string OBJToolkit_OdMtlOptions_getRealClassName(global::System.IntPtr jarg1);
@@ -315,13 +315,13 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void OBJToolkit_OdObjCurve_m_knots_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjCurve_m_knots_get")]
-    public static extern object OBJToolkit_OdObjCurve_m_knots_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjCurve_m_knots_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjCurve_m_weights_set")]
     public static extern void OBJToolkit_OdObjCurve_m_weights_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjCurve_m_weights_get")]
-    public static extern object OBJToolkit_OdObjCurve_m_weights_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjCurve_m_weights_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjCurve_typeSwigExplicitOBJToolkit_OdObjCurve")]
     public static extern int OBJToolkit_OdObjCurve_typeSwigExplicitOBJToolkit_OdObjCurve(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -396,34 +396,34 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdObjDb(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_cast")]
-    public static extern object OBJToolkit_OdObjDb_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjDb_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_desc")]
-    public static extern object OBJToolkit_OdObjDb_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdObjDb_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_isASwigExplicitOBJToolkit_OdObjDb")]
-    public static extern object OBJToolkit_OdObjDb_isASwigExplicitOBJToolkit_OdObjDb(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjDb_isASwigExplicitOBJToolkit_OdObjDb(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_isA")]
-    public static extern object OBJToolkit_OdObjDb_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjDb_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_queryXSwigExplicitOBJToolkit_OdObjDb")]
-    public static extern object OBJToolkit_OdObjDb_queryXSwigExplicitOBJToolkit_OdObjDb(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjDb_queryXSwigExplicitOBJToolkit_OdObjDb(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_queryX")]
-    public static extern object OBJToolkit_OdObjDb_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjDb_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_createObject")]
-    public static extern object OBJToolkit_OdObjDb_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdObjDb_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_isEmpty")]
     public static extern bool OBJToolkit_OdObjDb_isEmpty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_createGroupsIterator")]
-    public static extern object OBJToolkit_OdObjDb_createGroupsIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjDb_createGroupsIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_getMtlDb")]
-    public static extern object OBJToolkit_OdObjDb_getMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjDb_getMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjDb_getGroupShell")]
     public static extern int OBJToolkit_OdObjDb_getGroupShell(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.IntPtr jarg3, global::System.IntPtr jarg4, global::System.IntPtr jarg5, global::System.IntPtr jarg6, global::System.Runtime.InteropServices.HandleRef jarg7);
@@ -474,25 +474,25 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdObjEntityIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjEntityIterator_cast")]
-    public static extern object OBJToolkit_OdObjEntityIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjEntityIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjEntityIterator_desc")]
-    public static extern object OBJToolkit_OdObjEntityIterator_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdObjEntityIterator_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjEntityIterator_isASwigExplicitOBJToolkit_OdObjEntityIterator")]
-    public static extern object OBJToolkit_OdObjEntityIterator_isASwigExplicitOBJToolkit_OdObjEntityIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjEntityIterator_isASwigExplicitOBJToolkit_OdObjEntityIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjEntityIterator_isA")]
-    public static extern object OBJToolkit_OdObjEntityIterator_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjEntityIterator_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjEntityIterator_queryXSwigExplicitOBJToolkit_OdObjEntityIterator")]
-    public static extern object OBJToolkit_OdObjEntityIterator_queryXSwigExplicitOBJToolkit_OdObjEntityIterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjEntityIterator_queryXSwigExplicitOBJToolkit_OdObjEntityIterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjEntityIterator_queryX")]
-    public static extern object OBJToolkit_OdObjEntityIterator_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjEntityIterator_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjEntityIterator_createObject")]
-    public static extern object OBJToolkit_OdObjEntityIterator_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdObjEntityIterator_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjEntityIterator_start__SWIG_0")]
     public static extern void OBJToolkit_OdObjEntityIterator_start__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -534,31 +534,31 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdObjExport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExport_cast")]
-    public static extern object OBJToolkit_OdObjExport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjExport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExport_desc")]
-    public static extern object OBJToolkit_OdObjExport_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdObjExport_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExport_isASwigExplicitOBJToolkit_OdObjExport")]
-    public static extern object OBJToolkit_OdObjExport_isASwigExplicitOBJToolkit_OdObjExport(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjExport_isASwigExplicitOBJToolkit_OdObjExport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExport_isA")]
-    public static extern object OBJToolkit_OdObjExport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjExport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExport_queryXSwigExplicitOBJToolkit_OdObjExport")]
-    public static extern object OBJToolkit_OdObjExport_queryXSwigExplicitOBJToolkit_OdObjExport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjExport_queryXSwigExplicitOBJToolkit_OdObjExport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExport_queryX")]
-    public static extern object OBJToolkit_OdObjExport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjExport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExport_createObject")]
-    public static extern object OBJToolkit_OdObjExport_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdObjExport_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExport_setObjDb")]
     public static extern void OBJToolkit_OdObjExport_setObjDb(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExport_getObjDb")]
-    public static extern object OBJToolkit_OdObjExport_getObjDb(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjExport_getObjDb(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExport_exportFile__SWIG_0")]
     public static extern int OBJToolkit_OdObjExport_exportFile__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
@@ -606,7 +606,7 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void OBJToolkit_OdObjExportOptions_m_pObjDb_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjExportOptions_m_pObjDb_get")]
-    public static extern object OBJToolkit_OdObjExportOptions_m_pObjDb_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjExportOptions_m_pObjDb_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_new_OBJToolkit_OdObjExportOptions")]
     public static extern global::System.IntPtr new_OBJToolkit_OdObjExportOptions();
@@ -639,7 +639,7 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void OBJToolkit_OdObjGeomEntity_m_vind_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGeomEntity_m_vind_get")]
-    public static extern object OBJToolkit_OdObjGeomEntity_m_vind_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGeomEntity_m_vind_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_new_OBJToolkit_OdObjGeomEntity")]
     public static extern global::System.IntPtr new_OBJToolkit_OdObjGeomEntity();
@@ -654,25 +654,25 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdObjGroup(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroup_cast")]
-    public static extern object OBJToolkit_OdObjGroup_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroup_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroup_desc")]
-    public static extern object OBJToolkit_OdObjGroup_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroup_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroup_isASwigExplicitOBJToolkit_OdObjGroup")]
-    public static extern object OBJToolkit_OdObjGroup_isASwigExplicitOBJToolkit_OdObjGroup(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroup_isASwigExplicitOBJToolkit_OdObjGroup(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroup_isA")]
-    public static extern object OBJToolkit_OdObjGroup_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroup_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroup_queryXSwigExplicitOBJToolkit_OdObjGroup")]
-    public static extern object OBJToolkit_OdObjGroup_queryXSwigExplicitOBJToolkit_OdObjGroup(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroup_queryXSwigExplicitOBJToolkit_OdObjGroup(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroup_queryX")]
-    public static extern object OBJToolkit_OdObjGroup_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroup_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroup_createObject")]
-    public static extern object OBJToolkit_OdObjGroup_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroup_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroup_isEmpty")]
     public static extern bool OBJToolkit_OdObjGroup_isEmpty(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -681,7 +681,7 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern string OBJToolkit_OdObjGroup_getGroupName(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroup_createEntitiesIterator")]
-    public static extern object OBJToolkit_OdObjGroup_createEntitiesIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroup_createEntitiesIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroup_getGroupShell")]
     public static extern int OBJToolkit_OdObjGroup_getGroupShell(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2, global::System.IntPtr jarg3, global::System.IntPtr jarg4, global::System.IntPtr jarg5, global::System.Runtime.InteropServices.HandleRef jarg6);
@@ -705,25 +705,25 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdObjGroupIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroupIterator_cast")]
-    public static extern object OBJToolkit_OdObjGroupIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroupIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroupIterator_desc")]
-    public static extern object OBJToolkit_OdObjGroupIterator_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroupIterator_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroupIterator_isASwigExplicitOBJToolkit_OdObjGroupIterator")]
-    public static extern object OBJToolkit_OdObjGroupIterator_isASwigExplicitOBJToolkit_OdObjGroupIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroupIterator_isASwigExplicitOBJToolkit_OdObjGroupIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroupIterator_isA")]
-    public static extern object OBJToolkit_OdObjGroupIterator_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroupIterator_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroupIterator_queryXSwigExplicitOBJToolkit_OdObjGroupIterator")]
-    public static extern object OBJToolkit_OdObjGroupIterator_queryXSwigExplicitOBJToolkit_OdObjGroupIterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroupIterator_queryXSwigExplicitOBJToolkit_OdObjGroupIterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroupIterator_queryX")]
-    public static extern object OBJToolkit_OdObjGroupIterator_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroupIterator_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroupIterator_createObject")]
-    public static extern object OBJToolkit_OdObjGroupIterator_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroupIterator_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroupIterator_start__SWIG_0")]
     public static extern void OBJToolkit_OdObjGroupIterator_start__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -738,7 +738,7 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern uint OBJToolkit_OdObjGroupIterator_item(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroupIterator_element")]
-    public static extern object OBJToolkit_OdObjGroupIterator_element(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjGroupIterator_element(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjGroupIterator_step__SWIG_0")]
     public static extern void OBJToolkit_OdObjGroupIterator_step__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -765,25 +765,25 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdObjImport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjImport_cast")]
-    public static extern object OBJToolkit_OdObjImport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjImport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjImport_desc")]
-    public static extern object OBJToolkit_OdObjImport_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdObjImport_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjImport_isASwigExplicitOBJToolkit_OdObjImport")]
-    public static extern object OBJToolkit_OdObjImport_isASwigExplicitOBJToolkit_OdObjImport(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjImport_isASwigExplicitOBJToolkit_OdObjImport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjImport_isA")]
-    public static extern object OBJToolkit_OdObjImport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjImport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjImport_queryXSwigExplicitOBJToolkit_OdObjImport")]
-    public static extern object OBJToolkit_OdObjImport_queryXSwigExplicitOBJToolkit_OdObjImport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjImport_queryXSwigExplicitOBJToolkit_OdObjImport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjImport_queryX")]
-    public static extern object OBJToolkit_OdObjImport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdObjImport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjImport_createObject")]
-    public static extern object OBJToolkit_OdObjImport_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdObjImport_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjImport_importFile__SWIG_0")]
     public static extern int OBJToolkit_OdObjImport_importFile__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -798,7 +798,7 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern int OBJToolkit_OdObjImport_importFile__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjImport_getObjDb")]
-    public static extern object OBJToolkit_OdObjImport_getObjDb(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjImport_getObjDb(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjImport_getDrawingName")]
     public static extern string OBJToolkit_OdObjImport_getDrawingName(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -840,7 +840,7 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void OBJToolkit_OdObjNormalEntity_m_vnind_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjNormalEntity_m_vnind_get")]
-    public static extern object OBJToolkit_OdObjNormalEntity_m_vnind_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjNormalEntity_m_vnind_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_new_OBJToolkit_OdObjNormalEntity")]
     public static extern global::System.IntPtr new_OBJToolkit_OdObjNormalEntity();
@@ -942,19 +942,19 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void OBJToolkit_OdObjSurface_m_knotsU_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjSurface_m_knotsU_get")]
-    public static extern object OBJToolkit_OdObjSurface_m_knotsU_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjSurface_m_knotsU_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjSurface_m_knotsV_set")]
     public static extern void OBJToolkit_OdObjSurface_m_knotsV_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjSurface_m_knotsV_get")]
-    public static extern object OBJToolkit_OdObjSurface_m_knotsV_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjSurface_m_knotsV_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjSurface_m_weights_set")]
     public static extern void OBJToolkit_OdObjSurface_m_weights_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjSurface_m_weights_get")]
-    public static extern object OBJToolkit_OdObjSurface_m_weights_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjSurface_m_weights_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjSurface_m_loops_set")]
     public static extern void OBJToolkit_OdObjSurface_m_loops_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -984,13 +984,13 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void OBJToolkit_OdObjTextureEntity_m_vtind_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjTextureEntity_m_vtind_get")]
-    public static extern object OBJToolkit_OdObjTextureEntity_m_vtind_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjTextureEntity_m_vtind_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjTextureEntity_m_material_set")]
     public static extern void OBJToolkit_OdObjTextureEntity_m_material_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdObjTextureEntity_m_material_get")]
-    public static extern object OBJToolkit_OdObjTextureEntity_m_material_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdObjTextureEntity_m_material_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_new_OBJToolkit_OdObjTextureEntity")]
     public static extern global::System.IntPtr new_OBJToolkit_OdObjTextureEntity();
@@ -1011,31 +1011,31 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdMtlExport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlExport_cast")]
-    public static extern object OBJToolkit_OdMtlExport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlExport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlExport_desc")]
-    public static extern object OBJToolkit_OdMtlExport_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdMtlExport_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlExport_isASwigExplicitOBJToolkit_OdMtlExport")]
-    public static extern object OBJToolkit_OdMtlExport_isASwigExplicitOBJToolkit_OdMtlExport(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlExport_isASwigExplicitOBJToolkit_OdMtlExport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlExport_isA")]
-    public static extern object OBJToolkit_OdMtlExport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlExport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlExport_queryXSwigExplicitOBJToolkit_OdMtlExport")]
-    public static extern object OBJToolkit_OdMtlExport_queryXSwigExplicitOBJToolkit_OdMtlExport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlExport_queryXSwigExplicitOBJToolkit_OdMtlExport(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlExport_queryX")]
-    public static extern object OBJToolkit_OdMtlExport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlExport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlExport_createObject")]
-    public static extern object OBJToolkit_OdMtlExport_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdMtlExport_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlExport_setMtlDb")]
     public static extern void OBJToolkit_OdMtlExport_setMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlExport_getMtlDb")]
-    public static extern object OBJToolkit_OdMtlExport_getMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlExport_getMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlExport_exportFile__SWIG_0")]
     public static extern int OBJToolkit_OdMtlExport_exportFile__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
@@ -1059,25 +1059,25 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern void delete_OBJToolkit_OdMtl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtl_cast")]
-    public static extern object OBJToolkit_OdMtl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtl_desc")]
-    public static extern object OBJToolkit_OdMtl_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdMtl_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtl_isASwigExplicitOBJToolkit_OdMtl")]
-    public static extern object OBJToolkit_OdMtl_isASwigExplicitOBJToolkit_OdMtl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtl_isASwigExplicitOBJToolkit_OdMtl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtl_isA")]
-    public static extern object OBJToolkit_OdMtl_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtl_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtl_queryXSwigExplicitOBJToolkit_OdMtl")]
-    public static extern object OBJToolkit_OdMtl_queryXSwigExplicitOBJToolkit_OdMtl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtl_queryXSwigExplicitOBJToolkit_OdMtl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtl_queryX")]
-    public static extern object OBJToolkit_OdMtl_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtl_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtl_createObject")]
-    public static extern object OBJToolkit_OdMtl_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdMtl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtl_getName")]
     public static extern string OBJToolkit_OdMtl_getName(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1152,7 +1152,7 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern int OBJToolkit_OdMtl_getTransmissionFilter(global::System.Runtime.InteropServices.HandleRef jarg1, out double jarg2, out double jarg3, out double jarg4, ref global::System.IntPtr jarg5, out double jarg6);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtl_getOptions")]
-    public static extern object OBJToolkit_OdMtl_getOptions(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtl_getOptions(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtl_getRealClassName")]
     public static extern string OBJToolkit_OdMtl_getRealClassName(global::System.IntPtr jarg1);
@@ -1176,37 +1176,37 @@ namespace QUALENIX.Components.OBJToolkit {
     public static extern global::System.IntPtr OBJToolkit_OdMtlDb_m_pImg_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_cast")]
-    public static extern object OBJToolkit_OdMtlDb_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlDb_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_desc")]
-    public static extern object OBJToolkit_OdMtlDb_desc();
+    public static extern global::System.IntPtr OBJToolkit_OdMtlDb_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_isASwigExplicitOBJToolkit_OdMtlDb")]
-    public static extern object OBJToolkit_OdMtlDb_isASwigExplicitOBJToolkit_OdMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlDb_isASwigExplicitOBJToolkit_OdMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_isA")]
-    public static extern object OBJToolkit_OdMtlDb_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlDb_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_queryXSwigExplicitOBJToolkit_OdMtlDb")]
-    public static extern object OBJToolkit_OdMtlDb_queryXSwigExplicitOBJToolkit_OdMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlDb_queryXSwigExplicitOBJToolkit_OdMtlDb(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_queryX")]
-    public static extern object OBJToolkit_OdMtlDb_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlDb_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_createObject")]
-    public static extern object OBJToolkit_OdMtlDb_createObject();
+    public static extern global::System.IntPtr OBJToolkit_OdMtlDb_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_getMaterialsCount")]
     public static extern uint OBJToolkit_OdMtlDb_getMaterialsCount(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_getMaterial__SWIG_0")]
-    public static extern object OBJToolkit_OdMtlDb_getMaterial__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, bool jarg3);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlDb_getMaterial__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_getMaterial__SWIG_1")]
-    public static extern object OBJToolkit_OdMtlDb_getMaterial__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlDb_getMaterial__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_createMtlIterator")]
-    public static extern object OBJToolkit_OdMtlDb_createMtlIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OBJToolkit_OdMtlDb_createMtlIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OBJToolkit", EntryPoint="CSharp_OBJToolkit_OdMtlDb_getRealClassName")]
     public static extern string OBJToolkit_OdMtlDb_getRealClassName(global::System.IntPtr jarg1);

@@ -642,10 +642,10 @@ namespace QUALENIX.Drawings.RecomputeDimBlock {
     public static extern void OdAngularRecomputorEngine_adjustUserDefText2(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("RecomputeDimBlock", EntryPoint="CSharp_OdAngularRecomputorEngine_getMiddleVectorSwigExplicitOdAngularRecomputorEngine")]
-    public static extern object OdAngularRecomputorEngine_getMiddleVectorSwigExplicitOdAngularRecomputorEngine(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAngularRecomputorEngine_getMiddleVectorSwigExplicitOdAngularRecomputorEngine(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("RecomputeDimBlock", EntryPoint="CSharp_OdAngularRecomputorEngine_getMiddleVector")]
-    public static extern object OdAngularRecomputorEngine_getMiddleVector(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdAngularRecomputorEngine_getMiddleVector(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("RecomputeDimBlock", EntryPoint="CSharp_OdAngularRecomputorEngine_testDimExtLineOrderSwigExplicitOdAngularRecomputorEngine")]
     public static extern void OdAngularRecomputorEngine_testDimExtLineOrderSwigExplicitOdAngularRecomputorEngine(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1182,7 +1182,7 @@ namespace QUALENIX.Drawings.RecomputeDimBlock {
     public static extern void OdRadialRecomputorEngine_makeLines2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("RecomputeDimBlock", EntryPoint="CSharp_OdRadialRecomputorEngine_dirToText")]
-    public static extern object OdRadialRecomputorEngine_dirToText(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRadialRecomputorEngine_dirToText(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("RecomputeDimBlock", EntryPoint="CSharp_OdRadialRecomputorEngine_makeDimLine")]
     public static extern void OdRadialRecomputorEngine_makeDimLine(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -48,10 +48,10 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern global::System.IntPtr new_TD_DGN_EXPORT_DgnExporter();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_DgnExporter_propertiesSwigExplicitTD_DGN_EXPORT_DgnExporter")]
-    public static extern object TD_DGN_EXPORT_DgnExporter_propertiesSwigExplicitTD_DGN_EXPORT_DgnExporter(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_DgnExporter_propertiesSwigExplicitTD_DGN_EXPORT_DgnExporter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_DgnExporter_properties")]
-    public static extern object TD_DGN_EXPORT_DgnExporter_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_DgnExporter_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_DgnExporter_exportDbSwigExplicitTD_DGN_EXPORT_DgnExporter")]
     public static extern int TD_DGN_EXPORT_DgnExporter_exportDbSwigExplicitTD_DGN_EXPORT_DgnExporter(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -162,7 +162,7 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern void TD_DGN_EXPORT_DgnExporter_addIdPair(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_DgnExporter_createObject")]
-    public static extern object TD_DGN_EXPORT_DgnExporter_createObject();
+    public static extern global::System.IntPtr TD_DGN_EXPORT_DgnExporter_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_DgnExporter_getRealClassName")]
     public static extern string TD_DGN_EXPORT_DgnExporter_getRealClassName(global::System.IntPtr jarg1);
@@ -309,7 +309,7 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern int TD_DGN_EXPORT_OdDgnExport_exportDb(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExport_properties")]
-    public static extern object TD_DGN_EXPORT_OdDgnExport_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdDgnExport_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExport_getRealClassName")]
     public static extern string TD_DGN_EXPORT_OdDgnExport_getRealClassName(global::System.IntPtr jarg1);
@@ -330,7 +330,7 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern void TD_DGN_EXPORT_OdDgnExportContext_prepareToExport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportContext_getDgnExporter")]
-    public static extern object TD_DGN_EXPORT_OdDgnExportContext_getDgnExporter();
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdDgnExportContext_getDgnExporter();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportContext_getInternalExportFlag")]
     public static extern bool TD_DGN_EXPORT_OdDgnExportContext_getInternalExportFlag();
@@ -549,7 +549,7 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern void TD_DGN_EXPORT_OdDgnExportDimAssoc_m_pPoint_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportDimAssoc_m_pPoint_get")]
-    public static extern object TD_DGN_EXPORT_OdDgnExportDimAssoc_m_pPoint_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdDgnExportDimAssoc_m_pPoint_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_new_TD_DGN_EXPORT_OdDgnExportDimAssoc")]
     public static extern global::System.IntPtr new_TD_DGN_EXPORT_OdDgnExportDimAssoc();
@@ -690,7 +690,7 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern uint TD_DGN_EXPORT_OdDgnExportLineWeightsMapImpl_getDefaultDgnIndexByDwgLineWeight(int jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportLineWeightsMapImpl_createObject")]
-    public static extern object TD_DGN_EXPORT_OdDgnExportLineWeightsMapImpl_createObject();
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdDgnExportLineWeightsMapImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportLineWeightsMapImpl_getRealClassName")]
     public static extern string TD_DGN_EXPORT_OdDgnExportLineWeightsMapImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -705,7 +705,7 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern void delete_TD_DGN_EXPORT_OdDgnExportModule(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportModule_create")]
-    public static extern object TD_DGN_EXPORT_OdDgnExportModule_create(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdDgnExportModule_create(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportModule_getRealClassName")]
     public static extern string TD_DGN_EXPORT_OdDgnExportModule_getRealClassName(global::System.IntPtr jarg1);
@@ -717,19 +717,19 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern void delete_TD_DGN_EXPORT_OdDgnExportPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportPE_cast")]
-    public static extern object TD_DGN_EXPORT_OdDgnExportPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdDgnExportPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportPE_desc")]
-    public static extern object TD_DGN_EXPORT_OdDgnExportPE_desc();
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdDgnExportPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportPE_isA")]
-    public static extern object TD_DGN_EXPORT_OdDgnExportPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdDgnExportPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportPE_queryX")]
-    public static extern object TD_DGN_EXPORT_OdDgnExportPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdDgnExportPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportPE_createObject")]
-    public static extern object TD_DGN_EXPORT_OdDgnExportPE_createObject();
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdDgnExportPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdDgnExportPE_exportElement")]
     public static extern void TD_DGN_EXPORT_OdDgnExportPE_exportElement(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -756,7 +756,7 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern void TD_DGN_EXPORT_OdExportDbObjectThroughDraw_worldDrawEntity(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdExportDbObjectThroughDraw_getDgDatabase")]
-    public static extern object TD_DGN_EXPORT_OdExportDbObjectThroughDraw_getDgDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_OdExportDbObjectThroughDraw_getDgDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_OdExportDbObjectThroughDraw_setViewportId")]
     public static extern void TD_DGN_EXPORT_OdExportDbObjectThroughDraw_setViewportId(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -960,22 +960,22 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern int TD_DGN_EXPORT_getDgTextJustification(int jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_createDgLine")]
-    public static extern object TD_DGN_EXPORT_createDgLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_createDgLine(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_createDgCurveFromGeCurve__SWIG_0")]
-    public static extern object TD_DGN_EXPORT_createDgCurveFromGeCurve__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_createDgCurveFromGeCurve__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_createDgCurveFromGeCurve__SWIG_1")]
-    public static extern object TD_DGN_EXPORT_createDgCurveFromGeCurve__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_createDgCurveFromGeCurve__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_createDgLineString")]
-    public static extern object TD_DGN_EXPORT_createDgLineString(global::System.IntPtr jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_createDgLineString(global::System.IntPtr jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_createDgShape")]
-    public static extern object TD_DGN_EXPORT_createDgShape(global::System.IntPtr jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_createDgShape(global::System.IntPtr jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_createDgArcFromGeCircleArc3d")]
-    public static extern object TD_DGN_EXPORT_createDgArcFromGeCircleArc3d(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_createDgArcFromGeCircleArc3d(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_isClosedCurve")]
     public static extern bool TD_DGN_EXPORT_isClosedCurve(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -996,7 +996,7 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern void TD_DGN_EXPORT_appendOdDgElementToOwner(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_createDgnExporter")]
-    public static extern object TD_DGN_EXPORT_createDgnExporter();
+    public static extern global::System.IntPtr TD_DGN_EXPORT_createDgnExporter();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_oddbExportAllowToExportAnnotationData")]
     public static extern bool TD_DGN_EXPORT_oddbExportAllowToExportAnnotationData(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1014,22 +1014,22 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern bool TD_DGN_EXPORT_exportBlockReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_convertMText__SWIG_0")]
-    public static extern object TD_DGN_EXPORT_convertMText__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, double jarg4, bool jarg5);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_convertMText__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, double jarg4, bool jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_convertMText__SWIG_1")]
-    public static extern object TD_DGN_EXPORT_convertMText__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, double jarg4);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_convertMText__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, double jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_convertMText__SWIG_2")]
-    public static extern object TD_DGN_EXPORT_convertMText__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_convertMText__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_convertMText__SWIG_3")]
-    public static extern object TD_DGN_EXPORT_convertMText__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_convertMText__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_restoreHatchAssociations")]
     public static extern void TD_DGN_EXPORT_restoreHatchAssociations();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_exportDbPolyline")]
-    public static extern object TD_DGN_EXPORT_exportDbPolyline(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4, bool jarg5, out bool jarg6, out bool jarg7);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_exportDbPolyline(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, bool jarg4, bool jarg5, out bool jarg6, out bool jarg7);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_UINT_MAX_get")]
     public static extern uint UINT_MAX_get();
@@ -1086,6 +1086,6 @@ namespace QUALENIX.Exchange.TD_DgnExport {
     public static extern void TD_DGN_EXPORT_OdExportDbObjectThroughDraw_pline__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, object jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnExport", EntryPoint="CSharp_TD_DGN_EXPORT_getShapePtsFromSetOfDgnCurves")]
-    public static extern object TD_DGN_EXPORT_getShapePtsFromSetOfDgnCurves(object jarg1);
+    public static extern global::System.IntPtr TD_DGN_EXPORT_getShapePtsFromSetOfDgnCurves(object jarg1);
   }
 }

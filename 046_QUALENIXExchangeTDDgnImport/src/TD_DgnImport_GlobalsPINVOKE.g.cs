@@ -315,7 +315,7 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void TD_DGN_IMPORT_OdDgnImportContext_prepareToImport__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportContext_getDgnImporter")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportContext_getDgnImporter();
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportContext_getDgnImporter();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportContext_getInternalImportFlag")]
     public static extern bool TD_DGN_IMPORT_OdDgnImportContext_getInternalImportFlag();
@@ -390,7 +390,7 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void TD_DGN_IMPORT_OdDgnImportContext_setCropXRefExtraClipByExtentsFlag(bool jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportContext_getActiveView")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportContext_getActiveView();
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportContext_getActiveView();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportContext_setActiveView")]
     public static extern void TD_DGN_IMPORT_OdDgnImportContext_setActiveView(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -492,7 +492,7 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern bool TD_DGN_IMPORT_OdDgnImportContext_getCellBlockNextIndex(string jarg1, out uint jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportContext_getCellHeaderTransform")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportContext_getCellHeaderTransform();
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportContext_getCellHeaderTransform();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportContext_setCellHeaderTransform")]
     public static extern void TD_DGN_IMPORT_OdDgnImportContext_setCellHeaderTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -660,10 +660,10 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern global::System.IntPtr new_TD_DGN_IMPORT_DgnImporter();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnImporter_propertiesSwigExplicitTD_DGN_IMPORT_DgnImporter")]
-    public static extern object TD_DGN_IMPORT_DgnImporter_propertiesSwigExplicitTD_DGN_IMPORT_DgnImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnImporter_propertiesSwigExplicitTD_DGN_IMPORT_DgnImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnImporter_properties")]
-    public static extern object TD_DGN_IMPORT_DgnImporter_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnImporter_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnImporter_importSwigExplicitTD_DGN_IMPORT_DgnImporter")]
     public static extern int TD_DGN_IMPORT_DgnImporter_importSwigExplicitTD_DGN_IMPORT_DgnImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -672,13 +672,13 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern int TD_DGN_IMPORT_DgnImporter_import(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnImporter_cloneSwigExplicitTD_DGN_IMPORT_DgnImporter")]
-    public static extern object TD_DGN_IMPORT_DgnImporter_cloneSwigExplicitTD_DGN_IMPORT_DgnImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnImporter_cloneSwigExplicitTD_DGN_IMPORT_DgnImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnImporter_clone")]
-    public static extern object TD_DGN_IMPORT_DgnImporter_clone(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnImporter_clone(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnImporter_createObject")]
-    public static extern object TD_DGN_IMPORT_DgnImporter_createObject();
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnImporter_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnImporter_getRealClassName")]
     public static extern string TD_DGN_IMPORT_DgnImporter_getRealClassName(global::System.IntPtr jarg1);
@@ -693,22 +693,22 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void delete_TD_DGN_IMPORT_DgnProperties(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_createObject")]
-    public static extern object TD_DGN_IMPORT_DgnProperties_createObject();
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnProperties_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_get_Database")]
-    public static extern object TD_DGN_IMPORT_DgnProperties_get_Database(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnProperties_get_Database(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_put_Database")]
     public static extern void TD_DGN_IMPORT_DgnProperties_put_Database(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_get_DgnDatabase")]
-    public static extern object TD_DGN_IMPORT_DgnProperties_get_DgnDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnProperties_get_DgnDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_put_DgnDatabase")]
     public static extern void TD_DGN_IMPORT_DgnProperties_put_DgnDatabase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_get_Services")]
-    public static extern object TD_DGN_IMPORT_DgnProperties_get_Services(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnProperties_get_Services(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_put_Services")]
     public static extern void TD_DGN_IMPORT_DgnProperties_put_Services(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -720,13 +720,13 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void TD_DGN_IMPORT_DgnProperties_put_DgnPath(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_get_DgnServices")]
-    public static extern object TD_DGN_IMPORT_DgnProperties_get_DgnServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnProperties_get_DgnServices(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_put_DgnServices")]
     public static extern void TD_DGN_IMPORT_DgnProperties_put_DgnServices(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_get_MS_SYMBRSRC")]
-    public static extern object TD_DGN_IMPORT_DgnProperties_get_MS_SYMBRSRC(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnProperties_get_MS_SYMBRSRC(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_put_MS_SYMBRSRC")]
     public static extern void TD_DGN_IMPORT_DgnProperties_put_MS_SYMBRSRC(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -882,19 +882,19 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void TD_DGN_IMPORT_DgnProperties_put_ShowNewXRefLevels(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_get_LineStyleImporter")]
-    public static extern object TD_DGN_IMPORT_DgnProperties_get_LineStyleImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnProperties_get_LineStyleImporter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_put_LineStyleImporter")]
     public static extern void TD_DGN_IMPORT_DgnProperties_put_LineStyleImporter(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_get_LineWeightsMap")]
-    public static extern object TD_DGN_IMPORT_DgnProperties_get_LineWeightsMap(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnProperties_get_LineWeightsMap(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_put_LineWeightsMap")]
     public static extern void TD_DGN_IMPORT_DgnProperties_put_LineWeightsMap(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_get_RscFontExchangeMap")]
-    public static extern object TD_DGN_IMPORT_DgnProperties_get_RscFontExchangeMap(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnProperties_get_RscFontExchangeMap(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_put_RscFontExchangeMap")]
     public static extern void TD_DGN_IMPORT_DgnProperties_put_RscFontExchangeMap(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -915,7 +915,7 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void TD_DGN_IMPORT_DgnProperties_GeneratePropMap(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_PropertiesInfo")]
-    public static extern object TD_DGN_IMPORT_DgnProperties_PropertiesInfo(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_DgnProperties_PropertiesInfo(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_DgnProperties_getRealClassName")]
     public static extern string TD_DGN_IMPORT_DgnProperties_getRealClassName(global::System.IntPtr jarg1);
@@ -1032,10 +1032,10 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern int TD_DGN_IMPORT_OdDgnImport_import(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImport_properties")]
-    public static extern object TD_DGN_IMPORT_OdDgnImport_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImport_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImport_clone")]
-    public static extern object TD_DGN_IMPORT_OdDgnImport_clone(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImport_clone(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImport_getRealClassName")]
     public static extern string TD_DGN_IMPORT_OdDgnImport_getRealClassName(global::System.IntPtr jarg1);
@@ -1074,25 +1074,25 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point1Desc_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point1Desc_get")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point1Desc_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point1Desc_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point2Desc_set")]
     public static extern void TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point2Desc_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point2Desc_get")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point2Desc_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point2Desc_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point3Desc_set")]
     public static extern void TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point3Desc_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point3Desc_get")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point3Desc_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point3Desc_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point4Desc_set")]
     public static extern void TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point4Desc_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point4Desc_get")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point4Desc_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_point4Desc_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_bRadialDiamDimension_set")]
     public static extern void TD_DGN_IMPORT_OdDgnImportDimAssocDescriptor_bRadialDiamDimension_set(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -1116,7 +1116,7 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportLineStyleImpl_importLineStyle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, string jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportLineStyleImpl_createObject")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportLineStyleImpl_createObject();
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportLineStyleImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportLineStyleImpl_getRealClassName")]
     public static extern string TD_DGN_IMPORT_OdDgnImportLineStyleImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -1161,7 +1161,7 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern int TD_DGN_IMPORT_OdDgnImportLineWeightsMapImpl_getDefaultLineWeightByDgnIndex(uint jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportLineWeightsMapImpl_createObject")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportLineWeightsMapImpl_createObject();
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportLineWeightsMapImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportLineWeightsMapImpl_getRealClassName")]
     public static extern string TD_DGN_IMPORT_OdDgnImportLineWeightsMapImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -1197,7 +1197,7 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void delete_TD_DGN_IMPORT_OdDgnImportModule(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportModule_create")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportModule_create(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportModule_create(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportModule_getRealClassName")]
     public static extern string TD_DGN_IMPORT_OdDgnImportModule_getRealClassName(global::System.IntPtr jarg1);
@@ -1404,7 +1404,7 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void TD_DGN_IMPORT_OdDgnImportRscFontExchangeMapImpl_clear(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportRscFontExchangeMapImpl_createObject")]
-    public static extern object TD_DGN_IMPORT_OdDgnImportRscFontExchangeMapImpl_createObject();
+    public static extern global::System.IntPtr TD_DGN_IMPORT_OdDgnImportRscFontExchangeMapImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportRscFontExchangeMapImpl_getRealClassName")]
     public static extern string TD_DGN_IMPORT_OdDgnImportRscFontExchangeMapImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -1692,13 +1692,13 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void throw_native_OdError__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_createDgnImporter")]
-    public static extern object TD_DGN_IMPORT_createDgnImporter();
+    public static extern global::System.IntPtr TD_DGN_IMPORT_createDgnImporter();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_g_pDgnImportLS_set")]
     public static extern void TD_DGN_IMPORT_g_pDgnImportLS_set(ref global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_g_pDgnImportLS_get")]
-    public static extern object TD_DGN_IMPORT_g_pDgnImportLS_get();
+    public static extern global::System.IntPtr TD_DGN_IMPORT_g_pDgnImportLS_get();
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_setVisibility")]
     public static extern void TD_DGN_IMPORT_setVisibility(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1800,7 +1800,7 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void TD_DGN_IMPORT_createOrdinateDimensionAssoc(ref global::System.IntPtr jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_createDwgRegion")]
-    public static extern object TD_DGN_IMPORT_createDwgRegion(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_createDwgRegion(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_importClosedElementFill")]
     public static extern void TD_DGN_IMPORT_importClosedElementFill(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -1821,28 +1821,28 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void TD_DGN_IMPORT_importSymbolPattern__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_createHatchEntity__SWIG_0")]
-    public static extern object TD_DGN_IMPORT_createHatchEntity__SWIG_0(global::System.IntPtr jarg1, bool jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_createHatchEntity__SWIG_0(global::System.IntPtr jarg1, bool jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_createHatchEntity__SWIG_1")]
-    public static extern object TD_DGN_IMPORT_createHatchEntity__SWIG_1(global::System.IntPtr jarg1, bool jarg2);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_createHatchEntity__SWIG_1(global::System.IntPtr jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_createHatchEntity__SWIG_2")]
-    public static extern object TD_DGN_IMPORT_createHatchEntity__SWIG_2(global::System.IntPtr jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_createHatchEntity__SWIG_2(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_createHatchEntity__SWIG_3")]
-    public static extern object TD_DGN_IMPORT_createHatchEntity__SWIG_3(global::System.IntPtr jarg1, bool jarg2, bool jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_createHatchEntity__SWIG_3(global::System.IntPtr jarg1, bool jarg2, bool jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_createHatchEntity__SWIG_4")]
-    public static extern object TD_DGN_IMPORT_createHatchEntity__SWIG_4(global::System.IntPtr jarg1, bool jarg2, bool jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_createHatchEntity__SWIG_4(global::System.IntPtr jarg1, bool jarg2, bool jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_createHatchEntity__SWIG_5")]
-    public static extern object TD_DGN_IMPORT_createHatchEntity__SWIG_5(global::System.IntPtr jarg1, bool jarg2, bool jarg3);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_createHatchEntity__SWIG_5(global::System.IntPtr jarg1, bool jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_createHatchEntity__SWIG_6")]
-    public static extern object TD_DGN_IMPORT_createHatchEntity__SWIG_6(global::System.IntPtr jarg1, bool jarg2);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_createHatchEntity__SWIG_6(global::System.IntPtr jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_createHatchEntity__SWIG_7")]
-    public static extern object TD_DGN_IMPORT_createHatchEntity__SWIG_7(global::System.IntPtr jarg1);
+    public static extern global::System.IntPtr TD_DGN_IMPORT_createHatchEntity__SWIG_7(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_importGradient")]
     public static extern void TD_DGN_IMPORT_importGradient(ref global::System.IntPtr jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1947,7 +1947,7 @@ namespace QUALENIX.Exchange.TD_DgnImport {
     public static extern void TD_DGN_IMPORT_importDwgBasedPattern(ref global::System.IntPtr jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, double jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_DgnLSImporter_copyLinetype")]
-    public static extern object DgnLSImporter_copyLinetype(global::System.Runtime.InteropServices.HandleRef jarg1, object jarg2);
+    public static extern global::System.IntPtr DgnLSImporter_copyLinetype(global::System.Runtime.InteropServices.HandleRef jarg1, object jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_DgnImport_win64.dll", EntryPoint="CSharp_TD_DGN_IMPORT_OdDgnImportContext_pushLevelMask__SWIG_0")]
     public static extern void TD_DGN_IMPORT_OdDgnImportContext_pushLevelMask__SWIG_0(object jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);

@@ -30,10 +30,10 @@ namespace QUALENIX.Drawings.TD_ColladaImport {
     public static extern global::System.IntPtr ControllerImporter_SWIGUpcast(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_ColladaImport", EntryPoint="CSharp_DocumentImporter_getDatabase")]
-    public static extern object DocumentImporter_getDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr DocumentImporter_getDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_ColladaImport", EntryPoint="CSharp_DocumentImporter_getGeometryTmpBTR")]
-    public static extern object DocumentImporter_getGeometryTmpBTR(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr DocumentImporter_getGeometryTmpBTR(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_ColladaImport", EntryPoint="CSharp_DocumentImporter_NeedToUseBlockRefs")]
     public static extern bool DocumentImporter_NeedToUseBlockRefs(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -42,7 +42,7 @@ namespace QUALENIX.Kernel.TD_Dwf7Export {
     public static extern global::System.IntPtr new_TD_DWF_EXPORT_DwExportParams();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Dwf7Export", EntryPoint="CSharp_TD_DWF_EXPORT_DwExportParams_database")]
-    public static extern object TD_DWF_EXPORT_DwExportParams_database(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DWF_EXPORT_DwExportParams_database(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Dwf7Export", EntryPoint="CSharp_TD_DWF_EXPORT_DwExportParams_setDatabase")]
     public static extern void TD_DWF_EXPORT_DwExportParams_setDatabase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -60,7 +60,7 @@ namespace QUALENIX.Kernel.TD_Dwf7Export {
     public static extern bool TD_DWF_EXPORT_DwExportParams_useViewPrefixByFileName(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Dwf7Export", EntryPoint="CSharp_TD_DWF_EXPORT_DwExportParams_layouts")]
-    public static extern object TD_DWF_EXPORT_DwExportParams_layouts(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DWF_EXPORT_DwExportParams_layouts(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Dwf7Export", EntryPoint="CSharp_TD_DWF_EXPORT_DwExportParams_databases")]
     public static extern global::System.IntPtr TD_DWF_EXPORT_DwExportParams_databases(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -228,7 +228,7 @@ namespace QUALENIX.Kernel.TD_Dwf7Export {
     public static extern global::System.IntPtr new_TD_DWF_EXPORT_Dwf3dExportParams();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Dwf7Export", EntryPoint="CSharp_TD_DWF_EXPORT_Dwf3dExportParams_database")]
-    public static extern object TD_DWF_EXPORT_Dwf3dExportParams_database(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DWF_EXPORT_Dwf3dExportParams_database(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Dwf7Export", EntryPoint="CSharp_TD_DWF_EXPORT_Dwf3dExportParams_setDatabase")]
     public static extern void TD_DWF_EXPORT_Dwf3dExportParams_setDatabase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -276,7 +276,7 @@ namespace QUALENIX.Kernel.TD_Dwf7Export {
     public static extern void delete_TD_DWF_EXPORT_DwfExportModule(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Dwf7Export", EntryPoint="CSharp_TD_DWF_EXPORT_DwfExportModule_create")]
-    public static extern object TD_DWF_EXPORT_DwfExportModule_create(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DWF_EXPORT_DwfExportModule_create(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Dwf7Export", EntryPoint="CSharp_TD_DWF_EXPORT_DwfExportModule_getRealClassName")]
     public static extern string TD_DWF_EXPORT_DwfExportModule_getRealClassName(global::System.IntPtr jarg1);
@@ -369,7 +369,7 @@ namespace QUALENIX.Kernel.TD_Dwf7Export {
     public static extern void TD_DWF_EXPORT_DwfPageData_arFonts_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Dwf7Export", EntryPoint="CSharp_TD_DWF_EXPORT_DwfPageData_arFonts_get")]
-    public static extern object TD_DWF_EXPORT_DwfPageData_arFonts_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_DWF_EXPORT_DwfPageData_arFonts_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Dwf7Export", EntryPoint="CSharp_delete_TD_DWF_EXPORT_ImageResource")]
     public static extern void delete_TD_DWF_EXPORT_ImageResource(global::System.Runtime.InteropServices.HandleRef jarg1);

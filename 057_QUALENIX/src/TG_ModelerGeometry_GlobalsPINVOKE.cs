@@ -93,7 +93,7 @@ namespace QUALENIX.Dgn.TG_ModelerGeometry {
     public static extern void delete_DgModelerModule(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TG_ModelerGeometry", EntryPoint="CSharp_DgModelerModule_modelerCreator")]
-    public static extern object DgModelerModule_modelerCreator();
+    public static extern global::System.IntPtr DgModelerModule_modelerCreator();
 
     [global::System.Runtime.InteropServices.DllImport("TG_ModelerGeometry", EntryPoint="CSharp_DgModelerModule_setTriangulationParamsSwigExplicitDgModelerModule")]
     public static extern int DgModelerModule_setTriangulationParamsSwigExplicitDgModelerModule(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Kernel.TD_RootIntegrated.wrTriangulationParams jarg2);

@@ -33,31 +33,31 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern void delete_OdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_cast")]
-    public static extern object OdDwfDatabase_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfDatabase_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_desc")]
-    public static extern object OdDwfDatabase_desc();
+    public static extern global::System.IntPtr OdDwfDatabase_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_isASwigExplicitOdDwfDatabase")]
-    public static extern object OdDwfDatabase_isASwigExplicitOdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfDatabase_isASwigExplicitOdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_isA")]
-    public static extern object OdDwfDatabase_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfDatabase_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_queryXSwigExplicitOdDwfDatabase")]
-    public static extern object OdDwfDatabase_queryXSwigExplicitOdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfDatabase_queryXSwigExplicitOdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_queryX")]
-    public static extern object OdDwfDatabase_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfDatabase_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_new_OdDwfDatabase")]
     public static extern global::System.IntPtr new_OdDwfDatabase();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_appServicesSwigExplicitOdDwfDatabase")]
-    public static extern object OdDwfDatabase_appServicesSwigExplicitOdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfDatabase_appServicesSwigExplicitOdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_appServices")]
-    public static extern object OdDwfDatabase_appServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfDatabase_appServices(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_readFileSwigExplicitOdDwfDatabase__SWIG_0")]
     public static extern void OdDwfDatabase_readFileSwigExplicitOdDwfDatabase__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, string jarg4);
@@ -156,16 +156,16 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern void OdDwfDatabase_setGsNode(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_gsNodeSwigExplicitOdDwfDatabase")]
-    public static extern object OdDwfDatabase_gsNodeSwigExplicitOdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfDatabase_gsNodeSwigExplicitOdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_gsNode")]
-    public static extern object OdDwfDatabase_gsNode(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfDatabase_gsNode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_formatterSwigExplicitOdDwfDatabase")]
-    public static extern object OdDwfDatabase_formatterSwigExplicitOdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfDatabase_formatterSwigExplicitOdDwfDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_formatter")]
-    public static extern object OdDwfDatabase_formatter(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfDatabase_formatter(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_layoutIds")]
     public static extern global::System.IntPtr OdDwfDatabase_layoutIds(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -195,7 +195,7 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern string OdDwfDatabase_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_createObject")]
-    public static extern object OdDwfDatabase_createObject();
+    public static extern global::System.IntPtr OdDwfDatabase_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfDatabase_director_connect")]
     public static extern void OdDwfDatabase_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_0 jarg2, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_1 jarg3, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_2 jarg4, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_3 jarg5, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_4 jarg6, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_5 jarg7, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_6 jarg8, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_7 jarg9, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_8 jarg10, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_9 jarg11, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_10 jarg12, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_11 jarg13, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_12 jarg14, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_13 jarg15, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_14 jarg16, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_15 jarg17, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_16 jarg18, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_17 jarg19, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_18 jarg20, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_19 jarg21, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_20 jarg22, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_21 jarg23, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_22 jarg24, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_23 jarg25, global::QUALENIX.Components.TDwfDb.OdDwfDatabase.SwigDelegateOdDwfDatabase_24 jarg26);
@@ -210,10 +210,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfEllipse();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfEllipse_cast")]
-    public static extern object OdDwfEllipse_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfEllipse_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfEllipse_createObject")]
-    public static extern object OdDwfEllipse_createObject();
+    public static extern global::System.IntPtr OdDwfEllipse_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfEllipse_getRealClassName")]
     public static extern string OdDwfEllipse_getRealClassName(global::System.IntPtr jarg1);
@@ -231,10 +231,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfEntity();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfEntity_cast")]
-    public static extern object OdDwfEntity_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfEntity_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfEntity_createObject")]
-    public static extern object OdDwfEntity_createObject();
+    public static extern global::System.IntPtr OdDwfEntity_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfEntity_setTagIndex")]
     public static extern void OdDwfEntity_setTagIndex(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
@@ -273,10 +273,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfEntity2d();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfEntity2d_cast")]
-    public static extern object OdDwfEntity2d_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfEntity2d_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfEntity2d_createObject")]
-    public static extern object OdDwfEntity2d_createObject();
+    public static extern global::System.IntPtr OdDwfEntity2d_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfEntity2d_isVisibleByLayer")]
     public static extern bool OdDwfEntity2d_isVisibleByLayer(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -300,22 +300,22 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern void delete_OdDwfHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_cast")]
-    public static extern object OdDwfHostAppServices_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfHostAppServices_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_desc")]
-    public static extern object OdDwfHostAppServices_desc();
+    public static extern global::System.IntPtr OdDwfHostAppServices_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_isASwigExplicitOdDwfHostAppServices")]
-    public static extern object OdDwfHostAppServices_isASwigExplicitOdDwfHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfHostAppServices_isASwigExplicitOdDwfHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_isA")]
-    public static extern object OdDwfHostAppServices_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfHostAppServices_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_queryXSwigExplicitOdDwfHostAppServices")]
-    public static extern object OdDwfHostAppServices_queryXSwigExplicitOdDwfHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfHostAppServices_queryXSwigExplicitOdDwfHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_queryX")]
-    public static extern object OdDwfHostAppServices_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfHostAppServices_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_new_OdDwfHostAppServices")]
     public static extern global::System.IntPtr new_OdDwfHostAppServices();
@@ -423,100 +423,100 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern string OdDwfHostAppServices_getSubstituteFont(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_0")]
-    public static extern object OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, uint jarg4);
+    public static extern global::System.IntPtr OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, uint jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_gsBitmapDevice__SWIG_0")]
-    public static extern object OdDwfHostAppServices_gsBitmapDevice__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, uint jarg4);
+    public static extern global::System.IntPtr OdDwfHostAppServices_gsBitmapDevice__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, uint jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_1")]
-    public static extern object OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_gsBitmapDevice__SWIG_1")]
-    public static extern object OdDwfHostAppServices_gsBitmapDevice__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdDwfHostAppServices_gsBitmapDevice__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_2")]
-    public static extern object OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_gsBitmapDevice__SWIG_2")]
-    public static extern object OdDwfHostAppServices_gsBitmapDevice__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfHostAppServices_gsBitmapDevice__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_3")]
-    public static extern object OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfHostAppServices_gsBitmapDeviceSwigExplicitOdDwfHostAppServices__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_gsBitmapDevice__SWIG_3")]
-    public static extern object OdDwfHostAppServices_gsBitmapDevice__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfHostAppServices_gsBitmapDevice__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_databaseClassSwigExplicitOdDwfHostAppServices")]
-    public static extern object OdDwfHostAppServices_databaseClassSwigExplicitOdDwfHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfHostAppServices_databaseClassSwigExplicitOdDwfHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_databaseClass")]
-    public static extern object OdDwfHostAppServices_databaseClass(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfHostAppServices_databaseClass(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_createDatabaseSwigExplicitOdDwfHostAppServices__SWIG_0")]
-    public static extern object OdDwfHostAppServices_createDatabaseSwigExplicitOdDwfHostAppServices__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+    public static extern global::System.IntPtr OdDwfHostAppServices_createDatabaseSwigExplicitOdDwfHostAppServices__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_createDatabase__SWIG_0")]
-    public static extern object OdDwfHostAppServices_createDatabase__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+    public static extern global::System.IntPtr OdDwfHostAppServices_createDatabase__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_createDatabaseSwigExplicitOdDwfHostAppServices__SWIG_1")]
-    public static extern object OdDwfHostAppServices_createDatabaseSwigExplicitOdDwfHostAppServices__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfHostAppServices_createDatabaseSwigExplicitOdDwfHostAppServices__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_createDatabase__SWIG_1")]
-    public static extern object OdDwfHostAppServices_createDatabase__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfHostAppServices_createDatabase__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_0")]
-    public static extern object OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4, bool jarg5, bool jarg6);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4, bool jarg5, bool jarg6);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFile__SWIG_0")]
-    public static extern object OdDwfHostAppServices_readFile__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4, bool jarg5, bool jarg6);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFile__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4, bool jarg5, bool jarg6);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_1")]
-    public static extern object OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4, bool jarg5);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4, bool jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFile__SWIG_1")]
-    public static extern object OdDwfHostAppServices_readFile__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4, bool jarg5);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFile__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4, bool jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_2")]
-    public static extern object OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFile__SWIG_2")]
-    public static extern object OdDwfHostAppServices_readFile__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFile__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, string jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_3")]
-    public static extern object OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFile__SWIG_3")]
-    public static extern object OdDwfHostAppServices_readFile__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFile__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_4")]
-    public static extern object OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFile__SWIG_4")]
-    public static extern object OdDwfHostAppServices_readFile__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFile__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_5")]
-    public static extern object OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, string jarg4, bool jarg5);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, string jarg4, bool jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFile__SWIG_5")]
-    public static extern object OdDwfHostAppServices_readFile__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, string jarg4, bool jarg5);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFile__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, string jarg4, bool jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_6")]
-    public static extern object OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_6(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, string jarg4);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_6(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, string jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFile__SWIG_6")]
-    public static extern object OdDwfHostAppServices_readFile__SWIG_6(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, string jarg4);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFile__SWIG_6(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, string jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_7")]
-    public static extern object OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_7(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_7(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFile__SWIG_7")]
-    public static extern object OdDwfHostAppServices_readFile__SWIG_7(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFile__SWIG_7(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_8")]
-    public static extern object OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_8(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFileSwigExplicitOdDwfHostAppServices__SWIG_8(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_readFile__SWIG_8")]
-    public static extern object OdDwfHostAppServices_readFile__SWIG_8(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfHostAppServices_readFile__SWIG_8(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_disableProgressMeterOutput")]
     public static extern void OdDwfHostAppServices_disableProgressMeterOutput(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -540,7 +540,7 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern string OdDwfHostAppServices_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_createObject")]
-    public static extern object OdDwfHostAppServices_createObject();
+    public static extern global::System.IntPtr OdDwfHostAppServices_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfHostAppServices_director_connect")]
     public static extern void OdDwfHostAppServices_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_0 jarg2, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_1 jarg3, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_2 jarg4, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_3 jarg5, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_4 jarg6, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_5 jarg7, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_6 jarg8, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_7 jarg9, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_8 jarg10, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_9 jarg11, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_10 jarg12, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_11 jarg13, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_12 jarg14, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_13 jarg15, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_14 jarg16, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_15 jarg17, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_16 jarg18, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_17 jarg19, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_18 jarg20, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_19 jarg21, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_20 jarg22, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_21 jarg23, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_22 jarg24, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_23 jarg25, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_24 jarg26, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_25 jarg27, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_26 jarg28, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_27 jarg29, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_28 jarg30, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_29 jarg31, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_30 jarg32, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_31 jarg33, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_32 jarg34, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_33 jarg35, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_34 jarg36, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_35 jarg37, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_36 jarg38, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_37 jarg39, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_38 jarg40, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_39 jarg41, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_40 jarg42, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_41 jarg43, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_42 jarg44, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_43 jarg45, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_44 jarg46, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_45 jarg47, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_46 jarg48, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_47 jarg49, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_48 jarg50, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_49 jarg51, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_50 jarg52, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_51 jarg53, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_52 jarg54, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_53 jarg55, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_54 jarg56, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_55 jarg57, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_56 jarg58, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_57 jarg59, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_58 jarg60, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_59 jarg61, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_60 jarg62, global::QUALENIX.Components.TDwfDb.OdDwfHostAppServices.SwigDelegateOdDwfHostAppServices_61 jarg63);
@@ -555,10 +555,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfLayoutView();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLayoutView_cast")]
-    public static extern object OdDwfLayoutView_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfLayoutView_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLayoutView_createObject")]
-    public static extern object OdDwfLayoutView_createObject();
+    public static extern global::System.IntPtr OdDwfLayoutView_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLayoutView_getNameSwigExplicitOdDwfLayoutView__SWIG_0")]
     public static extern string OdDwfLayoutView_getNameSwigExplicitOdDwfLayoutView__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -585,10 +585,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern bool OdDwfLayoutView_getThumbnail__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLayoutView_getThumbnailSwigExplicitOdDwfLayoutView__SWIG_1")]
-    public static extern object OdDwfLayoutView_getThumbnailSwigExplicitOdDwfLayoutView__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfLayoutView_getThumbnailSwigExplicitOdDwfLayoutView__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLayoutView_getThumbnail__SWIG_1")]
-    public static extern object OdDwfLayoutView_getThumbnail__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfLayoutView_getThumbnail__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLayoutView_numObjectsSwigExplicitOdDwfLayoutView")]
     public static extern uint OdDwfLayoutView_numObjectsSwigExplicitOdDwfLayoutView(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -597,13 +597,13 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern uint OdDwfLayoutView_numObjects(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLayoutView_objectIteratorSwigExplicitOdDwfLayoutView")]
-    public static extern object OdDwfLayoutView_objectIteratorSwigExplicitOdDwfLayoutView(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfLayoutView_objectIteratorSwigExplicitOdDwfLayoutView(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLayoutView_objectIterator")]
-    public static extern object OdDwfLayoutView_objectIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfLayoutView_objectIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLayoutView_getItem")]
-    public static extern object OdDwfLayoutView_getItem(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfLayoutView_getItem(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLayoutView_getViewports")]
     public static extern void OdDwfLayoutView_getViewports(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -666,10 +666,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfLine();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLine_cast")]
-    public static extern object OdDwfLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfLine_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLine_createObject")]
-    public static extern object OdDwfLine_createObject();
+    public static extern global::System.IntPtr OdDwfLine_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLine_getRealClassName")]
     public static extern string OdDwfLine_getRealClassName(global::System.IntPtr jarg1);
@@ -684,10 +684,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern void delete_OdDwfLinetype(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLinetype_cast")]
-    public static extern object OdDwfLinetype_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfLinetype_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLinetype_createObject")]
-    public static extern object OdDwfLinetype_createObject();
+    public static extern global::System.IntPtr OdDwfLinetype_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfLinetype_setLinePattern")]
     public static extern bool OdDwfLinetype_setLinePattern(global::System.Runtime.InteropServices.HandleRef jarg1, short jarg2, int jarg3, double jarg4);
@@ -708,10 +708,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern void delete_OdDwfMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfMaterial_cast")]
-    public static extern object OdDwfMaterial_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfMaterial_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfMaterial_createObject")]
-    public static extern object OdDwfMaterial_createObject();
+    public static extern global::System.IntPtr OdDwfMaterial_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfMaterial_getRealClassName")]
     public static extern string OdDwfMaterial_getRealClassName(global::System.IntPtr jarg1);
@@ -735,10 +735,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern bool OdDwfModelView_getThumbnail(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfModelView_globalW3dMatrix__SWIG_0")]
-    public static extern object OdDwfModelView_globalW3dMatrix__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+    public static extern global::System.IntPtr OdDwfModelView_globalW3dMatrix__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfModelView_globalW3dMatrix__SWIG_1")]
-    public static extern object OdDwfModelView_globalW3dMatrix__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfModelView_globalW3dMatrix__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfModelView_adjustInitalMatrixByCamera")]
     public static extern void OdDwfModelView_adjustInitalMatrixByCamera(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -750,13 +750,13 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern uint OdDwfModelView_numObjects(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfModelView_objectIteratorSwigExplicitOdDwfModelView")]
-    public static extern object OdDwfModelView_objectIteratorSwigExplicitOdDwfModelView(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfModelView_objectIteratorSwigExplicitOdDwfModelView(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfModelView_objectIterator")]
-    public static extern object OdDwfModelView_objectIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfModelView_objectIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfModelView_propertyKeys")]
-    public static extern object OdDwfModelView_propertyKeys(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfModelView_propertyKeys(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfModelView_property__SWIG_0")]
     public static extern string OdDwfModelView_property__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
@@ -789,10 +789,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfModelView();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfModelView_cast")]
-    public static extern object OdDwfModelView_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfModelView_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfModelView_createObject")]
-    public static extern object OdDwfModelView_createObject();
+    public static extern global::System.IntPtr OdDwfModelView_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfModelView_director_connect")]
     public static extern void OdDwfModelView_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_0 jarg2, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_1 jarg3, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_2 jarg4, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_3 jarg5, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_4 jarg6, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_5 jarg7, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_6 jarg8, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_7 jarg9, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_8 jarg10, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_9 jarg11, global::QUALENIX.Components.TDwfDb.OdDwfModelView.SwigDelegateOdDwfModelView_10 jarg12);
@@ -810,10 +810,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfNurbCurve();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfNurbCurve_cast")]
-    public static extern object OdDwfNurbCurve_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfNurbCurve_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfNurbCurve_createObject")]
-    public static extern object OdDwfNurbCurve_createObject();
+    public static extern global::System.IntPtr OdDwfNurbCurve_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfNurbCurve_director_connect")]
     public static extern void OdDwfNurbCurve_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Components.TDwfDb.OdDwfNurbCurve.SwigDelegateOdDwfNurbCurve_0 jarg2, global::QUALENIX.Components.TDwfDb.OdDwfNurbCurve.SwigDelegateOdDwfNurbCurve_1 jarg3, global::QUALENIX.Components.TDwfDb.OdDwfNurbCurve.SwigDelegateOdDwfNurbCurve_2 jarg4, global::QUALENIX.Components.TDwfDb.OdDwfNurbCurve.SwigDelegateOdDwfNurbCurve_3 jarg5);
@@ -834,22 +834,22 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern void delete_OdDwfObjectReactor(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjectReactor_cast")]
-    public static extern object OdDwfObjectReactor_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfObjectReactor_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjectReactor_desc")]
-    public static extern object OdDwfObjectReactor_desc();
+    public static extern global::System.IntPtr OdDwfObjectReactor_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjectReactor_isASwigExplicitOdDwfObjectReactor")]
-    public static extern object OdDwfObjectReactor_isASwigExplicitOdDwfObjectReactor(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfObjectReactor_isASwigExplicitOdDwfObjectReactor(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjectReactor_isA")]
-    public static extern object OdDwfObjectReactor_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfObjectReactor_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjectReactor_queryXSwigExplicitOdDwfObjectReactor")]
-    public static extern object OdDwfObjectReactor_queryXSwigExplicitOdDwfObjectReactor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfObjectReactor_queryXSwigExplicitOdDwfObjectReactor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjectReactor_queryX")]
-    public static extern object OdDwfObjectReactor_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfObjectReactor_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjectReactor_closedSwigExplicitOdDwfObjectReactor")]
     public static extern void OdDwfObjectReactor_closedSwigExplicitOdDwfObjectReactor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -861,7 +861,7 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern string OdDwfObjectReactor_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjectReactor_createObject")]
-    public static extern object OdDwfObjectReactor_createObject();
+    public static extern global::System.IntPtr OdDwfObjectReactor_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_new_OdDwfObjectReactor")]
     public static extern global::System.IntPtr new_OdDwfObjectReactor();
@@ -879,37 +879,37 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfObjProps();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_cast")]
-    public static extern object OdDwfObjProps_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfObjProps_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_desc")]
-    public static extern object OdDwfObjProps_desc();
+    public static extern global::System.IntPtr OdDwfObjProps_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_isASwigExplicitOdDwfObjProps")]
-    public static extern object OdDwfObjProps_isASwigExplicitOdDwfObjProps(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfObjProps_isASwigExplicitOdDwfObjProps(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_isA")]
-    public static extern object OdDwfObjProps_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfObjProps_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_queryXSwigExplicitOdDwfObjProps")]
-    public static extern object OdDwfObjProps_queryXSwigExplicitOdDwfObjProps(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfObjProps_queryXSwigExplicitOdDwfObjProps(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_queryX")]
-    public static extern object OdDwfObjProps_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfObjProps_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_createObject")]
-    public static extern object OdDwfObjProps_createObject();
+    public static extern global::System.IntPtr OdDwfObjProps_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_id")]
     public static extern string OdDwfObjProps_id(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_categories")]
-    public static extern object OdDwfObjProps_categories(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfObjProps_categories(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_keys__SWIG_0")]
-    public static extern object OdDwfObjProps_keys__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr OdDwfObjProps_keys__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_keys__SWIG_1")]
-    public static extern object OdDwfObjProps_keys__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfObjProps_keys__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObjProps_property__SWIG_0")]
     public static extern string OdDwfObjProps_property__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
@@ -939,10 +939,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfPolypoint();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfPolypoint_cast")]
-    public static extern object OdDwfPolypoint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfPolypoint_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfPolypoint_createObject")]
-    public static extern object OdDwfPolypoint_createObject();
+    public static extern global::System.IntPtr OdDwfPolypoint_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfPolypoint_getRealClassName")]
     public static extern string OdDwfPolypoint_getRealClassName(global::System.IntPtr jarg1);
@@ -960,10 +960,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfSegment();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfSegment_cast")]
-    public static extern object OdDwfSegment_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfSegment_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfSegment_createObject")]
-    public static extern object OdDwfSegment_createObject();
+    public static extern global::System.IntPtr OdDwfSegment_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfSegment_getName")]
     public static extern string OdDwfSegment_getName(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -972,7 +972,7 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr OdDwfSegment_getMaterialId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfSegment_getMatrix")]
-    public static extern object OdDwfSegment_getMatrix(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfSegment_getMatrix(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfSegment_setTagIndex")]
     public static extern void OdDwfSegment_setTagIndex(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
@@ -984,7 +984,7 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern uint OdDwfSegment_numObjects(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfSegment_objectIterator")]
-    public static extern object OdDwfSegment_objectIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfSegment_objectIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfSegment_getRealClassName")]
     public static extern string OdDwfSegment_getRealClassName(global::System.IntPtr jarg1);
@@ -1002,10 +1002,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfSegmentReference();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfSegmentReference_cast")]
-    public static extern object OdDwfSegmentReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfSegmentReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfSegmentReference_createObject")]
-    public static extern object OdDwfSegmentReference_createObject();
+    public static extern global::System.IntPtr OdDwfSegmentReference_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfSegmentReference_getRealClassName")]
     public static extern string OdDwfSegmentReference_getRealClassName(global::System.IntPtr jarg1);
@@ -1023,10 +1023,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfShell();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfShell_cast")]
-    public static extern object OdDwfShell_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfShell_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfShell_createObject")]
-    public static extern object OdDwfShell_createObject();
+    public static extern global::System.IntPtr OdDwfShell_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfShell_getRealClassName")]
     public static extern string OdDwfShell_getRealClassName(global::System.IntPtr jarg1);
@@ -1044,10 +1044,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfText();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfText_cast")]
-    public static extern object OdDwfText_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfText_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfText_createObject")]
-    public static extern object OdDwfText_createObject();
+    public static extern global::System.IntPtr OdDwfText_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfText_getRealClassName")]
     public static extern string OdDwfText_getRealClassName(global::System.IntPtr jarg1);
@@ -1071,10 +1071,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern bool OdDwfView_loadPaperImage(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_cast")]
-    public static extern object OdDwfView_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfView_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_createObject")]
-    public static extern object OdDwfView_createObject();
+    public static extern global::System.IntPtr OdDwfView_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_isModelLayout")]
     public static extern bool OdDwfView_isModelLayout(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1104,13 +1104,13 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern bool OdDwfView_checkLoad(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_gsView")]
-    public static extern object OdDwfView_gsView(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfView_gsView(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_setGsView")]
     public static extern void OdDwfView_setGsView(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_matrix")]
-    public static extern object OdDwfView_matrix(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfView_matrix(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_setMatrix")]
     public static extern void OdDwfView_setMatrix(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1119,7 +1119,7 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern uint OdDwfView_numObjects(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_objectIterator")]
-    public static extern object OdDwfView_objectIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfView_objectIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_hasPropData")]
     public static extern bool OdDwfView_hasPropData(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1128,13 +1128,13 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern string OdDwfView_idToKey(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_props__SWIG_0")]
-    public static extern object OdDwfView_props__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr OdDwfView_props__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_props__SWIG_1")]
-    public static extern object OdDwfView_props__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfView_props__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_props__SWIG_2")]
-    public static extern object OdDwfView_props__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdDwfView_props__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_label__SWIG_0")]
     public static extern string OdDwfView_label__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -1146,10 +1146,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern string OdDwfView_label__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_kids__SWIG_0")]
-    public static extern object OdDwfView_kids__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr OdDwfView_kids__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_kids__SWIG_1")]
-    public static extern object OdDwfView_kids__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfView_kids__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfView_getRealClassName")]
     public static extern string OdDwfView_getRealClassName(global::System.IntPtr jarg1);
@@ -1167,10 +1167,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfViewport();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfViewport_cast")]
-    public static extern object OdDwfViewport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfViewport_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfViewport_createObject")]
-    public static extern object OdDwfViewport_createObject();
+    public static extern global::System.IntPtr OdDwfViewport_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfViewport_getDbViewIdSwigExplicitOdDwfViewport")]
     public static extern global::System.IntPtr OdDwfViewport_getDbViewIdSwigExplicitOdDwfViewport(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1179,7 +1179,7 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr OdDwfViewport_getDbViewId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfViewport_gsView")]
-    public static extern object OdDwfViewport_gsView(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfViewport_gsView(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfViewport_setGsView")]
     public static extern void OdDwfViewport_setGsView(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1188,13 +1188,13 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern bool OdDwfViewport_isMatrixOverride(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfViewport_matrixOverride")]
-    public static extern object OdDwfViewport_matrixOverride(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfViewport_matrixOverride(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfViewport_clipBoundarySwigExplicitOdDwfViewport")]
-    public static extern object OdDwfViewport_clipBoundarySwigExplicitOdDwfViewport(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfViewport_clipBoundarySwigExplicitOdDwfViewport(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfViewport_clipBoundary")]
-    public static extern object OdDwfViewport_clipBoundary(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfViewport_clipBoundary(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfViewport_SubViewportDraw")]
     public static extern void OdDwfViewport_SubViewportDraw(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1242,10 +1242,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfCircArc();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfCircArc_cast")]
-    public static extern object OdDwfCircArc_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfCircArc_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfCircArc_createObject")]
-    public static extern object OdDwfCircArc_createObject();
+    public static extern global::System.IntPtr OdDwfCircArc_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfCircArc_getRealClassName")]
     public static extern string OdDwfCircArc_getRealClassName(global::System.IntPtr jarg1);
@@ -1263,10 +1263,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern global::System.IntPtr new_OdDwfCylinder();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfCylinder_cast")]
-    public static extern object OdDwfCylinder_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfCylinder_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfCylinder_createObject")]
-    public static extern object OdDwfCylinder_createObject();
+    public static extern global::System.IntPtr OdDwfCylinder_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfCylinder_getRealClassName")]
     public static extern string OdDwfCylinder_getRealClassName(global::System.IntPtr jarg1);
@@ -1392,10 +1392,10 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern void delete_OdDwfObjectId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObject_isA")]
-    public static extern object OdDwfObject_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfObject_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObject_queryX")]
-    public static extern object OdDwfObject_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDwfObject_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObject_objectId")]
     public static extern global::System.IntPtr OdDwfObject_objectId(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1419,7 +1419,7 @@ namespace QUALENIX.Components.TDwfDb {
     public static extern void OdDwfObject_setGsNode(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObject_gsNode")]
-    public static extern object OdDwfObject_gsNode(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDwfObject_gsNode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TDwfDb", EntryPoint="CSharp_OdDwfObject_copyFrom")]
     public static extern void OdDwfObject_copyFrom(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);

@@ -150,16 +150,16 @@ namespace QUALENIX.Kernel.TD_Iesna {
     public static extern void delete_OdIesnaLoader(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdIesnaLoader_load__SWIG_0")]
-    public static extern object OdIesnaLoader_load__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdIesnaLoader_load__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdIesnaLoader_load__SWIG_1")]
-    public static extern object OdIesnaLoader_load__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdIesnaLoader_load__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdIesnaLoader_load__SWIG_2")]
-    public static extern object OdIesnaLoader_load__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdIesnaLoader_load__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdIesnaLoader_load__SWIG_3")]
-    public static extern object OdIesnaLoader_load__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdIesnaLoader_load__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdIesnaLoader_getRealClassName")]
     public static extern string OdIesnaLoader_getRealClassName(global::System.IntPtr jarg1);
@@ -270,7 +270,7 @@ namespace QUALENIX.Kernel.TD_Iesna {
     public static extern void OdLightIes_m_pLockMe_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIes_m_pLockMe_get")]
-    public static extern object OdLightIes_m_pLockMe_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdLightIes_m_pLockMe_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIes_getRealClassName")]
     public static extern string OdLightIes_getRealClassName(global::System.IntPtr jarg1);
@@ -279,7 +279,7 @@ namespace QUALENIX.Kernel.TD_Iesna {
     public static extern void OdLightIes_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.QueryXHandler jarg2, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.IsAHandler jarg3, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.CopyFromHandler jarg4, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.VertAnglesHandler jarg5, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.NumVertAnglesHandler jarg6, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.HorzAnglesHandler jarg7, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.NumHorzAnglesHandler jarg8, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.CandelaDistributionHandler jarg9, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.MaxCandelaHandler jarg10, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.FileTypeHandler jarg11, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.FileSymmetryHandler jarg12, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.IsHorzAng90To270Handler jarg13, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.LumensLampHandler jarg14, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.MultiplierHandler jarg15, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.GetValueHandler jarg16, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.GetValueIplHandler jarg17, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.RenderWithInterpolationHandler jarg18, global::QUALENIX.Kernel.TD_Iesna.OdLightIes.RenderHandler jarg19);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIes_createObject")]
-    public static extern object OdLightIes_createObject();
+    public static extern global::System.IntPtr OdLightIes_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIesModule_SWIGUpcast")]
     public static extern global::System.IntPtr OdLightIesModule_SWIGUpcast(global::System.IntPtr jarg1);
@@ -291,28 +291,28 @@ namespace QUALENIX.Kernel.TD_Iesna {
     public static extern global::System.IntPtr new_OdLightIesModule();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_0")]
-    public static extern object OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIesModule_load__SWIG_0")]
-    public static extern object OdLightIesModule_load__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdLightIesModule_load__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_1")]
-    public static extern object OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIesModule_load__SWIG_1")]
-    public static extern object OdLightIesModule_load__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdLightIesModule_load__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_2")]
-    public static extern object OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIesModule_load__SWIG_2")]
-    public static extern object OdLightIesModule_load__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdLightIesModule_load__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_3")]
-    public static extern object OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdLightIesModule_loadSwigExplicitOdLightIesModule__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIesModule_load__SWIG_3")]
-    public static extern object OdLightIesModule_load__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdLightIesModule_load__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Iesna", EntryPoint="CSharp_OdLightIesModule_initAppSwigExplicitOdLightIesModule")]
     public static extern void OdLightIesModule_initAppSwigExplicitOdLightIesModule(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -33,25 +33,25 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern void delete_OdDbObjectSchemaIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdDbObjectSchemaIterator_cast")]
-    public static extern object OdDbObjectSchemaIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbObjectSchemaIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdDbObjectSchemaIterator_desc")]
-    public static extern object OdDbObjectSchemaIterator_desc();
+    public static extern global::System.IntPtr OdDbObjectSchemaIterator_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdDbObjectSchemaIterator_isASwigExplicitOdDbObjectSchemaIterator")]
-    public static extern object OdDbObjectSchemaIterator_isASwigExplicitOdDbObjectSchemaIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbObjectSchemaIterator_isASwigExplicitOdDbObjectSchemaIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdDbObjectSchemaIterator_isA")]
-    public static extern object OdDbObjectSchemaIterator_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbObjectSchemaIterator_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdDbObjectSchemaIterator_queryXSwigExplicitOdDbObjectSchemaIterator")]
-    public static extern object OdDbObjectSchemaIterator_queryXSwigExplicitOdDbObjectSchemaIterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbObjectSchemaIterator_queryXSwigExplicitOdDbObjectSchemaIterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdDbObjectSchemaIterator_queryX")]
-    public static extern object OdDbObjectSchemaIterator_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbObjectSchemaIterator_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdDbObjectSchemaIterator_createObject")]
-    public static extern object OdDbObjectSchemaIterator_createObject();
+    public static extern global::System.IntPtr OdDbObjectSchemaIterator_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdDbObjectSchemaIterator_seekClass")]
     public static extern bool OdDbObjectSchemaIterator_seekClass(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -129,7 +129,7 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern void OdTfCommitAnnotation_userData_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfCommitAnnotation_userData_get")]
-    public static extern object OdTfCommitAnnotation_userData_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTfCommitAnnotation_userData_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_new_OdTfCommitAnnotation__SWIG_0")]
     public static extern global::System.IntPtr new_OdTfCommitAnnotation__SWIG_0(string jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -228,7 +228,7 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern void delete_OdTfRepository(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_createObject__SWIG_0")]
-    public static extern object OdTfRepository_createObject__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdTfRepository_createObject__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_init")]
     public static extern void OdTfRepository_init(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -246,28 +246,28 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern global::System.IntPtr OdTfRepository_import(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_checkout__SWIG_0")]
-    public static extern object OdTfRepository_checkout__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, string jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdTfRepository_checkout__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, string jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_checkout__SWIG_1")]
-    public static extern object OdTfRepository_checkout__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, string jarg3);
+    public static extern global::System.IntPtr OdTfRepository_checkout__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_checkout__SWIG_2")]
-    public static extern object OdTfRepository_checkout__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdTfRepository_checkout__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_checkout__SWIG_3")]
-    public static extern object OdTfRepository_checkout__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
+    public static extern global::System.IntPtr OdTfRepository_checkout__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_checkout__SWIG_4")]
-    public static extern object OdTfRepository_checkout__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdTfRepository_checkout__SWIG_4(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_checkout__SWIG_5")]
-    public static extern object OdTfRepository_checkout__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr OdTfRepository_checkout__SWIG_5(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_makePatch__SWIG_1")]
-    public static extern object OdTfRepository_makePatch__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdTfRepository_makePatch__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_makePatch__SWIG_3")]
-    public static extern object OdTfRepository_makePatch__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdTfRepository_makePatch__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_getCommitInfo")]
     public static extern global::System.IntPtr OdTfRepository_getCommitInfo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -279,7 +279,7 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern string OdTfRepository_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_createObject__SWIG_1")]
-    public static extern object OdTfRepository_createObject__SWIG_1();
+    public static extern global::System.IntPtr OdTfRepository_createObject__SWIG_1();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_new_OdTfRepository")]
     public static extern global::System.IntPtr new_OdTfRepository();
@@ -294,22 +294,22 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern void delete_OdTfSchemaManager(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfSchemaManager_cast")]
-    public static extern object OdTfSchemaManager_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTfSchemaManager_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfSchemaManager_desc")]
-    public static extern object OdTfSchemaManager_desc();
+    public static extern global::System.IntPtr OdTfSchemaManager_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfSchemaManager_isASwigExplicitOdTfSchemaManager")]
-    public static extern object OdTfSchemaManager_isASwigExplicitOdTfSchemaManager(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTfSchemaManager_isASwigExplicitOdTfSchemaManager(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfSchemaManager_isA")]
-    public static extern object OdTfSchemaManager_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTfSchemaManager_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfSchemaManager_queryXSwigExplicitOdTfSchemaManager")]
-    public static extern object OdTfSchemaManager_queryXSwigExplicitOdTfSchemaManager(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdTfSchemaManager_queryXSwigExplicitOdTfSchemaManager(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfSchemaManager_queryX")]
-    public static extern object OdTfSchemaManager_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdTfSchemaManager_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfSchemaManager_registerSchemaSwigExplicitOdTfSchemaManager__SWIG_0")]
     public static extern bool OdTfSchemaManager_registerSchemaSwigExplicitOdTfSchemaManager__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -345,7 +345,7 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern string OdTfSchemaManager_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfSchemaManager_createObject")]
-    public static extern object OdTfSchemaManager_createObject();
+    public static extern global::System.IntPtr OdTfSchemaManager_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfSchemaManager_director_connect")]
     public static extern void OdTfSchemaManager_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.TD_Tf.OdTfSchemaManager.SwigDelegateOdTfSchemaManager_0 jarg2, global::QUALENIX.Drawings.TD_Tf.OdTfSchemaManager.SwigDelegateOdTfSchemaManager_1 jarg3, global::QUALENIX.Drawings.TD_Tf.OdTfSchemaManager.SwigDelegateOdTfSchemaManager_2 jarg4, global::QUALENIX.Drawings.TD_Tf.OdTfSchemaManager.SwigDelegateOdTfSchemaManager_3 jarg5, global::QUALENIX.Drawings.TD_Tf.OdTfSchemaManager.SwigDelegateOdTfSchemaManager_4 jarg6, global::QUALENIX.Drawings.TD_Tf.OdTfSchemaManager.SwigDelegateOdTfSchemaManager_5 jarg7, global::QUALENIX.Drawings.TD_Tf.OdTfSchemaManager.SwigDelegateOdTfSchemaManager_6 jarg8);
@@ -366,22 +366,22 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern global::System.IntPtr OdTfStorage_store__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_retrieve__SWIG_0")]
-    public static extern object OdTfStorage_retrieve__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdTfStorage_retrieve__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_retrieve__SWIG_1")]
-    public static extern object OdTfStorage_retrieve__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdTfStorage_retrieve__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_isSchemePresent")]
     public static extern bool OdTfStorage_isSchemePresent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_makeSchemePatch")]
-    public static extern object OdTfStorage_makeSchemePatch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdTfStorage_makeSchemePatch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_applySchemePatch")]
     public static extern global::System.IntPtr OdTfStorage_applySchemePatch(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_makePatch__SWIG_1")]
-    public static extern object OdTfStorage_makePatch__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdTfStorage_makePatch__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_getRevisionDifference__SWIG_0")]
     public static extern void OdTfStorage_getRevisionDifference__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::QUALENIX.Kernel.TD_RootIntegrated.OdTfRevisionControl_ChangeList jarg4);
@@ -390,7 +390,7 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern void OdTfStorage_getRevisionDifference__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out global::QUALENIX.Kernel.TD_RootIntegrated.OdTfRevisionControl_ChangeList jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_getStorageStream")]
-    public static extern object OdTfStorage_getStorageStream(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTfStorage_getStorageStream(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_setReference__SWIG_0")]
     public static extern void OdTfStorage_setReference__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -402,7 +402,7 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern string OdTfStorage_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_createObject")]
-    public static extern object OdTfStorage_createObject();
+    public static extern global::System.IntPtr OdTfStorage_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_director_connect")]
     public static extern void OdTfStorage_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.TD_Tf.OdTfStorage.SwigDelegateOdTfStorage_0 jarg2, global::QUALENIX.Drawings.TD_Tf.OdTfStorage.SwigDelegateOdTfStorage_1 jarg3, global::QUALENIX.Drawings.TD_Tf.OdTfStorage.SwigDelegateOdTfStorage_2 jarg4);
@@ -432,10 +432,10 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern bool OdTfRevisionControl_isConflict(int jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRevisionControl_getRepository")]
-    public static extern object OdTfRevisionControl_getRepository(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTfRevisionControl_getRepository(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRevisionControl_detachRepository")]
-    public static extern object OdTfRevisionControl_detachRepository(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTfRevisionControl_detachRepository(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRevisionControl_commit__SWIG_0")]
     public static extern global::System.IntPtr OdTfRevisionControl_commit__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.IntPtr jarg3);
@@ -459,7 +459,7 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern global::System.IntPtr OdTfRevisionControl_getLocalChanges(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRevisionControl_compressData")]
-    public static extern object OdTfRevisionControl_compressData(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTfRevisionControl_compressData(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRevisionControl_loadObjects__SWIG_1")]
     public static extern void OdTfRevisionControl_loadObjects__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -522,10 +522,10 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern int OD_SIZEOF_PTR_get();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_makePatch__SWIG_0")]
-    public static extern object OdTfRepository_makePatch__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdTfRepository_makePatch__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfRepository_makePatch__SWIG_2")]
-    public static extern object OdTfRepository_makePatch__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdTfRepository_makePatch__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_dryMerge__SWIG_0")]
     public static extern void OdTfStorage_dryMerge__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
@@ -534,13 +534,13 @@ namespace QUALENIX.Drawings.TD_Tf {
     public static extern void OdTfStorage_dryMerge__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_merge__SWIG_0")]
-    public static extern object OdTfStorage_merge__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
+    public static extern global::System.IntPtr OdTfStorage_merge__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_merge__SWIG_1")]
     public static extern void OdTfStorage_merge__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, global::System.Runtime.InteropServices.HandleRef jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_makePatch__SWIG_0")]
-    public static extern object OdTfStorage_makePatch__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr OdTfStorage_makePatch__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Tf", EntryPoint="CSharp_OdTfStorage_applyPatch")]
     public static extern void OdTfStorage_applyPatch(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);

@@ -108,7 +108,7 @@ namespace QUALENIX.Kernel.TD_TfCore {
     public static extern global::System.IntPtr OdTfDatabase_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfDatabase_getHandle")]
-    public static extern object OdTfDatabase_getHandle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdTfDatabase_getHandle(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfDatabase_getRealClassName")]
     public static extern string OdTfDatabase_getRealClassName(global::System.IntPtr jarg1);
@@ -279,10 +279,10 @@ namespace QUALENIX.Kernel.TD_TfCore {
     public static extern void delete_OdTfSchemaManagerInterface(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfSchemaManagerInterface_isA")]
-    public static extern object OdTfSchemaManagerInterface_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdTfSchemaManagerInterface_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfSchemaManagerInterface_queryX")]
-    public static extern object OdTfSchemaManagerInterface_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdTfSchemaManagerInterface_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_TfCore", EntryPoint="CSharp_OdTfSchemaManagerInterface_registerSchema__SWIG_0")]
     public static extern bool OdTfSchemaManagerInterface_registerSchema__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);

@@ -132,7 +132,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
     public static extern int OdDbPointCloudClassificationColorRamp_setNumColors(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudClassificationColorRamp_color")]
-    public static extern object OdDbPointCloudClassificationColorRamp_color(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdDbPointCloudClassificationColorRamp_color(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudClassificationColorRamp_setColor")]
     public static extern void OdDbPointCloudClassificationColorRamp_setColor(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -198,7 +198,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
     public static extern bool OdDbPointCloudClipping_isInverted(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudClipping_vertices")]
-    public static extern object OdDbPointCloudClipping_vertices(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbPointCloudClipping_vertices(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudColorMap_SWIGUpcast")]
     public static extern global::System.IntPtr OdDbPointCloudColorMap_SWIGUpcast(global::System.IntPtr jarg1);
@@ -258,7 +258,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
     public static extern void OdDbPointCloudColorMap_setDefaultClassificationColorScheme(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudColorMap_colorSchemeGUIDs")]
-    public static extern object OdDbPointCloudColorMap_colorSchemeGUIDs(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbPointCloudColorMap_colorSchemeGUIDs(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudColorMap_colorScheme")]
     public static extern bool OdDbPointCloudColorMap_colorScheme(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -273,7 +273,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
     public static extern bool OdDbPointCloudColorMap_deleteColorScheme(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudColorMap_classificationSchemeGUIDs")]
-    public static extern object OdDbPointCloudColorMap_classificationSchemeGUIDs(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbPointCloudColorMap_classificationSchemeGUIDs(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudColorMap_classificationScheme")]
     public static extern bool OdDbPointCloudColorMap_classificationScheme(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -321,7 +321,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
     public static extern int OdDbPointCloudColorRamp_setNumColors(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudColorRamp_color")]
-    public static extern object OdDbPointCloudColorRamp_color(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdDbPointCloudColorRamp_color(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudColorRamp_setColor")]
     public static extern void OdDbPointCloudColorRamp_setColor(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -369,7 +369,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
     public static extern bool OdDbPointCloudCropping_isInverted(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudCropping_get")]
-    public static extern object OdDbPointCloudCropping_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbPointCloudCropping_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudCropping_set")]
     public static extern void OdDbPointCloudCropping_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -978,7 +978,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
     public static extern global::System.IntPtr OdDbPointCloudItem_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudItem_extents")]
-    public static extern object OdDbPointCloudItem_extents(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbPointCloudItem_extents(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudItem_pointsCount")]
     public static extern long OdDbPointCloudItem_pointsCount(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1035,7 +1035,7 @@ namespace QUALENIX.Drawings.AcDbPointCloudObj {
     public static extern global::System.IntPtr OdDbPointCloudExItem_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudExItem_extents")]
-    public static extern object OdDbPointCloudExItem_extents(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbPointCloudExItem_extents(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcDbPointCloudObj", EntryPoint="CSharp_OdDbPointCloudExItem_pointsCount")]
     public static extern ulong OdDbPointCloudExItem_pointsCount(global::System.Runtime.InteropServices.HandleRef jarg1);

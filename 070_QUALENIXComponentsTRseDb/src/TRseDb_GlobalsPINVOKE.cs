@@ -216,7 +216,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void OdRSeBMStorageSection9_m_array_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRSeBMStorageSection9_m_array_get")]
-    public static extern object OdRSeBMStorageSection9_m_array_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRSeBMStorageSection9_m_array_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_new_OdRSeBMStorageSection9")]
     public static extern global::System.IntPtr new_OdRSeBMStorageSection9();
@@ -261,7 +261,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void OdRseContentsDoc_m_path_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseContentsDoc_m_path_get")]
-    public static extern object OdRseContentsDoc_m_path_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseContentsDoc_m_path_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseContentsDoc_m_array_set")]
     public static extern void OdRseContentsDoc_m_array_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -273,7 +273,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void OdRseContentsDoc_m_textItems_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseContentsDoc_m_textItems_get")]
-    public static extern object OdRseContentsDoc_m_textItems_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseContentsDoc_m_textItems_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseContentsDoc_m_entries_set")]
     public static extern void OdRseContentsDoc_m_entries_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -285,7 +285,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern string OdRseContentsDoc_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseContentsDoc_createObject")]
-    public static extern object OdRseContentsDoc_createObject();
+    public static extern global::System.IntPtr OdRseContentsDoc_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_delete_OdRseContentsEntry")]
     public static extern void delete_OdRseContentsEntry(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -306,7 +306,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void OdRseContentsEntry_m_array_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseContentsEntry_m_array_get")]
-    public static extern object OdRseContentsEntry_m_array_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseContentsEntry_m_array_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_new_OdRseContentsEntry")]
     public static extern global::System.IntPtr new_OdRseContentsEntry();
@@ -363,7 +363,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void OdRseDatabaseInterfacesDoc_m_path_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDatabaseInterfacesDoc_m_path_get")]
-    public static extern object OdRseDatabaseInterfacesDoc_m_path_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseDatabaseInterfacesDoc_m_path_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDatabaseInterfacesDoc_m_guid1_set")]
     public static extern void OdRseDatabaseInterfacesDoc_m_guid1_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -393,7 +393,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern string OdRseDatabaseInterfacesDoc_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDatabaseInterfacesDoc_createObject")]
-    public static extern object OdRseDatabaseInterfacesDoc_createObject();
+    public static extern global::System.IntPtr OdRseDatabaseInterfacesDoc_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_new_OdRseDatabaseInterfacesDoc")]
     public static extern global::System.IntPtr new_OdRseDatabaseInterfacesDoc();
@@ -414,7 +414,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void OdRseDocumentBMStreamDoc_m_path_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentBMStreamDoc_m_path_get")]
-    public static extern object OdRseDocumentBMStreamDoc_m_path_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseDocumentBMStreamDoc_m_path_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentBMStreamDoc_m_streamName_set")]
     public static extern void OdRseDocumentBMStreamDoc_m_streamName_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -672,7 +672,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern string OdRseDocumentBMStreamDoc_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentBMStreamDoc_createObject")]
-    public static extern object OdRseDocumentBMStreamDoc_createObject();
+    public static extern global::System.IntPtr OdRseDocumentBMStreamDoc_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentBMStreamDoc_director_connect")]
     public static extern void OdRseDocumentBMStreamDoc_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Components.TRseDb.OdRseDocumentBMStreamDoc.SwigDelegateOdRseDocumentBMStreamDoc_0 jarg2, global::QUALENIX.Components.TRseDb.OdRseDocumentBMStreamDoc.SwigDelegateOdRseDocumentBMStreamDoc_1 jarg3, global::QUALENIX.Components.TRseDb.OdRseDocumentBMStreamDoc.SwigDelegateOdRseDocumentBMStreamDoc_2 jarg4);
@@ -690,7 +690,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void OdRSeDocumentDbRevisionInfoDoc_m_path_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRSeDocumentDbRevisionInfoDoc_m_path_get")]
-    public static extern object OdRSeDocumentDbRevisionInfoDoc_m_path_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRSeDocumentDbRevisionInfoDoc_m_path_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRSeDocumentDbRevisionInfoDoc_m_version_set")]
     public static extern void OdRSeDocumentDbRevisionInfoDoc_m_version_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
@@ -714,7 +714,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern string OdRSeDocumentDbRevisionInfoDoc_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRSeDocumentDbRevisionInfoDoc_createObject")]
-    public static extern object OdRSeDocumentDbRevisionInfoDoc_createObject();
+    public static extern global::System.IntPtr OdRSeDocumentDbRevisionInfoDoc_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRSeDocumentDbRevisionInfoDoc_director_connect")]
     public static extern void OdRSeDocumentDbRevisionInfoDoc_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Components.TRseDb.OdRSeDocumentDbRevisionInfoDoc.SwigDelegateOdRSeDocumentDbRevisionInfoDoc_0 jarg2, global::QUALENIX.Components.TRseDb.OdRSeDocumentDbRevisionInfoDoc.SwigDelegateOdRSeDocumentDbRevisionInfoDoc_1 jarg3, global::QUALENIX.Components.TRseDb.OdRSeDocumentDbRevisionInfoDoc.SwigDelegateOdRSeDocumentDbRevisionInfoDoc_2 jarg4);
@@ -732,7 +732,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void OdRseDocumentRSeDbStrm_path__set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentRSeDbStrm_path__get")]
-    public static extern object OdRseDocumentRSeDbStrm_path__get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseDocumentRSeDbStrm_path__get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentRSeDbStrm_guid1__set")]
     public static extern void OdRseDocumentRSeDbStrm_guid1__set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -942,7 +942,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern string OdRseDocumentRSeDbStrm_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentRSeDbStrm_createObject")]
-    public static extern object OdRseDocumentRSeDbStrm_createObject();
+    public static extern global::System.IntPtr OdRseDocumentRSeDbStrm_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentRSeDbStrm_director_connect")]
     public static extern void OdRseDocumentRSeDbStrm_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Components.TRseDb.OdRseDocumentRSeDbStrm.SwigDelegateOdRseDocumentRSeDbStrm_0 jarg2, global::QUALENIX.Components.TRseDb.OdRseDocumentRSeDbStrm.SwigDelegateOdRseDocumentRSeDbStrm_1 jarg3, global::QUALENIX.Components.TRseDb.OdRseDocumentRSeDbStrm.SwigDelegateOdRseDocumentRSeDbStrm_2 jarg4);
@@ -1089,13 +1089,13 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void OdRseDocumentUFRxDoc_unknown08__set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentUFRxDoc_unknown08__get")]
-    public static extern object OdRseDocumentUFRxDoc_unknown08__get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseDocumentUFRxDoc_unknown08__get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentUFRxDoc_getRealClassName")]
     public static extern string OdRseDocumentUFRxDoc_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentUFRxDoc_createObject")]
-    public static extern object OdRseDocumentUFRxDoc_createObject();
+    public static extern global::System.IntPtr OdRseDocumentUFRxDoc_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseDocumentUFRxDoc_director_connect")]
     public static extern void OdRseDocumentUFRxDoc_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Components.TRseDb.OdRseDocumentUFRxDoc.SwigDelegateOdRseDocumentUFRxDoc_0 jarg2, global::QUALENIX.Components.TRseDb.OdRseDocumentUFRxDoc.SwigDelegateOdRseDocumentUFRxDoc_1 jarg3, global::QUALENIX.Components.TRseDb.OdRseDocumentUFRxDoc.SwigDelegateOdRseDocumentUFRxDoc_2 jarg4);
@@ -1107,10 +1107,10 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void delete_OdRseLinetype(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseLinetype_cast")]
-    public static extern object OdRseLinetype_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseLinetype_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseLinetype_createObject")]
-    public static extern object OdRseLinetype_createObject();
+    public static extern global::System.IntPtr OdRseLinetype_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseLinetype_setLinePattern")]
     public static extern bool OdRseLinetype_setLinePattern(global::System.Runtime.InteropServices.HandleRef jarg1, short jarg2, int jarg3, double jarg4);
@@ -1131,10 +1131,10 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void delete_OdRseMaterial(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseMaterial_cast")]
-    public static extern object OdRseMaterial_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseMaterial_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseMaterial_createObject")]
-    public static extern object OdRseMaterial_createObject();
+    public static extern global::System.IntPtr OdRseMaterial_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseMaterial_getRealClassName")]
     public static extern string OdRseMaterial_getRealClassName(global::System.IntPtr jarg1);
@@ -1167,10 +1167,10 @@ namespace QUALENIX.Components.TRseDb {
     public static extern global::System.IntPtr new_OdRseModelView();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseModelView_cast")]
-    public static extern object OdRseModelView_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseModelView_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseModelView_createObject")]
-    public static extern object OdRseModelView_createObject();
+    public static extern global::System.IntPtr OdRseModelView_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseModelView_isModelLayoutSwigExplicitOdRseModelView")]
     public static extern bool OdRseModelView_isModelLayoutSwigExplicitOdRseModelView(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1209,10 +1209,10 @@ namespace QUALENIX.Components.TRseDb {
     public static extern global::System.IntPtr new_OdRseView();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseView_cast")]
-    public static extern object OdRseView_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseView_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseView_createObject")]
-    public static extern object OdRseView_createObject();
+    public static extern global::System.IntPtr OdRseView_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseView_isModelLayout")]
     public static extern bool OdRseView_isModelLayout(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1233,7 +1233,7 @@ namespace QUALENIX.Components.TRseDb {
     public static extern void OdRseView_getViewports(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseView_gsView")]
-    public static extern object OdRseView_gsView(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdRseView_gsView(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TRseDb", EntryPoint="CSharp_OdRseView_setGsView")]
     public static extern void OdRseView_setGsView(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);

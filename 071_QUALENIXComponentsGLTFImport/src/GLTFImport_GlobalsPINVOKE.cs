@@ -1050,19 +1050,19 @@ namespace QUALENIX.Components.GLTFImport {
     public static extern int GLTFFileImport_OdWorker_mError_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_GLTFFileImport_OdWorker_cast")]
-    public static extern object GLTFFileImport_OdWorker_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr GLTFFileImport_OdWorker_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_GLTFFileImport_OdWorker_desc")]
-    public static extern object GLTFFileImport_OdWorker_desc();
+    public static extern global::System.IntPtr GLTFFileImport_OdWorker_desc();
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_GLTFFileImport_OdWorker_isA")]
-    public static extern object GLTFFileImport_OdWorker_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr GLTFFileImport_OdWorker_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_GLTFFileImport_OdWorker_queryX")]
-    public static extern object GLTFFileImport_OdWorker_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr GLTFFileImport_OdWorker_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_GLTFFileImport_OdWorker_createObject")]
-    public static extern object GLTFFileImport_OdWorker_createObject();
+    public static extern global::System.IntPtr GLTFFileImport_OdWorker_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_GLTFFileImport_OdWorker_getRealClassName")]
     public static extern string GLTFFileImport_OdWorker_getRealClassName(global::System.IntPtr jarg1);
@@ -1119,7 +1119,7 @@ namespace QUALENIX.Components.GLTFImport {
     public static extern void throw_native_OdError__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_GLTFFileImport_createGltfImporter")]
-    public static extern object GLTFFileImport_createGltfImporter();
+    public static extern global::System.IntPtr GLTFFileImport_createGltfImporter();
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_delete_OdArray_GLTFFileImport_JSON_OdAccessorContent_OdObjectsAllocator")]
     public static extern void delete_OdArray_GLTFFileImport_JSON_OdAccessorContent_OdObjectsAllocator(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1407,10 +1407,10 @@ namespace QUALENIX.Components.GLTFImport {
     public static extern global::System.IntPtr GLTFFileImport_OdGltfImport_GetGltfContent(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_GLTFFileImport_OdGltfImport_isA")]
-    public static extern object GLTFFileImport_OdGltfImport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr GLTFFileImport_OdGltfImport_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_GLTFFileImport_OdGltfImport_queryX")]
-    public static extern object GLTFFileImport_OdGltfImport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr GLTFFileImport_OdGltfImport_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("GLTFImport", EntryPoint="CSharp_GLTFFileImport_OdWorker_skipSpaces")]
     public static extern bool GLTFFileImport_OdWorker_skipSpaces(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);

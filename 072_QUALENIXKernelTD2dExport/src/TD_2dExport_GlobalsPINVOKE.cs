@@ -51,7 +51,7 @@ namespace QUALENIX.Kernel.TD_2dExport {
     public static extern void TD_2D_EXPORT_Od2dExportDevice_setRenderDevice__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportDevice_createRenderDevice")]
-    public static extern object TD_2D_EXPORT_Od2dExportDevice_createRenderDevice(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportDevice_createRenderDevice(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportDevice_isEnabledToAddRenderDevice")]
     public static extern bool TD_2D_EXPORT_Od2dExportDevice_isEnabledToAddRenderDevice(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3);
@@ -60,10 +60,10 @@ namespace QUALENIX.Kernel.TD_2dExport {
     public static extern int TD_2D_EXPORT_Od2dExportDevice_numRenderDevices(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportDevice_renderDeviceAt")]
-    public static extern object TD_2D_EXPORT_Od2dExportDevice_renderDeviceAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportDevice_renderDeviceAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportDevice_renderLayoutHelperAt")]
-    public static extern object TD_2D_EXPORT_Od2dExportDevice_renderLayoutHelperAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportDevice_renderLayoutHelperAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportDevice_setRenderLayoutHelperAt")]
     public static extern void TD_2D_EXPORT_Od2dExportDevice_setRenderLayoutHelperAt(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -165,7 +165,7 @@ namespace QUALENIX.Kernel.TD_2dExport {
     public static extern bool TD_2D_EXPORT_Od2dExportDevice_textProcessing__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, string jarg5, bool jarg6, global::System.Runtime.InteropServices.HandleRef jarg7, ref global::System.IntPtr jarg8, global::System.Runtime.InteropServices.HandleRef jarg9, bool jarg10);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportDevice_properties")]
-    public static extern object TD_2D_EXPORT_Od2dExportDevice_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportDevice_properties(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_SWIGUpcast")]
     public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportView_SWIGUpcast(global::System.IntPtr jarg1);
@@ -174,37 +174,37 @@ namespace QUALENIX.Kernel.TD_2dExport {
     public static extern void delete_TD_2D_EXPORT_Od2dExportView(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pPerspPrepClip_get")]
-    public static extern object TD_2D_EXPORT_Od2dExportView_m_pPerspPrepClip_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportView_m_pPerspPrepClip_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pPerspPrepClip_set")]
     public static extern void TD_2D_EXPORT_Od2dExportView_m_pPerspPrepClip_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pViewportClip_get")]
-    public static extern object TD_2D_EXPORT_Od2dExportView_m_pViewportClip_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportView_m_pViewportClip_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pViewportClip_set")]
     public static extern void TD_2D_EXPORT_Od2dExportView_m_pViewportClip_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pXYProjector_get")]
-    public static extern object TD_2D_EXPORT_Od2dExportView_m_pXYProjector_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportView_m_pXYProjector_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pXYProjector_set")]
     public static extern void TD_2D_EXPORT_Od2dExportView_m_pXYProjector_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pPerspXform_get")]
-    public static extern object TD_2D_EXPORT_Od2dExportView_m_pPerspXform_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportView_m_pPerspXform_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pPerspXform_set")]
     public static extern void TD_2D_EXPORT_Od2dExportView_m_pPerspXform_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pPerspPrepr_get")]
-    public static extern object TD_2D_EXPORT_Od2dExportView_m_pPerspPrepr_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportView_m_pPerspPrepr_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pPerspPrepr_set")]
     public static extern void TD_2D_EXPORT_Od2dExportView_m_pPerspPrepr_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pHLRemover_get")]
-    public static extern object TD_2D_EXPORT_Od2dExportView_m_pHLRemover_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportView_m_pHLRemover_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_m_pHLRemover_set")]
     public static extern void TD_2D_EXPORT_Od2dExportView_m_pHLRemover_set(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::System.IntPtr jarg2);
@@ -213,7 +213,7 @@ namespace QUALENIX.Kernel.TD_2dExport {
     public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportView_device__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_screenOutput")]
-    public static extern object TD_2D_EXPORT_Od2dExportView_screenOutput(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr TD_2D_EXPORT_Od2dExportView_screenOutput(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_2dExport", EntryPoint="CSharp_TD_2D_EXPORT_Od2dExportView_setView__SWIG_0")]
     public static extern void TD_2D_EXPORT_Od2dExportView_setView__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4, double jarg5, double jarg6, global::System.Runtime.InteropServices.HandleRef jarg7);

@@ -81,7 +81,7 @@ namespace QUALENIX.Drawings.AcGeolocationObj {
     public static extern string OdDbGeoMap_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_createObject")]
-    public static extern object OdDbGeoMap_createObject();
+    public static extern global::System.IntPtr OdDbGeoMap_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_SWIGUpcast")]
     public static extern global::System.IntPtr OdDbGeoMapFieldsPE_SWIGUpcast(global::System.IntPtr jarg1);
@@ -90,28 +90,28 @@ namespace QUALENIX.Drawings.AcGeolocationObj {
     public static extern void delete_OdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_cast")]
-    public static extern object OdDbGeoMapFieldsPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_desc")]
-    public static extern object OdDbGeoMapFieldsPE_desc();
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_isASwigExplicitOdDbGeoMapFieldsPE")]
-    public static extern object OdDbGeoMapFieldsPE_isASwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_isASwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_isA")]
-    public static extern object OdDbGeoMapFieldsPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_queryXSwigExplicitOdDbGeoMapFieldsPE")]
-    public static extern object OdDbGeoMapFieldsPE_queryXSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_queryXSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_queryX")]
-    public static extern object OdDbGeoMapFieldsPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getRealClassName")]
     public static extern string OdDbGeoMapFieldsPE_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_createObject")]
-    public static extern object OdDbGeoMapFieldsPE_createObject();
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_director_connect")]
     public static extern void OdDbGeoMapFieldsPE_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_0 jarg2, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_1 jarg3, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_2 jarg4, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_3 jarg5, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_4 jarg6, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_5 jarg7, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_6 jarg8, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_7 jarg9, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_8 jarg10, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_9 jarg11, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_10 jarg12, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_11 jarg13, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_12 jarg14, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_13 jarg15, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_14 jarg16, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_15 jarg17, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_16 jarg18, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_17 jarg19, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_18 jarg20, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_19 jarg21, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_20 jarg22, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_21 jarg23, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_22 jarg24, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_23 jarg25, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_24 jarg26, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_25 jarg27, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_26 jarg28, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_27 jarg29, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_28 jarg30, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_29 jarg31, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_30 jarg32, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_31 jarg33, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_32 jarg34, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_33 jarg35, global::QUALENIX.Drawings.AcGeolocationObj.OdDbGeoMapFieldsPE.SwigDelegateOdDbGeoMapFieldsPE_34 jarg36);
@@ -123,10 +123,10 @@ namespace QUALENIX.Drawings.AcGeolocationObj {
     public static extern void OdDbGeoMap_dxfOutFields(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_decomposeForSaveSwigExplicitOdDbGeoMap")]
-    public static extern object OdDbGeoMap_decomposeForSaveSwigExplicitOdDbGeoMap(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out bool jarg4);
+    public static extern global::System.IntPtr OdDbGeoMap_decomposeForSaveSwigExplicitOdDbGeoMap(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_decomposeForSave")]
-    public static extern object OdDbGeoMap_decomposeForSave(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out bool jarg4);
+    public static extern global::System.IntPtr OdDbGeoMap_decomposeForSave(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, out bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_composeForLoadSwigExplicitOdDbGeoMap")]
     public static extern void OdDbGeoMap_composeForLoadSwigExplicitOdDbGeoMap(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -162,22 +162,22 @@ namespace QUALENIX.Drawings.AcGeolocationObj {
     public static extern int OdDbGeoMap_getImageVertices(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_imageSizeSwigExplicitOdDbGeoMap__SWIG_0")]
-    public static extern object OdDbGeoMap_imageSizeSwigExplicitOdDbGeoMap__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+    public static extern global::System.IntPtr OdDbGeoMap_imageSizeSwigExplicitOdDbGeoMap__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_imageSize__SWIG_0")]
-    public static extern object OdDbGeoMap_imageSize__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+    public static extern global::System.IntPtr OdDbGeoMap_imageSize__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_imageSizeSwigExplicitOdDbGeoMap__SWIG_1")]
-    public static extern object OdDbGeoMap_imageSizeSwigExplicitOdDbGeoMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoMap_imageSizeSwigExplicitOdDbGeoMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_imageSize__SWIG_1")]
-    public static extern object OdDbGeoMap_imageSize__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoMap_imageSize__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_clipBoundarySwigExplicitOdDbGeoMap")]
-    public static extern object OdDbGeoMap_clipBoundarySwigExplicitOdDbGeoMap(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoMap_clipBoundarySwigExplicitOdDbGeoMap(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_clipBoundary")]
-    public static extern object OdDbGeoMap_clipBoundary(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoMap_clipBoundary(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_setBrightnessSwigExplicitOdDbGeoMap")]
     public static extern int OdDbGeoMap_setBrightnessSwigExplicitOdDbGeoMap(global::System.Runtime.InteropServices.HandleRef jarg1, sbyte jarg2);
@@ -216,16 +216,16 @@ namespace QUALENIX.Drawings.AcGeolocationObj {
     public static extern sbyte OdDbGeoMap_fade(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_imageSwigExplicitOdDbGeoMap__SWIG_0")]
-    public static extern object OdDbGeoMap_imageSwigExplicitOdDbGeoMap__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+    public static extern global::System.IntPtr OdDbGeoMap_imageSwigExplicitOdDbGeoMap__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_image__SWIG_0")]
-    public static extern object OdDbGeoMap_image__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+    public static extern global::System.IntPtr OdDbGeoMap_image__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_imageSwigExplicitOdDbGeoMap__SWIG_1")]
-    public static extern object OdDbGeoMap_imageSwigExplicitOdDbGeoMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoMap_imageSwigExplicitOdDbGeoMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_image__SWIG_1")]
-    public static extern object OdDbGeoMap_image__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoMap_image__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMap_getOrientationSwigExplicitOdDbGeoMap")]
     public static extern void OdDbGeoMap_getOrientationSwigExplicitOdDbGeoMap(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
@@ -261,34 +261,34 @@ namespace QUALENIX.Drawings.AcGeolocationObj {
     public static extern bool OdDbGeoMapFieldsPE_getIsOutOfDate(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getPixelDataSwigExplicitOdDbGeoMapFieldsPE")]
-    public static extern object OdDbGeoMapFieldsPE_getPixelDataSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getPixelDataSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getPixelData")]
-    public static extern object OdDbGeoMapFieldsPE_getPixelData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getPixelData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getPtClipBndSwigExplicitOdDbGeoMapFieldsPE")]
-    public static extern object OdDbGeoMapFieldsPE_getPtClipBndSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getPtClipBndSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getPtClipBnd")]
-    public static extern object OdDbGeoMapFieldsPE_getPtClipBnd(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getPtClipBnd(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getStringsSwigExplicitOdDbGeoMapFieldsPE")]
-    public static extern object OdDbGeoMapFieldsPE_getStringsSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getStringsSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getStrings")]
-    public static extern object OdDbGeoMapFieldsPE_getStrings(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getStrings(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getvUSwigExplicitOdDbGeoMapFieldsPE")]
-    public static extern object OdDbGeoMapFieldsPE_getvUSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getvUSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getvU")]
-    public static extern object OdDbGeoMapFieldsPE_getvU(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getvU(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getvVSwigExplicitOdDbGeoMapFieldsPE")]
-    public static extern object OdDbGeoMapFieldsPE_getvVSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getvVSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getvV")]
-    public static extern object OdDbGeoMapFieldsPE_getvV(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getvV(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getTextHeightSwigExplicitOdDbGeoMapFieldsPE")]
     public static extern double OdDbGeoMapFieldsPE_getTextHeightSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -327,16 +327,16 @@ namespace QUALENIX.Drawings.AcGeolocationObj {
     public static extern double OdDbGeoMapFieldsPE_getImageHeight(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getPtTextPositionSwigExplicitOdDbGeoMapFieldsPE")]
-    public static extern object OdDbGeoMapFieldsPE_getPtTextPositionSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getPtTextPositionSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getPtTextPosition")]
-    public static extern object OdDbGeoMapFieldsPE_getPtTextPosition(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getPtTextPosition(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getPtImageBottomLeftSwigExplicitOdDbGeoMapFieldsPE")]
-    public static extern object OdDbGeoMapFieldsPE_getPtImageBottomLeftSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getPtImageBottomLeftSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getPtImageBottomLeft")]
-    public static extern object OdDbGeoMapFieldsPE_getPtImageBottomLeft(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDbGeoMapFieldsPE_getPtImageBottomLeft(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("AcGeolocationObj", EntryPoint="CSharp_OdDbGeoMapFieldsPE_getResolutionSwigExplicitOdDbGeoMapFieldsPE")]
     public static extern sbyte OdDbGeoMapFieldsPE_getResolutionSwigExplicitOdDbGeoMapFieldsPE(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);

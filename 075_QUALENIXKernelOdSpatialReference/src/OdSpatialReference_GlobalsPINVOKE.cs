@@ -1464,16 +1464,16 @@ namespace QUALENIX.Kernel.OdSpatialReference {
     public static extern void delete_OdSpatialReference_OdGeodeticTransformationMultipleRegression(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdSpatialReference", EntryPoint="CSharp_OdSpatialReference_OdGeodeticTransformationMultipleRegression_desc")]
-    public static extern object OdSpatialReference_OdGeodeticTransformationMultipleRegression_desc();
+    public static extern global::System.IntPtr OdSpatialReference_OdGeodeticTransformationMultipleRegression_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OdSpatialReference", EntryPoint="CSharp_OdSpatialReference_OdGeodeticTransformationMultipleRegression_isASwigExplicitOdSpatialReference_OdGeodeticTransformationMultipleRegression")]
-    public static extern object OdSpatialReference_OdGeodeticTransformationMultipleRegression_isASwigExplicitOdSpatialReference_OdGeodeticTransformationMultipleRegression(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdSpatialReference_OdGeodeticTransformationMultipleRegression_isASwigExplicitOdSpatialReference_OdGeodeticTransformationMultipleRegression(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdSpatialReference", EntryPoint="CSharp_OdSpatialReference_OdGeodeticTransformationMultipleRegression_isA")]
-    public static extern object OdSpatialReference_OdGeodeticTransformationMultipleRegression_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdSpatialReference_OdGeodeticTransformationMultipleRegression_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdSpatialReference", EntryPoint="CSharp_OdSpatialReference_OdGeodeticTransformationMultipleRegression_createObject")]
-    public static extern object OdSpatialReference_OdGeodeticTransformationMultipleRegression_createObject();
+    public static extern global::System.IntPtr OdSpatialReference_OdGeodeticTransformationMultipleRegression_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdSpatialReference", EntryPoint="CSharp_new_OdSpatialReference_OdGeodeticTransformationMultipleRegression")]
     public static extern global::System.IntPtr new_OdSpatialReference_OdGeodeticTransformationMultipleRegression();
@@ -1569,13 +1569,13 @@ namespace QUALENIX.Kernel.OdSpatialReference {
     public static extern void delete_OdSpatialReference_OdGeodeticTransformationParameters(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdSpatialReference", EntryPoint="CSharp_OdSpatialReference_OdGeodeticTransformationParameters_desc")]
-    public static extern object OdSpatialReference_OdGeodeticTransformationParameters_desc();
+    public static extern global::System.IntPtr OdSpatialReference_OdGeodeticTransformationParameters_desc();
 
     [global::System.Runtime.InteropServices.DllImport("OdSpatialReference", EntryPoint="CSharp_OdSpatialReference_OdGeodeticTransformationParameters_isA")]
-    public static extern object OdSpatialReference_OdGeodeticTransformationParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdSpatialReference_OdGeodeticTransformationParameters_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdSpatialReference", EntryPoint="CSharp_OdSpatialReference_OdGeodeticTransformationParameters_createObject")]
-    public static extern object OdSpatialReference_OdGeodeticTransformationParameters_createObject();
+    public static extern global::System.IntPtr OdSpatialReference_OdGeodeticTransformationParameters_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdSpatialReference", EntryPoint="CSharp_OdSpatialReference_OdGeodeticTransformationParameters_getRealClassName")]
     public static extern string OdSpatialReference_OdGeodeticTransformationParameters_getRealClassName(global::System.IntPtr jarg1);

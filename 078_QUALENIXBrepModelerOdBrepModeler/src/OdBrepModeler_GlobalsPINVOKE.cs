@@ -81,10 +81,10 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern void OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_getitemcopy")]
-    public static extern object OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_getitemcopy(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_getitemcopy(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_getitem")]
-    public static extern object OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_AddRange")]
     public static extern void OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_AddRange(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -453,10 +453,10 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern global::System.IntPtr OdMdAttribContainer_find__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdAttribContainer_findAll__SWIG_0")]
-    public static extern object OdMdAttribContainer_findAll__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMdAttribContainer_findAll__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdAttribContainer_findAll__SWIG_1")]
-    public static extern object OdMdAttribContainer_findAll__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr OdMdAttribContainer_findAll__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdAttribContainer_add")]
     public static extern bool OdMdAttribContainer_add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -666,13 +666,13 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern int OdMdBody_type(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdBody_getGeomExtents__SWIG_0")]
-    public static extern object OdMdBody_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMdBody_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdBody_getGeomExtents__SWIG_1")]
-    public static extern object OdMdBody_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdBody_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdBody_closestPointTo")]
-    public static extern object OdMdBody_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdMdBody_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdBody_getBody")]
     public static extern global::System.IntPtr OdMdBody_getBody(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -918,13 +918,13 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern int OdMdComplex_type(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdComplex_getGeomExtents__SWIG_0")]
-    public static extern object OdMdComplex_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMdComplex_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdComplex_getGeomExtents__SWIG_1")]
-    public static extern object OdMdComplex_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdComplex_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdComplex_closestPointTo")]
-    public static extern object OdMdComplex_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdMdComplex_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdComplex_getBody")]
     public static extern global::System.IntPtr OdMdComplex_getBody(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -981,13 +981,13 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern global::System.IntPtr OdMdDistanceCalculator_getOutputTopology(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdDistanceCalculator_getOutputPoint")]
-    public static extern object OdMdDistanceCalculator_getOutputPoint(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdMdDistanceCalculator_getOutputPoint(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdDistanceCalculator_getOutputParamOnEdge")]
     public static extern double OdMdDistanceCalculator_getOutputParamOnEdge(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdDistanceCalculator_getOutputParamOnFace")]
-    public static extern object OdMdDistanceCalculator_getOutputParamOnFace(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr OdMdDistanceCalculator_getOutputParamOnFace(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_delete_OdMdDistanceCalculatorSettings")]
     public static extern void delete_OdMdDistanceCalculatorSettings(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1020,13 +1020,13 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern int OdMdEdge_type(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdEdge_getGeomExtents__SWIG_0")]
-    public static extern object OdMdEdge_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMdEdge_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdEdge_getGeomExtents__SWIG_1")]
-    public static extern object OdMdEdge_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdEdge_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdEdge_closestPointTo")]
-    public static extern object OdMdEdge_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdMdEdge_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdEdge_getBody")]
     public static extern global::System.IntPtr OdMdEdge_getBody(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1035,7 +1035,7 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern global::System.IntPtr OdMdEdge_curve(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdEdge_domain")]
-    public static extern object OdMdEdge_domain(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdEdge_domain(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdEdge_reversed")]
     public static extern bool OdMdEdge_reversed(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1089,7 +1089,7 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern double OdMdEdge_getLength__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdEdge_getMidPoint")]
-    public static extern object OdMdEdge_getMidPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdEdge_getMidPoint(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdEdge_isFaceInterior")]
     public static extern bool OdMdEdge_isFaceInterior(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
@@ -1134,7 +1134,7 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern void OdMdExtrusion_getSideEdge(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3, out global::System.IntPtr jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdExtrusion_getLoopsOrientation")]
-    public static extern object OdMdExtrusion_getLoopsOrientation(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdExtrusion_getLoopsOrientation(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdExtrusionOptions_SWIGUpcast")]
     public static extern global::System.IntPtr OdMdExtrusionOptions_SWIGUpcast(global::System.IntPtr jarg1);
@@ -1239,19 +1239,19 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern int OdMdFace_type(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdFace_getGeomExtents__SWIG_0")]
-    public static extern object OdMdFace_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMdFace_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdFace_getGeomExtents__SWIG_1")]
-    public static extern object OdMdFace_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdFace_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdFace_closestPointTo")]
-    public static extern object OdMdFace_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdMdFace_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdFace_surface")]
     public static extern global::System.IntPtr OdMdFace_surface(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdFace_domain")]
-    public static extern object OdMdFace_domain(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdFace_domain(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdFace_reversed")]
     public static extern bool OdMdFace_reversed(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1533,7 +1533,7 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern void OdMdLoftOptions_aPathParams_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdLoftOptions_aPathParams_get")]
-    public static extern object OdMdLoftOptions_aPathParams_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdLoftOptions_aPathParams_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdLoop_SWIGUpcast")]
     public static extern global::System.IntPtr OdMdLoop_SWIGUpcast(global::System.IntPtr jarg1);
@@ -1545,13 +1545,13 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern int OdMdLoop_type(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdLoop_getGeomExtents__SWIG_0")]
-    public static extern object OdMdLoop_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMdLoop_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdLoop_getGeomExtents__SWIG_1")]
-    public static extern object OdMdLoop_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdLoop_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdLoop_closestPointTo")]
-    public static extern object OdMdLoop_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdMdLoop_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdLoop_getBody")]
     public static extern global::System.IntPtr OdMdLoop_getBody(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1707,7 +1707,7 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern bool OdMdRevolution_getSideEdge(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3, int jarg4, out global::System.IntPtr jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdRevolution_getLoopsOrientation")]
-    public static extern object OdMdRevolution_getLoopsOrientation(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdRevolution_getLoopsOrientation(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdRevolutionOptions_SWIGUpcast")]
     public static extern global::System.IntPtr OdMdRevolutionOptions_SWIGUpcast(global::System.IntPtr jarg1);
@@ -1833,13 +1833,13 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern int OdMdShell_type(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdShell_getGeomExtents__SWIG_0")]
-    public static extern object OdMdShell_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMdShell_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdShell_getGeomExtents__SWIG_1")]
-    public static extern object OdMdShell_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdShell_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdShell_closestPointTo")]
-    public static extern object OdMdShell_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdMdShell_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdShell_numFaces")]
     public static extern int OdMdShell_numFaces(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -2088,13 +2088,13 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern global::System.IntPtr OdMdTopology_getBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdTopology_getGeomExtents__SWIG_0")]
-    public static extern object OdMdTopology_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMdTopology_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdTopology_getGeomExtents__SWIG_1")]
-    public static extern object OdMdTopology_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdTopology_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdTopology_closestPointTo")]
-    public static extern object OdMdTopology_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdMdTopology_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdTopology_getDescendantsByTypeMask__SWIG_0")]
     public static extern global::System.IntPtr OdMdTopology_getDescendantsByTypeMask__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
@@ -2286,19 +2286,19 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern int OdMdVertex_type(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdVertex_getGeomExtents__SWIG_0")]
-    public static extern object OdMdVertex_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMdVertex_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdVertex_getGeomExtents__SWIG_1")]
-    public static extern object OdMdVertex_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdVertex_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdVertex_closestPointTo")]
-    public static extern object OdMdVertex_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdMdVertex_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdVertex_getBody")]
     public static extern global::System.IntPtr OdMdVertex_getBody(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdVertex_point")]
-    public static extern object OdMdVertex_point(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdVertex_point(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdVertex_numEdges")]
     public static extern int OdMdVertex_numEdges(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -2406,25 +2406,25 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern int OdMdCoedge_type(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdCoedge_getGeomExtents__SWIG_0")]
-    public static extern object OdMdCoedge_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdMdCoedge_getGeomExtents__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdCoedge_getGeomExtents__SWIG_1")]
-    public static extern object OdMdCoedge_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdCoedge_getGeomExtents__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdCoedge_closestPointTo")]
-    public static extern object OdMdCoedge_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+    public static extern global::System.IntPtr OdMdCoedge_closestPointTo(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdCoedge_curve")]
     public static extern global::System.IntPtr OdMdCoedge_curve(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdCoedge_domain")]
-    public static extern object OdMdCoedge_domain(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdCoedge_domain(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdCoedge_reversed")]
     public static extern bool OdMdCoedge_reversed(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdCoedge_displacementVec")]
-    public static extern object OdMdCoedge_displacementVec(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdCoedge_displacementVec(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdCoedge_edge")]
     public static extern global::System.IntPtr OdMdCoedge_edge(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -2508,7 +2508,7 @@ namespace QUALENIX.BrepModeler.OdBrepModeler {
     public static extern bool OdMdSweep_getEndSurface(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_OdMdSweep_getLoopsOrientation")]
-    public static extern object OdMdSweep_getLoopsOrientation(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdMdSweep_getLoopsOrientation(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdBrepModeler", EntryPoint="CSharp_InterpolationMethod_setRefSurf")]
     public static extern global::System.IntPtr InterpolationMethod_setRefSurf(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);

@@ -93,10 +93,10 @@ namespace QUALENIX.Drawings.OdGeoData {
     public static extern void delete_OdDbGeoCompoundCoordinateSystemImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCompoundCoordinateSystemImpl_cast")]
-    public static extern object OdDbGeoCompoundCoordinateSystemImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoCompoundCoordinateSystemImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCompoundCoordinateSystemImpl_createObject")]
-    public static extern object OdDbGeoCompoundCoordinateSystemImpl_createObject();
+    public static extern global::System.IntPtr OdDbGeoCompoundCoordinateSystemImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCompoundCoordinateSystemImpl_getRealClassName")]
     public static extern string OdDbGeoCompoundCoordinateSystemImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -108,10 +108,10 @@ namespace QUALENIX.Drawings.OdGeoData {
     public static extern void delete_OdDbGeoCompoundCoordinateSystemPEImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCompoundCoordinateSystemPEImpl_cast")]
-    public static extern object OdDbGeoCompoundCoordinateSystemPEImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoCompoundCoordinateSystemPEImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCompoundCoordinateSystemPEImpl_createObject")]
-    public static extern object OdDbGeoCompoundCoordinateSystemPEImpl_createObject();
+    public static extern global::System.IntPtr OdDbGeoCompoundCoordinateSystemPEImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCompoundCoordinateSystemPEImpl_getRealClassName")]
     public static extern string OdDbGeoCompoundCoordinateSystemPEImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -123,10 +123,10 @@ namespace QUALENIX.Drawings.OdGeoData {
     public static extern void delete_OdDbGeoCoordinateSystemCategoryImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemCategoryImpl_cast")]
-    public static extern object OdDbGeoCoordinateSystemCategoryImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemCategoryImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemCategoryImpl_createObject")]
-    public static extern object OdDbGeoCoordinateSystemCategoryImpl_createObject();
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemCategoryImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemCategoryImpl_getRealClassName")]
     public static extern string OdDbGeoCoordinateSystemCategoryImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -138,10 +138,10 @@ namespace QUALENIX.Drawings.OdGeoData {
     public static extern void delete_OdDbGeoCoordinateSystemCategoryPEImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemCategoryPEImpl_cast")]
-    public static extern object OdDbGeoCoordinateSystemCategoryPEImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemCategoryPEImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemCategoryPEImpl_createObject")]
-    public static extern object OdDbGeoCoordinateSystemCategoryPEImpl_createObject();
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemCategoryPEImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemCategoryPEImpl_getRealClassName")]
     public static extern string OdDbGeoCoordinateSystemCategoryPEImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -153,10 +153,10 @@ namespace QUALENIX.Drawings.OdGeoData {
     public static extern void delete_OdDbGeoCoordinateSystemImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemImpl_cast")]
-    public static extern object OdDbGeoCoordinateSystemImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemImpl_createObject")]
-    public static extern object OdDbGeoCoordinateSystemImpl_createObject();
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemImpl_getRealClassName")]
     public static extern string OdDbGeoCoordinateSystemImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -168,10 +168,10 @@ namespace QUALENIX.Drawings.OdGeoData {
     public static extern void delete_OdDbGeoCoordinateSystemPEImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemPEImpl_cast")]
-    public static extern object OdDbGeoCoordinateSystemPEImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemPEImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemPEImpl_createObject")]
-    public static extern object OdDbGeoCoordinateSystemPEImpl_createObject();
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemPEImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemPEImpl_getRealClassName")]
     public static extern string OdDbGeoCoordinateSystemPEImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -183,10 +183,10 @@ namespace QUALENIX.Drawings.OdGeoData {
     public static extern void delete_OdDbGeoCoordinateSystemTransformerImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemTransformerImpl_cast")]
-    public static extern object OdDbGeoCoordinateSystemTransformerImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemTransformerImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemTransformerImpl_createObject")]
-    public static extern object OdDbGeoCoordinateSystemTransformerImpl_createObject();
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemTransformerImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemTransformerImpl_getRealClassName")]
     public static extern string OdDbGeoCoordinateSystemTransformerImpl_getRealClassName(global::System.IntPtr jarg1);
@@ -198,10 +198,10 @@ namespace QUALENIX.Drawings.OdGeoData {
     public static extern void delete_OdDbGeoCoordinateSystemTransformerPEImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemTransformerPEImpl_cast")]
-    public static extern object OdDbGeoCoordinateSystemTransformerPEImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemTransformerPEImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemTransformerPEImpl_createObject")]
-    public static extern object OdDbGeoCoordinateSystemTransformerPEImpl_createObject();
+    public static extern global::System.IntPtr OdDbGeoCoordinateSystemTransformerPEImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("OdGeoData", EntryPoint="CSharp_OdDbGeoCoordinateSystemTransformerPEImpl_getRealClassName")]
     public static extern string OdDbGeoCoordinateSystemTransformerPEImpl_getRealClassName(global::System.IntPtr jarg1);

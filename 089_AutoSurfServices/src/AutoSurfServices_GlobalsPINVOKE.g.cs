@@ -65,19 +65,19 @@ partial class AutoSurfServices_GlobalsPINVOKE {
   public static extern void OdAsRevolve_m_Knots_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("JalraVan", EntryPoint="CSharp_Drawings_AutoSurfServices_OdAsRevolve_m_Knots_get")]
-  public static extern object OdAsRevolve_m_Knots_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdAsRevolve_m_Knots_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("JalraVan", EntryPoint="CSharp_Drawings_AutoSurfServices_OdAsRevolve_m_CtrlPoints_set")]
   public static extern void OdAsRevolve_m_CtrlPoints_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("JalraVan", EntryPoint="CSharp_Drawings_AutoSurfServices_OdAsRevolve_m_CtrlPoints_get")]
-  public static extern object OdAsRevolve_m_CtrlPoints_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdAsRevolve_m_CtrlPoints_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("JalraVan", EntryPoint="CSharp_Drawings_AutoSurfServices_OdAsRevolve_m_Weights_set")]
   public static extern void OdAsRevolve_m_Weights_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("JalraVan", EntryPoint="CSharp_Drawings_AutoSurfServices_OdAsRevolve_m_Weights_get")]
-  public static extern object OdAsRevolve_m_Weights_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  public static extern global::System.IntPtr OdAsRevolve_m_Weights_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("JalraVan", EntryPoint="CSharp_Drawings_AutoSurfServices_new_OdAsRevolve")]
   public static extern global::System.IntPtr new_OdAsRevolve();
@@ -122,7 +122,7 @@ partial class AutoSurfServices_GlobalsPINVOKE {
   public static extern bool OdAsSurfBody_SubWorldDraw(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("JalraVan", EntryPoint="CSharp_Drawings_AutoSurfServices_OdAsSurfBody_createObject")]
-  public static extern object OdAsSurfBody_createObject();
+  public static extern global::System.IntPtr OdAsSurfBody_createObject();
 
   [global::System.Runtime.InteropServices.DllImport("JalraVan", EntryPoint="CSharp_Drawings_AutoSurfServices_delete_AutoSurfServices_Globals")]
   public static extern void delete_AutoSurfServices_Globals(global::System.Runtime.InteropServices.HandleRef jarg1);

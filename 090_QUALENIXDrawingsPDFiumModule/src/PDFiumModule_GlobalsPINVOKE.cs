@@ -81,7 +81,7 @@ namespace QUALENIX.Drawings.PDFiumModule {
     public static extern int PdfDirectWrapper_getMediaBox(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfDirectWrapper_getPageSize")]
-    public static extern object PdfDirectWrapper_getPageSize(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr PdfDirectWrapper_getPageSize(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfDirectWrapper_getLevelsCount")]
     public static extern int PdfDirectWrapper_getLevelsCount(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
@@ -114,22 +114,22 @@ namespace QUALENIX.Drawings.PDFiumModule {
     public static extern global::System.IntPtr new_PdfUnderlayFileImpl();
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_cast")]
-    public static extern object PdfUnderlayFileImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_desc")]
-    public static extern object PdfUnderlayFileImpl_desc();
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_desc();
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_isASwigExplicitPdfUnderlayFileImpl")]
-    public static extern object PdfUnderlayFileImpl_isASwigExplicitPdfUnderlayFileImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_isASwigExplicitPdfUnderlayFileImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_isA")]
-    public static extern object PdfUnderlayFileImpl_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_queryXSwigExplicitPdfUnderlayFileImpl")]
-    public static extern object PdfUnderlayFileImpl_queryXSwigExplicitPdfUnderlayFileImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_queryXSwigExplicitPdfUnderlayFileImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_queryX")]
-    public static extern object PdfUnderlayFileImpl_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_loadFileSwigExplicitPdfUnderlayFileImpl")]
     public static extern int PdfUnderlayFileImpl_loadFileSwigExplicitPdfUnderlayFileImpl(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
@@ -144,22 +144,22 @@ namespace QUALENIX.Drawings.PDFiumModule {
     public static extern int PdfUnderlayFileImpl_getItemCount(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_getItemSwigExplicitPdfUnderlayFileImpl__SWIG_0")]
-    public static extern object PdfUnderlayFileImpl_getItemSwigExplicitPdfUnderlayFileImpl__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_getItemSwigExplicitPdfUnderlayFileImpl__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_getItem__SWIG_0")]
-    public static extern object PdfUnderlayFileImpl_getItem__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_getItem__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_getItemSwigExplicitPdfUnderlayFileImpl__SWIG_1")]
-    public static extern object PdfUnderlayFileImpl_getItemSwigExplicitPdfUnderlayFileImpl__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_getItemSwigExplicitPdfUnderlayFileImpl__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_getItem__SWIG_1")]
-    public static extern object PdfUnderlayFileImpl_getItem__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_getItem__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_getRealClassName")]
     public static extern string PdfUnderlayFileImpl_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_createObject")]
-    public static extern object PdfUnderlayFileImpl_createObject();
+    public static extern global::System.IntPtr PdfUnderlayFileImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayFileImpl_director_connect")]
     public static extern void PdfUnderlayFileImpl_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.PDFiumModule.PdfUnderlayFileImpl.SwigDelegatePdfUnderlayFileImpl_0 jarg2, global::QUALENIX.Drawings.PDFiumModule.PdfUnderlayFileImpl.SwigDelegatePdfUnderlayFileImpl_1 jarg3, global::QUALENIX.Drawings.PDFiumModule.PdfUnderlayFileImpl.SwigDelegatePdfUnderlayFileImpl_2 jarg4, global::QUALENIX.Drawings.PDFiumModule.PdfUnderlayFileImpl.SwigDelegatePdfUnderlayFileImpl_3 jarg5, global::QUALENIX.Drawings.PDFiumModule.PdfUnderlayFileImpl.SwigDelegatePdfUnderlayFileImpl_4 jarg6, global::QUALENIX.Drawings.PDFiumModule.PdfUnderlayFileImpl.SwigDelegatePdfUnderlayFileImpl_5 jarg7, global::QUALENIX.Drawings.PDFiumModule.PdfUnderlayFileImpl.SwigDelegatePdfUnderlayFileImpl_6 jarg8);
@@ -171,22 +171,22 @@ namespace QUALENIX.Drawings.PDFiumModule {
     public static extern void delete_PdfUnderlayHostPEImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayHostPEImpl_cast")]
-    public static extern object PdfUnderlayHostPEImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr PdfUnderlayHostPEImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayHostPEImpl_desc")]
-    public static extern object PdfUnderlayHostPEImpl_desc();
+    public static extern global::System.IntPtr PdfUnderlayHostPEImpl_desc();
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayHostPEImpl_isASwigExplicitPdfUnderlayHostPEImpl")]
-    public static extern object PdfUnderlayHostPEImpl_isASwigExplicitPdfUnderlayHostPEImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr PdfUnderlayHostPEImpl_isASwigExplicitPdfUnderlayHostPEImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayHostPEImpl_isA")]
-    public static extern object PdfUnderlayHostPEImpl_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr PdfUnderlayHostPEImpl_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayHostPEImpl_queryXSwigExplicitPdfUnderlayHostPEImpl")]
-    public static extern object PdfUnderlayHostPEImpl_queryXSwigExplicitPdfUnderlayHostPEImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr PdfUnderlayHostPEImpl_queryXSwigExplicitPdfUnderlayHostPEImpl(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayHostPEImpl_queryX")]
-    public static extern object PdfUnderlayHostPEImpl_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr PdfUnderlayHostPEImpl_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_new_PdfUnderlayHostPEImpl")]
     public static extern global::System.IntPtr new_PdfUnderlayHostPEImpl();
@@ -198,7 +198,7 @@ namespace QUALENIX.Drawings.PDFiumModule {
     public static extern string PdfUnderlayHostPEImpl_getRealClassName(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayHostPEImpl_createObject")]
-    public static extern object PdfUnderlayHostPEImpl_createObject();
+    public static extern global::System.IntPtr PdfUnderlayHostPEImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayHostPEImpl_director_connect")]
     public static extern void PdfUnderlayHostPEImpl_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, global::QUALENIX.Drawings.PDFiumModule.PdfUnderlayHostPEImpl.SwigDelegatePdfUnderlayHostPEImpl_0 jarg2, global::QUALENIX.Drawings.PDFiumModule.PdfUnderlayHostPEImpl.SwigDelegatePdfUnderlayHostPEImpl_1 jarg3, global::QUALENIX.Drawings.PDFiumModule.PdfUnderlayHostPEImpl.SwigDelegatePdfUnderlayHostPEImpl_2 jarg4);
@@ -210,31 +210,31 @@ namespace QUALENIX.Drawings.PDFiumModule {
     public static extern void delete_PdfUnderlayItemImpl(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_cast")]
-    public static extern object PdfUnderlayItemImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr PdfUnderlayItemImpl_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_desc")]
-    public static extern object PdfUnderlayItemImpl_desc();
+    public static extern global::System.IntPtr PdfUnderlayItemImpl_desc();
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_isA")]
-    public static extern object PdfUnderlayItemImpl_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr PdfUnderlayItemImpl_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_queryX")]
-    public static extern object PdfUnderlayItemImpl_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr PdfUnderlayItemImpl_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_createObject")]
-    public static extern object PdfUnderlayItemImpl_createObject();
+    public static extern global::System.IntPtr PdfUnderlayItemImpl_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_createItem")]
-    public static extern object PdfUnderlayItemImpl_createItem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, string jarg3, string jarg4, string jarg5);
+    public static extern global::System.IntPtr PdfUnderlayItemImpl_createItem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, string jarg3, string jarg4, string jarg5);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_getName")]
     public static extern string PdfUnderlayItemImpl_getName(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_getThumbnail__SWIG_0")]
-    public static extern object PdfUnderlayItemImpl_getThumbnail__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3);
+    public static extern global::System.IntPtr PdfUnderlayItemImpl_getThumbnail__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_getThumbnail__SWIG_1")]
-    public static extern object PdfUnderlayItemImpl_getThumbnail__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+    public static extern global::System.IntPtr PdfUnderlayItemImpl_getThumbnail__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_getMediaBox")]
     public static extern int PdfUnderlayItemImpl_getMediaBox(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -249,7 +249,7 @@ namespace QUALENIX.Drawings.PDFiumModule {
     public static extern bool PdfUnderlayItemImpl_usingPartialContent(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_modelTransform")]
-    public static extern object PdfUnderlayItemImpl_modelTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr PdfUnderlayItemImpl_modelTransform(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_PdfUnderlayItemImpl_getOsnapPoints")]
     public static extern int PdfUnderlayItemImpl_getOsnapPoints(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, int jarg3, global::System.IntPtr jarg4, global::System.Runtime.InteropServices.HandleRef jarg5, global::System.Runtime.InteropServices.HandleRef jarg6, global::System.Runtime.InteropServices.HandleRef jarg7, global::System.Runtime.InteropServices.HandleRef jarg8, global::System.IntPtr jarg9, global::System.IntPtr jarg10);
@@ -309,7 +309,7 @@ namespace QUALENIX.Drawings.PDFiumModule {
     public static extern void std_pair_OdArray_OdGePoint3d_OdMemoryAllocator_OdGeExtents2d_first_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_std_pair_OdArray_OdGePoint3d_OdMemoryAllocator_OdGeExtents2d_first_get")]
-    public static extern object std_pair_OdArray_OdGePoint3d_OdMemoryAllocator_OdGeExtents2d_first_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr std_pair_OdArray_OdGePoint3d_OdMemoryAllocator_OdGeExtents2d_first_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("PDFiumModule", EntryPoint="CSharp_std_pair_OdArray_OdGePoint3d_OdMemoryAllocator_OdGeExtents2d_second_set")]
     public static extern void std_pair_OdArray_OdGePoint3d_OdMemoryAllocator_OdGeExtents2d_second_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);

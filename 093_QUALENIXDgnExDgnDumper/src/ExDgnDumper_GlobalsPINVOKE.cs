@@ -42,7 +42,7 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void getXYZAnglesByQuaternion(global::System.Runtime.InteropServices.HandleRef jarg1, out double jarg2, out double jarg3, out double jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_getQuaternionByXYZAngles")]
-    public static extern object getQuaternionByXYZAngles(double jarg1, double jarg2, double jarg3);
+    public static extern global::System.IntPtr getQuaternionByXYZAngles(double jarg1, double jarg2, double jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_UINT_MAX_get")]
     public static extern uint UINT_MAX_get();
@@ -90,10 +90,10 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgElementCompositeIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementCompositeIterator_cast")]
-    public static extern object OdDgElementCompositeIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDgElementCompositeIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementCompositeIterator_createObject")]
-    public static extern object OdDgElementCompositeIterator_createObject();
+    public static extern global::System.IntPtr OdDgElementCompositeIterator_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementCompositeIterator_start__SWIG_0")]
     public static extern void OdDgElementCompositeIterator_start__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -120,28 +120,28 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgElementDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementDumperPE_cast")]
-    public static extern object OdDgElementDumperPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDgElementDumperPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementDumperPE_desc")]
-    public static extern object OdDgElementDumperPE_desc();
+    public static extern global::System.IntPtr OdDgElementDumperPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementDumperPE_isA")]
-    public static extern object OdDgElementDumperPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDgElementDumperPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementDumperPE_queryX")]
-    public static extern object OdDgElementDumperPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgElementDumperPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementDumperPE_dump")]
     public static extern void OdDgElementDumperPE_dump(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgElementDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgElementDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgElementDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgElementDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgElementDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgElementDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementDumperPE_getName")]
     public static extern string OdDgElementDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -156,10 +156,10 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern global::System.IntPtr OdDgElementIdArrayIterator_SWIGUpcast(global::System.IntPtr jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementIdArrayIterator_cast")]
-    public static extern object OdDgElementIdArrayIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDgElementIdArrayIterator_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementIdArrayIterator_createObject")]
-    public static extern object OdDgElementIdArrayIterator_createObject();
+    public static extern global::System.IntPtr OdDgElementIdArrayIterator_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementIdArrayIterator_start__SWIG_0")]
     public static extern void OdDgElementIdArrayIterator_start__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -186,13 +186,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgElementTemplateDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementTemplateDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgElementTemplateDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgElementTemplateDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementTemplateDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgElementTemplateDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgElementTemplateDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementTemplateDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgElementTemplateDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgElementTemplateDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementTemplateDumperPE_getName")]
     public static extern string OdDgElementTemplateDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -210,13 +210,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgElementTemplateTablePE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementTemplateTablePE_createIterator__SWIG_0")]
-    public static extern object OdDgElementTemplateTablePE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgElementTemplateTablePE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementTemplateTablePE_createIterator__SWIG_1")]
-    public static extern object OdDgElementTemplateTablePE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgElementTemplateTablePE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementTemplateTablePE_createIterator__SWIG_2")]
-    public static extern object OdDgElementTemplateTablePE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgElementTemplateTablePE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgElementTemplateTablePE_getRealClassName")]
     public static extern string OdDgElementTemplateTablePE_getRealClassName(global::System.IntPtr jarg1);
@@ -312,13 +312,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgCellHeader2dDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgCellHeader2dDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgCellHeader2dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgCellHeader2dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgCellHeader2dDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgCellHeader2dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgCellHeader2dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgCellHeader2dDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgCellHeader2dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgCellHeader2dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgCellHeader2dDumperPE_DumpData")]
     public static extern void OdDgCellHeader2dDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -333,13 +333,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgCellHeader3dDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgCellHeader3dDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgCellHeader3dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgCellHeader3dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgCellHeader3dDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgCellHeader3dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgCellHeader3dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgCellHeader3dDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgCellHeader3dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgCellHeader3dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgCellHeader3dDumperPE_getName")]
     public static extern string OdDgCellHeader3dDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -372,13 +372,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgColorBookTablePE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgColorBookTablePE_createIterator__SWIG_0")]
-    public static extern object OdDgColorBookTablePE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgColorBookTablePE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgColorBookTablePE_createIterator__SWIG_1")]
-    public static extern object OdDgColorBookTablePE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgColorBookTablePE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgColorBookTablePE_createIterator__SWIG_2")]
-    public static extern object OdDgColorBookTablePE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgColorBookTablePE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgColorBookTablePE_getRealClassName")]
     public static extern string OdDgColorBookTablePE_getRealClassName(global::System.IntPtr jarg1);
@@ -402,13 +402,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgComplexProxyElementDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexProxyElementDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgComplexProxyElementDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgComplexProxyElementDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexProxyElementDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgComplexProxyElementDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgComplexProxyElementDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexProxyElementDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgComplexProxyElementDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgComplexProxyElementDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexProxyElementDumperPE_DumpData")]
     public static extern void OdDgComplexProxyElementDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -423,13 +423,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgComplexProxyGraphicsElementDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexProxyGraphicsElementDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgComplexProxyGraphicsElementDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgComplexProxyGraphicsElementDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexProxyGraphicsElementDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgComplexProxyGraphicsElementDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgComplexProxyGraphicsElementDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexProxyGraphicsElementDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgComplexProxyGraphicsElementDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgComplexProxyGraphicsElementDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexProxyGraphicsElementDumperPE_DumpData")]
     public static extern void OdDgComplexProxyGraphicsElementDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -444,13 +444,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgComplexShapeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexShapeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgComplexShapeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgComplexShapeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexShapeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgComplexShapeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgComplexShapeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexShapeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgComplexShapeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgComplexShapeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexShapeDumperPE_DumpData")]
     public static extern void OdDgComplexShapeDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -465,13 +465,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgComplexStringDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexStringDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgComplexStringDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgComplexStringDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexStringDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgComplexStringDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgComplexStringDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexStringDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgComplexStringDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgComplexStringDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgComplexStringDumperPE_DumpData")]
     public static extern void OdDgComplexStringDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -588,13 +588,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgDictionaryDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDictionaryDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgDictionaryDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgDictionaryDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDictionaryDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgDictionaryDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgDictionaryDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDictionaryDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgDictionaryDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgDictionaryDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDictionaryDumperPE_getName")]
     public static extern string OdDgDictionaryDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -612,13 +612,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgDictionaryTableDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDictionaryTableDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgDictionaryTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgDictionaryTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDictionaryTableDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgDictionaryTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgDictionaryTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDictionaryTableDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgDictionaryTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgDictionaryTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDictionaryTableDumperPE_DumpData")]
     public static extern void OdDgDictionaryTableDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -669,13 +669,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgDisplayStyleTableDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDisplayStyleTableDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgDisplayStyleTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgDisplayStyleTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDisplayStyleTableDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgDisplayStyleTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgDisplayStyleTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDisplayStyleTableDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgDisplayStyleTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgDisplayStyleTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgDisplayStyleTableDumperPE_DumpData")]
     public static extern void OdDgDisplayStyleTableDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -720,13 +720,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern string OdDgECSchemaDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgECSchemaDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgECSchemaDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgECSchemaDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgECSchemaDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgECSchemaDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgECSchemaDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgECSchemaDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgECSchemaDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgECSchemaDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgECSchemaDumperPE_DumpData")]
     public static extern void OdDgECSchemaDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -1002,13 +1002,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidHoleNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidHoleNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidHoleNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidHoleNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidHoleNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidHoleNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidHoleNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidHoleNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidHoleNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidHoleNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidHoleNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidHoleNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1023,13 +1023,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidIntersectNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidIntersectNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidIntersectNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidIntersectNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidIntersectNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidIntersectNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidIntersectNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidIntersectNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidIntersectNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidIntersectNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidIntersectNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidIntersectNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1044,13 +1044,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidProtrusionNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidProtrusionNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidProtrusionNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidProtrusionNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidProtrusionNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidProtrusionNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidProtrusionNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidProtrusionNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidProtrusionNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidProtrusionNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidProtrusionNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidProtrusionNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1065,13 +1065,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidProxyNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidProxyNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidProxyNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidProxyNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidProxyNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidProxyNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidProxyNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidProxyNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidProxyNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidProxyNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidProxyNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidProxyNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1086,13 +1086,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidRemoveFaceNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidRemoveFaceNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidRemoveFaceNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidRemoveFaceNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidRemoveFaceNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidRemoveFaceNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidRemoveFaceNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidRemoveFaceNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidRemoveFaceNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidRemoveFaceNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidRemoveFaceNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidRemoveFaceNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1107,13 +1107,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidReplaceSurfaceNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidReplaceSurfaceNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidReplaceSurfaceNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidReplaceSurfaceNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidReplaceSurfaceNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidReplaceSurfaceNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidReplaceSurfaceNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidReplaceSurfaceNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidReplaceSurfaceNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidReplaceSurfaceNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidReplaceSurfaceNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidReplaceSurfaceNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1140,13 +1140,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidRibNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidRibNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidRibNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidRibNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidRibNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidRibNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidRibNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidRibNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidRibNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidRibNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidRibNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidRibNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1173,13 +1173,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidSkinNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSkinNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidSkinNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidSkinNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSkinNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidSkinNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidSkinNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSkinNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidSkinNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidSkinNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSkinNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidSkinNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1230,13 +1230,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidSpinFaceNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSpinFaceNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidSpinFaceNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidSpinFaceNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSpinFaceNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidSpinFaceNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidSpinFaceNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSpinFaceNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidSpinFaceNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidSpinFaceNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSpinFaceNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidSpinFaceNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1251,13 +1251,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidSubtractNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSubtractNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidSubtractNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidSubtractNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSubtractNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidSubtractNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidSubtractNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSubtractNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidSubtractNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidSubtractNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSubtractNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidSubtractNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1272,13 +1272,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidSweepEdgeNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSweepEdgeNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidSweepEdgeNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidSweepEdgeNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSweepEdgeNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidSweepEdgeNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidSweepEdgeNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSweepEdgeNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidSweepEdgeNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidSweepEdgeNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidSweepEdgeNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidSweepEdgeNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1293,13 +1293,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidTaperFaceNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidTaperFaceNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidTaperFaceNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidTaperFaceNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidTaperFaceNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidTaperFaceNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidTaperFaceNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidTaperFaceNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidTaperFaceNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidTaperFaceNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidTaperFaceNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidTaperFaceNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1314,13 +1314,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidThicknessNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidThicknessNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidThicknessNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidThicknessNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidThicknessNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidThicknessNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidThicknessNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidThicknessNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidThicknessNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidThicknessNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidThicknessNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidThicknessNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1335,13 +1335,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidThinShellNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidThinShellNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidThinShellNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidThinShellNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidThinShellNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidThinShellNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidThinShellNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidThinShellNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidThinShellNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidThinShellNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidThinShellNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidThinShellNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1368,13 +1368,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidTubeNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidTubeNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidTubeNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidTubeNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidTubeNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidTubeNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidTubeNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidTubeNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidTubeNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidTubeNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidTubeNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidTubeNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1389,13 +1389,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgFeatureSolidUnionNodeDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidUnionNodeDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgFeatureSolidUnionNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgFeatureSolidUnionNodeDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidUnionNodeDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgFeatureSolidUnionNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgFeatureSolidUnionNodeDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidUnionNodeDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgFeatureSolidUnionNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgFeatureSolidUnionNodeDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgFeatureSolidUnionNodeDumperPE_getName")]
     public static extern string OdDgFeatureSolidUnionNodeDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1599,13 +1599,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgLinkSetTablePE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgLinkSetTablePE_createIterator__SWIG_0")]
-    public static extern object OdDgLinkSetTablePE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgLinkSetTablePE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgLinkSetTablePE_createIterator__SWIG_1")]
-    public static extern object OdDgLinkSetTablePE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgLinkSetTablePE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgLinkSetTablePE_createIterator__SWIG_2")]
-    public static extern object OdDgLinkSetTablePE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgLinkSetTablePE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgLinkSetTablePE_getRealClassName")]
     public static extern string OdDgLinkSetTablePE_getRealClassName(global::System.IntPtr jarg1);
@@ -1677,25 +1677,25 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgModelDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgModelDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgModelDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgModelDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgModelDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgModelDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgModelDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelDumperPE_getName")]
     public static extern string OdDgModelDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelDumperPE_createControlElementsIterator__SWIG_0")]
-    public static extern object OdDgModelDumperPE_createControlElementsIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgModelDumperPE_createControlElementsIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelDumperPE_createControlElementsIterator__SWIG_1")]
-    public static extern object OdDgModelDumperPE_createControlElementsIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgModelDumperPE_createControlElementsIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelDumperPE_createControlElementsIterator__SWIG_2")]
-    public static extern object OdDgModelDumperPE_createControlElementsIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgModelDumperPE_createControlElementsIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelDumperPE_hasSubElements")]
     public static extern bool OdDgModelDumperPE_hasSubElements(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1713,13 +1713,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgModelTableDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelTableDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgModelTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgModelTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelTableDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgModelTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgModelTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelTableDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgModelTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgModelTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgModelTableDumperPE_getRealClassName")]
     public static extern string OdDgModelTableDumperPE_getRealClassName(global::System.IntPtr jarg1);
@@ -1779,13 +1779,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgNamedViewTableDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgNamedViewTableDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgNamedViewTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgNamedViewTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgNamedViewTableDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgNamedViewTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgNamedViewTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgNamedViewTableDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgNamedViewTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgNamedViewTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgNamedViewTableDumperPE_getRealClassName")]
     public static extern string OdDgNamedViewTableDumperPE_getRealClassName(global::System.IntPtr jarg1);
@@ -1797,13 +1797,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgNonModelElementCollectionPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgNonModelElementCollectionPE_createIterator__SWIG_0")]
-    public static extern object OdDgNonModelElementCollectionPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgNonModelElementCollectionPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgNonModelElementCollectionPE_createIterator__SWIG_1")]
-    public static extern object OdDgNonModelElementCollectionPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgNonModelElementCollectionPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgNonModelElementCollectionPE_createIterator__SWIG_2")]
-    public static extern object OdDgNonModelElementCollectionPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgNonModelElementCollectionPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgNonModelElementCollectionPE_getRealClassName")]
     public static extern string OdDgNonModelElementCollectionPE_getRealClassName(global::System.IntPtr jarg1);
@@ -1899,13 +1899,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgPrintStyleTablePE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgPrintStyleTablePE_createIterator__SWIG_0")]
-    public static extern object OdDgPrintStyleTablePE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgPrintStyleTablePE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgPrintStyleTablePE_createIterator__SWIG_1")]
-    public static extern object OdDgPrintStyleTablePE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgPrintStyleTablePE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgPrintStyleTablePE_createIterator__SWIG_2")]
-    public static extern object OdDgPrintStyleTablePE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgPrintStyleTablePE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgPrintStyleTablePE_getRealClassName")]
     public static extern string OdDgPrintStyleTablePE_getRealClassName(global::System.IntPtr jarg1);
@@ -1959,13 +1959,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgPrototypeElementTablePE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgPrototypeElementTablePE_createIterator__SWIG_0")]
-    public static extern object OdDgPrototypeElementTablePE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgPrototypeElementTablePE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgPrototypeElementTablePE_createIterator__SWIG_1")]
-    public static extern object OdDgPrototypeElementTablePE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgPrototypeElementTablePE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgPrototypeElementTablePE_createIterator__SWIG_2")]
-    public static extern object OdDgPrototypeElementTablePE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgPrototypeElementTablePE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgPrototypeElementTablePE_getRealClassName")]
     public static extern string OdDgPrototypeElementTablePE_getRealClassName(global::System.IntPtr jarg1);
@@ -2025,13 +2025,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgRasterFrameDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterFrameDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgRasterFrameDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgRasterFrameDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterFrameDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgRasterFrameDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgRasterFrameDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterFrameDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgRasterFrameDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgRasterFrameDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterFrameDumperPE_DumpData")]
     public static extern void OdDgRasterFrameDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2046,13 +2046,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgRasterHeader2dDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterHeader2dDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgRasterHeader2dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgRasterHeader2dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterHeader2dDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgRasterHeader2dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgRasterHeader2dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterHeader2dDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgRasterHeader2dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgRasterHeader2dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterHeader2dDumperPE_DumpData")]
     public static extern void OdDgRasterHeader2dDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2067,13 +2067,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgRasterHeader3dDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterHeader3dDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgRasterHeader3dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgRasterHeader3dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterHeader3dDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgRasterHeader3dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgRasterHeader3dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterHeader3dDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgRasterHeader3dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgRasterHeader3dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRasterHeader3dDumperPE_DumpData")]
     public static extern void OdDgRasterHeader3dDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2088,13 +2088,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgReferenceAttachmentHeaderDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceAttachmentHeaderDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgReferenceAttachmentHeaderDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgReferenceAttachmentHeaderDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceAttachmentHeaderDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgReferenceAttachmentHeaderDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgReferenceAttachmentHeaderDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceAttachmentHeaderDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgReferenceAttachmentHeaderDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgReferenceAttachmentHeaderDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceAttachmentHeaderDumperPE_DumpData")]
     public static extern void OdDgReferenceAttachmentHeaderDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2109,13 +2109,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgReferenceAttachmentLevelMaskGroupPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceAttachmentLevelMaskGroupPE_createIterator__SWIG_0")]
-    public static extern object OdDgReferenceAttachmentLevelMaskGroupPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgReferenceAttachmentLevelMaskGroupPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceAttachmentLevelMaskGroupPE_createIterator__SWIG_1")]
-    public static extern object OdDgReferenceAttachmentLevelMaskGroupPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgReferenceAttachmentLevelMaskGroupPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceAttachmentLevelMaskGroupPE_createIterator__SWIG_2")]
-    public static extern object OdDgReferenceAttachmentLevelMaskGroupPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgReferenceAttachmentLevelMaskGroupPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceAttachmentLevelMaskGroupPE_DumpData")]
     public static extern void OdDgReferenceAttachmentLevelMaskGroupPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2142,13 +2142,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgReferenceOverrideDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceOverrideDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgReferenceOverrideDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgReferenceOverrideDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceOverrideDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgReferenceOverrideDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgReferenceOverrideDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceOverrideDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgReferenceOverrideDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgReferenceOverrideDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgReferenceOverrideDumperPE_DumpData")]
     public static extern void OdDgReferenceOverrideDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2175,16 +2175,16 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgRxObjectDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRxObjectDumperPE_cast")]
-    public static extern object OdDgRxObjectDumperPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDgRxObjectDumperPE_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRxObjectDumperPE_desc")]
-    public static extern object OdDgRxObjectDumperPE_desc();
+    public static extern global::System.IntPtr OdDgRxObjectDumperPE_desc();
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRxObjectDumperPE_isA")]
-    public static extern object OdDgRxObjectDumperPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr OdDgRxObjectDumperPE_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRxObjectDumperPE_queryX")]
-    public static extern object OdDgRxObjectDumperPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgRxObjectDumperPE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgRxObjectDumperPE_dump")]
     public static extern void OdDgRxObjectDumperPE_dump(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2259,13 +2259,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgSharedCellDefinitionDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSharedCellDefinitionDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgSharedCellDefinitionDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgSharedCellDefinitionDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSharedCellDefinitionDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgSharedCellDefinitionDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgSharedCellDefinitionDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSharedCellDefinitionDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgSharedCellDefinitionDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgSharedCellDefinitionDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSharedCellDefinitionDumperPE_getName")]
     public static extern string OdDgSharedCellDefinitionDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -2283,13 +2283,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgSharedCellDefinitionTableDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSharedCellDefinitionTableDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgSharedCellDefinitionTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgSharedCellDefinitionTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSharedCellDefinitionTableDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgSharedCellDefinitionTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgSharedCellDefinitionTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSharedCellDefinitionTableDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgSharedCellDefinitionTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgSharedCellDefinitionTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSharedCellDefinitionTableDumperPE_getRealClassName")]
     public static extern string OdDgSharedCellDefinitionTableDumperPE_getRealClassName(global::System.IntPtr jarg1);
@@ -2325,13 +2325,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgSolidDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSolidDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgSolidDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgSolidDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSolidDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgSolidDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgSolidDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSolidDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgSolidDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgSolidDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSolidDumperPE_DumpData")]
     public static extern void OdDgSolidDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2358,13 +2358,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgSurfaceDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSurfaceDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgSurfaceDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgSurfaceDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSurfaceDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgSurfaceDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgSurfaceDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSurfaceDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgSurfaceDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgSurfaceDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgSurfaceDumperPE_DumpData")]
     public static extern void OdDgSurfaceDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2379,13 +2379,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgTableDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTableDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTableDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTableDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTableDumperPE_getRealClassName")]
     public static extern string OdDgTableDumperPE_getRealClassName(global::System.IntPtr jarg1);
@@ -2424,13 +2424,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgTagDefinitionSetDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTagDefinitionSetDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgTagDefinitionSetDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgTagDefinitionSetDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTagDefinitionSetDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgTagDefinitionSetDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgTagDefinitionSetDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTagDefinitionSetDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgTagDefinitionSetDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgTagDefinitionSetDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTagDefinitionSetDumperPE_DumpData")]
     public static extern void OdDgTagDefinitionSetDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2445,13 +2445,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgTagDefinitionSetTableDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTagDefinitionSetTableDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgTagDefinitionSetTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgTagDefinitionSetTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTagDefinitionSetTableDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgTagDefinitionSetTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgTagDefinitionSetTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTagDefinitionSetTableDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgTagDefinitionSetTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgTagDefinitionSetTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTagDefinitionSetTableDumperPE_getRealClassName")]
     public static extern string OdDgTagDefinitionSetTableDumperPE_getRealClassName(global::System.IntPtr jarg1);
@@ -2511,13 +2511,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgTextNode2dDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTextNode2dDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgTextNode2dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgTextNode2dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTextNode2dDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgTextNode2dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgTextNode2dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTextNode2dDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgTextNode2dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgTextNode2dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTextNode2dDumperPE_DumpData")]
     public static extern void OdDgTextNode2dDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2532,13 +2532,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgTextNode3dDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTextNode3dDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgTextNode3dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgTextNode3dDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTextNode3dDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgTextNode3dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgTextNode3dDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTextNode3dDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgTextNode3dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgTextNode3dDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgTextNode3dDumperPE_DumpData")]
     public static extern void OdDgTextNode3dDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2625,13 +2625,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgVariablesListPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgVariablesListPE_createIterator__SWIG_0")]
-    public static extern object OdDgVariablesListPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgVariablesListPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgVariablesListPE_createIterator__SWIG_1")]
-    public static extern object OdDgVariablesListPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgVariablesListPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgVariablesListPE_createIterator__SWIG_2")]
-    public static extern object OdDgVariablesListPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgVariablesListPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgVariablesListPE_DumpData")]
     public static extern void OdDgVariablesListPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2661,13 +2661,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgViewDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgViewDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgViewDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgViewDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgViewDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgViewDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgViewDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewDumperPE_DumpData")]
     public static extern void OdDgViewDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2682,13 +2682,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgViewGroupDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewGroupDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgViewGroupDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgViewGroupDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewGroupDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgViewGroupDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgViewGroupDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewGroupDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgViewGroupDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgViewGroupDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewGroupDumperPE_DumpData")]
     public static extern void OdDgViewGroupDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -2703,13 +2703,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void delete_OdDgViewGroupTableDumperPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewGroupTableDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgViewGroupTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgViewGroupTableDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewGroupTableDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgViewGroupTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgViewGroupTableDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewGroupTableDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgViewGroupTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgViewGroupTableDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgViewGroupTableDumperPE_getRealClassName")]
     public static extern string OdDgViewGroupTableDumperPE_getRealClassName(global::System.IntPtr jarg1);
@@ -3618,13 +3618,13 @@ namespace QUALENIX.Dgn.ExDgnDumper {
     public static extern void OdDgGraphicsElementDumperPE_DumpData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgGraphicsElementDumperPE_createIterator__SWIG_0")]
-    public static extern object OdDgGraphicsElementDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
+    public static extern global::System.IntPtr OdDgGraphicsElementDumperPE_createIterator__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgGraphicsElementDumperPE_createIterator__SWIG_1")]
-    public static extern object OdDgGraphicsElementDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
+    public static extern global::System.IntPtr OdDgGraphicsElementDumperPE_createIterator__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgGraphicsElementDumperPE_createIterator__SWIG_2")]
-    public static extern object OdDgGraphicsElementDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr OdDgGraphicsElementDumperPE_createIterator__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("ExDgnDumper", EntryPoint="CSharp_OdDgGraphicsElementDumperPE_getName")]
     public static extern string OdDgGraphicsElementDumperPE_getName(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);

@@ -33,25 +33,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmCalloutBlocks(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCalloutBlocks_cast")]
-    public static extern object dst_OdSmCalloutBlocks_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmCalloutBlocks_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCalloutBlocks_desc")]
-    public static extern object dst_OdSmCalloutBlocks_desc();
+    public static extern global::System.IntPtr dst_OdSmCalloutBlocks_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCalloutBlocks_isASwigExplicitdst_OdSmCalloutBlocks")]
-    public static extern object dst_OdSmCalloutBlocks_isASwigExplicitdst_OdSmCalloutBlocks(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmCalloutBlocks_isASwigExplicitdst_OdSmCalloutBlocks(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCalloutBlocks_isA")]
-    public static extern object dst_OdSmCalloutBlocks_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmCalloutBlocks_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCalloutBlocks_queryXSwigExplicitdst_OdSmCalloutBlocks")]
-    public static extern object dst_OdSmCalloutBlocks_queryXSwigExplicitdst_OdSmCalloutBlocks(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmCalloutBlocks_queryXSwigExplicitdst_OdSmCalloutBlocks(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCalloutBlocks_queryX")]
-    public static extern object dst_OdSmCalloutBlocks_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmCalloutBlocks_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCalloutBlocks_createObject")]
-    public static extern object dst_OdSmCalloutBlocks_createObject();
+    public static extern global::System.IntPtr dst_OdSmCalloutBlocks_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCalloutBlocks_add")]
     public static extern void dst_OdSmCalloutBlocks_add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -60,7 +60,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmCalloutBlocks_remove(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCalloutBlocks_getEnumerator")]
-    public static extern object dst_OdSmCalloutBlocks_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmCalloutBlocks_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCalloutBlocks_clear")]
     public static extern void dst_OdSmCalloutBlocks_clear(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -81,25 +81,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmComponent(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmComponent_cast")]
-    public static extern object dst_OdSmComponent_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmComponent_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmComponent_desc")]
-    public static extern object dst_OdSmComponent_desc();
+    public static extern global::System.IntPtr dst_OdSmComponent_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmComponent_isASwigExplicitdst_OdSmComponent")]
-    public static extern object dst_OdSmComponent_isASwigExplicitdst_OdSmComponent(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmComponent_isASwigExplicitdst_OdSmComponent(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmComponent_isA")]
-    public static extern object dst_OdSmComponent_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmComponent_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmComponent_queryXSwigExplicitdst_OdSmComponent")]
-    public static extern object dst_OdSmComponent_queryXSwigExplicitdst_OdSmComponent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmComponent_queryXSwigExplicitdst_OdSmComponent(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmComponent_queryX")]
-    public static extern object dst_OdSmComponent_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmComponent_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmComponent_createObject")]
-    public static extern object dst_OdSmComponent_createObject();
+    public static extern global::System.IntPtr dst_OdSmComponent_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmComponent_getName")]
     public static extern string dst_OdSmComponent_getName(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -114,7 +114,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmComponent_setDesc(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmComponent_customProperties__SWIG_0")]
-    public static extern object dst_OdSmComponent_customProperties__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmComponent_customProperties__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmComponent_getRealClassName")]
     public static extern string dst_OdSmComponent_getRealClassName(global::System.IntPtr jarg1);
@@ -132,34 +132,34 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmCustomPropertyBag(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_cast")]
-    public static extern object dst_OdSmCustomPropertyBag_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmCustomPropertyBag_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_desc")]
-    public static extern object dst_OdSmCustomPropertyBag_desc();
+    public static extern global::System.IntPtr dst_OdSmCustomPropertyBag_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_isASwigExplicitdst_OdSmCustomPropertyBag")]
-    public static extern object dst_OdSmCustomPropertyBag_isASwigExplicitdst_OdSmCustomPropertyBag(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmCustomPropertyBag_isASwigExplicitdst_OdSmCustomPropertyBag(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_isA")]
-    public static extern object dst_OdSmCustomPropertyBag_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmCustomPropertyBag_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_queryXSwigExplicitdst_OdSmCustomPropertyBag")]
-    public static extern object dst_OdSmCustomPropertyBag_queryXSwigExplicitdst_OdSmCustomPropertyBag(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmCustomPropertyBag_queryXSwigExplicitdst_OdSmCustomPropertyBag(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_queryX")]
-    public static extern object dst_OdSmCustomPropertyBag_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmCustomPropertyBag_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_createObject")]
-    public static extern object dst_OdSmCustomPropertyBag_createObject();
+    public static extern global::System.IntPtr dst_OdSmCustomPropertyBag_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_getProperty")]
-    public static extern object dst_OdSmCustomPropertyBag_getProperty(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr dst_OdSmCustomPropertyBag_getProperty(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_setProperty")]
     public static extern void dst_OdSmCustomPropertyBag_setProperty(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_getPropertyEnumerator")]
-    public static extern object dst_OdSmCustomPropertyBag_getPropertyEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmCustomPropertyBag_getPropertyEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyBag_removeProperty")]
     public static extern bool dst_OdSmCustomPropertyBag_removeProperty(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -195,7 +195,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern global::System.IntPtr dst_OdSmCustomPropertyValue_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyValue_getValue")]
-    public static extern object dst_OdSmCustomPropertyValue_getValue(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmCustomPropertyValue_getValue(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmCustomPropertyValue_setValue")]
     public static extern void dst_OdSmCustomPropertyValue_setValue(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -312,25 +312,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmDbBlockRecordReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbBlockRecordReference_cast")]
-    public static extern object dst_OdSmDbBlockRecordReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbBlockRecordReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbBlockRecordReference_desc")]
-    public static extern object dst_OdSmDbBlockRecordReference_desc();
+    public static extern global::System.IntPtr dst_OdSmDbBlockRecordReference_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbBlockRecordReference_isASwigExplicitdst_OdSmDbBlockRecordReference")]
-    public static extern object dst_OdSmDbBlockRecordReference_isASwigExplicitdst_OdSmDbBlockRecordReference(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbBlockRecordReference_isASwigExplicitdst_OdSmDbBlockRecordReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbBlockRecordReference_isA")]
-    public static extern object dst_OdSmDbBlockRecordReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbBlockRecordReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbBlockRecordReference_queryXSwigExplicitdst_OdSmDbBlockRecordReference")]
-    public static extern object dst_OdSmDbBlockRecordReference_queryXSwigExplicitdst_OdSmDbBlockRecordReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmDbBlockRecordReference_queryXSwigExplicitdst_OdSmDbBlockRecordReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbBlockRecordReference_queryX")]
-    public static extern object dst_OdSmDbBlockRecordReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmDbBlockRecordReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbBlockRecordReference_createObject")]
-    public static extern object dst_OdSmDbBlockRecordReference_createObject();
+    public static extern global::System.IntPtr dst_OdSmDbBlockRecordReference_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbBlockRecordReference_getRealClassName")]
     public static extern string dst_OdSmDbBlockRecordReference_getRealClassName(global::System.IntPtr jarg1);
@@ -348,25 +348,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmDbLayoutReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbLayoutReference_cast")]
-    public static extern object dst_OdSmDbLayoutReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbLayoutReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbLayoutReference_desc")]
-    public static extern object dst_OdSmDbLayoutReference_desc();
+    public static extern global::System.IntPtr dst_OdSmDbLayoutReference_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbLayoutReference_isASwigExplicitdst_OdSmDbLayoutReference")]
-    public static extern object dst_OdSmDbLayoutReference_isASwigExplicitdst_OdSmDbLayoutReference(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbLayoutReference_isASwigExplicitdst_OdSmDbLayoutReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbLayoutReference_isA")]
-    public static extern object dst_OdSmDbLayoutReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbLayoutReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbLayoutReference_queryXSwigExplicitdst_OdSmDbLayoutReference")]
-    public static extern object dst_OdSmDbLayoutReference_queryXSwigExplicitdst_OdSmDbLayoutReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmDbLayoutReference_queryXSwigExplicitdst_OdSmDbLayoutReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbLayoutReference_queryX")]
-    public static extern object dst_OdSmDbLayoutReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmDbLayoutReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbLayoutReference_createObject")]
-    public static extern object dst_OdSmDbLayoutReference_createObject();
+    public static extern global::System.IntPtr dst_OdSmDbLayoutReference_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbLayoutReference_getRealClassName")]
     public static extern string dst_OdSmDbLayoutReference_getRealClassName(global::System.IntPtr jarg1);
@@ -384,25 +384,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmDbObjectReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbObjectReference_desc")]
-    public static extern object dst_OdSmDbObjectReference_desc();
+    public static extern global::System.IntPtr dst_OdSmDbObjectReference_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbObjectReference_cast")]
-    public static extern object dst_OdSmDbObjectReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbObjectReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbObjectReference_isASwigExplicitdst_OdSmDbObjectReference")]
-    public static extern object dst_OdSmDbObjectReference_isASwigExplicitdst_OdSmDbObjectReference(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbObjectReference_isASwigExplicitdst_OdSmDbObjectReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbObjectReference_isA")]
-    public static extern object dst_OdSmDbObjectReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbObjectReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbObjectReference_queryXSwigExplicitdst_OdSmDbObjectReference")]
-    public static extern object dst_OdSmDbObjectReference_queryXSwigExplicitdst_OdSmDbObjectReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmDbObjectReference_queryXSwigExplicitdst_OdSmDbObjectReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbObjectReference_queryX")]
-    public static extern object dst_OdSmDbObjectReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmDbObjectReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbObjectReference_createObject")]
-    public static extern object dst_OdSmDbObjectReference_createObject();
+    public static extern global::System.IntPtr dst_OdSmDbObjectReference_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbObjectReference_setDbHandle")]
     public static extern void dst_OdSmDbObjectReference_setDbHandle(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -426,25 +426,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmDbViewReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbViewReference_cast")]
-    public static extern object dst_OdSmDbViewReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbViewReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbViewReference_desc")]
-    public static extern object dst_OdSmDbViewReference_desc();
+    public static extern global::System.IntPtr dst_OdSmDbViewReference_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbViewReference_isASwigExplicitdst_OdSmDbViewReference")]
-    public static extern object dst_OdSmDbViewReference_isASwigExplicitdst_OdSmDbViewReference(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbViewReference_isASwigExplicitdst_OdSmDbViewReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbViewReference_isA")]
-    public static extern object dst_OdSmDbViewReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmDbViewReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbViewReference_queryXSwigExplicitdst_OdSmDbViewReference")]
-    public static extern object dst_OdSmDbViewReference_queryXSwigExplicitdst_OdSmDbViewReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmDbViewReference_queryXSwigExplicitdst_OdSmDbViewReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbViewReference_queryX")]
-    public static extern object dst_OdSmDbViewReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmDbViewReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbViewReference_createObject")]
-    public static extern object dst_OdSmDbViewReference_createObject();
+    public static extern global::System.IntPtr dst_OdSmDbViewReference_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmDbViewReference_getRealClassName")]
     public static extern string dst_OdSmDbViewReference_getRealClassName(global::System.IntPtr jarg1);
@@ -468,7 +468,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmFiler_close(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFiler_getDatabase")]
-    public static extern object dst_OdSmFiler_getDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmFiler_getDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFiler_pushCurrentReadObject")]
     public static extern void dst_OdSmFiler_pushCurrentReadObject(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -477,10 +477,10 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmFiler_popCurrentReadObject(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFiler_getCurrentObject")]
-    public static extern object dst_OdSmFiler_getCurrentObject(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmFiler_getCurrentObject(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFiler_readObject")]
-    public static extern object dst_OdSmFiler_readObject(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmFiler_readObject(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFiler_readRawData")]
     public static extern bool dst_OdSmFiler_readRawData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -519,25 +519,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmFileReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFileReference_cast")]
-    public static extern object dst_OdSmFileReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmFileReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFileReference_desc")]
-    public static extern object dst_OdSmFileReference_desc();
+    public static extern global::System.IntPtr dst_OdSmFileReference_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFileReference_isASwigExplicitdst_OdSmFileReference")]
-    public static extern object dst_OdSmFileReference_isASwigExplicitdst_OdSmFileReference(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmFileReference_isASwigExplicitdst_OdSmFileReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFileReference_isA")]
-    public static extern object dst_OdSmFileReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmFileReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFileReference_queryXSwigExplicitdst_OdSmFileReference")]
-    public static extern object dst_OdSmFileReference_queryXSwigExplicitdst_OdSmFileReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmFileReference_queryXSwigExplicitdst_OdSmFileReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFileReference_queryX")]
-    public static extern object dst_OdSmFileReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmFileReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFileReference_createObject")]
-    public static extern object dst_OdSmFileReference_createObject();
+    public static extern global::System.IntPtr dst_OdSmFileReference_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmFileReference_setFileName")]
     public static extern void dst_OdSmFileReference_setFileName(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -564,25 +564,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmNamedDbObjectReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmNamedDbObjectReference_cast")]
-    public static extern object dst_OdSmNamedDbObjectReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmNamedDbObjectReference_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmNamedDbObjectReference_desc")]
-    public static extern object dst_OdSmNamedDbObjectReference_desc();
+    public static extern global::System.IntPtr dst_OdSmNamedDbObjectReference_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmNamedDbObjectReference_isASwigExplicitdst_OdSmNamedDbObjectReference")]
-    public static extern object dst_OdSmNamedDbObjectReference_isASwigExplicitdst_OdSmNamedDbObjectReference(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmNamedDbObjectReference_isASwigExplicitdst_OdSmNamedDbObjectReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmNamedDbObjectReference_isA")]
-    public static extern object dst_OdSmNamedDbObjectReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmNamedDbObjectReference_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmNamedDbObjectReference_queryXSwigExplicitdst_OdSmNamedDbObjectReference")]
-    public static extern object dst_OdSmNamedDbObjectReference_queryXSwigExplicitdst_OdSmNamedDbObjectReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmNamedDbObjectReference_queryXSwigExplicitdst_OdSmNamedDbObjectReference(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmNamedDbObjectReference_queryX")]
-    public static extern object dst_OdSmNamedDbObjectReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmNamedDbObjectReference_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmNamedDbObjectReference_createObject")]
-    public static extern object dst_OdSmNamedDbObjectReference_createObject();
+    public static extern global::System.IntPtr dst_OdSmNamedDbObjectReference_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmNamedDbObjectReference_setName")]
     public static extern void dst_OdSmNamedDbObjectReference_setName(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -663,25 +663,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmPersist(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_cast")]
-    public static extern object dst_OdSmPersist_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPersist_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_desc")]
-    public static extern object dst_OdSmPersist_desc();
+    public static extern global::System.IntPtr dst_OdSmPersist_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_isASwigExplicitdst_OdSmPersist")]
-    public static extern object dst_OdSmPersist_isASwigExplicitdst_OdSmPersist(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPersist_isASwigExplicitdst_OdSmPersist(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_isA")]
-    public static extern object dst_OdSmPersist_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPersist_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_queryXSwigExplicitdst_OdSmPersist")]
-    public static extern object dst_OdSmPersist_queryXSwigExplicitdst_OdSmPersist(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmPersist_queryXSwigExplicitdst_OdSmPersist(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_queryX")]
-    public static extern object dst_OdSmPersist_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmPersist_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_createObject")]
-    public static extern object dst_OdSmPersist_createObject();
+    public static extern global::System.IntPtr dst_OdSmPersist_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_clsid")]
     public static extern string dst_OdSmPersist_clsid(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -705,16 +705,16 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmPersist_initNew__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_owner")]
-    public static extern object dst_OdSmPersist_owner(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPersist_owner(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_setOwner")]
     public static extern void dst_OdSmPersist_setOwner(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_database")]
-    public static extern object dst_OdSmPersist_database(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPersist_database(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_objectId")]
-    public static extern object dst_OdSmPersist_objectId(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPersist_objectId(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersist_clear")]
     public static extern void dst_OdSmPersist_clear(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -735,25 +735,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmPersistProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersistProxy_cast")]
-    public static extern object dst_OdSmPersistProxy_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPersistProxy_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersistProxy_desc")]
-    public static extern object dst_OdSmPersistProxy_desc();
+    public static extern global::System.IntPtr dst_OdSmPersistProxy_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersistProxy_isASwigExplicitdst_OdSmPersistProxy")]
-    public static extern object dst_OdSmPersistProxy_isASwigExplicitdst_OdSmPersistProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPersistProxy_isASwigExplicitdst_OdSmPersistProxy(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersistProxy_isA")]
-    public static extern object dst_OdSmPersistProxy_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPersistProxy_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersistProxy_queryXSwigExplicitdst_OdSmPersistProxy")]
-    public static extern object dst_OdSmPersistProxy_queryXSwigExplicitdst_OdSmPersistProxy(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmPersistProxy_queryXSwigExplicitdst_OdSmPersistProxy(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersistProxy_queryX")]
-    public static extern object dst_OdSmPersistProxy_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmPersistProxy_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersistProxy_createObject")]
-    public static extern object dst_OdSmPersistProxy_createObject();
+    public static extern global::System.IntPtr dst_OdSmPersistProxy_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersistProxy_setClassID")]
     public static extern void dst_OdSmPersistProxy_setClassID(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
@@ -762,7 +762,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmPersistProxy_setTypeName(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersistProxy_getRawData")]
-    public static extern object dst_OdSmPersistProxy_getRawData(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPersistProxy_getRawData(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPersistProxy_getRealClassName")]
     public static extern string dst_OdSmPersistProxy_getRealClassName(global::System.IntPtr jarg1);
@@ -780,25 +780,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmProjectPointLocation(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocation_cast")]
-    public static extern object dst_OdSmProjectPointLocation_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocation_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocation_desc")]
-    public static extern object dst_OdSmProjectPointLocation_desc();
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocation_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocation_isASwigExplicitdst_OdSmProjectPointLocation")]
-    public static extern object dst_OdSmProjectPointLocation_isASwigExplicitdst_OdSmProjectPointLocation(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocation_isASwigExplicitdst_OdSmProjectPointLocation(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocation_isA")]
-    public static extern object dst_OdSmProjectPointLocation_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocation_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocation_queryXSwigExplicitdst_OdSmProjectPointLocation")]
-    public static extern object dst_OdSmProjectPointLocation_queryXSwigExplicitdst_OdSmProjectPointLocation(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocation_queryXSwigExplicitdst_OdSmProjectPointLocation(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocation_queryX")]
-    public static extern object dst_OdSmProjectPointLocation_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocation_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocation_createObject")]
-    public static extern object dst_OdSmProjectPointLocation_createObject();
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocation_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocation_getName")]
     public static extern string dst_OdSmProjectPointLocation_getName(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -852,37 +852,37 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmProjectPointLocations(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_cast")]
-    public static extern object dst_OdSmProjectPointLocations_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocations_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_desc")]
-    public static extern object dst_OdSmProjectPointLocations_desc();
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocations_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_isASwigExplicitdst_OdSmProjectPointLocations")]
-    public static extern object dst_OdSmProjectPointLocations_isASwigExplicitdst_OdSmProjectPointLocations(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocations_isASwigExplicitdst_OdSmProjectPointLocations(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_isA")]
-    public static extern object dst_OdSmProjectPointLocations_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocations_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_queryXSwigExplicitdst_OdSmProjectPointLocations")]
-    public static extern object dst_OdSmProjectPointLocations_queryXSwigExplicitdst_OdSmProjectPointLocations(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocations_queryXSwigExplicitdst_OdSmProjectPointLocations(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_queryX")]
-    public static extern object dst_OdSmProjectPointLocations_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocations_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_createObject")]
-    public static extern object dst_OdSmProjectPointLocations_createObject();
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocations_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_getLocation")]
-    public static extern object dst_OdSmProjectPointLocations_getLocation(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocations_getLocation(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_removeLocation")]
     public static extern void dst_OdSmProjectPointLocations_removeLocation(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_addNewLocation")]
-    public static extern object dst_OdSmProjectPointLocations_addNewLocation(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, string jarg4, string jarg5, string jarg6);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocations_addNewLocation(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, string jarg4, string jarg5, string jarg6);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_getEnumerator")]
-    public static extern object dst_OdSmProjectPointLocations_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmProjectPointLocations_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmProjectPointLocations_getRealClassName")]
     public static extern string dst_OdSmProjectPointLocations_getRealClassName(global::System.IntPtr jarg1);
@@ -900,28 +900,28 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmPublishOptions(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_cast")]
-    public static extern object dst_OdSmPublishOptions_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPublishOptions_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_desc")]
-    public static extern object dst_OdSmPublishOptions_desc();
+    public static extern global::System.IntPtr dst_OdSmPublishOptions_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_isASwigExplicitdst_OdSmPublishOptions")]
-    public static extern object dst_OdSmPublishOptions_isASwigExplicitdst_OdSmPublishOptions(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPublishOptions_isASwigExplicitdst_OdSmPublishOptions(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_isA")]
-    public static extern object dst_OdSmPublishOptions_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPublishOptions_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_queryXSwigExplicitdst_OdSmPublishOptions")]
-    public static extern object dst_OdSmPublishOptions_queryXSwigExplicitdst_OdSmPublishOptions(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmPublishOptions_queryXSwigExplicitdst_OdSmPublishOptions(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_queryX")]
-    public static extern object dst_OdSmPublishOptions_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmPublishOptions_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_createObject")]
-    public static extern object dst_OdSmPublishOptions_createObject();
+    public static extern global::System.IntPtr dst_OdSmPublishOptions_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_getDefaultOutputdir")]
-    public static extern object dst_OdSmPublishOptions_getDefaultOutputdir(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPublishOptions_getDefaultOutputdir(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_setDefaultOutputdir")]
     public static extern void dst_OdSmPublishOptions_setDefaultOutputdir(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -957,13 +957,13 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmPublishOptions_setLayerInfo(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_getUnrecognizedData")]
-    public static extern object dst_OdSmPublishOptions_getUnrecognizedData(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPublishOptions_getUnrecognizedData(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_setUnrecognizedData")]
     public static extern void dst_OdSmPublishOptions_setUnrecognizedData(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_getUnrecognizedSections")]
-    public static extern object dst_OdSmPublishOptions_getUnrecognizedSections(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmPublishOptions_getUnrecognizedSections(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmPublishOptions_setUnrecognizedSections")]
     public static extern void dst_OdSmPublishOptions_setUnrecognizedSections(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -996,25 +996,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmResources(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmResources_cast")]
-    public static extern object dst_OdSmResources_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmResources_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmResources_desc")]
-    public static extern object dst_OdSmResources_desc();
+    public static extern global::System.IntPtr dst_OdSmResources_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmResources_isASwigExplicitdst_OdSmResources")]
-    public static extern object dst_OdSmResources_isASwigExplicitdst_OdSmResources(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmResources_isASwigExplicitdst_OdSmResources(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmResources_isA")]
-    public static extern object dst_OdSmResources_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmResources_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmResources_queryXSwigExplicitdst_OdSmResources")]
-    public static extern object dst_OdSmResources_queryXSwigExplicitdst_OdSmResources(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmResources_queryXSwigExplicitdst_OdSmResources(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmResources_queryX")]
-    public static extern object dst_OdSmResources_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmResources_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmResources_createObject")]
-    public static extern object dst_OdSmResources_createObject();
+    public static extern global::System.IntPtr dst_OdSmResources_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmResources_add")]
     public static extern void dst_OdSmResources_add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1023,7 +1023,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmResources_remove(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmResources_getEnumerator")]
-    public static extern object dst_OdSmResources_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmResources_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmResources_clear")]
     public static extern void dst_OdSmResources_clear(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1044,25 +1044,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmSheet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_cast")]
-    public static extern object dst_OdSmSheet_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheet_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_desc")]
-    public static extern object dst_OdSmSheet_desc();
+    public static extern global::System.IntPtr dst_OdSmSheet_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_isASwigExplicitdst_OdSmSheet")]
-    public static extern object dst_OdSmSheet_isASwigExplicitdst_OdSmSheet(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheet_isASwigExplicitdst_OdSmSheet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_isA")]
-    public static extern object dst_OdSmSheet_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheet_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_queryXSwigExplicitdst_OdSmSheet")]
-    public static extern object dst_OdSmSheet_queryXSwigExplicitdst_OdSmSheet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheet_queryXSwigExplicitdst_OdSmSheet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_queryX")]
-    public static extern object dst_OdSmSheet_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheet_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_createObject")]
-    public static extern object dst_OdSmSheet_createObject();
+    public static extern global::System.IntPtr dst_OdSmSheet_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_getNumber")]
     public static extern string dst_OdSmSheet_getNumber(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1077,7 +1077,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmSheet_setTitle(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_getLayout")]
-    public static extern object dst_OdSmSheet_getLayout(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheet_getLayout(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_setLayout")]
     public static extern void dst_OdSmSheet_setLayout(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1089,7 +1089,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmSheet_setDoNotPlot(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_getSheetViews")]
-    public static extern object dst_OdSmSheet_getSheetViews(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheet_getSheetViews(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheet_getRevisionNumber")]
     public static extern string dst_OdSmSheet_getRevisionNumber(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1131,25 +1131,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmSheetSelSet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSet_cast")]
-    public static extern object dst_OdSmSheetSelSet_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSet_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSet_desc")]
-    public static extern object dst_OdSmSheetSelSet_desc();
+    public static extern global::System.IntPtr dst_OdSmSheetSelSet_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSet_isASwigExplicitdst_OdSmSheetSelSet")]
-    public static extern object dst_OdSmSheetSelSet_isASwigExplicitdst_OdSmSheetSelSet(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSet_isASwigExplicitdst_OdSmSheetSelSet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSet_isA")]
-    public static extern object dst_OdSmSheetSelSet_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSet_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSet_queryXSwigExplicitdst_OdSmSheetSelSet")]
-    public static extern object dst_OdSmSheetSelSet_queryXSwigExplicitdst_OdSmSheetSelSet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSet_queryXSwigExplicitdst_OdSmSheetSelSet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSet_queryX")]
-    public static extern object dst_OdSmSheetSelSet_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSet_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSet_createObject")]
-    public static extern object dst_OdSmSheetSelSet_createObject();
+    public static extern global::System.IntPtr dst_OdSmSheetSelSet_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSet_add")]
     public static extern void dst_OdSmSheetSelSet_add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1158,7 +1158,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmSheetSelSet_remove(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSet_getEnumerator")]
-    public static extern object dst_OdSmSheetSelSet_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSet_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSet_getRealClassName")]
     public static extern string dst_OdSmSheetSelSet_getRealClassName(global::System.IntPtr jarg1);
@@ -1176,34 +1176,34 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmSheetSelSets(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_cast")]
-    public static extern object dst_OdSmSheetSelSets_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSets_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_desc")]
-    public static extern object dst_OdSmSheetSelSets_desc();
+    public static extern global::System.IntPtr dst_OdSmSheetSelSets_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_isASwigExplicitdst_OdSmSheetSelSets")]
-    public static extern object dst_OdSmSheetSelSets_isASwigExplicitdst_OdSmSheetSelSets(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSets_isASwigExplicitdst_OdSmSheetSelSets(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_isA")]
-    public static extern object dst_OdSmSheetSelSets_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSets_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_queryXSwigExplicitdst_OdSmSheetSelSets")]
-    public static extern object dst_OdSmSheetSelSets_queryXSwigExplicitdst_OdSmSheetSelSets(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSets_queryXSwigExplicitdst_OdSmSheetSelSets(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_queryX")]
-    public static extern object dst_OdSmSheetSelSets_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSets_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_createObject")]
-    public static extern object dst_OdSmSheetSelSets_createObject();
+    public static extern global::System.IntPtr dst_OdSmSheetSelSets_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_add")]
-    public static extern object dst_OdSmSheetSelSets_add(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSets_add(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_remove")]
     public static extern void dst_OdSmSheetSelSets_remove(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_getEnumerator")]
-    public static extern object dst_OdSmSheetSelSets_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSelSets_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSelSets_clear")]
     public static extern void dst_OdSmSheetSelSets_clear(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1224,34 +1224,34 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmSheetSet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_cast")]
-    public static extern object dst_OdSmSheetSet_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_desc")]
-    public static extern object dst_OdSmSheetSet_desc();
+    public static extern global::System.IntPtr dst_OdSmSheetSet_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_isASwigExplicitdst_OdSmSheetSet")]
-    public static extern object dst_OdSmSheetSet_isASwigExplicitdst_OdSmSheetSet(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_isASwigExplicitdst_OdSmSheetSet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_isA")]
-    public static extern object dst_OdSmSheetSet_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_queryXSwigExplicitdst_OdSmSheetSet")]
-    public static extern object dst_OdSmSheetSet_queryXSwigExplicitdst_OdSmSheetSet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_queryXSwigExplicitdst_OdSmSheetSet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_queryX")]
-    public static extern object dst_OdSmSheetSet_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_createObject")]
-    public static extern object dst_OdSmSheetSet_createObject();
+    public static extern global::System.IntPtr dst_OdSmSheetSet_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_getAltPageSetups")]
-    public static extern object dst_OdSmSheetSet_getAltPageSetups(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_getAltPageSetups(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_setAltPageSetups")]
     public static extern void dst_OdSmSheetSet_setAltPageSetups(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_getDefAltPageSetup")]
-    public static extern object dst_OdSmSheetSet_getDefAltPageSetup(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_getDefAltPageSetup(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_setDefAltPageSetup")]
     public static extern void dst_OdSmSheetSet_setDefAltPageSetup(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1263,25 +1263,25 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmSheetSet_setPromptForDwgName(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_getSheetSelSets__SWIG_0")]
-    public static extern object dst_OdSmSheetSet_getSheetSelSets__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_getSheetSelSets__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_getResources__SWIG_0")]
-    public static extern object dst_OdSmSheetSet_getResources__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_getResources__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_getCalloutBlocks__SWIG_0")]
-    public static extern object dst_OdSmSheetSet_getCalloutBlocks__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_getCalloutBlocks__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_getViewCategories__SWIG_0")]
-    public static extern object dst_OdSmSheetSet_getViewCategories__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_getViewCategories__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_getDefLabelBlk")]
-    public static extern object dst_OdSmSheetSet_getDefLabelBlk(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_getDefLabelBlk(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_setDefLabelBlk")]
     public static extern void dst_OdSmSheetSet_setDefLabelBlk(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_getPublishOptions__SWIG_0")]
-    public static extern object dst_OdSmSheetSet_getPublishOptions__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSet_getPublishOptions__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSet_subscribe")]
     public static extern int dst_OdSmSheetSet_subscribe(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1332,22 +1332,22 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern global::System.IntPtr dst_OdSmSheetSetMgr_instance();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSetMgr_createDatabase__SWIG_0")]
-    public static extern object dst_OdSmSheetSetMgr_createDatabase__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, bool jarg4);
+    public static extern global::System.IntPtr dst_OdSmSheetSetMgr_createDatabase__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, bool jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSetMgr_createDatabase__SWIG_1")]
-    public static extern object dst_OdSmSheetSetMgr_createDatabase__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
+    public static extern global::System.IntPtr dst_OdSmSheetSetMgr_createDatabase__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSetMgr_openDatabase__SWIG_0")]
-    public static extern object dst_OdSmSheetSetMgr_openDatabase__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+    public static extern global::System.IntPtr dst_OdSmSheetSetMgr_openDatabase__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSetMgr_openDatabase__SWIG_1")]
-    public static extern object dst_OdSmSheetSetMgr_openDatabase__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3);
+    public static extern global::System.IntPtr dst_OdSmSheetSetMgr_openDatabase__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, bool jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSetMgr_openDatabase__SWIG_2")]
-    public static extern object dst_OdSmSheetSetMgr_openDatabase__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheetSetMgr_openDatabase__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSetMgr_findOpenDatabase")]
-    public static extern object dst_OdSmSheetSetMgr_findOpenDatabase(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheetSetMgr_findOpenDatabase(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSetMgr_closeAll")]
     public static extern void dst_OdSmSheetSetMgr_closeAll(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1362,13 +1362,13 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmSheetSetMgr_unSubscribe(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSetMgr_getParentSheetSet")]
-    public static extern object dst_OdSmSheetSetMgr_getParentSheetSet(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
+    public static extern global::System.IntPtr dst_OdSmSheetSetMgr_getParentSheetSet(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSetMgr_getSheetFromLayout")]
-    public static extern object dst_OdSmSheetSetMgr_getSheetFromLayout(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
+    public static extern global::System.IntPtr dst_OdSmSheetSetMgr_getSheetFromLayout(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetSetMgr_getDatabaseEnumerator")]
-    public static extern object dst_OdSmSheetSetMgr_getDatabaseEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetSetMgr_getDatabaseEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_new_dst_OdSmSheetSetMgr")]
     public static extern global::System.IntPtr new_dst_OdSmSheetSetMgr();
@@ -1383,28 +1383,28 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmSheetViews(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetViews_cast")]
-    public static extern object dst_OdSmSheetViews_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetViews_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetViews_desc")]
-    public static extern object dst_OdSmSheetViews_desc();
+    public static extern global::System.IntPtr dst_OdSmSheetViews_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetViews_isASwigExplicitdst_OdSmSheetViews")]
-    public static extern object dst_OdSmSheetViews_isASwigExplicitdst_OdSmSheetViews(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetViews_isASwigExplicitdst_OdSmSheetViews(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetViews_isA")]
-    public static extern object dst_OdSmSheetViews_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetViews_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetViews_queryXSwigExplicitdst_OdSmSheetViews")]
-    public static extern object dst_OdSmSheetViews_queryXSwigExplicitdst_OdSmSheetViews(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheetViews_queryXSwigExplicitdst_OdSmSheetViews(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetViews_queryX")]
-    public static extern object dst_OdSmSheetViews_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSheetViews_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetViews_createObject")]
-    public static extern object dst_OdSmSheetViews_createObject();
+    public static extern global::System.IntPtr dst_OdSmSheetViews_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetViews_getEnumerator")]
-    public static extern object dst_OdSmSheetViews_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSheetViews_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSheetViews_clear")]
     public static extern void dst_OdSmSheetViews_clear(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1431,34 +1431,34 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmSubset(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_cast")]
-    public static extern object dst_OdSmSubset_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSubset_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_desc")]
-    public static extern object dst_OdSmSubset_desc();
+    public static extern global::System.IntPtr dst_OdSmSubset_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_isASwigExplicitdst_OdSmSubset")]
-    public static extern object dst_OdSmSubset_isASwigExplicitdst_OdSmSubset(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSubset_isASwigExplicitdst_OdSmSubset(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_isA")]
-    public static extern object dst_OdSmSubset_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSubset_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_queryXSwigExplicitdst_OdSmSubset")]
-    public static extern object dst_OdSmSubset_queryXSwigExplicitdst_OdSmSubset(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSubset_queryXSwigExplicitdst_OdSmSubset(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_queryX")]
-    public static extern object dst_OdSmSubset_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSubset_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_createObject")]
-    public static extern object dst_OdSmSubset_createObject();
+    public static extern global::System.IntPtr dst_OdSmSubset_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_getNewSheetLocation")]
-    public static extern object dst_OdSmSubset_getNewSheetLocation(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSubset_getNewSheetLocation(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_setNewSheetLocation")]
     public static extern void dst_OdSmSubset_setNewSheetLocation(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_getDefDwtLayout")]
-    public static extern object dst_OdSmSubset_getDefDwtLayout(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSubset_getDefDwtLayout(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_setDefDwtLayout")]
     public static extern void dst_OdSmSubset_setDefDwtLayout(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1476,10 +1476,10 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmSubset_setOverrideSheetPublish(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_getSheetEnumerator")]
-    public static extern object dst_OdSmSubset_getSheetEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmSubset_getSheetEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_addNewSheet")]
-    public static extern object dst_OdSmSubset_addNewSheet(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
+    public static extern global::System.IntPtr dst_OdSmSubset_addNewSheet(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_insertComponent__SWIG_0")]
     public static extern void dst_OdSmSubset_insertComponent__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -1494,13 +1494,13 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmSubset_insertComponentAfter__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_importSheet")]
-    public static extern object dst_OdSmSubset_importSheet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmSubset_importSheet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_removeSheet")]
     public static extern void dst_OdSmSubset_removeSheet(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_createSubset")]
-    public static extern object dst_OdSmSubset_createSubset(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
+    public static extern global::System.IntPtr dst_OdSmSubset_createSubset(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmSubset_removeSubset")]
     public static extern void dst_OdSmSubset_removeSubset(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1527,31 +1527,31 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmViewCategories(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_cast")]
-    public static extern object dst_OdSmViewCategories_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmViewCategories_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_desc")]
-    public static extern object dst_OdSmViewCategories_desc();
+    public static extern global::System.IntPtr dst_OdSmViewCategories_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_isASwigExplicitdst_OdSmViewCategories")]
-    public static extern object dst_OdSmViewCategories_isASwigExplicitdst_OdSmViewCategories(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmViewCategories_isASwigExplicitdst_OdSmViewCategories(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_isA")]
-    public static extern object dst_OdSmViewCategories_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmViewCategories_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_queryXSwigExplicitdst_OdSmViewCategories")]
-    public static extern object dst_OdSmViewCategories_queryXSwigExplicitdst_OdSmViewCategories(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmViewCategories_queryXSwigExplicitdst_OdSmViewCategories(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_queryX")]
-    public static extern object dst_OdSmViewCategories_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmViewCategories_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_createObject")]
-    public static extern object dst_OdSmViewCategories_createObject();
+    public static extern global::System.IntPtr dst_OdSmViewCategories_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_getEnumerator")]
-    public static extern object dst_OdSmViewCategories_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmViewCategories_getEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_createViewCategory")]
-    public static extern object dst_OdSmViewCategories_createViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, string jarg4);
+    public static extern global::System.IntPtr dst_OdSmViewCategories_createViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, string jarg3, string jarg4);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_insertViewCategory__SWIG_0")]
     public static extern void dst_OdSmViewCategories_insertViewCategory__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
@@ -1569,7 +1569,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void dst_OdSmViewCategories_removeViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_getDefaultViewCategory")]
-    public static extern object dst_OdSmViewCategories_getDefaultViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmViewCategories_getDefaultViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategories_getRealClassName")]
     public static extern string dst_OdSmViewCategories_getRealClassName(global::System.IntPtr jarg1);
@@ -1587,31 +1587,31 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategory_cast")]
-    public static extern object dst_OdSmViewCategory_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmViewCategory_cast(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategory_desc")]
-    public static extern object dst_OdSmViewCategory_desc();
+    public static extern global::System.IntPtr dst_OdSmViewCategory_desc();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategory_isASwigExplicitdst_OdSmViewCategory")]
-    public static extern object dst_OdSmViewCategory_isASwigExplicitdst_OdSmViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmViewCategory_isASwigExplicitdst_OdSmViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategory_isA")]
-    public static extern object dst_OdSmViewCategory_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmViewCategory_isA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategory_queryXSwigExplicitdst_OdSmViewCategory")]
-    public static extern object dst_OdSmViewCategory_queryXSwigExplicitdst_OdSmViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmViewCategory_queryXSwigExplicitdst_OdSmViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategory_queryX")]
-    public static extern object dst_OdSmViewCategory_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+    public static extern global::System.IntPtr dst_OdSmViewCategory_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategory_createObject")]
-    public static extern object dst_OdSmViewCategory_createObject();
+    public static extern global::System.IntPtr dst_OdSmViewCategory_createObject();
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategory_getSheetViewEnumerator")]
-    public static extern object dst_OdSmViewCategory_getSheetViewEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmViewCategory_getSheetViewEnumerator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategory_getCalloutBlocks__SWIG_0")]
-    public static extern object dst_OdSmViewCategory_getCalloutBlocks__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmViewCategory_getCalloutBlocks__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmViewCategory_getRealClassName")]
     public static extern string dst_OdSmViewCategory_getRealClassName(global::System.IntPtr jarg1);
@@ -1629,7 +1629,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmEnumComponent(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumComponent_next")]
-    public static extern object dst_OdSmEnumComponent_next(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmEnumComponent_next(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumComponent_reset")]
     public static extern void dst_OdSmEnumComponent_reset(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1656,7 +1656,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmEnumDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumDatabase_next")]
-    public static extern object dst_OdSmEnumDatabase_next(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmEnumDatabase_next(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumDatabase_reset")]
     public static extern void dst_OdSmEnumDatabase_reset(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1668,7 +1668,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmEnumDbBlockRecordReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumDbBlockRecordReference_next")]
-    public static extern object dst_OdSmEnumDbBlockRecordReference_next(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmEnumDbBlockRecordReference_next(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumDbBlockRecordReference_reset")]
     public static extern void dst_OdSmEnumDbBlockRecordReference_reset(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1680,7 +1680,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmEnumFileReference(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumFileReference_next")]
-    public static extern object dst_OdSmEnumFileReference_next(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmEnumFileReference_next(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumFileReference_reset")]
     public static extern void dst_OdSmEnumFileReference_reset(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1692,7 +1692,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmEnumPersist(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumPersist_next")]
-    public static extern object dst_OdSmEnumPersist_next(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmEnumPersist_next(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumPersist_reset")]
     public static extern void dst_OdSmEnumPersist_reset(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1704,7 +1704,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmEnumProjectPointLocation(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumProjectPointLocation_next")]
-    public static extern object dst_OdSmEnumProjectPointLocation_next(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmEnumProjectPointLocation_next(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumProjectPointLocation_reset")]
     public static extern void dst_OdSmEnumProjectPointLocation_reset(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1716,7 +1716,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmEnumSheetSelSet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumSheetSelSet_next")]
-    public static extern object dst_OdSmEnumSheetSelSet_next(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmEnumSheetSelSet_next(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumSheetSelSet_reset")]
     public static extern void dst_OdSmEnumSheetSelSet_reset(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1728,7 +1728,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmEnumSheetView(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumSheetView_next")]
-    public static extern object dst_OdSmEnumSheetView_next(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmEnumSheetView_next(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumSheetView_reset")]
     public static extern void dst_OdSmEnumSheetView_reset(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1740,7 +1740,7 @@ namespace QUALENIX.Drawings.TD_Sm {
     public static extern void delete_dst_OdSmEnumViewCategory(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumViewCategory_next")]
-    public static extern object dst_OdSmEnumViewCategory_next(global::System.Runtime.InteropServices.HandleRef jarg1);
+    public static extern global::System.IntPtr dst_OdSmEnumViewCategory_next(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     [global::System.Runtime.InteropServices.DllImport("TD_Sm", EntryPoint="CSharp_dst_OdSmEnumViewCategory_reset")]
     public static extern void dst_OdSmEnumViewCategory_reset(global::System.Runtime.InteropServices.HandleRef jarg1);
