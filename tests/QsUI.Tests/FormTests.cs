@@ -153,6 +153,33 @@ namespace QsUI.Tests
         }
 
         [Fact]
+        public void File_and_folder_pickers_return_the_chosen_paths()
+        {
+            string dir = Directory.CreateDirectory(Temp("picker")).FullName;
+            File.WriteAllText(Path.Combine(dir, "a.dwg"), "");
+            string cwd = Environment.CurrentDirectory;
+            try
+            {
+                // Mono's own file dialog: the file name box is its second plain combo.
+                GetFileNameInResult res = Dialog<Form, GetFileNameInResult>(() => QsUI.ShowGetFileNameIn(dir, "Disegni (*.dwg)|*.dwg", "Apri", 1), f =>
+                {
+                    All(f).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = "a.dwg";
+                    Click(f, "Open");
+                });
+                Assert.True(res.OK);
+                Assert.Equal(new[] { Path.Combine(dir, "a.dwg") }, (string[])res.FileNames);
+
+                BrowseForFolderResult folder = Dialog<Form, BrowseForFolderResult>(() => QsUI.ShowBrowseForFolder("Cartella", dir, true), f => Click(f, "OK"));
+                Assert.True(folder.OK);
+                Assert.Equal(dir, folder.Name);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+            }
+        }
+
+        [Fact]
         public void File_selection_lets_the_filter_decide_and_adds_a_folder_by_the_filter_patterns()
         {
             string dir = Directory.CreateDirectory(Temp("sel")).FullName;
