@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress WinForms suite: the data grid (GridControl and its views) shown in a Windows Forms DataGridView.
+// Stand-in for the DevExpress WinForms suite: the data grid (GridControl and its views) shown in a Windows Forms DataGridView; its PDF export handed on to PDFsharp.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,6 +15,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using PdfSharp.Drawing;
 
 namespace DevExpress.XtraGrid
 {
@@ -247,7 +248,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public abstract void ExportToHtml(string path);
         public void ExportToXlsx(string path) { ExportToXlsx(path, null); }
         public abstract void ExportToXlsx(string path, XtraPrinting.XlsxExportOptionsEx options);
-        public void ExportToPdf(string path) { ExportToHtml(Path.ChangeExtension(path, ".html")); }
+        public abstract void ExportToPdf(string path);
         public void ExportToXls(string path) { ExportToXlsx(path); }
         public void ExportToText(string path) { ExportToCsv(path); }
         public BaseHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
@@ -546,22 +547,59 @@ namespace DevExpress.XtraGrid.Views.Base
             h.View = this as GridView;
             return h;
         }
+        /// <summary>The text exports' table: the visible columns' captions, then each row's display texts.</summary>
+        IEnumerable<string[]> TextTable()
+        {
+            var cols = VisibleColumns;
+            yield return cols.Select(c => c.GetCaption()).ToArray();
+            for (int i = 0; i < rows.Count; i++) yield return cols.Select(c => GetRowCellDisplayText(i, c)).ToArray();
+        }
         public override void ExportToCsv(string path)
         {
-            var cols = VisibleColumns; var sb = new StringBuilder();
             string Q(string s) => "\"" + (s ?? "").Replace("\"", "\"\"") + "\"";
-            sb.AppendLine(string.Join(",", cols.Select(c => Q(c.GetCaption()))));
-            for (int i = 0; i < rows.Count; i++) sb.AppendLine(string.Join(",", cols.Select(c => Q(GetRowCellDisplayText(i, c)))));
-            File.WriteAllText(path, sb.ToString(), Encoding.UTF8);
+            File.WriteAllLines(path, TextTable().Select(r => string.Join(",", r.Select(Q))), Encoding.UTF8);
         }
         public override void ExportToHtml(string path)
         {
-            var cols = VisibleColumns; var sb = new StringBuilder("<html><body><table border=\"1\"><tr>");
+            var sb = new StringBuilder("<html><body><table border=\"1\">"); var tag = "th";
             string H(string s) => System.Net.WebUtility.HtmlEncode(s ?? "");
-            foreach (var c in cols) sb.Append("<th>").Append(H(c.GetCaption())).Append("</th>");
-            sb.Append("</tr>");
-            for (int i = 0; i < rows.Count; i++) { sb.Append("<tr>"); foreach (var c in cols) sb.Append("<td>").Append(H(GetRowCellDisplayText(i, c))).Append("</td>"); sb.Append("</tr>"); }
+            foreach (var r in TextTable()) { sb.Append("<tr>"); foreach (var t in r) sb.Append($"<{tag}>").Append(H(t)).Append($"</{tag}>"); sb.Append("</tr>"); tag = "td"; }
             File.WriteAllText(path, sb.Append("</table></body></html>").ToString(), Encoding.UTF8);
+        }
+        /// <summary>Writes the text table on landscape pages through PDFsharp, the captions on top of each page; a column keeps the width of its longest text while it fits its share of the page, the wider ones share the rest (clipped).</summary>
+        public override void ExportToPdf(string path)
+        {
+            if (PdfSharp.Fonts.GlobalFontSettings.FontResolver == null) PdfSharp.Fonts.GlobalFontSettings.FontResolver = new SystemFonts();
+            var table = TextTable().ToList(); var doc = new PdfSharp.Pdf.PdfDocument(); var font = new XFont("Arial", 8);
+            XGraphics g = null; double[] w = null; double y = 0, line = font.GetHeight() + 3, margin = 30;
+            void Row(string[] r)
+            {
+                double x = margin;
+                for (int j = 0; j < r.Length; x += w[j++]) { var cell = new XRect(x, y, w[j] - 4, line); g.Save(); g.IntersectClip(cell); g.DrawString(r[j], font, XBrushes.Black, cell, XStringFormats.TopLeft); g.Restore(); }
+                y += line;
+            }
+            foreach (var r in table.Skip(1).DefaultIfEmpty())
+            {
+                if (g == null || y + line > g.PageSize.Height - margin)
+                {
+                    g?.Dispose(); var page = doc.AddPage(); page.Orientation = PdfSharp.PageOrientation.Landscape; g = XGraphics.FromPdfPage(page); y = margin;
+                    if (w == null)
+                    {
+                        w = table[0].Select((_, j) => table.Max(t => g.MeasureString(t[j], font).Width) + 6).ToArray(); var room = g.PageSize.Width - 2 * margin; var order = w.Select((_, j) => j).OrderBy(j => w[j]).ToList();
+                        for (int i = 0; i < order.Count; i++) { w[order[i]] = Math.Min(w[order[i]], room / (order.Count - i)); room -= w[order[i]]; }
+                    }
+                    Row(table[0]);
+                }
+                if (r != null) Row(r);
+            }
+            g.Dispose(); doc.Save(path);
+        }
+        /// <summary>PDFsharp's own build finds no fonts off Windows: any family is written in DejaVu Sans where the system has it (else PDFsharp's own lookup).</summary>
+        class SystemFonts : PdfSharp.Fonts.IFontResolver
+        {
+            const string DejaVu = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
+            public PdfSharp.Fonts.FontResolverInfo ResolveTypeface(string family, bool bold, bool italic) => File.Exists(DejaVu) ? new PdfSharp.Fonts.FontResolverInfo(DejaVu) : null;
+            public byte[] GetFont(string face) => File.ReadAllBytes(face);
         }
         /// <summary>Writes a one-sheet Office Open XML workbook with inline strings; CustomizeCell may change the values.</summary>
         public override void ExportToXlsx(string path, XtraPrinting.XlsxExportOptionsEx options)

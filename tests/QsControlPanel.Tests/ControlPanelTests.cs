@@ -103,6 +103,32 @@ namespace QsControlPanel.Tests
             Assert.Equal(new[] { "Error", "Info" }, entries.Select(e => e.ErrorLevel));
             Assert.Equal("second: part", entries[1].Text);
 
+            // FormLogs.resx gives the columns captions only, not the designer's Visible/VisibleIndex: shown here as those would.
+            foreach (var c in ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).Columns) c.Visible = true;
+            // The ribbon's export to a .pdf: Mono's own save dialog takes the path in its file name box (its second plain combo).
+            var pdf = Path.Combine(folder, "export.pdf");
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
+                if (dialog == null) return;
+                timer.Dispose();
+                All(dialog).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = pdf;
+                All(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+            Env.Field<DevExpress.XtraBars.BarButtonItem>(form, "btnSaveCurrentView").PerformClick();
+            var bytes = File.ReadAllBytes(pdf);
+            var latin1 = Encoding.GetEncoding(28591);
+            Assert.StartsWith("%PDF-", latin1.GetString(bytes, 0, 5));
+            // The page contents are deflated (after the two bytes of the zlib header).
+            var pages = System.Text.RegularExpressions.Regex.Matches(latin1.GetString(bytes), @"/FlateDecode>>\s*stream\r?\n").Cast<System.Text.RegularExpressions.Match>().Select(m =>
+            {
+                using (var z = new DeflateStream(new MemoryStream(bytes, m.Index + m.Length + 2, bytes.Length - m.Index - m.Length - 2), CompressionMode.Decompress))
+                    return new StreamReader(z, latin1).ReadToEnd();
+            });
+            Assert.Contains(pages, t => t.Contains("(Testo) Tj") && t.Contains("(second: part) Tj"));
+
             // The verbose switch is kept in the registry.
             var verbose = Env.Field<DevExpress.XtraBars.BarToggleSwitchItem>(form, "btsiVerboseQsMechSuite");
             verbose.Checked = !verbose.Checked;
