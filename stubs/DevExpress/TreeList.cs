@@ -189,6 +189,8 @@ namespace DevExpress.XtraTreeList
         public TreeListColumn[] VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
         public int VisibleNodesCount => NodesIterator.Visible.Count();
         public int AllNodesCount => NodesIterator.All.Count();
+        /// <summary>Non-public in the suite; callers read it by name: the visible rows outgrow the view.</summary>
+        bool IsVScrollBarVisible => VisibleNodesCount > View.VisibleCount;
         public bool IsLoading => updating > 0;
         public object DataSource { get { return dataSource; } set { if (dataSource is IBindingList old) old.ListChanged -= DataSourceListChanged; dataSource = value; if (value is IBindingList bl) bl.ListChanged += DataSourceListChanged; LoadData(); } }
         /// <summary>A row added to a bound list becomes a node under its parent's node; other list changes reload the nodes.</summary>
