@@ -103,8 +103,6 @@ namespace QsControlPanel.Tests
             Assert.Equal(new[] { "Error", "Info" }, entries.Select(e => e.ErrorLevel));
             Assert.Equal("second: part", entries[1].Text);
 
-            // FormLogs.resx gives the columns captions only, not the designer's Visible/VisibleIndex: shown here as those would.
-            foreach (var c in ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).Columns) c.Visible = true;
             // The ribbon's export to a .pdf: Mono's own save dialog takes the path in its file name box (its second plain combo).
             var pdf = Path.Combine(folder, "export.pdf");
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
