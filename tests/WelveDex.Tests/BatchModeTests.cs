@@ -1,4 +1,7 @@
+using System.Diagnostics;
 using System.IO;
+using Microsoft.Win32;
+using WelveDex.Forms;
 using Xunit;
 
 namespace WelveDex.Tests
@@ -31,6 +34,34 @@ namespace WelveDex.Tests
         public void TimeoutEndsAViewerLeftOpenWithCodeTwo()
         {
             Assert.Equal(2, Viewer.Run("none.dwg /timeout 1 /nologo /profile tests"));
+        }
+
+        [Fact]
+        public void ShownWindowAsksTheInstalledUpdaterForAnUpdateCheck()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Viewer.Folder, "updater")).FullName;
+            string output = Path.Combine(dir, "args.txt");
+            File.Delete(output);
+            // The program checks InstallDir + "\\QsUpdater.exe" (on Linux the backslash is part of the name)
+            // and Mono starts it as InstallDir/QsUpdater.exe: the stand-in updater records its arguments.
+            foreach (var file in new[] { dir + "\\QsUpdater.exe", Path.Combine(dir, "QsUpdater.exe") })
+            {
+                File.WriteAllText(file, "#!/bin/sh\necho \"[$*]\" >> " + output + "\n");
+                Process.Start("chmod", "+x \"" + file + "\"").WaitForExit();
+            }
+            int major = typeof(MainViewerForm).Assembly.GetName().Version.Major;
+            string key = @"SOFTWARE\TorteLor\QsUpdater" + major;
+            using (var k = Registry.LocalMachine.CreateSubKey(key))
+                k.SetValue("InstallDir", dir);
+            try
+            {
+                Assert.Equal(2, Viewer.Run("none.dwg /timeout 4 /nologo /profile tests"));
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(key, false);
+            }
+            Assert.Equal("[" + major + " /client /onlycheck]", File.ReadAllText(output).Trim());
         }
 
         [Fact]
