@@ -690,13 +690,19 @@ namespace DevExpress.XtraBars.Docking
             // Bars, menus and status bars listed here stay outside the docked panels.
             foreach (var c in form.Controls.Cast<Control>().Where(c => TopZIndexControls.Contains(c.GetType().FullName) || c.GetType().BaseType != null && TopZIndexControls.Contains(c.GetType().BaseType.FullName)).ToList()) c.SendToBack();
         }
-        public void SaveLayoutToRegistry(string path) { }
-        public void RestoreLayoutFromRegistry(string path) { }
-        public void SaveLayoutToXml(string path) { }
-        public void RestoreLayoutFromXml(string path) { }
-        public void RestoreFromXml(string path) { }
-        public void SaveLayoutToStream(System.IO.Stream s) { }
-        public void RestoreLayoutFromStream(System.IO.Stream s) { }
+        public void SaveLayoutToRegistry(string path) { LayoutStore.ToRegistry(path, LayoutItems()); }
+        public void RestoreLayoutFromRegistry(string path) { ApplyLayout(LayoutStore.FromRegistry(path)); }
+        public void SaveLayoutToXml(string path) { LayoutStore.ToFile(path, LayoutItems()); }
+        public void RestoreLayoutFromXml(string path) { ApplyLayout(LayoutStore.FromFile(path)); }
+        public void RestoreFromXml(string path) { RestoreLayoutFromXml(path); }
+        public void SaveLayoutToStream(System.IO.Stream s) { LayoutStore.ToStream(s, LayoutItems()); }
+        public void RestoreLayoutFromStream(System.IO.Stream s) { ApplyLayout(LayoutStore.FromStream(s)); }
+        /// <summary>The layout kept: whether each panel is shown (the user closes panels; they are not dragged or sized here).</summary>
+        IEnumerable<System.Xml.Linq.XElement> LayoutItems() => RootPanels.Concat(HiddenPanels).Select(p => new System.Xml.Linq.XElement("Panel", new System.Xml.Linq.XAttribute("Name", p.Name), new System.Xml.Linq.XAttribute("Visibility", p.Visibility)));
+        void ApplyLayout(List<System.Xml.Linq.XElement> items)
+        {
+            foreach (var e in items) { var p = RootPanels.Concat(HiddenPanels).FirstOrDefault(x => x.Name == (string)e.Attribute("Name")); if (p != null) p.Visibility = (DockVisibility)Enum.Parse(typeof(DockVisibility), (string)e.Attribute("Visibility")); }
+        }
     }
     public class DockPanelEventArgs : EventArgs { public DockPanelEventArgs(DockPanel panel) { Panel = panel; } public DockPanel Panel { get; } }
     public delegate void DockPanelEventHandler(object sender, DockPanelEventArgs e);

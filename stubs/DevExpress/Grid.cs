@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -236,14 +237,17 @@ namespace DevExpress.XtraGrid.Views.Base
         public void Invalidate() { GridControl?.Grid.Invalidate(); }
         public void ShowLoadingPanel() { if (GridControl != null) GridControl.Cursor = Cursors.WaitCursor; }
         public void HideLoadingPanel() { if (GridControl != null) GridControl.Cursor = Cursors.Default; }
-        public void SaveLayoutToRegistry(string path) { }
-        public void RestoreLayoutFromRegistry(string path) { }
-        public void SaveLayoutToXml(string path) { }
-        public void SaveLayoutToXml(string path, object options) { }
-        public void RestoreLayoutFromXml(string path) { }
-        public void RestoreLayoutFromXml(string path, object options) { }
-        public void SaveLayoutToStream(Stream s) { }
-        public void RestoreLayoutFromStream(Stream s) { }
+        public void SaveLayoutToRegistry(string path) { LayoutStore.ToRegistry(path, LayoutItems()); }
+        public void RestoreLayoutFromRegistry(string path) { ApplyLayout(LayoutStore.FromRegistry(path)); }
+        public void SaveLayoutToXml(string path) { LayoutStore.ToFile(path, LayoutItems()); }
+        public void SaveLayoutToXml(string path, object options) { SaveLayoutToXml(path); }
+        public void RestoreLayoutFromXml(string path) { ApplyLayout(LayoutStore.FromFile(path)); }
+        public void RestoreLayoutFromXml(string path, object options) { RestoreLayoutFromXml(path); }
+        public void SaveLayoutToStream(Stream s) { LayoutStore.ToStream(s, LayoutItems()); }
+        public void RestoreLayoutFromStream(Stream s) { ApplyLayout(LayoutStore.FromStream(s)); }
+        /// <summary>The layout kept: each column's place and width.</summary>
+        internal virtual IEnumerable<XElement> LayoutItems() => Enumerable.Empty<XElement>();
+        internal virtual void ApplyLayout(List<XElement> items) { }
         public abstract void ExportToCsv(string path);
         public abstract void ExportToHtml(string path);
         public void ExportToXlsx(string path) { ExportToXlsx(path, null); }
@@ -449,6 +453,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ClearSorting() { SortInfo.Clear(); }
         public void ClearFindFilter() { }
         public void ApplyFindFilter(string text) { }
+        internal override IEnumerable<XElement> LayoutItems() => Columns.Select(c => LayoutStore.Column(LayoutStore.Key(c.Name, c.FieldName), c.Visible, c.VisibleIndex, c.Width));
+        internal override void ApplyLayout(List<XElement> items)
+        {
+            if (items.Count == 0) return;
+            BeginUpdate();
+            LayoutStore.ApplyColumns(items, Columns, c => LayoutStore.Key(c.Name, c.FieldName), (c, index, width) => { c.Width = width; c.VisibleIndex = index; });
+            EndUpdate();
+        }
         public void BestFitColumns() { Grid?.AutoResizeColumns(); }
         public void BestFitColumns(bool b) { BestFitColumns(); }
         public void CopyToClipboard() { var d = Grid?.GetClipboardContent(); if (d != null) Clipboard.SetDataObject(d); }

@@ -397,12 +397,21 @@ namespace DevExpress.XtraTreeList
         public void ApplyFindFilter(string text) { }
         public void BestFitColumns() { }
         public void BestFitColumns(bool b) { }
-        public void SaveLayoutToXml(string path) { }
-        public void RestoreLayoutFromXml(string path) { }
-        public void SaveLayoutToRegistry(string path) { }
-        public void RestoreLayoutFromRegistry(string path) { }
-        public void SaveLayoutToStream(System.IO.Stream s) { }
-        public void RestoreLayoutFromStream(System.IO.Stream s) { }
+        public void SaveLayoutToXml(string path) { LayoutStore.ToFile(path, LayoutItems()); }
+        public void RestoreLayoutFromXml(string path) { ApplyLayout(LayoutStore.FromFile(path)); }
+        public void SaveLayoutToRegistry(string path) { LayoutStore.ToRegistry(path, LayoutItems()); }
+        public void RestoreLayoutFromRegistry(string path) { ApplyLayout(LayoutStore.FromRegistry(path)); }
+        public void SaveLayoutToStream(System.IO.Stream s) { LayoutStore.ToStream(s, LayoutItems()); }
+        public void RestoreLayoutFromStream(System.IO.Stream s) { ApplyLayout(LayoutStore.FromStream(s)); }
+        /// <summary>The layout kept: each column's place and width.</summary>
+        IEnumerable<System.Xml.Linq.XElement> LayoutItems() => Columns.Select(c => LayoutStore.Column(LayoutStore.Key(c.Name, c.FieldName), c.Visible, c.VisibleIndex, c.Width));
+        void ApplyLayout(List<System.Xml.Linq.XElement> items)
+        {
+            if (items.Count == 0) return;
+            BeginUpdate();
+            LayoutStore.ApplyColumns(items, Columns, c => LayoutStore.Key(c.Name, c.FieldName), (c, index, width) => { c.Width = width; c.VisibleIndex = index; });
+            EndUpdate();
+        }
         public void ShowCustomization() { }
         public void ExportToXlsx(string path) { }
         public void CopyToClipboard() { if (focused != null) Clipboard.SetText(NodeText(focused)); }

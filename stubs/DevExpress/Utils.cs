@@ -1,10 +1,14 @@
-// Stand-in for the DevExpress WinForms suite: appearance, look-and-feel, skins, images, tooltips and menus (look-only settings do nothing).
+// Stand-in for the DevExpress WinForms suite: appearance, look-and-feel, skins, images, tooltips and menus (look-only settings do nothing), and the store of saved layouts.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
+using Microsoft.Win32;
 
 namespace DevExpress.Utils
 {
@@ -609,4 +613,29 @@ namespace DevExpress.Utils
     public class ContextItemImageOptionsCollection { public ImageOptionsBase ItemNormal { get; } = new ImageOptionsBase(); public ImageOptionsBase ItemHovered { get; } = new ImageOptionsBase(); public ImageOptionsBase ItemPressed { get; } = new ImageOptionsBase(); }
     public class ContextItemClickEventArgs : EventArgs { public ContextItemClickEventArgs(ContextItem item, object dataItem) { Item = item; DataItem = dataItem; } public ContextItem Item { get; } public object DataItem { get; } public Rectangle ScreenBounds { get; set; } }
     public delegate void ContextItemClickEventHandler(object sender, ContextItemClickEventArgs e);
+
+    /// <summary>A saved layout: a small XML document, one element per column or panel, kept in a file, a stream, or the value "Layout"
+    /// of a key under HKEY_CURRENT_USER (given relative, "Software\…", or absolute, "HKEY_CURRENT_USER\Software\…").</summary>
+    internal static class LayoutStore
+    {
+        const string CurrentUser = @"HKEY_CURRENT_USER\";
+        static string SubKey(string path) => (path.StartsWith(CurrentUser, StringComparison.OrdinalIgnoreCase) ? path.Substring(CurrentUser.Length) : path).Trim('\\');
+        static string Text(IEnumerable<XElement> items) => new XElement("Layout", items).ToString();
+        /// <summary>The saved elements; none when the file, the key, its value or the stream's content is missing.</summary>
+        static List<XElement> Items(string text) => string.IsNullOrWhiteSpace(text) ? new List<XElement>() : XElement.Parse(text).Elements().ToList();
+        internal static void ToFile(string path, IEnumerable<XElement> items) { File.WriteAllText(path, Text(items)); }
+        internal static List<XElement> FromFile(string path) => Items(File.Exists(path) ? File.ReadAllText(path) : null);
+        internal static void ToStream(Stream s, IEnumerable<XElement> items) { using (var w = new StreamWriter(s, new UTF8Encoding(false), 1024, true)) w.Write(Text(items)); }
+        internal static List<XElement> FromStream(Stream s) { using (var r = new StreamReader(s, Encoding.UTF8, true, 1024, true)) return Items(r.ReadToEnd()); }
+        internal static void ToRegistry(string path, IEnumerable<XElement> items) { using (var k = Registry.CurrentUser.CreateSubKey(SubKey(path))) k.SetValue("Layout", Text(items)); }
+        internal static List<XElement> FromRegistry(string path) { using (var k = Registry.CurrentUser.OpenSubKey(SubKey(path))) return Items(k?.GetValue("Layout") as string); }
+        /// <summary>A column is known by its Name, else by its FieldName.</summary>
+        internal static string Key(string name, string fieldName) => string.IsNullOrEmpty(name) ? fieldName : name;
+        internal static XElement Column(string key, bool visible, int visibleIndex, int width) => new XElement("Column", new XAttribute("Name", key ?? ""), new XAttribute("Visible", visible), new XAttribute("VisibleIndex", visibleIndex), new XAttribute("Width", width));
+        /// <summary>Gives each saved column's place (-1 when hidden) and width to the column of that key; unknown keys and unsaved columns are left alone.</summary>
+        internal static void ApplyColumns<T>(List<XElement> items, IEnumerable<T> columns, Func<T, string> key, Action<T, int, int> apply)
+        {
+            foreach (var e in items) { var c = columns.FirstOrDefault(x => key(x) == (string)e.Attribute("Name")); if (c != null) apply(c, (bool)e.Attribute("Visible") ? (int)e.Attribute("VisibleIndex") : -1, (int)e.Attribute("Width")); }
+        }
+    }
 }
