@@ -12,7 +12,7 @@ namespace LuaNetCommon.Tests
     /// <summary>Runs a Lua chunk that opens a dialog and answers the dialog once it is on screen, as a user would.</summary>
     static class Answer
     {
-        public static void Lua<T>(string chunk, Action<T> answer) where T : Form
+        public static void Lua<T>(string chunk, Action<T> answer) where T : System.Windows.Forms.Form
         {
             Exception failure = null;
             var timer = new Timer { Interval = 50 };

@@ -4,7 +4,7 @@ using DevExpress.XtraTreeList;
 using GalriZa;
 using TopDistNet.Form;
 using Xunit;
-using static TopDistNet.Tests.Answer;
+using static LuaNetCommon.Tests.Answer;
 
 namespace TopDistNet.Tests
 {
