@@ -31,6 +31,15 @@ namespace WelveDex.Tests
         }
 
         [Fact]
+        public void PdfSwitchWithoutTheExportModuleEndsOnItsAlert()
+        {
+            // The kernel stand-in loads no module: the batch run gives the alert on the console and closes.
+            File.WriteAllText(Path.Combine(Viewer.Folder, "empty.dwg"), string.Empty);
+            Assert.Equal(0, Viewer.Run("empty.dwg /pdf_file out.pdf /nologo /profile tests"));
+            Assert.Contains("[Error] Unable to load PDF export module (TD_PdfExport)", Viewer.Output);
+        }
+
+        [Fact]
         public void TimeoutEndsAViewerLeftOpenWithCodeTwo()
         {
             Assert.Equal(2, Viewer.Run("none.dwg /timeout 1 /nologo /profile tests"));

@@ -44,6 +44,9 @@ namespace WelveDex.Tests
             }
         }
 
+        /// <summary>What the last Run wrote on its standard output.</summary>
+        public static string Output { get; private set; }
+
         /// <summary>Starts WelveDex.exe under Mono in the test folder; returns its exit code (-1 if it hangs).</summary>
         public static int Run(string args, int timeoutMs = 60000)
         {
@@ -55,12 +58,17 @@ namespace WelveDex.Tests
                 RedirectStandardError = true
             };
             using var p = Process.Start(psi);
-            p.OutputDataReceived += (s, e) => { };
+            var output = new System.Text.StringBuilder();
+            p.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
             p.ErrorDataReceived += (s, e) => { };
             p.BeginOutputReadLine();
             p.BeginErrorReadLine();
             if (p.WaitForExit(timeoutMs))
+            {
+                p.WaitForExit();
+                Output = output.ToString();
                 return p.ExitCode;
+            }
             p.Kill();
             return -1;
         }

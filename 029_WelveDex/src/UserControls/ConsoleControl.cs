@@ -34,6 +34,8 @@ namespace WelveDex.UserControls
             inputPanel.Controls.Add(_prompt);
             Controls.Add(_output);
             Controls.Add(inputPanel);
+            // A single-line TextBox leaves Tab to focus moves (AcceptsTab counts only when multiline): take it as input.
+            _input.PreviewKeyDown += (s, e) => e.IsInputKey |= e.KeyCode == Keys.Tab;
             _input.KeyDown += Input_KeyDown;
             UpdatePrompt();
         }

@@ -2,7 +2,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class MemoryManager : global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectImpl {
     public MemoryManager() { }
-    public static global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager GetMemoryManager() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction GetCurrentTransaction() { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction StartTransaction() { return default; }
     public void StopTransaction(global::QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction _memoryTransaction) { }

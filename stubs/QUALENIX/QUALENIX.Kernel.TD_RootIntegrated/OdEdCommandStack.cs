@@ -2,7 +2,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdEdCommandStack : global::QUALENIX.Kernel.TD_RootIntegrated.RXTransaction {
     public OdEdCommandStack() { }
-    public void executeCommand(string cmdName2, global::QUALENIX.Kernel.TD_RootIntegrated.OdDbCommandContext cmdctx) { }
     public void addCommand(object cmd) { }
     public object lookupCmd(string cmdName) { return default; }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxIterator newIterator() { return default; }

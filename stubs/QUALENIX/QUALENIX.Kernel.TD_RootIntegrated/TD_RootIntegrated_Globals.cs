@@ -2,12 +2,10 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class TD_RootIntegrated_Globals {
     public TD_RootIntegrated_Globals() { }
-    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdRxDynamicLinker odrxDynamicLinker() { return default; }
     public static global::QUALENIX.Kernel.TD_RootIntegrated.TD_RootIntegrated_Globals odrxSystemServices() { return default; }
     public static void odActivate(string arg1, string arg2) { }
     public global::QUALENIX.Kernel.TD_RootIntegrated.OdStreamBuf createFile(string _reportFileName, global::QUALENIX.Kernel.TD_RootIntegrated.Qualenix_FileAccessMode arg2, global::QUALENIX.Kernel.TD_RootIntegrated.Qualenix_FileShareMode arg3, global::QUALENIX.Kernel.TD_RootIntegrated.Qualenix_FileCreationDisposition arg4) { return default; }
     public static void DeleteVariant(object arg1) { }
-    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdEdCommandStack odedRegCmds() { return default; }
     public delegate void AppNameChangeFuncPtrDelegate(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass classObj, ref string newAppName, int saveVer);
     public delegate void AppNameChangeFuncPtrDelegateNative(global::System.IntPtr classObj, global::System.IntPtr newAppName, int saveVer);
     public delegate global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject OdPseudoConstructorTypeDelegate();
