@@ -30,7 +30,8 @@ namespace DevExpress.XtraGrid
     {
         public bool IgnoreChildren => false;
         public const int InvalidRowHandle = int.MinValue, NewItemRowHandle = int.MinValue + 1, AutoFilterRowHandle = int.MinValue + 2;
-        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, VirtualMode = true, RowHeadersWidth = 24, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = false };
+        // Its own binding context (the rows come in virtual mode): Mono's grid moves to its first cell whenever the inherited one changes.
+        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, VirtualMode = true, RowHeadersWidth = 24, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = false, BindingContext = new BindingContext() };
         BaseView mainView;
         object dataSource;
         public GridControl() { Controls.Add(Grid); }
@@ -99,7 +100,7 @@ namespace DevExpress.XtraGrid.Columns
 
     public class GridColumn
     {
-        int visibleIndex = -1; bool visible;
+        int visibleIndex = -1, groupIndex = -1; bool visible;
         public GridColumn() { }
         public string FieldName { get; set; } = "";
         public string Name { get; set; }
@@ -114,7 +115,7 @@ namespace DevExpress.XtraGrid.Columns
         public int AbsoluteIndex { get { return View?.Columns.IndexOf(this) ?? -1; } set { } }
         public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; if (value && visibleIndex < 0) visibleIndex = View?.Columns.Count(c => c.Visible && c != this) ?? 0; if (!value) visibleIndex = -1; View?.LayoutChanged(); } }
         public int VisibleIndex { get { return visible ? visibleIndex : -1; } set { visibleIndex = value; visible = value >= 0; View?.LayoutChanged(); } }
-        public int GroupIndex { get; set; } = -1;
+        public int GroupIndex { get { return groupIndex; } set { groupIndex = value; View?.LayoutChanged(); } }
         public int SortIndex { get; set; } = -1;
         public ColumnSortOrder SortOrder { get; set; }
         public ColumnSortMode SortMode { get; set; }
@@ -269,7 +270,21 @@ namespace DevExpress.XtraGrid.Views.Base
             return l as IList ?? (l as IEnumerable)?.Cast<object>().ToList();
         }
         internal static PropertyDescriptorCollection ItemProperties(IList list) =>
-            list == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : list is ITypedList t ? t.GetItemProperties(null) : list.Count > 0 && list[0] != null && !(list is Array) && list.GetType().GetGenericArguments().Length == 0 ? TypeDescriptor.GetProperties(list[0]) : ListBindingHelper.GetListItemProperties(list);
+            list == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : list is ITypedList t ? t.GetItemProperties(null) : Type.GetTypeCode(ListBindingHelper.GetListItemType(list)) != TypeCode.Object ? new PropertyDescriptorCollection(new PropertyDescriptor[] { new ValueProperty(ListBindingHelper.GetListItemType(list)) }) : list.Count > 0 && list[0] != null && !(list is Array) && list.GetType().GetGenericArguments().Length == 0 ? TypeDescriptor.GetProperties(list[0]) : ListBindingHelper.GetListItemProperties(list);
+        /// <summary>A list of plain values (strings, numbers, dates) shows the values themselves, in one column "Column".</summary>
+        class ValueProperty : PropertyDescriptor
+        {
+            readonly Type type;
+            internal ValueProperty(Type type) : base("Column", null) { this.type = type; }
+            public override Type ComponentType => type;
+            public override Type PropertyType => type;
+            public override bool IsReadOnly => true;
+            public override object GetValue(object component) => component;
+            public override void SetValue(object component, object value) { }
+            public override bool CanResetValue(object component) => false;
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) => false;
+        }
     }
 
     public class ColumnView : BaseView
@@ -312,7 +327,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsEditing => Grid?.IsCurrentCellInEditMode ?? false;
         public object DataSource => GridControl?.DataSource;
         public List<GridColumnSortInfo> SortInfo { get; } = new List<GridColumnSortInfo>();
-        public GridColumn[] VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
+        /// <summary>The columns shown: the grouped ones first (no group rows are drawn: a grouped column is shown as a plain column), then the visible ones.</summary>
+        public GridColumn[] VisibleColumns => Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).Concat(Columns.Where(c => c.Visible && c.GroupIndex < 0).OrderBy(c => c.VisibleIndex)).ToArray();
         internal DataGridView Grid => GridControl?.Grid;
 
         // Events the parts handle.
@@ -369,6 +385,9 @@ namespace DevExpress.XtraGrid.Views.Base
             g.KeyUp += (s, e) => KeyUp?.Invoke(this, e);
             g.KeyPress += (s, e) => KeyPress?.Invoke(this, e);
             g.Paint += (s, e) => GridControl.RaisePaintEx(e);
+            g.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && CellEdit(e.RowIndex, (GridColumn)g.Columns[e.ColumnIndex].Tag) is RepositoryItemHyperLinkEdit link && link.SingleClick) { var a = new CancelEventArgs(); ShowingEditor?.Invoke(this, a); if (!a.Cancel) link.RaiseOpenLink(new DevExpress.XtraEditors.Controls.OpenLinkEventArgs(GetRowCellValue(e.RowIndex, (GridColumn)g.Columns[e.ColumnIndex].Tag))); } };
+            // Mono's grid moves to its first cell when its window is made: a focus set before goes on once the control is loaded, and captions set after binding show.
+            GridControl.Load += (s, e) => { LayoutChanged(); FocusPending(); };
             LayoutChanged();
         }
         void EditorKeyUp(object s, KeyEventArgs e) { GridControl?.RaiseEditorKeyUp(e); }
@@ -411,6 +430,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var vis = VisibleColumns;
             if (g.Columns.Count == vis.Length && vis.Select((c, i) => g.Columns[i].Tag == c).All(x => x)) { for (int i = 0; i < vis.Length; i++) StyleColumn(g.Columns[i], vis[i]); return; }
             rebuilding = true;
+            if (g.CurrentCell != null) pendingFocus = g.CurrentCell.RowIndex;
             g.Columns.Clear();
             foreach (var c in vis)
             {
@@ -420,7 +440,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.Columns.Add(col);
             }
             rebuilding = false;
-            SyncFocus();
+            // Clearing the columns dropped the rows: they come back, with the focus.
+            RefreshData();
         }
         void StyleColumn(DataGridViewColumn col, GridColumn c)
         {
@@ -440,6 +461,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             var old = g.RowCount;
             if (old != rows.Count) { rebuilding = true; g.RowCount = rows.Count; rebuilding = false; SyncFocus(); RowCountChanged?.Invoke(this, EventArgs.Empty); }
+            FocusPending();
             g.Invalidate();
         }
         public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid?.InvalidateRow(rowHandle); }
@@ -473,15 +495,19 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsGroupRow(int h) => false;
         public bool IsFilterRow(int h) => h == GridControl.AutoFilterRowHandle;
         public int GetRowHandle(int listSourceIndex) => listSourceIndex;
-        public int GetParentRowHandle(int rowHandle) => GridControl.InvalidRowHandle;
+        /// <summary>A data row's group (by the first grouped column): -1, -2, … in the order its values first come.</summary>
+        public int GetParentRowHandle(int rowHandle) { var c = VisibleColumns.FirstOrDefault(x => x.GroupIndex >= 0); return c == null || !IsValidRowHandle(rowHandle) ? GridControl.InvalidRowHandle : -1 - Enumerable.Range(0, rows.Count).Select(i => GetRowCellValue(i, c)).Distinct().ToList().IndexOf(GetRowCellValue(rowHandle, c)); }
         public override object GetRow(int h) => IsValidRowHandle(h) ? rows[h] : null;
         public System.Data.DataRow GetDataRow(int h) => (GetRow(h) as System.Data.DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public int FocusedRowHandle
         {
             get { return Grid?.CurrentCell?.RowIndex ?? (IsValidRowHandle(lastFocused) ? lastFocused : rows.Count > 0 ? 0 : GridControl.InvalidRowHandle); }
-            set { var g = Grid; if (g == null || !IsValidRowHandle(value) || g.ColumnCount == 0) return; var col = g.CurrentCell?.ColumnIndex ?? g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible)?.Index ?? 0; g.CurrentCell = g.Rows[value].Cells[col]; if (!OptionsSelection.MultiSelect) { g.ClearSelection(); g.Rows[value].Selected = true; } }
+            set { var g = Grid; pendingFocus = value; if (g == null || !IsValidRowHandle(value) || g.ColumnCount == 0) return; if (g.IsHandleCreated) pendingFocus = GridControl.InvalidRowHandle; var col = g.CurrentCell?.ColumnIndex ?? g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible)?.Index ?? 0; g.CurrentCell = g.Rows[value].Cells[col]; if (!OptionsSelection.MultiSelect) { g.ClearSelection(); g.Rows[value].Selected = true; } }
         }
+        /// <summary>A focused row set before the rows came, or before the grid's window was made.</summary>
+        int pendingFocus = GridControl.InvalidRowHandle;
+        void FocusPending() { if (IsValidRowHandle(pendingFocus)) FocusedRowHandle = pendingFocus; }
         public int TopRowIndex { get { return Grid?.FirstDisplayedScrollingRowIndex ?? 0; } set { if (IsValidRowHandle(value)) Grid.FirstDisplayedScrollingRowIndex = value; } }
         public void MakeRowVisible(int h) { MakeRowVisible(h, false); }
         public void MakeRowVisible(int h, bool invalidate) { if (IsValidRowHandle(h) && Grid != null && !Grid.Rows[h].Displayed) Grid.FirstDisplayedScrollingRowIndex = h; }
@@ -501,6 +527,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ClearSelection() { Grid?.ClearSelection(); }
 
         // Cells.
+        /// <summary>The editor a cell is shown with: its column's, or in a grid view what CustomRowCellEdit picks.</summary>
+        RepositoryItem CellEdit(int h, GridColumn c) => this is GridView v ? v.GetRowCellRepositoryItem(h, c) : c.ColumnEdit;
         GridColumn Col(string fieldName) => Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName, View = this };
         object CellValue(int h, GridColumn c, bool display)
         {
@@ -514,7 +542,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             else v = props.Find(c.FieldName, false)?.GetValue(rows[h]);
             if (!display || c.ColumnEdit is RepositoryItemCheckEdit || v is Image) return v;
-            var text = c.DisplayFormat.FormatString.Length > 0 ? c.DisplayFormat.GetDisplayText(v) : c.ColumnEdit != null ? c.ColumnEdit.FormatValue(v) : v?.ToString() ?? "";
+            var edit = CellEdit(h, c);
+            var text = c.DisplayFormat.FormatString.Length > 0 ? c.DisplayFormat.GetDisplayText(v) : edit != null ? (v == null || v is DBNull ? edit.NullText : edit.FormatValue(v)) : v?.ToString() ?? "";
             var d = new CustomColumnDisplayTextEventArgs(c, h, v, text);
             CustomColumnDisplayText?.Invoke(this, d);
             return d.DisplayText;
@@ -860,7 +889,10 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         {
             View = view;
             var g = view.Grid;
-            // The cells' editors come through CustomRowCellEdit, whose handlers may ask for the view info again: that one stays empty.
+            // Each shown row's group, with its value's text (the grouped column is shown as a plain column, not as group rows).
+            var group = view.VisibleColumns.FirstOrDefault(c => c.GroupIndex >= 0);
+            if (g != null && group != null) foreach (DataGridViewRow r in g.Rows) if (r.Displayed && RowsInfo.FindRow(view.GetParentRowHandle(r.Index)) == null) RowsInfo.Add(new GridGroupRowInfo { RowHandle = view.GetParentRowHandle(r.Index), GroupValueText = view.GetRowCellValue(r.Index, group)?.ToString() });
+            // The cells' editors come through CustomRowCellEdit, whose handlers may ask for the view info again: that one holds only the group rows.
             if (building) return;
             building = true;
             try

@@ -441,6 +441,7 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get; set; }
 
         public event OpenLinkEventHandler OpenLink;
+        internal void RaiseOpenLink(OpenLinkEventArgs e) { OpenLink?.Invoke(this, e); }
         public override Control CreateEditor() => new HyperLinkEdit();
     }
     public class RepositoryItemCheckEdit : RepositoryItem

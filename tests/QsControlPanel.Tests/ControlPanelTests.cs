@@ -158,20 +158,28 @@ namespace QsControlPanel.Tests
         [Fact]
         public void DumpManagerListsReportsAndDeletesOneThatFailsToParse()
         {
+            // Reports other tests left may carry a send error; with none, the form hides that column after binding the list.
+            foreach (var json in Directory.Exists(Env.CrashDumps) ? Directory.GetFiles(Env.CrashDumps, "QsDump*.json") : new string[0])
+                File.Delete(json);
             var good = NewDump("2024", "2026-12-12 08:00");
             var bad = Path.Combine(Env.CrashDumps, "QsDump_broken.json");
             File.WriteAllText(bad, "{ not json");
             File.WriteAllText(Path.ChangeExtension(bad, ".zip"), "");
 
             var rows = 0;
+            int listed = 0, shown = -1;
             Env.WhenOpen<FormDumpManager>(f =>
             {
-                rows = ((List<Dump>)Env.Field<DevExpress.XtraGrid.GridControl>(f, "dumpsGridControl").DataSource).Count(d => d.Path == good);
+                var grid = Env.Field<DevExpress.XtraGrid.GridControl>(f, "dumpsGridControl");
+                rows = ((List<Dump>)grid.DataSource).Count(d => d.Path == good);
+                listed = ((List<Dump>)grid.DataSource).Count;
+                shown = grid.Controls.OfType<DataGridView>().Single().RowCount;
                 f.Close();
             });
             Core.Application.Commands.Run("/showdumpmanagerform");
 
             Assert.Equal(1, rows);
+            Assert.Equal(listed, shown);
             Assert.False(File.Exists(bad));
             Assert.False(File.Exists(Path.ChangeExtension(bad, ".zip")));
         }

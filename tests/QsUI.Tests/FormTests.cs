@@ -34,6 +34,18 @@ namespace QsUI.Tests
         }
 
         [Fact]
+        public void List_choice_opens_on_the_given_row_and_shows_the_words()
+        {
+            object sel = Dialog<ListChoice, object>(() => QsUI.ShowListChoice("Formato", new List<string> { "A4", "A3", "A2" }, sel: 2), f =>
+            {
+                var view = (GridView)All(f).OfType<GridControl>().Single().MainView;
+                Assert.Equal("A2", view.GetRowCellDisplayText(view.FocusedRowHandle, view.Columns[0]));
+                Click(f, "OK");
+            });
+            Assert.Equal("A2", sel);
+        }
+
+        [Fact]
         public void List_of_lists_editor_returns_the_selected_row()
         {
             var lol = new List<List<object>> { new List<object> { "Codice", "Descrizione" }, new List<object> { "P1", "Piastra" }, new List<object> { "V2", "Vite" } };

@@ -37,6 +37,16 @@ namespace QsUpdater.Tests
             XDocument.Load(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath).Root
                 .Element("appSettings").Elements("add").Single(a => (string)a.Attribute("key") == key).Attribute("value").Value;
 
+        /// <summary>A left click on the grid's cell that shows <paramref name="text"/> in the given row, as the mouse gives it.</summary>
+        static void ClickCell(Control grid, string text, int row)
+        {
+            var cells = grid.Controls.OfType<DataGridView>().Single();
+            var at = cells.GetCellDisplayRectangle(cells.Columns.Cast<DataGridViewColumn>().Single(c => (string)cells[c.Index, row].FormattedValue == text).Index, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, at.X + 5, at.Y + 5, 0);
+            foreach (var m in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cells, new object[] { e });
+        }
+
         [Fact]
         public void TheFormListsHotfixesWritesSettingsShowsTheHistoryAndClearsTheHotfixCache()
         {
@@ -64,6 +74,8 @@ namespace QsUpdater.Tests
                 Pump(() => grid.DataSource != null && Field<bool>(form, "_isWorkDone"));
                 var row = Assert.Single((List<HtfToDwnl>)grid.DataSource);
                 Assert.Equal(("QsPlot", "003", "005", false), (row.AppName, row.HotfixVer, row.Hvd, row.Installed));
+                // The row shows its product (the column the rows are grouped by).
+                Assert.Contains("QsPlot", grid.Controls.OfType<DataGridView>().Single().Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue));
 
                 // Settings page: each value goes to appSettings, the password encrypted.
                 string user = "mario" + env.Dir.GetHashCode(), password = Guid.NewGuid().ToString("N"), timeout = (10000 + DateTime.Now.Millisecond).ToString();
@@ -76,8 +88,7 @@ namespace QsUpdater.Tests
                 Assert.Equal(timeout, Setting("TimeOut"));
                 Assert.Equal(env.HotfixDl + "\\", Setting("HotfixDownLoadPath"));
 
-                // Hotfix history of the focused row: report.json, newest first.
-                Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").FocusedRowHandle = 0;
+                // Hotfix history of the row whose "Storico" link is clicked: report.json, newest first.
                 List<Hotfix> shown = null;
                 var closer = new Thread(() =>
                 {
@@ -91,7 +102,7 @@ namespace QsUpdater.Tests
                     }
                 }) { IsBackground = true };
                 closer.Start();
-                Call(form, "repositoryItemHyperLinkEditInfo_OpenLink", null, null);
+                ClickCell(grid, "Storico", 0);
                 closer.Join();
                 Assert.Equal(new[] { "QsHotfix_37.1.0.005", "QsHotfix_37.1.0.004" }, shown.Select(h => h.Name));
                 Assert.Equal("123", shown[0].MantisIssuesAsString);
