@@ -72,7 +72,13 @@ namespace QsUI.Tests
         public void Message_box_returns_the_button_pressed_and_all_answers_count_as_their_plain_one()
         {
             DialogResult dr = Dialog<QuestionForm, DialogResult>(() => QsUI.VisMsg(null, "Prova", "Sovrascrivere?", MessageBoxButtons.YesNo, MessageBoxIcon.Question),
-                f => { Assert.Equal("Sovrascrivere?", All(f).OfType<LabelControl>().Single().Text); Click(f, "No"); });
+                f =>
+                {
+                    var message = All(f).OfType<LabelControl>().Single();
+                    Assert.Equal("Sovrascrivere?", message.Text);
+                    Assert.True(message.Height >= TextRenderer.MeasureText(message.Text, message.Font).Height, "message cut to " + message.Height + " px");
+                    Click(f, "No");
+                });
             Assert.Equal(DialogResult.No, dr);
 
             QuestionForm.QuestionResult qr = Dialog<QuestionForm, QuestionForm.QuestionResult>(
@@ -86,6 +92,8 @@ namespace QsUI.Tests
         {
             OperationChoice oc = Dialog<OperationChoice, OperationChoice>(() => QsUI.ShowOperationChoice("Il file esiste già", OperationChoice.QuestionButtonSet.ReplaceIgnoreBoth), f =>
             {
+                var message = All(f).OfType<LabelControl>().Single();
+                Assert.True(message.Height >= TextRenderer.MeasureText(message.Text, message.Font).Height, "message cut to " + message.Height + " px");
                 All(f).OfType<CheckEdit>().Single().Checked = true;
                 Click(f, "Mantieni entrambi");
             });
