@@ -3,7 +3,7 @@
 //   api/Hotfix?platform=P&version=V[&published=false]  -> api/Hotfix/P/V.txt (V-unpublished.txt)
 //   api/Update?major=M                                 -> api/Update/M.txt
 //   any other path (File_Download/..., Aggrel/...)     -> the file at that path in the folder
-// A missing file answers 404. Start: QsUpdateService.exe <folder> [port]
+// A missing file answers 404. Start: QsUpdateService.exe <folder> [port] (Enter stops it at a terminal).
 using System;
 using System.IO;
 using System.Net;
@@ -32,7 +32,10 @@ namespace QsUpdateService
         {
             using (var service = new UpdateService(args[0], args.Length > 1 ? int.Parse(args[1]) : 8090))
             {
-                Console.WriteLine("Serving " + args[0] + " at " + service.Address + " (Enter stops)");
+                Console.WriteLine("Serving " + args[0] + " at " + service.Address + (Console.IsInputRedirected ? "" : " (Enter stops)"));
+                // Enter stops it when its input is a terminal; started from a script it serves until ended.
+                if (Console.IsInputRedirected)
+                    Thread.Sleep(Timeout.Infinite);
                 Console.ReadLine();
             }
         }
