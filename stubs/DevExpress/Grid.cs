@@ -269,8 +269,11 @@ namespace DevExpress.XtraGrid.Views.Base
             var l = string.IsNullOrEmpty(member) ? ListBindingHelper.GetList(dataSource) : ListBindingHelper.GetList(dataSource, member);
             return l as IList ?? (l as IEnumerable)?.Cast<object>().ToList();
         }
-        internal static PropertyDescriptorCollection ItemProperties(IList list) =>
-            list == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : list is ITypedList t ? t.GetItemProperties(null) : Type.GetTypeCode(ListBindingHelper.GetListItemType(list)) != TypeCode.Object ? new PropertyDescriptorCollection(new PropertyDescriptor[] { new ValueProperty(ListBindingHelper.GetListItemType(list)) }) : list.Count > 0 && list[0] != null && !(list is Array) && list.GetType().GetGenericArguments().Length == 0 ? TypeDescriptor.GetProperties(list[0]) : ListBindingHelper.GetListItemProperties(list);
+        internal static PropertyDescriptorCollection ItemProperties(IList list)
+        {
+            var type = list == null ? null : ListBindingHelper.GetListItemType(list);
+            return list == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : list is ITypedList t ? t.GetItemProperties(null) : Type.GetTypeCode(type) != TypeCode.Object ? new PropertyDescriptorCollection(new PropertyDescriptor[] { new ValueProperty(type) }) : list.Count > 0 && list[0] != null && !(list is Array) && list.GetType().GetGenericArguments().Length == 0 ? TypeDescriptor.GetProperties(list[0]) : ListBindingHelper.GetListItemProperties(list);
+        }
         /// <summary>A list of plain values (strings, numbers, dates) shows the values themselves, in one column "Column".</summary>
         class ValueProperty : PropertyDescriptor
         {
@@ -385,7 +388,15 @@ namespace DevExpress.XtraGrid.Views.Base
             g.KeyUp += (s, e) => KeyUp?.Invoke(this, e);
             g.KeyPress += (s, e) => KeyPress?.Invoke(this, e);
             g.Paint += (s, e) => GridControl.RaisePaintEx(e);
-            g.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && CellEdit(e.RowIndex, (GridColumn)g.Columns[e.ColumnIndex].Tag) is RepositoryItemHyperLinkEdit link && link.SingleClick) { var a = new CancelEventArgs(); ShowingEditor?.Invoke(this, a); if (!a.Cancel) link.RaiseOpenLink(new DevExpress.XtraEditors.Controls.OpenLinkEventArgs(GetRowCellValue(e.RowIndex, (GridColumn)g.Columns[e.ColumnIndex].Tag))); } };
+            g.CellClick += (s, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                var col = (GridColumn)g.Columns[e.ColumnIndex].Tag;
+                if (!(CellEdit(e.RowIndex, col) is RepositoryItemHyperLinkEdit link) || !link.SingleClick) return;
+                var a = new CancelEventArgs();
+                ShowingEditor?.Invoke(this, a);
+                if (!a.Cancel) link.RaiseOpenLink(new DevExpress.XtraEditors.Controls.OpenLinkEventArgs(GetRowCellValue(e.RowIndex, col)));
+            };
             // Mono's grid moves to its first cell when its window is made: a focus set before goes on once the control is loaded, and captions set after binding show.
             GridControl.Load += (s, e) => { LayoutChanged(); FocusPending(); };
             LayoutChanged();
@@ -495,8 +506,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsGroupRow(int h) => false;
         public bool IsFilterRow(int h) => h == GridControl.AutoFilterRowHandle;
         public int GetRowHandle(int listSourceIndex) => listSourceIndex;
+        /// <summary>The column the rows are grouped by (the first grouped one), and its values in the order they first come: group i has handle -1 - i.</summary>
+        internal GridColumn GroupColumn => Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).FirstOrDefault();
+        internal List<object> GroupValues(GridColumn c) => Enumerable.Range(0, rows.Count).Select(i => GetRowCellValue(i, c)).Distinct().ToList();
         /// <summary>A data row's group (by the first grouped column): -1, -2, … in the order its values first come.</summary>
-        public int GetParentRowHandle(int rowHandle) { var c = VisibleColumns.FirstOrDefault(x => x.GroupIndex >= 0); return c == null || !IsValidRowHandle(rowHandle) ? GridControl.InvalidRowHandle : -1 - Enumerable.Range(0, rows.Count).Select(i => GetRowCellValue(i, c)).Distinct().ToList().IndexOf(GetRowCellValue(rowHandle, c)); }
+        public int GetParentRowHandle(int rowHandle) { var c = GroupColumn; return c == null || !IsValidRowHandle(rowHandle) ? GridControl.InvalidRowHandle : -1 - GroupValues(c).IndexOf(GetRowCellValue(rowHandle, c)); }
         public override object GetRow(int h) => IsValidRowHandle(h) ? rows[h] : null;
         public System.Data.DataRow GetDataRow(int h) => (GetRow(h) as System.Data.DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
@@ -890,8 +904,13 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
             View = view;
             var g = view.Grid;
             // Each shown row's group, with its value's text (the grouped column is shown as a plain column, not as group rows).
-            var group = view.VisibleColumns.FirstOrDefault(c => c.GroupIndex >= 0);
-            if (g != null && group != null) foreach (DataGridViewRow r in g.Rows) if (r.Displayed && RowsInfo.FindRow(view.GetParentRowHandle(r.Index)) == null) RowsInfo.Add(new GridGroupRowInfo { RowHandle = view.GetParentRowHandle(r.Index), GroupValueText = view.GetRowCellValue(r.Index, group)?.ToString() });
+            var group = view.GroupColumn;
+            if (g != null && group != null)
+            {
+                var values = view.GroupValues(group);
+                foreach (var v in g.Rows.Cast<DataGridViewRow>().Where(r => r.Displayed).Select(r => view.GetRowCellValue(r.Index, group)).Distinct())
+                    RowsInfo.Add(new GridGroupRowInfo { RowHandle = -1 - values.IndexOf(v), GroupValueText = v?.ToString() });
+            }
             // The cells' editors come through CustomRowCellEdit, whose handlers may ask for the view info again: that one holds only the group rows.
             if (building) return;
             building = true;

@@ -19,13 +19,12 @@ namespace WelveDex.Tests
         }
 
         [Theory]
-        [InlineData("/pdf_file out.pdf")]
         [InlineData("/dxf_file out.dxf")]
         [InlineData("/dwg_file copy.dwg")]
         public void ExportSwitchOnAnExistingDrawingEndsTheRun(string exportSwitch)
         {
-            // With the kernel stand-in the drawing gives no database and the export module does not
-            // load; the run still ends by itself after its export step, without /close.
+            // With the kernel stand-in the drawing gives no database; the run still ends by itself
+            // after its export step, without /close (/pdf_file: the test below).
             File.WriteAllText(Path.Combine(Viewer.Folder, "empty.dwg"), string.Empty);
             Assert.Equal(0, Viewer.Run("empty.dwg " + exportSwitch + " /nologo /profile tests"));
         }
@@ -33,7 +32,7 @@ namespace WelveDex.Tests
         [Fact]
         public void PdfSwitchWithoutTheExportModuleEndsOnItsAlert()
         {
-            // The kernel stand-in loads no module: the batch run gives the alert on the console and closes.
+            // The kernel stand-in loads no module: the batch run gives the alert on the console and ends by itself.
             File.WriteAllText(Path.Combine(Viewer.Folder, "empty.dwg"), string.Empty);
             Assert.Equal(0, Viewer.Run("empty.dwg /pdf_file out.pdf /nologo /profile tests"));
             Assert.Contains("[Error] Unable to load PDF export module (TD_PdfExport)", Viewer.Output);
