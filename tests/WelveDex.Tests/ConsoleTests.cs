@@ -40,12 +40,17 @@ namespace WelveDex.Tests
         [Fact]
         public void UnknownCommandTypedIsIgnored()
         {
-            // The kernel has no ZOOM registered: ExecuteCommand catches its OdError, nothing leaves the key handler.
+            // The kernel has no ZOOM registered: ExecuteCommand catches its OdError, nothing leaves the key handler,
+            // whether the line is one name or words read one by one from the command context's input ("ZOOM E").
             WithConsole((console, input) =>
             {
-                input.Text = "ZOOM";
-                Press(input, Keys.Enter);
-                Assert.Equal(string.Empty, input.Text);
+                foreach (var line in new[] { "ZOOM", "ZOOM E" })
+                {
+                    input.Text = line;
+                    Press(input, Keys.Enter);
+                    Assert.Equal(string.Empty, input.Text);
+                }
+                Assert.False(_viewer.IsDisposed);
             });
         }
 

@@ -1,8 +1,10 @@
 using System;
 using System.Diagnostics;
+using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 using WelveDex.Forms;
+using WelveDex.Helpers;
 using WelveDex.Various;
 
 namespace WelveDex.Tests
@@ -20,11 +22,21 @@ namespace WelveDex.Tests
             // The viewer reads Lua\LayoutProfiles.lua next to the exe (the name is taken as written).
             File.WriteAllText(Path.Combine(Folder, @"Lua\LayoutProfiles.lua"),
                 "QsDwgTopViewerProfiles = { tests = { Ribbon = 1, Console = 1, PartsStructure = 1, LayersPanel = 1 }, simple = { Ribbon = 1, Console = 1 } }");
+            // The viewer's settings as WelveDex.exe.config gives them to the program. In this host Mono's settings
+            // provider has no entry assembly (it reads System.dll's config), and a Save stores each setting not
+            // set as empty (PluginsPath among them): store the defaults once, each set, before a window saves.
+            var settings = global::WelveDex.Properties.Settings.Default;
+            settings.Reset();
+            foreach (SettingsProperty property in settings.Properties)
+                settings[property.Name] = settings[property.Name];
+            settings.Save();
         }
 
-        /// <summary>Creates the main window as Main does and shows it (its Load runs), pumping messages.</summary>
+        /// <summary>Creates the main window as Main does (after its start, which makes the application-data folder
+        /// the window saves its layout in) and shows it (its Load runs), pumping messages.</summary>
         public static MainViewerForm Open(params string[] args)
         {
+            StartupHelper.ActivateMultiCoreJit("Startup");
             var cmdLine = new string[args.Length + 1];
             cmdLine[0] = "WelveDex.exe";
             args.CopyTo(cmdLine, 1);

@@ -2,6 +2,5 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class ExDbCommandContext {
     public ExDbCommandContext() { }
-    public static global::QUALENIX.Kernel.TD_RootIntegrated.OdDbCommandContext createObject(global::QUALENIX.Kernel.TD_RootIntegrated.OdEdBaseIO arg1, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase _tdDatabase) { return default; }
   }
 }

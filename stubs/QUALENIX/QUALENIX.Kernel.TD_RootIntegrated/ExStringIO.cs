@@ -2,7 +2,5 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class ExStringIO : global::QUALENIX.Kernel.TD_RootIntegrated.OdEdBaseIO {
     public ExStringIO() { }
-    public static global::QUALENIX.Kernel.TD_RootIntegrated.ExStringIO create(string strIO) { return default; }
-    public bool isEof() { return default; }
   }
 }

@@ -2,7 +2,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
   public partial class OdDbCommandContext : global::QUALENIX.Kernel.TD_RootIntegrated.OdEdCommandContext {
     public OdDbCommandContext() { }
-    public global::QUALENIX.Kernel.TD_RootIntegrated.OdEdBaseIO userIO() { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdDbCommandContext obj) { return default; }
     public void Dispose() { }
     public global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase database() { return default; }
