@@ -510,7 +510,7 @@ namespace QsUpdater
                 // outside a group, and the common-files and viewer groups, keep the default
                 // editor.
                 var groupRowInfo = rowInfo.RowsInfo.GetInfoByHandle(view.GetParentRowHandle(e.RowHandle)) as GridGroupRowInfo;
-                if ((groupRowInfo != null) && !groupRowInfo.GroupValueText.Equals(Properties.Resources.Filecomuni, StringComparison.InvariantCultureIgnoreCase) && !groupRowInfo.GroupValueText.Equals(Properties.Resources.Visualizzazione, StringComparison.InvariantCultureIgnoreCase) && e.Column.FieldName.Equals("colAggRelDoc", StringComparison.InvariantCultureIgnoreCase))
+                if ((groupRowInfo != null) && !GetPlatformCaption(groupRowInfo.GroupValueText).Equals(Properties.Resources.Filecomuni, StringComparison.InvariantCultureIgnoreCase) && !GetPlatformCaption(groupRowInfo.GroupValueText).Equals(Properties.Resources.Visualizzazione, StringComparison.InvariantCultureIgnoreCase) && e.Column.FieldName.Equals("colAggRelDoc", StringComparison.InvariantCultureIgnoreCase))
                     e.RepositoryItem = repositoryItemHyperLinkEditAggRel;
             }
             catch { }
@@ -546,7 +546,7 @@ namespace QsUpdater
             var parentRow = gridView1.GetParentRowHandle(this.gridView1.FocusedRowHandle);
             var view = gridView1.GetViewInfo() as GridViewInfo;
             var ggRowInfo = view.RowsInfo.GetInfoByHandle(parentRow) as GridGroupRowInfo;
-            OpenAggRelDocument(ggRowInfo.GroupValueText);
+            OpenAggRelDocument(GetPlatformCaption(ggRowInfo.GroupValueText));
         }
 
         private void repositoryItemHyperLinkEditInfo_OpenLink(object sender, OpenLinkEventArgs e)
@@ -669,7 +669,7 @@ namespace QsUpdater
                         }
                         else if (hit.Column.FieldName == "colAggRelDoc")
                         {
-                            if (!groupRowInfo.GroupValueText.Equals(Properties.Resources.Filecomuni, StringComparison.InvariantCultureIgnoreCase) && !groupRowInfo.GroupValueText.Equals(Properties.Resources.Visualizzazione, StringComparison.InvariantCultureIgnoreCase))
+                            if (!GetPlatformCaption(groupRowInfo.GroupValueText).Equals(Properties.Resources.Filecomuni, StringComparison.InvariantCultureIgnoreCase) && !GetPlatformCaption(groupRowInfo.GroupValueText).Equals(Properties.Resources.Visualizzazione, StringComparison.InvariantCultureIgnoreCase))
                             {
                                 ToolTipControlInfo toolTipInfo = new ToolTipControlInfo(viewInfo.View.GetRow(hit.RowHandle), Properties.Resources.VisualizzaNovita);
                                 e.Info = toolTipInfo;

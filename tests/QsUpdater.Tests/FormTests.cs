@@ -48,7 +48,7 @@ namespace QsUpdater.Tests
         }
 
         [Fact]
-        public void TheFormListsHotfixesWritesSettingsShowsTheHistoryAndClearsTheHotfixCache()
+        public void TheFormListsHotfixesWritesSettingsShowsTheHistoryAndClearsTheHotfixCacheAndOpensTheReleaseNotes()
         {
             var env = Prepare("37", "37.1.0", "003");
             Serve("api/Hotfix/QsPlot/37.1.0.txt", "5");
@@ -112,6 +112,16 @@ namespace QsUpdater.Tests
                 Assert.Equal(new[] { "[Service]", "CompleteVersion=37.1.0" }, File.ReadAllLines(Path.Combine(env.App, "HotFix.ini")));
                 Pump(() => File.Exists(env.Record) && Field<List<System.ComponentModel.BackgroundWorker>>(form, "_priorityList").Count == 0 && Field<bool>(form, "_isWorkDone"));
                 Assert.Equal(new[] { "QsHotfix_37.1.0.005.exe /VERYSILENT /NORESTART /SUPPRESSMSGBOXES /DIR=" + env.App }, File.ReadAllLines(env.Record));
+
+                // "Novità" of the QsPlot group starts its platform's (Stampa's) release notes through the shell, at the
+                // address ServiceAddress rebases: pointed at a folder, there the document records that it was started.
+                string docs = Path.Combine(env.Dir, "docs"), opened = Path.Combine(env.Dir, "opened.txt");
+                string doc = Path.Combine(Directory.CreateDirectory(Path.Combine(docs, "Aggrel", "37")).FullName, "AggRel_Stampa.pdf");
+                File.WriteAllText(doc, "#!/bin/sh\necho opened > \"" + opened + "\"\n");
+                System.Diagnostics.Process.Start("chmod", "+x \"" + doc + "\"").WaitForExit();
+                Call(form, "UseServiceAddress", docs);
+                ClickCell(grid, "Novità", 0);
+                Pump(() => File.Exists(opened), 20000);
             }
             finally
             {
