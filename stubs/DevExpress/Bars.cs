@@ -87,7 +87,16 @@ namespace DevExpress.XtraBars
             v.DoubleClick += (s, e) => ItemDoubleClick?.Invoke(this, new ItemClickEventArgs(this, link));
             return v;
         }
-        protected void Sync() { foreach (var v in views.ToArray()) SyncView(v); }
+        // A change made on a worker thread reaches each view on the thread that owns its tool strip.
+        protected void Sync()
+        {
+            foreach (var v in views.ToArray())
+            {
+                var owner = v.Owner;
+                if (owner != null && owner.IsHandleCreated && owner.InvokeRequired) owner.BeginInvoke(new Action(() => SyncView(v)));
+                else SyncView(v);
+            }
+        }
         protected virtual void SyncView(ToolStripItem v)
         {
             v.Text = Caption; v.Enabled = Enabled; v.Visible = Visibility == BarItemVisibility.Always || Visibility == BarItemVisibility.OnlyInRuntime;
