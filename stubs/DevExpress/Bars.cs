@@ -72,6 +72,8 @@ namespace DevExpress.XtraBars
         /// <summary>A ToolStripItem that shows this item; menus get menu items.</summary>
         internal ToolStripItem CreateView(bool inMenu, BarItemLink link)
         {
+            if (threadControl == null) { threadControl = new Control(); _ = threadControl.Handle; }
+            viewThread = threadControl;
             var v = CreateToolStripItem(inMenu, link);
             v.Tag = link;
             v.MouseEnter += (s, e) => (Manager ?? link?.Manager)?.RaiseHighlighted(link);
@@ -87,15 +89,14 @@ namespace DevExpress.XtraBars
             v.DoubleClick += (s, e) => ItemDoubleClick?.Invoke(this, new ItemClickEventArgs(this, link));
             return v;
         }
-        // A change made on a worker thread reaches each view on the thread that owns its tool strip.
+        // A change made on another thread (a worker) is handed to the thread that made the views, through a hidden
+        // control of that thread's own: their tool strips may have no window yet, and WinForms can't lay them out on two threads.
+        [ThreadStatic] static Control threadControl;
+        Control viewThread;
         protected void Sync()
         {
-            foreach (var v in views.ToArray())
-            {
-                var owner = v.Owner;
-                if (owner != null && owner.IsHandleCreated && owner.InvokeRequired) owner.BeginInvoke(new Action(() => SyncView(v)));
-                else SyncView(v);
-            }
+            if (viewThread != null && viewThread.InvokeRequired) { viewThread.BeginInvoke(new Action(Sync)); return; }
+            foreach (var v in views.ToArray()) SyncView(v);
         }
         protected virtual void SyncView(ToolStripItem v)
         {
