@@ -30,13 +30,13 @@ namespace WelveDex.Tests
             foreach (SettingsProperty property in settings.Properties)
                 settings[property.Name] = settings[property.Name];
             settings.Save();
+            // Main's start, once a process: it makes the application-data folder the window saves its layout in.
+            StartupHelper.ActivateMultiCoreJit("Startup");
         }
 
-        /// <summary>Creates the main window as Main does (after its start, which makes the application-data folder
-        /// the window saves its layout in) and shows it (its Load runs), pumping messages.</summary>
+        /// <summary>Creates the main window as Main does and shows it (its Load runs), pumping messages.</summary>
         public static MainViewerForm Open(params string[] args)
         {
-            StartupHelper.ActivateMultiCoreJit("Startup");
             var cmdLine = new string[args.Length + 1];
             cmdLine[0] = "WelveDex.exe";
             args.CopyTo(cmdLine, 1);
