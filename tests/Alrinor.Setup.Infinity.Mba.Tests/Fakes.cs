@@ -2,6 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using WixToolset.BootstrapperApplicationApi;
+using Xunit;
+
+// Under Mono (arm64) test classes JIT-compiled side by side against the installer's WPF assembly crash the test host
+// now and then (native fault in class loading): one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Alrinor.Setup.Infinity.Mba.Tests
 {
