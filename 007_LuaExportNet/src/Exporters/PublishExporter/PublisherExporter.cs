@@ -46,8 +46,8 @@ namespace LuaExportNet.Exporters.PublishExporter
 
         public int OptionsDialog()
         {
-            // A flag counts as on whenever its entry is non-null, so a stored false still reads as
-            // true here.
+            // A flag counts as on whenever its entry is non-null; a stored false is nil in Lua (GalriZa
+            // writes false as nil), so it reads as off here.
             var form = new PublisherOptionsForm(new PublisherExporterOptions() {
                                                     TemplateFile = Options["doc_template_path"] as string,
                                                     ExportSubtotals = Options["export_subtotals"] != null,
@@ -104,8 +104,8 @@ namespace LuaExportNet.Exporters.PublishExporter
                     var anyRow = new List<string>();
                     for (int col = 1; col <= colCount; col++) {
                         object lolValue = lolrow[col];
-                        // Only string, Int32, Double and null produce a cell; any other type adds
-                        // nothing, which shifts later cells one column left.
+                        // String, Int32, Double and null are formatted below; any other type uses
+                        // its ToString text.
                         if (lolValue is string) {
                             anyRow.Add((string)lolValue);
                         } else if (lolValue is Int32) {
@@ -118,6 +118,8 @@ namespace LuaExportNet.Exporters.PublishExporter
                             anyRow.Add(dblval.ToString("F"));
                         } else if (lolValue == null) {
                             anyRow.Add(string.Empty);
+                        } else {
+                            anyRow.Add(lolValue.ToString());
                         }
                     }
                     // Entries that are not tables are skipped and produce no row.
@@ -128,14 +130,15 @@ namespace LuaExportNet.Exporters.PublishExporter
 
         public static void Publish(LuaTable lol, LuaTable opt)
         {
-            // opt is read without a null check, so a caller that passes a list must also pass an
-            // options table.
+            // A null opt is read as an empty options table, so a caller may pass only the
+            // list.
             if (lol == null) { return; }
+            if (opt == null) { opt = new LuaTable(); }
 
             LuaTable bom_headers = opt["bom_headers"] as LuaTable;
             LuaTable bom_subtotals = opt["bom_subtotals"] as LuaTable;
             string bom_description = opt["bom_description"] as string;
-            // Same non-null rule as the dialog: any value, even false, turns subtotals on.
+            // Same non-null rule as the dialog: any value, such as 1, turns subtotals on.
             bool exportSubtotals = opt["export_subtotals"] != null;
 
             // converto i dati LOL e i dati Subtotali in DataTable
@@ -145,8 +148,10 @@ namespace LuaExportNet.Exporters.PublishExporter
 
             var dtSubtotals = new DataTable("SUBTOTALS");
             // Subtotals share the bill's headers so both tables line up column for column.
-            AddColumns(ref dtSubtotals, bom_subtotals, bom_headers);
-            AddRows(ref dtSubtotals, bom_subtotals);
+            if (bom_subtotals != null) {
+                AddColumns(ref dtSubtotals, bom_subtotals, bom_headers);
+                AddRows(ref dtSubtotals, bom_subtotals);
+            }
 
             // recuperiamo il percorso del template
             string templateFilePath = opt["doc_template_path"] as string;
