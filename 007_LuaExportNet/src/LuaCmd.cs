@@ -15,6 +15,8 @@ namespace LuaExportNet
 {
     public class LuaCmd
     {
+        private static int visibleExporterCount;
+
         /// <summary>
         /// Runs the embedded script "LuaExportNet.Resources.&lt;name&gt;.lua" in the shared Lua
         /// state. A missing resource, a read failure or a script error is written to both logs and
@@ -209,6 +211,7 @@ namespace LuaExportNet
         private static void LoadExporters(LuaExportNetDlg dlg)
         {
             int top = ApiLua.lua_gettop();
+            visibleExporterCount = 0;
 
             ApiLua.lua_getglobal("BOMEXPORTFUNC");
             if (!ApiLua.lua_istable(-1))
@@ -224,7 +227,10 @@ namespace LuaExportNet
 
                 var exporter = ExporterDefinition.FromLuaTable(formatId, table);
                 if (!exporter.IsHidden)
+                {
                     dlg.AddExporter(exporter);
+                    visibleExporterCount++;
+                }
             }
 
             ApiLua.lua_settop(top);
@@ -233,9 +239,10 @@ namespace LuaExportNet
         private static void OnExportInitDialog(LuaExportNetDlg dlg)
         {
             LoadExporters(dlg);
-            // SelectItem indexes the list directly, so BOMEXPORTFUNC must yield at least one
-            // visible exporter. The formats array is appended after this selection is made.
-            dlg.SelectItem(0);
+            // SelectItem indexes the list directly, so it is called only when BOMEXPORTFUNC yields
+            // at least one visible exporter. The formats array is appended after this selection is made.
+            if (visibleExporterCount > 0)
+                dlg.SelectItem(0);
 
             LoadOldCustomExporters(dlg);
 
