@@ -198,10 +198,9 @@ namespace QualenixLib.Extensions
                     OdResult resultCode = curve.getEndParam(out var end);
                     if (startResult == OdResult.eOk && resultCode == OdResult.eOk)
                     {
-                        // This is half the parameter span, not start plus half the span. It lands
-                        // on the middle only when the start parameter is zero. A curve starting at
-                        // parameter 2 and ending at 6 is sampled at 2, not at 4.
-                        var mid = (end - start) * 0.5;
+                        // This is start plus half the parameter span. A curve starting at
+                        // parameter 2 and ending at 6 is sampled at 4.
+                        var mid = start + (end - start) * 0.5;
                         OdGePoint3d pt = new OdGePoint3d();
                         resultCode = curve.getPointAtParam(mid, pt);
                         if (resultCode == OdResult.eOk)
@@ -504,6 +503,7 @@ namespace QualenixLib.Extensions
                         catch (Exception e)
                         {
                             System.Diagnostics.Trace.WriteLine(e.Message);
+                            ids.Remove(purgeId);
                             continue;
                         }
 
@@ -517,17 +517,17 @@ namespace QualenixLib.Extensions
                         catch (Exception e)
                         {
                             System.Diagnostics.Trace.WriteLine(e.Message);
+                            ids.Remove(purgeId);
                             continue;
                         }
 
-                        // An id is dropped from the candidates only after a successful erase. An
-                        // id that fails to open or erase stays in the list and is offered to purge
-                        // again on later passes.
+                        // An id is dropped from the candidates once it has been tried. An id that
+                        // fails to open or erase is not offered to purge again on later passes.
                         ids.Remove(purgeId);
                     }
 
-                    // The loop ends only when purge returns no candidates at all. If an id keeps
-                    // being returned and keeps failing to erase, this exit is not reached.
+                    // The loop ends only when purge returns no candidates at all. Every tried id
+                    // leaves the candidate list, so this exit is always reached.
                     if (purgeIds.Count == 0)
                         break;
                 }
