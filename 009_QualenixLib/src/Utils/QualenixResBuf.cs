@@ -228,7 +228,11 @@ namespace QualenixLib.Utils
             {
                 rtype = 5005;
             }
-            else if (rtype >= 1010 && rtype <= 1059)
+            else if (rtype >= 1010 && rtype <= 1013)
+            {
+                rtype = 5009;
+            }
+            else if (rtype >= 1014 && rtype <= 1059)
             {
                 rtype = 5001;
             }
