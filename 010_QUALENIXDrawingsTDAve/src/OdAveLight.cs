@@ -73,8 +73,8 @@ public class OdAveLight : global::QUALENIX.Kernel.TD_RootIntegrated.OdGsLight {
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass isA() {
     // When a subclass overrides isA, the explicit native entry point runs the native base
     // implementation; calling the plain one would dispatch back through the director into the
-    // managed override and recurse. The same split applies to queryX, type, intensity, position,
-    // target, direction and attenuation.
+    // managed override and recurse. The same split applies to queryX, type, intensity, color,
+    // position, target, direction and attenuation.
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? TD_Ave_GlobalsPINVOKE.OdAveLight_isASwigExplicitOdAveLight(swigCPtr) : TD_Ave_GlobalsPINVOKE.OdAveLight_isA(swigCPtr)), false, true);if (TD_Ave_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_Ave_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -157,8 +157,8 @@ public class OdAveLight : global::QUALENIX.Kernel.TD_RootIntegrated.OdGsLight {
     TD_Ave_GlobalsPINVOKE.OdAveLight_setIntensity(swigCPtr, intensity);if (TD_Ave_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_Ave_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public uint color() {
-    uint ret = TD_Ave_GlobalsPINVOKE.OdAveLight_color(swigCPtr);if (TD_Ave_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_Ave_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  public override uint color() {
+    uint ret = (SwigDerivedClassHasMethod("color", swigMethodTypes7) ? TD_Ave_GlobalsPINVOKE.OdAveLight_colorSwigExplicitOdAveLight(swigCPtr) : TD_Ave_GlobalsPINVOKE.OdAveLight_color(swigCPtr));if (TD_Ave_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_Ave_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

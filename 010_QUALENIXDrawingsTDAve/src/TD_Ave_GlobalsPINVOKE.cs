@@ -170,6 +170,9 @@ namespace QUALENIX.Drawings.TD_Ave {
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_setIntensity")]
     public static extern void OdAveLight_setIntensity(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
 
+    [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_colorSwigExplicitOdAveLight")]
+    public static extern uint OdAveLight_colorSwigExplicitOdAveLight(global::System.Runtime.InteropServices.HandleRef jarg1);
+
     [global::System.Runtime.InteropServices.DllImport("TD_Ave", EntryPoint="CSharp_OdAveLight_color")]
     public static extern uint OdAveLight_color(global::System.Runtime.InteropServices.HandleRef jarg1);
 

@@ -12,6 +12,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d position() { return default; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d target() { return default; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d direction() { return default; }
+    public virtual uint color() { return default; }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdGsLight_LightAttenuation attenuation() { return default; }
     public void copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject arg1) { }
   }
