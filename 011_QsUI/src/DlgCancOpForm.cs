@@ -381,18 +381,23 @@ namespace QsUI
             // ShowDialog runs its modal loop on a separate task thread, so this method returns
             // while the dialog stays open. The Load handler is attached before ShowDialog so that
             // it sees the first Load event.
-            Task.Factory.StartNew(() =>
+            var showTask = Task.Factory.StartNew(() =>
             {
                 Load += new EventHandler(DlgCancOpForm_Load);
                 this.ShowDialog();
             });
 
             // Blocks the calling thread, polling every 10 ms, until DlgCancOpForm_Load sets
-            // LoadingCompleted. This guarantees that the skin, size and position are applied
+            // LoadingCompleted or the dialog task ends, whose error is then rethrown. This
+            // guarantees that the skin, size and position are applied
             // before any Step or Message call reaches the form.
-            while (!LoadingCompleted)
+            while (!LoadingCompleted && !showTask.IsCompleted)
             {
                 Thread.Sleep(10);
+            }
+            if (!LoadingCompleted)
+            {
+                showTask.GetAwaiter().GetResult();
             }
         }
 
