@@ -413,13 +413,19 @@ namespace QsUI
             var te = (TextEdit)(sender as GridView).ActiveEditor;
             if (te != null)
             {
+                te.Properties.BeforeShowMenu -= Properties_BeforeShowMenu;
                 te.Properties.BeforeShowMenu += Properties_BeforeShowMenu;
             }
         }
         private void Properties_BeforeShowMenu(object sender, BeforeShowMenuEventArgs e)
         {
-            // The editor menu items are added only once for the life of the form, because
-            // ShownEditor subscribes this handler again every time an editor opens.
+            // The editor menu items are added to each menu that does not already hold them,
+            // because the editor builds its menu again every time it is shown.
+            _added = false;
+            foreach (DXMenuItem existing in e.Menu.Items)
+            {
+                if (existing.Caption == btnMenuCut.Caption) _added = true;
+            }
             if (!_added)
             {
                 _added = true;
