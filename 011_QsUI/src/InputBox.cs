@@ -185,7 +185,7 @@ namespace QsUI
         {
             // Only blocks leaving the memo. A replaced Text is not copied back, and the dialog is
             // not closed from here.
-            if (this.Validator != null)
+            if (this.Validator != null && !dedOkCancelControl.CancelButton.Focused)
             {
                 Control ctl = (Control)sender;
                 InputBoxValidatingArgs ibve = new InputBoxValidatingArgs();
