@@ -190,6 +190,7 @@ namespace QsUI
 
         private void gridView_DoubleClick(object sender, System.EventArgs e)
         {
+            if (gridView.FocusedRowHandle < 0) return;
             DialogResult = DialogResult.OK;
             _selected = gridView.GetRow(gridView.FocusedRowHandle);
             Close();
