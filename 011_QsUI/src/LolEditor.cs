@@ -133,7 +133,7 @@ namespace QsUI
                 var dataRow = _table.NewRow();
                 foreach (object item in row)
                 {
-                    dataRow[_headers[i++]] = item;
+                    dataRow[_headers[i++]] = item ?? System.DBNull.Value;
                 }
                 _table.Rows.Add(dataRow);
             }
