@@ -1164,9 +1164,9 @@ namespace QsUI
                             DateTime now = DateTime.Now;
                             dt = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second);
                         }
-                    }
 
-                    retVal = dt;
+                        retVal = dt;
+                    }
                 }
             }
             else if (rowAttr.DataType == typeof(bool))//bool
@@ -1216,7 +1216,7 @@ namespace QsUI
                 // Strings are cut to MaxLen, measured on the untrimmed input. For example, with
                 // MaxLen 5, "abcdefg" becomes "abcde".
                 int len = rowAttr.MaxLen;
-                if (value.Length > len)
+                if (len > 0 && value.Length > len)
                     value = value.Substring(0, len);
                 retVal = value;
             }
