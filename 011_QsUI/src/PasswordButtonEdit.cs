@@ -15,6 +15,7 @@ namespace QsUI
     {
         private bool _oldUseSystemPasswordChar;
         private char _oldPasswordChar;
+        private bool _revealed;
 
         public PasswordButtonEdit()
         {
@@ -33,8 +34,12 @@ namespace QsUI
         {
             // The current mask settings are saved on press, so release restores whatever was set
             // before, not just the defaults.
-            _oldUseSystemPasswordChar = Properties.UseSystemPasswordChar;
-            _oldPasswordChar = Properties.PasswordChar;
+            if (!_revealed)
+            {
+                _oldUseSystemPasswordChar = Properties.UseSystemPasswordChar;
+                _oldPasswordChar = Properties.PasswordChar;
+                _revealed = true;
+            }
 
             Properties.UseSystemPasswordChar = false;
             // With UseSystemPasswordChar off, a '\0' PasswordChar shows plain text.
@@ -44,11 +49,22 @@ namespace QsUI
 
         protected override void OnClickButton(EditorButtonObjectInfoArgs buttonInfo)
         {
-            // Restoring depends on each press being followed by a click that uses the saved
-            // values.
+            // Restores the saved values; release outside the button is handled on mouse up.
+            _revealed = false;
             Properties.UseSystemPasswordChar = _oldUseSystemPasswordChar;
             Properties.PasswordChar = _oldPasswordChar;
             base.OnClickButton(buttonInfo);
+        }
+
+        protected override void OnMouseUp(System.Windows.Forms.MouseEventArgs e)
+        {
+            if (_revealed)
+            {
+                _revealed = false;
+                Properties.UseSystemPasswordChar = _oldUseSystemPasswordChar;
+                Properties.PasswordChar = _oldPasswordChar;
+            }
+            base.OnMouseUp(e);
         }
     }
 }
