@@ -44,13 +44,13 @@ namespace QsUI
                     // The width takes Location.X off both sides, mirroring the left margin on the
                     // right.
                     Rectangle nLocation = new Rectangle(
-                        this.Location.X, this.Location.Y,
+                        0, 0,
                         this.Size.Width - (this.Location.X * 2), this.Size.Height);
                     renderer.DrawString(this.Text, this.Font, this.ForeColor, nLocation, textFF);
                     return;
                 }
-                // Otherwise the text is drawn on a single line at Location.
-                renderer.DrawString(this.Text, this.Font, this.ForeColor, this.Location);
+                // Otherwise the text is drawn on a single line at the client origin.
+                renderer.DrawString(this.Text, this.Font, this.ForeColor, Point.Empty);
             }
         }
     }
