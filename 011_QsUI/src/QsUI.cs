@@ -159,8 +159,7 @@ namespace QsUI
         private static DialogResult GetDialogResultFromQuestionResult(QuestionForm.QuestionResult res)
         {
             // YesAll and NoAll collapse into plain Yes and No, so callers of the DialogResult
-            // overloads cannot see the "all" choice. Abort has no case of its own and reaches
-            // default, so it becomes DialogResult.None.
+            // overloads cannot see the "all" choice. Abort maps to DialogResult.Abort.
             switch (res)
             {
                 case QuestionForm.QuestionResult.Yes:
@@ -168,6 +167,8 @@ namespace QsUI
                     return DialogResult.Yes;
                 case QuestionForm.QuestionResult.Retry:
                     return DialogResult.Retry;
+                case QuestionForm.QuestionResult.Abort:
+                    return DialogResult.Abort;
                 case QuestionForm.QuestionResult.No:
                 case QuestionForm.QuestionResult.NoAll:
                     return DialogResult.No;
