@@ -98,10 +98,7 @@ public class OdDgBSplineCurve3dHatchPatternProperty : OdRxProperty {
   }
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    // The result of queryX is disposed once its handle is read, so only the raw pointer goes back
-    // to native code.
-    using (var _local_ret = queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false)))
-      return OdRxObject.getCPtr(_local_ret).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
