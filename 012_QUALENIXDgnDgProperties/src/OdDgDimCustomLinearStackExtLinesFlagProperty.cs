@@ -158,11 +158,10 @@ return hasDerivedMethod;
     };  }
 
   /// <summary>
-  /// Calls the base implementation and not a virtual call, so a derived override of isReadOnly is
-  /// not the code that runs here.
+  /// Makes a virtual call, so a derived override of isReadOnly is the code that runs here.
   /// </summary>
   private bool SwigDirectorMethodisReadOnly(global::System.IntPtr pO) {
-    return base.isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO));
+    return isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO));
 }
 
   /// <summary>
