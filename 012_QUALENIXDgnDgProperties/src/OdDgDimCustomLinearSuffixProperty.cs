@@ -133,10 +133,10 @@ return hasDerivedMethod;
     };  }
 
   /// <summary>
-  /// Calls the base method directly, so an override of isReadOnly is not what runs here.
+  /// Calls the virtual method, so an override of isReadOnly is what runs here.
   /// </summary>
   private bool SwigDirectorMethodisReadOnly(global::System.IntPtr pO) {
-    return base.isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO));
+    return isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO));
 }
 
   /// <summary>
