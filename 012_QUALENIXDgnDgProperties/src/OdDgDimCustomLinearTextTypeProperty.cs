@@ -134,10 +134,10 @@ return hasDerivedMethod;
     };  }
 
   /// <summary>
-  /// A direct base call, so a derived isReadOnly is not invoked here.
+  /// A virtual call, so a derived isReadOnly is invoked here.
   /// </summary>
   private bool SwigDirectorMethodisReadOnly(global::System.IntPtr pO) {
-    return base.isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO));
+    return isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO));
 }
 
   /// <summary>
