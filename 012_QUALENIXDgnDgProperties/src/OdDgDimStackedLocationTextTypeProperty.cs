@@ -129,9 +129,8 @@ public class OdDgDimStackedLocationTextTypeProperty : global::QUALENIX.Kernel.TD
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    // Calls the base implementation directly, so this callback does not dispatch back into the
-    // override that triggered it.
-    return base.isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false, false));
+    // Calls through the virtual member, so a subclass override decides the read-only state.
+    return isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false, false));
   }
 
   public delegate IntPtr SwigDelegateOdDgDimStackedLocationTextTypeProperty_0(IntPtr protocolClass);
