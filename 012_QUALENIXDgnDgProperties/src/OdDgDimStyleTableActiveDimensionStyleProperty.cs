@@ -127,9 +127,9 @@ public class OdDgDimStyleTableActiveDimensionStyleProperty : global::QUALENIX.Ke
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr arg0) {
-    // Goes to the base implementation directly so the callback does not recurse into the managed
-    // override.
-    return base.isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(arg0, false, false));
+    // Dispatches to the managed override; its base call uses the explicit native entry point, so
+    // the callback does not recurse.
+    return isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(arg0, false, false));
   }
 
   private int SwigDirectorMethodsubSetValue(IntPtr pO, IntPtr value) {
