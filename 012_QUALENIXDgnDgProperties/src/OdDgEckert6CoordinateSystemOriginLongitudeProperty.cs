@@ -131,7 +131,7 @@ public class OdDgEckert6CoordinateSystemOriginLongitudeProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return base.isReadOnly(Helpers.GetRXObject <OdRxObject>(pO, false, false));
+    return this.isReadOnly(Helpers.GetRXObject <OdRxObject>(pO, false, false));
   }
 
   /// <summary>
