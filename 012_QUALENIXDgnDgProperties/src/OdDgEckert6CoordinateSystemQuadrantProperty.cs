@@ -129,7 +129,7 @@ public class OdDgEckert6CoordinateSystemQuadrantProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return base.isReadOnly(Helpers.GetRXObject <OdRxObject>(pO, false, false));
+    return this.isReadOnly(Helpers.GetRXObject <OdRxObject>(pO, false, false));
   }
 
   /// <summary>
