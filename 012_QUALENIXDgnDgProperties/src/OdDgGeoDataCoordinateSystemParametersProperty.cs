@@ -104,7 +104,7 @@ public class OdDgGeoDataCoordinateSystemParametersProperty : QUALENIX.Kernel.TD_
   /// </summary>
   public OdDgGeoDataCoordinateSystemParametersProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgGeoDataCoordinateSystemParametersProperty(), true) {
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    if (GetType() != typeof (OdDgGeoDataCoordinateSystemParametersProperty)) System.Diagnostics.Debug.Assert(false);
+    if (GetType() != typeof (OdDgGeoDataCoordinateSystemParametersProperty) && !GetType().IsSubclassOf(typeof (OdDgGeoDataCoordinateSystemParametersProperty))) System.Diagnostics.Debug.Assert(false);
     // Callbacks must be wired before the delegates are held, because holding works on the delegate
     // fields set here.
     SwigDirectorConnect();
