@@ -80,7 +80,7 @@ public class OdDgGeoDataCoordinateSystemProjectionTypeProperty : QUALENIX.Kernel
   /// </summary>
   public OdDgGeoDataCoordinateSystemProjectionTypeProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgGeoDataCoordinateSystemProjectionTypeProperty(), true) {
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    if (GetType() != typeof (OdDgGeoDataCoordinateSystemProjectionTypeProperty)) System.Diagnostics.Debug.Assert(false);
+    System.Diagnostics.Debug.Assert(GetType() == typeof (OdDgGeoDataCoordinateSystemProjectionTypeProperty) || GetType().IsSubclassOf(typeof (OdDgGeoDataCoordinateSystemProjectionTypeProperty)));
     SwigDirectorConnect();
     // This keeps the delegates alive while native code holds pointers to them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
