@@ -149,7 +149,7 @@ public class OdDgLevelFilterTableRecordFilterTypeProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return base.isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
 }
