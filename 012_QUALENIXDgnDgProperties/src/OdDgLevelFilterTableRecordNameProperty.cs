@@ -141,7 +141,7 @@ public class OdDgLevelFilterTableRecordNameProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return base.isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
 }
