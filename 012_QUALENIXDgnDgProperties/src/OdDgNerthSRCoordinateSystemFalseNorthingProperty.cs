@@ -139,7 +139,7 @@ public class OdDgNerthSRCoordinateSystemFalseNorthingProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return base.isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   public delegate IntPtr SwigDelegateOdDgNerthSRCoordinateSystemFalseNorthingProperty_0(IntPtr protocolClass);
