@@ -128,7 +128,7 @@ public class OdDgNerthSRCoordinateSystemQuadrantProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return base.isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   public delegate IntPtr SwigDelegateOdDgNerthSRCoordinateSystemQuadrantProperty_0(IntPtr protocolClass);
