@@ -127,7 +127,7 @@ public class OdDgNerthSRCoordinateSystemRotationProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return base.isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   public delegate IntPtr SwigDelegateOdDgNerthSRCoordinateSystemRotationProperty_0(IntPtr protocolClass);
