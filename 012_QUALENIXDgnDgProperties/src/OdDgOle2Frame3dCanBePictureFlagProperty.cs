@@ -96,7 +96,7 @@ public class OdDgOle2Frame3dCanBePictureFlagProperty : OdRxProperty {
     // Keeps the director delegates reachable, since native code holds only function pointers that
     // would break if the delegates were collected.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    MemoryTransactionManager mmgr = MemoryManager.GetMemoryManager();
+    MemoryManager mmgr = MemoryManager.GetMemoryManager();
     mmgr.GetCurrentTransaction();
   }
 
