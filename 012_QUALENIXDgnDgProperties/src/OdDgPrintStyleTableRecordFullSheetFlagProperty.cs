@@ -126,9 +126,9 @@ public class OdDgPrintStyleTableRecordFullSheetFlagProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    // This calls the base implementation, not a virtual override, so an override of isReadOnly is
-    // not reached through this callback.
-    return base.isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    // This calls the virtual method, so an override of isReadOnly is reached through this
+    // callback.
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   /// <summary>
