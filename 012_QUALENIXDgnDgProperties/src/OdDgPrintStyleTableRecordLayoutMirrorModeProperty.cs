@@ -125,9 +125,9 @@ public class OdDgPrintStyleTableRecordLayoutMirrorModeProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    // This calls the base implementation, so an override of isReadOnly is not reached through this
+    // This calls the virtual method, so an override of isReadOnly is reached through this
     // callback.
-    return base.isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   /// <summary>
