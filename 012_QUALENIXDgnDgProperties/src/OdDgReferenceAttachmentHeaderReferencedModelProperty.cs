@@ -134,7 +134,7 @@ public class OdDgReferenceAttachmentHeaderReferencedModelProperty : OdRxProperty
   private int SwigDirectorMethodsubSetValue(IntPtr pO, IntPtr value) {
     // The native value pointer is wrapped without taking ownership of it, and the OdResult is
     // passed back as its integer code.
-    return (int)subSetValue(Helpers.GetRXObject<OdRxObject>(pO), new OdRxValue(value));
+    return (int)subSetValue(Helpers.GetRXObject<OdRxObject>(pO), new OdRxValue(value, false));
   }
 
   public delegate IntPtr SwigDelegateOdDgReferenceAttachmentHeaderReferencedModelProperty_0(IntPtr protocolClass);
