@@ -133,7 +133,7 @@ public class OdDgReferenceOverrideDisplayOverrideFlagProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    return base.isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   public delegate IntPtr SwigDelegateOdDgReferenceOverrideDisplayOverrideFlagProperty_0(IntPtr protocolClass);
