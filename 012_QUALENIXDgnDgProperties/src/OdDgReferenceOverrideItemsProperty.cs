@@ -140,8 +140,8 @@ public class OdDgReferenceOverrideItemsProperty : OdRxCollectionProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-    // Calls the base implementation directly, which avoids re-entering this callback.
-    return base.isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    // Calls the virtual method, so that an override in a subclass is used.
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   public delegate IntPtr SwigDelegateOdDgReferenceOverrideItemsProperty_0(IntPtr protocolClass);
