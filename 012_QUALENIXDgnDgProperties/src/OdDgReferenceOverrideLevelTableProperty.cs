@@ -125,7 +125,7 @@ public class OdDgReferenceOverrideLevelTableProperty : OdRxProperty {
   }
 
   private bool SwigDirectorMethodisReadOnly(IntPtr arg0) {
-    return base.isReadOnly(Helpers.GetRXObject<OdRxObject>(arg0, false, false));
+    return isReadOnly(Helpers.GetRXObject<OdRxObject>(arg0, false, false));
   }
 
   private int SwigDirectorMethodsubSetValue(IntPtr pO, IntPtr value) {
