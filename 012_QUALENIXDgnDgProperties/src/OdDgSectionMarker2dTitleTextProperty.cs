@@ -145,9 +145,8 @@ QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootInte
   }
 
   private bool SwigDirectorMethodisReadOnly(global::System.IntPtr arg0) {
-    // This calls the base implementation, not the override, so native code reaching this slot gets
-    // the inherited answer.
-    bool returnValue = base.isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(arg0, false));
+    // This calls the override, so native code reaching this slot gets the subclass's answer.
+    bool returnValue = isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(arg0, false));
     return returnValue;
   }
 
