@@ -127,9 +127,9 @@ QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootInte
   }
 
   private bool SwigDirectorMethodisReadOnly(global::System.IntPtr pO) {
-    // This calls the base implementation, so the answer native code gets comes from the inherited
-    // isReadOnly.
-    bool returnValue = base.isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false));
+    // This calls the virtual isReadOnly, so the answer native code gets comes from the derived
+    // override.
+    bool returnValue = isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false));
     return returnValue;
   }
 
