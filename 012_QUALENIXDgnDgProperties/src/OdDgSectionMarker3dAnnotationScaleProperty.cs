@@ -122,8 +122,8 @@ QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mm = QUALENIX.Kernel.TD_RootInte
   }
 
   private bool SwigDirectorMethodisReadOnly(global::System.IntPtr pO) {
-    // This uses the base isReadOnly, not an override.
-    bool returnValue = base.isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false));
+    // This dispatches to the managed isReadOnly override.
+    bool returnValue = isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false));
     return returnValue;
   }
 
