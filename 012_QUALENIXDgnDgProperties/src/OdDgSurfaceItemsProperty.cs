@@ -84,9 +84,9 @@ public class OdDgSurfaceItemsProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRxCo
   public OdDgSurfaceItemsProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgSurfaceItemsProperty(), true) {
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     {
-      // Debug-only check that compares exactly against this type, so it fires when the constructor
-      // runs for a derived class.
-      System.Diagnostics.Debug.Assert(typeof(OdDgSurfaceItemsProperty) == GetType());
+      // Debug-only check that the instance is this type or one derived from it, so it holds when the
+      // constructor runs for a derived class.
+      System.Diagnostics.Debug.Assert(typeof(OdDgSurfaceItemsProperty).IsAssignableFrom(GetType()));
       SwigDirectorConnect();
       // The callback delegates are handed to a holder so they stay reachable while native code can
       // still call them; a collected delegate would leave native code with a dead pointer.
