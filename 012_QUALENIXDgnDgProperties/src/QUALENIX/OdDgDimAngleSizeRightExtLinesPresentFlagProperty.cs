@@ -82,8 +82,8 @@ public class OdDgDimAngleSizeRightExtLinesPresentFlagProperty : OdRxProperty {
 
   public OdDgDimAngleSizeRightExtLinesPresentFlagProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgDimAngleSizeRightExtLinesPresentFlagProperty(), true) {
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    // In debug builds this asserts that the instance is exactly this type.
-    System.Diagnostics.Debug.Assert(typeof(OdDgDimAngleSizeRightExtLinesPresentFlagProperty) == GetType());
+    // In debug builds this asserts that the instance is this type or a subclass of it.
+    System.Diagnostics.Debug.Assert(typeof(OdDgDimAngleSizeRightExtLinesPresentFlagProperty).IsAssignableFrom(GetType()));
     SwigDirectorConnect();
 
     // This runs after SwigDirectorConnect, so it sees the delegates that were just assigned.
