@@ -164,11 +164,11 @@ catch(global::System.Exception e) {
   }
 
   /// <summary>
-  /// This callback calls the base isReadOnly, so a subclass override of isReadOnly is bypassed when
+  /// This callback calls isReadOnly virtually, so a subclass override of isReadOnly is used when
   /// native code asks.
   /// </summary>
   private bool SwigDirectorMethodisReadOnly(global::System.IntPtr pO) {
-    return  base.isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    return  isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   // Method signatures for generated director methods.
