@@ -151,10 +151,10 @@ catch(global::System.Exception e) {
   }
 
   /// <summary>
-  /// Calls the base isReadOnly, so a subclass override of isReadOnly does not run from native code.
+  /// Calls isReadOnly virtually, so a subclass override of isReadOnly runs from native code.
   /// </summary>
   private bool SwigDirectorMethodisReadOnly(global::System.IntPtr pO) {
-    return  base.isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxObject>(pO, false, false));
+    return  isReadOnly(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxObject>(pO, false, false));
   }
 
   // Method signatures for generated director methods.
