@@ -160,11 +160,11 @@ namespace QUALENIX
         }
 
         /// <summary>
-        /// Always calls the base isReadOnly, even though it is only wired when a derived class
+        /// Calls the derived isReadOnly, and is only wired when a derived class
         /// declares isReadOnly.
         /// </summary>
         private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-          return base.isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false, false));
+          return this.isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false, false));
         }
 
         // Type definitions for director methods
