@@ -155,10 +155,10 @@ namespace QUALENIX
         }
 
         /// <summary>
-        /// Calls the base implementation directly, not the override.
+        /// Calls through the virtual method, so the override is used.
         /// </summary>
         private bool SwigDirectorMethodisReadOnly(IntPtr pO) {
-          return base.isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false, false));
+          return this.isReadOnly(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pO, false, false));
         }
 
         // Type definitions for director methods
