@@ -286,6 +286,7 @@ public class OdDbViewInitParams : IDisposable {
 
   public void setTarget(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d target) {
     AcModelDocObj_GlobalsPINVOKE.OdDbViewInitParams_setTarget(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(target).Handle);
+    GC.KeepAlive(target);
     if (AcModelDocObj_GlobalsPINVOKE.SWIGPendingException.Pending) throw AcModelDocObj_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -370,6 +371,7 @@ public class OdDbViewInitParams : IDisposable {
 
   public void setSelSetEntities(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray selectedIds) {
     AcModelDocObj_GlobalsPINVOKE.OdDbViewInitParams_setSelSetEntities(swigCPtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray.getCPtr(selectedIds).Handle);
+    GC.KeepAlive(selectedIds);
     if (AcModelDocObj_GlobalsPINVOKE.SWIGPendingException.Pending) throw AcModelDocObj_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
