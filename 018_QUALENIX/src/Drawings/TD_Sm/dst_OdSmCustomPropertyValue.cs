@@ -90,8 +90,9 @@ public class dst_OdSmCustomPropertyValue : dst_OdSmPersist {
   }
 
   public virtual object getValue() {
-    object ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.UnMarshalVariant(TD_Sm_GlobalsPINVOKE.dst_OdSmCustomPropertyValue_getValue(swigCPtr));
-    QUALENIX.Kernel.TD_RootIntegrated.TD_RootIntegrated_Globals.DeleteVariant(TD_Sm_GlobalsPINVOKE.dst_OdSmCustomPropertyValue_getValue(swigCPtr));
+    IntPtr variantPtr = TD_Sm_GlobalsPINVOKE.dst_OdSmCustomPropertyValue_getValue(swigCPtr);
+    object ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.UnMarshalVariant(variantPtr);
+    QUALENIX.Kernel.TD_RootIntegrated.TD_RootIntegrated_Globals.DeleteVariant(variantPtr);
     if (TD_Sm_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_Sm_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
