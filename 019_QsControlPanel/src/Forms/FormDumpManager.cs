@@ -413,22 +413,22 @@ namespace QsControlPanel.src.Forms
                     // report.
                     Dump dump = new Dump
                     {
-                        Platform = dumpDictionary!["Platform"].ToString() ?? string.Empty,
-                        PlatformVersion = dumpDictionary["Platform Version"].ToString() ?? string.Empty,
-                        ServicePack = dumpDictionary["Service Pack Update"].ToString() ?? string.Empty,
+                        Platform = dumpDictionary!["Platform"]?.ToString() ?? string.Empty,
+                        PlatformVersion = dumpDictionary["Platform Version"]?.ToString() ?? string.Empty,
+                        ServicePack = dumpDictionary["Service Pack Update"]?.ToString() ?? string.Empty,
                         CreationDate = DateTime.Parse(dumpDictionary["Date"].ToString()).ToLocalTime(),
                         GDI = int.Parse(dumpDictionary["GDI"].ToString()),
                         GDIPeak = int.Parse(dumpDictionary["GDI Peak"].ToString()),
                         UserGDI = int.Parse(dumpDictionary["User GDI"].ToString()),
                         UserGDIPeak = int.Parse(dumpDictionary["User GDI Peak"].ToString()),
                         SessionUptime = int.Parse(dumpDictionary["Session Uptime"].ToString()),
-                        QsAvailableUpdate = dumpDictionary["QS Available Update"].ToString() ?? string.Empty,
-                        QsAppVersion = dumpDictionary["QS App Version"].ToString() ?? string.Empty,
-                        QsAppHotfix = dumpDictionary["QS App Hotfix"].ToString() ?? string.Empty,
-                        QsAppAvailableHotfix = dumpDictionary["QS App Available Hotfix"].ToString() ?? string.Empty,
-                        QsCommonVersion = dumpDictionary["QS Common Version"].ToString() ?? string.Empty,
-                        QsCommonHotfix = dumpDictionary["QS Common Hotfix"].ToString() ?? string.Empty,
-                        QsCommonAvailableHotfix = dumpDictionary["QS Common Available Hotfix"].ToString() ?? string.Empty,
+                        QsAvailableUpdate = dumpDictionary["QS Available Update"]?.ToString() ?? string.Empty,
+                        QsAppVersion = dumpDictionary["QS App Version"]?.ToString() ?? string.Empty,
+                        QsAppHotfix = dumpDictionary["QS App Hotfix"]?.ToString() ?? string.Empty,
+                        QsAppAvailableHotfix = dumpDictionary["QS App Available Hotfix"]?.ToString() ?? string.Empty,
+                        QsCommonVersion = dumpDictionary["QS Common Version"]?.ToString() ?? string.Empty,
+                        QsCommonHotfix = dumpDictionary["QS Common Hotfix"]?.ToString() ?? string.Empty,
+                        QsCommonAvailableHotfix = dumpDictionary["QS Common Available Hotfix"]?.ToString() ?? string.Empty,
                         Path = Path.ChangeExtension(file.FullName, ".zip"),
                         Name = Path.ChangeExtension(file.Name, ".zip"),
                         Sent = sent
@@ -438,14 +438,14 @@ namespace QsControlPanel.src.Forms
                     // default value.
                     if (dumpDictionary.ContainsKey("SendError"))
                     {
-                        dump.SendError = dumpDictionary["SendError"].ToString() ?? string.Empty;
+                        dump.SendError = dumpDictionary["SendError"]?.ToString() ?? string.Empty;
                     }
 
                     // Notes are read only for reports in the Sent folder; an unsent file that has
                     // a Notes key still leaves Notes unset.
                     if (sent && dumpDictionary.ContainsKey("Notes"))
                     {
-                        dump.Notes = dumpDictionary["Notes"].ToString() ?? string.Empty;
+                        dump.Notes = dumpDictionary["Notes"]?.ToString() ?? string.Empty;
                     }
 
                     dumps.Add(dump);
