@@ -140,6 +140,8 @@ namespace QsControlPanel.Forms
 		{
 			List<Object> list = new List<object>();
 			var key = Registry.LocalMachine.OpenSubKey(rootName);
+			if (key == null)
+				return list;
 			foreach (var subName in key.GetSubKeyNames())
 			{
 				list.Add(subName);
