@@ -422,6 +422,9 @@ namespace QsControlPanel.Forms
         {
             // Closing the window only hides it and the process stays in the tray. The real exit
             // path in btnMenuClose_ItemClick unhooks this handler before calling Application.Exit.
+            // A log off or shutdown is let through, so the session can end.
+            if (e.CloseReason == CloseReason.WindowsShutDown)
+                return;
             Hide();
             e.Cancel = true;
         }
