@@ -39,6 +39,11 @@ namespace QsControlPanel.src.Forms
                     MessageBox.Show("Inserisci il path di destinazione");
                     return;
                 }
+                // An existing file at the chosen path is removed only once Submit confirms it.
+                if (!isSending && File.Exists(destinationPath))
+                {
+                    File.Delete(destinationPath);
+                }
                 DialogResult = DialogResult.OK;
                 Close();
             }
@@ -67,12 +72,7 @@ namespace QsControlPanel.src.Forms
 
                     string file = saveFileDialog.FileName;
 
-                    // An existing file at the chosen path is deleted right away, before Submit, so
-                    // cancelling afterwards still loses it.
-                    if (File.Exists(file))
-                    {
-                        File.Delete(file);
-                    }
+                    // An existing file at the chosen path is kept until Submit confirms the choice.
                     destinationPath = file;
                     pathShow_Tb.Text = file;
                 }
