@@ -993,9 +993,9 @@ namespace QUALENIX.Drawings.DbConstraints
       // Wraps the mapping without taking ownership, because native code still owns it.
       QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping idMap_wrapped = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(modifiedHandle, false, true);
       try {
-        // Calls base.appendToOwner rather than the virtual method. This differs from the other
-        // callbacks, which call the virtual method and so reach the subclass override.
-        base.appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwner, false, false), ref idMap_wrapped);
+        // Calls the virtual method, like the other callbacks, so the subclass override is
+        // reached.
+        appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwner, false, false), ref idMap_wrapped);
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DbConstraints_Globals.throw_native_OdError(e);
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
