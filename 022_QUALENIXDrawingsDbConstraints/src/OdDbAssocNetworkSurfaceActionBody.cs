@@ -821,7 +821,7 @@ public class OdDbAssocNetworkSurfaceActionBody : OdDbAssocPathBasedSurfaceAction
       DbConstraints_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
       DbConstraints_Globals.throw_native_OdError(e);
-    } catch (SystemException e) {
+    } catch (Exception e) {
       DbConstraints_Globals.throw_native_exception_string(e.ToString());
     } finally {
       HandleRef newIdMapCPtr = global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping.getCPtr(idMapWrapper);
