@@ -1070,7 +1070,7 @@ MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    OdDbObject ret = base.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData);
+    OdDbObject ret = this.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData);
     return OdDbObject.getCPtr(ret).Handle;
   }
 
