@@ -60,6 +60,7 @@ namespace LuaExportNet.Forms
         private void btnOpzioni_Click(object sender, System.EventArgs e)
         {
             var idx = listBoxControl1.SelectedIndex;
+            if (idx < 0) return;
             var item = _exporters[idx];
             if (item == null) return;
 
@@ -86,12 +87,14 @@ namespace LuaExportNet.Forms
         private void btnOk_Click(object sender, System.EventArgs e)
         {
             var idx = listBoxControl1.SelectedIndex;
+            if (idx < 0) return;
             SelectedExporter = _exporters[idx];
         }
 
         private void listBoxControl1_DoubleClick(object sender, System.EventArgs e)
         {
             var idx = listBoxControl1.SelectedIndex;
+            if (idx < 0) return;
             SelectedExporter = _exporters[idx];
 
             // Setting DialogResult closes the modal dialog just as OK does.
