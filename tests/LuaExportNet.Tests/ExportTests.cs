@@ -55,6 +55,22 @@ namespace LuaExportNet.Tests
         }
 
         [Fact]
+        public void QsExportDlg_lists_the_old_formats_when_every_exporter_is_hidden()
+        {
+            ApiLua.lua_dostring("for k, v in pairs(BOMEXPORTFUNC) do v.options.hidden = 1 end");
+            try
+            {
+                Lua<LuaExportNetDlg>("choice = QsExportDlg{formats = {{prompt = 'Vecchio formato', format = 'OLD'}}}",
+                    f => Find<SimpleButton>(f, "btnOk").PerformClick());
+                Assert.Equal("OLD", Global("choice.format"));
+            }
+            finally
+            {
+                ApiLua.lua_dostring("for k, v in pairs(BOMEXPORTFUNC) do v.options.hidden = nil end");
+            }
+        }
+
+        [Fact]
         public void Options_round_trip_through_the_Lua_table()
         {
             var table = new LuaTable();
