@@ -133,5 +133,19 @@ namespace LuaExportNet.Tests
                 Assert.Equal(new[] { "Codice|Q", "A|" + 2.0.ToString("F"), "B|" + 3.0.ToString("F"), "Codice|Q", "Totale|" + 5.0.ToString("F") }, rows);
             }
         }
+
+        [Fact]
+        public void Publisher_takes_rows_without_subtotals_or_options()
+        {
+            // No bom_subtotals, as BomPublish(rows, headers) passes; a cell holding a table keeps its column.
+            System.Data.DataTable lol = null;
+            Lua<PublisherForm>("BomExport('ExportPublisher', {{'A', 2, 'x'}, {'B', {1}, 'y'}}, {bom_headers = {'Codice', 'Q', 'Note'}})",
+                f => { lol = f.LolData; f.Close(); });
+            Assert.Equal("y", lol.Rows[1]["Note"]);
+
+            // The exporter's function called with the rows only.
+            Lua<PublisherForm>("BOMEXPORTFUNC.ExportPublisher.func({{'C', 7}})", f => { lol = f.LolData; f.Close(); });
+            Assert.Equal("C", lol.Rows[0][0]);
+        }
     }
 }
