@@ -20,6 +20,8 @@ namespace QualenixLib.Tests
         [InlineData(62, 5003)]
         [InlineData(330, 5006)]
         [InlineData(1000, 5005)]
+        [InlineData(1010, 5009)]
+        [InlineData(1013, 5009)]
         public void DxfCodesMapToValueTypes(int code, int type)
         {
             Assert.Equal(type, QualenixResBuf.DxfToAcadType(code));
