@@ -59,6 +59,20 @@ namespace QsUI.Tests
         }
 
         [Fact]
+        public void AttrEditor_keeps_a_string_whole_without_a_length_limit_and_stores_no_date_for_text_that_is_none()
+        {
+            var data = Row("DATA", "Anagrafica", 0);
+            data.DataType = typeof(DateTime);
+            Edit(ctrl =>
+            {
+                Assert.True(ctrl.SetValue("NOTE", "zincata a caldo"));
+                Assert.Equal("zincata a caldo", ctrl.GetValue("NOTE"));
+                Assert.True(ctrl.SetValue("DATA", "domani"));
+                Assert.Null(ctrl.GetValue("DATA"));
+            }, Row("NOTE", "Anagrafica", 0), data);
+        }
+
+        [Fact]
         public void AttrEditor_cascade_narrows_the_child_list_to_the_parent_value_and_clears_a_child_value_it_no_longer_offers()
         {
             var spessore = Row("SPESSORE", "Tecnologia", 5);
