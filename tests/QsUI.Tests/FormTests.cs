@@ -58,6 +58,18 @@ namespace QsUI.Tests
         }
 
         [Fact]
+        public void List_of_lists_editor_takes_a_missing_cell_and_returns_it_as_null()
+        {
+            var lol = new List<List<object>> { new List<object> { "Codice", "Quantita" }, new List<object> { "P1", 4 }, new List<object> { "V2", null } };
+            object sel = Dialog<LolEditor, object>(() => QsUI.ShowLolEditor(lol, "Pezzi", 0, new List<string>(), new List<ColumnOptions>()), f =>
+            {
+                f.GridView.FocusedRowHandle = 1;
+                Click(f, "OK");
+            });
+            Assert.Equal(new[] { "V2", null }, (string[])sel);
+        }
+
+        [Fact]
         public void Path_list_editor_loads_the_file_and_returns_the_edited_list()
         {
             string file = Temp("percorsi.txt");
