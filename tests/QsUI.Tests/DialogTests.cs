@@ -88,6 +88,14 @@ namespace QsUI.Tests
         }
 
         [Fact]
+        public void Message_box_with_abort_retry_ignore_returns_Abort_for_its_first_button()
+        {
+            DialogResult dr = Dialog<QuestionForm, DialogResult>(() => QsUI.VisMsg(null, "Copia", "Copia non riuscita.", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Warning),
+                f => Click(f, "Annulla"));
+            Assert.Equal(DialogResult.Abort, dr);
+        }
+
+        [Fact]
         public void Operation_choice_keeps_the_choice_and_apply_to_all()
         {
             OperationChoice oc = Dialog<OperationChoice, OperationChoice>(() => QsUI.ShowOperationChoice("Il file esiste già", OperationChoice.QuestionButtonSet.ReplaceIgnoreBoth), f =>
