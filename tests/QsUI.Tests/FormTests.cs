@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -126,6 +127,24 @@ namespace QsUI.Tests
             dlg.Invoke(new Action(() => Click(dlg, "Annulla")));
             Assert.True(cancelled);
             Assert.False(cancellable.IsOpen());
+        }
+
+        [Fact]
+        public void Progress_dialog_opened_while_already_shown_returns_instead_of_waiting_for_a_load_that_never_comes()
+        {
+            // A shown form cannot go modal, so the ShowDialog on the dialog's task fails before Load.
+            var opener = new Thread(() =>
+            {
+                using (var dlg = new DlgCancOpForm())
+                {
+                    dlg.Show();
+                    dlg.Open(message: "Lettura");
+                    dlg.Close();
+                }
+            }) { IsBackground = true };
+            opener.SetApartmentState(ApartmentState.STA);
+            opener.Start();
+            Assert.True(opener.Join(10000), "Open is still waiting");
         }
 
         class Job { public string Name { get; set; } }
