@@ -96,8 +96,7 @@ public class OdDgBSplineCurve3dIsNullProperty : OdRxProperty {
   }
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    using (var _local_ret = queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false)))
-      return OdRxObject.getCPtr(_local_ret).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
