@@ -92,10 +92,7 @@ public class OdDgBSplineCurve3dHoleFlagProperty : OdRxProperty {
   }
 
   private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    // The queryX result is disposed after its handle is taken, so native code receives the pointer
-    // only.
-    using (var _local_ret = queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false)))
-      return OdRxObject.getCPtr(_local_ret).Handle;
+    return OdRxObject.getCPtr(queryX(Helpers.GetRXObject<OdRxClass>(protocolClass, false, false))).Handle;
   }
 
   private IntPtr SwigDirectorMethodisA() {
