@@ -76,8 +76,9 @@ public class OdDgSwissObliqueCylindricalCoordinateSystemFalseEastingProperty : Q
   public OdDgSwissObliqueCylindricalCoordinateSystemFalseEastingProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgSwissObliqueCylindricalCoordinateSystemFalseEastingProperty(), true) {
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     {
-      // Debug-only, exact-type check; it fails when a derived class runs this constructor.
-      System.Diagnostics.Debug.Assert(typeof(OdDgSwissObliqueCylindricalCoordinateSystemFalseEastingProperty) == GetType());
+      // Debug-only check that the instance is this type or one derived from it, so it holds when a
+      // derived class runs this constructor.
+      System.Diagnostics.Debug.Assert(typeof(OdDgSwissObliqueCylindricalCoordinateSystemFalseEastingProperty).IsAssignableFrom(GetType()));
       SwigDirectorConnect();
       // Keeps the delegates reachable; once collected, native callbacks would call into freed
       // thunks.
