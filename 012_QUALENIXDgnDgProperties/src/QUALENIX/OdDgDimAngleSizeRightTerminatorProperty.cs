@@ -72,7 +72,7 @@ public class OdDgDimAngleSizeRightTerminatorProperty : OdRxProperty {
 
   public OdDgDimAngleSizeRightTerminatorProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgDimAngleSizeRightTerminatorProperty(), true) {
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    System.Diagnostics.Debug.Assert(typeof(OdDgDimAngleSizeRightTerminatorProperty) == GetType());
+    System.Diagnostics.Debug.Assert(typeof(OdDgDimAngleSizeRightTerminatorProperty).IsAssignableFrom(GetType()));
     SwigDirectorConnect();
 
     // This runs after connect, so the holder receives the delegates just created.
