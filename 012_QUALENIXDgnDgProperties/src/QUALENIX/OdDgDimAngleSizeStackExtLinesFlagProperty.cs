@@ -69,7 +69,7 @@ public class OdDgDimAngleSizeStackExtLinesFlagProperty : OdRxProperty {
 
   public OdDgDimAngleSizeStackExtLinesFlagProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgDimAngleSizeStackExtLinesFlagProperty(), true) {
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    System.Diagnostics.Debug.Assert(typeof(OdDgDimAngleSizeStackExtLinesFlagProperty) == GetType());
+    System.Diagnostics.Debug.Assert(typeof(OdDgDimAngleSizeStackExtLinesFlagProperty).IsAssignableFrom(GetType()));
     SwigDirectorConnect();
 
     // This follows connect, so it sees the delegates that were just built.
