@@ -72,7 +72,7 @@ public class OdDgSurfaceTypeProperty : QUALENIX.Kernel.TD_RootIntegrated.OdRxPro
   public OdDgSurfaceTypeProperty() : this(DgProperties_GlobalsPINVOKE.new_OdDgSurfaceTypeProperty(), true) {
     if (DgProperties_GlobalsPINVOKE.SWIGPendingException.Pending) throw DgProperties_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     {
-      System.Diagnostics.Debug.Assert(typeof(OdDgSurfaceTypeProperty) == GetType());
+      System.Diagnostics.Debug.Assert(typeof(OdDgSurfaceTypeProperty).IsAssignableFrom(GetType()));
       SwigDirectorConnect();
       // Keeps the delegates alive as long as native code may still call them.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
