@@ -93,7 +93,7 @@ public class OdDgOle2Frame3dDrawAspectProperty : OdRxProperty {
     SwigDirectorConnect();
     // Keeps the delegates reachable while native code holds their function pointers.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    MemoryTransactionManager mmgr = MemoryManager.GetMemoryManager();
+    MemoryManager mmgr = MemoryManager.GetMemoryManager();
     mmgr.GetCurrentTransaction();
   }
 
