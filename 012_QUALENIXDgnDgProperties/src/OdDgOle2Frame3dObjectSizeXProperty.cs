@@ -92,7 +92,7 @@ public class OdDgOle2Frame3dObjectSizeXProperty : OdRxProperty {
     SwigDirectorConnect();
     // Keeps the delegates reachable while native code holds their function pointers.
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    MemoryTransactionManager mmgr = MemoryManager.GetMemoryManager();
+    MemoryManager mmgr = MemoryManager.GetMemoryManager();
     mmgr.GetCurrentTransaction();
   }
 
