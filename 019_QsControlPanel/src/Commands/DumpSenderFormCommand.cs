@@ -34,22 +34,22 @@ namespace QsControlPanel.Commands {
             // throws here.
             var data = JsonSerializer.Deserialize<Dictionary<string, object>>(File.ReadAllText(Path.ChangeExtension(lastFile.FullName, ".json")));
             Dump dump = new Dump {
-                Platform = data["Platform"].ToString() ?? string.Empty,
-                PlatformVersion = data["Platform Version"].ToString() ?? string.Empty,
-                ServicePack = data["Service Pack Update"].ToString() ?? string.Empty,
+                Platform = data["Platform"]?.ToString() ?? string.Empty,
+                PlatformVersion = data["Platform Version"]?.ToString() ?? string.Empty,
+                ServicePack = data["Service Pack Update"]?.ToString() ?? string.Empty,
                 CreationDate = DateTime.Parse(data["Date"].ToString()).ToLocalTime(),
                 GDI = int.Parse(data["GDI"].ToString()),
                 GDIPeak = int.Parse(data["GDI Peak"].ToString()),
                 UserGDI = int.Parse(data["User GDI"].ToString()),
                 UserGDIPeak = int.Parse(data["User GDI Peak"].ToString()),
                 SessionUptime = int.Parse(data["Session Uptime"].ToString()),
-                QsAvailableUpdate = data["QS Available Update"].ToString() ?? string.Empty,
-                QsAppVersion = data["QS App Version"].ToString() ?? string.Empty,
-                QsAppHotfix = data["QS App Hotfix"].ToString() ?? string.Empty,
-                QsAppAvailableHotfix = data["QS App Available Hotfix"].ToString() ?? string.Empty,
-                QsCommonVersion = data["QS Common Version"].ToString() ?? string.Empty,
-                QsCommonHotfix = data["QS Common Hotfix"].ToString() ?? string.Empty,
-                QsCommonAvailableHotfix = data["QS Common Available Hotfix"].ToString() ?? string.Empty,
+                QsAvailableUpdate = data["QS Available Update"]?.ToString() ?? string.Empty,
+                QsAppVersion = data["QS App Version"]?.ToString() ?? string.Empty,
+                QsAppHotfix = data["QS App Hotfix"]?.ToString() ?? string.Empty,
+                QsAppAvailableHotfix = data["QS App Available Hotfix"]?.ToString() ?? string.Empty,
+                QsCommonVersion = data["QS Common Version"]?.ToString() ?? string.Empty,
+                QsCommonHotfix = data["QS Common Hotfix"]?.ToString() ?? string.Empty,
+                QsCommonAvailableHotfix = data["QS Common Available Hotfix"]?.ToString() ?? string.Empty,
                 Path = lastFile.FullName,
                 Name = lastFile.Name
             };
