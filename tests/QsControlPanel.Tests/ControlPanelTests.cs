@@ -185,6 +185,30 @@ namespace QsControlPanel.Tests
         }
 
         [Fact]
+        public void DumpManagerListsAReportWithANullValueAndKeepsIt()
+        {
+            foreach (var json in Directory.Exists(Env.CrashDumps) ? Directory.GetFiles(Env.CrashDumps, "QsDump*.json") : new string[0])
+                File.Delete(json);
+            var zip = NewDump("2022", "2026-12-10 06:00");
+            var jsonFile = Path.ChangeExtension(zip, ".json");
+            File.WriteAllText(jsonFile, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(jsonFile), @"(""Service Pack Update"":\s*)""[^""]*""", "$1null"));
+            Assert.Contains("null", File.ReadAllText(jsonFile));
+
+            Dump listed = null;
+            Env.WhenOpen<FormDumpManager>(f =>
+            {
+                listed = ((List<Dump>)Env.Field<DevExpress.XtraGrid.GridControl>(f, "dumpsGridControl").DataSource).SingleOrDefault(d => d.Path == zip);
+                f.Close();
+            });
+            Core.Application.Commands.Run("/showdumpmanagerform");
+
+            Assert.NotNull(listed);
+            Assert.Equal("", listed.ServicePack);
+            Assert.True(File.Exists(jsonFile));
+            Assert.True(File.Exists(zip));
+        }
+
+        [Fact]
         public async System.Threading.Tasks.Task SendWithoutItsArchiveFailsAndKeepsTheErrorInTheReport()
         {
             var zip = NewDump("2023", "2026-12-11 07:00");
