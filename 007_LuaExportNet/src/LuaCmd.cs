@@ -15,8 +15,6 @@ namespace LuaExportNet
 {
     public class LuaCmd
     {
-        private static int visibleExporterCount;
-
         /// <summary>
         /// Runs the embedded script "LuaExportNet.Resources.&lt;name&gt;.lua" in the shared Lua
         /// state. A missing resource, a read failure or a script error is written to both logs and
@@ -206,20 +204,20 @@ namespace LuaExportNet
 
         /// <summary>
         /// Adds every entry of the global BOMEXPORTFUNC, keyed by format id, except the ones marked
-        /// hidden.
+        /// hidden, and returns how many it added.
         /// </summary>
-        private static void LoadExporters(LuaExportNetDlg dlg)
+        private static int LoadExporters(LuaExportNetDlg dlg)
         {
             int top = ApiLua.lua_gettop();
-            visibleExporterCount = 0;
 
             ApiLua.lua_getglobal("BOMEXPORTFUNC");
             if (!ApiLua.lua_istable(-1))
             {
                 ApiLua.lua_settop(top);
-                return;
+                return 0;
             }
 
+            int visibleExporterCount = 0;
             var dict = (LuaTable)ApiLua.lua_tonetobj(-1);
             foreach (string formatId in dict.Keys)
             {
@@ -234,11 +232,12 @@ namespace LuaExportNet
             }
 
             ApiLua.lua_settop(top);
+            return visibleExporterCount;
         }
 
         private static void OnExportInitDialog(LuaExportNetDlg dlg)
         {
-            LoadExporters(dlg);
+            int visibleExporterCount = LoadExporters(dlg);
             // SelectItem indexes the list directly, so it is called only when BOMEXPORTFUNC yields
             // at least one visible exporter. The formats array is appended after this selection is made.
             if (visibleExporterCount > 0)
