@@ -493,6 +493,10 @@ namespace QualenixLib.Extensions
 
                     foreach (OdDbObjectId purgeId in purgeIds)
                     {
+                        // An id is dropped from the candidates once it has been tried. An id that
+                        // fails to open or erase is not offered to purge again on later passes.
+                        ids.Remove(purgeId);
+
                         OdDbObject pObj;
                         try
                         {
@@ -503,7 +507,6 @@ namespace QualenixLib.Extensions
                         catch (Exception e)
                         {
                             System.Diagnostics.Trace.WriteLine(e.Message);
-                            ids.Remove(purgeId);
                             continue;
                         }
 
@@ -517,13 +520,8 @@ namespace QualenixLib.Extensions
                         catch (Exception e)
                         {
                             System.Diagnostics.Trace.WriteLine(e.Message);
-                            ids.Remove(purgeId);
                             continue;
                         }
-
-                        // An id is dropped from the candidates once it has been tried. An id that
-                        // fails to open or erase is not offered to purge again on later passes.
-                        ids.Remove(purgeId);
                     }
 
                     // The loop ends only when purge returns no candidates at all. Every tried id
