@@ -50,21 +50,22 @@ namespace QsUI
         protected override void OnClickButton(EditorButtonObjectInfoArgs buttonInfo)
         {
             // Restores the saved values; release outside the button is handled on mouse up.
-            _revealed = false;
-            Properties.UseSystemPasswordChar = _oldUseSystemPasswordChar;
-            Properties.PasswordChar = _oldPasswordChar;
+            RestoreMask();
             base.OnClickButton(buttonInfo);
         }
 
         protected override void OnMouseUp(System.Windows.Forms.MouseEventArgs e)
         {
             if (_revealed)
-            {
-                _revealed = false;
-                Properties.UseSystemPasswordChar = _oldUseSystemPasswordChar;
-                Properties.PasswordChar = _oldPasswordChar;
-            }
+                RestoreMask();
             base.OnMouseUp(e);
+        }
+
+        private void RestoreMask()
+        {
+            _revealed = false;
+            Properties.UseSystemPasswordChar = _oldUseSystemPasswordChar;
+            Properties.PasswordChar = _oldPasswordChar;
         }
     }
 }
