@@ -136,7 +136,8 @@ public class std_map_OdDbObjectId_bool : global::System.IDisposable, IDictionary
   }
 
   public bool Contains(KeyValuePair<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId, bool> item) {
-    if (this[item.Key] == item.Value) {
+    bool value;
+    if (TryGetValue(item.Key, out value) && value == item.Value) {
       return true;
     } else {
       return false;
