@@ -146,9 +146,10 @@ public class std_set_OdDbObjectId : global::System.IDisposable, ISet<QUALENIX.Dr
   public bool IsSubsetOf(IEnumerable<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId> other)
   {
       int found = 0;
-      foreach (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId item in other)
-        if (Contains(item))
-          ++found;
+      using (std_set_OdDbObjectId seen = new std_set_OdDbObjectId())
+        foreach (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId item in other)
+          if (Contains(item) && seen.Add(item))
+            ++found;
       // For example, this {a} and other {a, b}: found is 1, which equals Count 1, so the result is
       // true.
       return found == Count;
@@ -174,9 +175,9 @@ public class std_set_OdDbObjectId : global::System.IDisposable, ISet<QUALENIX.Dr
 
   public bool SetEquals(IEnumerable<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId> other)
   {
-      // Superset plus equal size. For example, this {a, b} with other {a, b} gives true, while
-      // other {a} fails on the count.
-      return IsSupersetOf(other) && Count == count_enum(other);
+      // Superset plus subset. For example, this {a, b} with other {a, b} gives true, while
+      // other {a} fails the subset test.
+      return IsSupersetOf(other) && IsSubsetOf(other);
   }
 
   public void SymmetricExceptWith(IEnumerable<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId> other)
