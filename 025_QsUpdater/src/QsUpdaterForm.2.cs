@@ -379,7 +379,8 @@ namespace QsUpdater
 
         private void btnHotFixRep_EditValueChanged(object sender, EventArgs e)
         {
-            this.btnHotFixRep.Text = btnHotFixRep.Text.EndsWith(@"\") ? btnHotFixRep.Text : btnHotFixRep.Text + @"\";
+            this.btnHotFixRep.Text = string.IsNullOrEmpty(btnHotFixRep.Text) ? string.Empty :
+                btnHotFixRep.Text.EndsWith(@"\") ? btnHotFixRep.Text : btnHotFixRep.Text + @"\";
             _hotfixRepository = Environment.ExpandEnvironmentVariables(btnHotFixRep.Text);
             SetSetting("HotfixRepository", btnHotFixRep.Text);
         }
@@ -389,7 +390,8 @@ namespace QsUpdater
 
         private void btnUpdateRep_EditValueChanged(object sender, EventArgs e)
         {
-            this.btnUpdateRep.Text = btnUpdateRep.Text.EndsWith(@"\") ? btnUpdateRep.Text : btnUpdateRep.Text + @"\";
+            this.btnUpdateRep.Text = string.IsNullOrEmpty(btnUpdateRep.Text) ? string.Empty :
+                btnUpdateRep.Text.EndsWith(@"\") ? btnUpdateRep.Text : btnUpdateRep.Text + @"\";
             _updateRepository = Environment.ExpandEnvironmentVariables(btnUpdateRep.Text);
             SetSetting("UpdateRepository", btnUpdateRep.Text);
         }
