@@ -298,7 +298,7 @@ namespace QsUpdater
                 var htf = _htfToDwnl[i];
                 string localfile = string.Empty;
 
-                if (!downloadedFiles.ContainsKey(htf.AppName) && !htf.Installed)
+                if (!downloadedFiles.ContainsKey(htf.AppName + "|" + htf.AppVer + "|" + htf.Hvd) && !htf.Installed)
                 {
                     htf.Downloading = true;
                     htf.Error = string.Empty;
@@ -348,7 +348,7 @@ namespace QsUpdater
 
                         Task.Run(() => gridView1.GridControl.Invoke(new System.Windows.Forms.MethodInvoker(() => gridView1.RefreshData())));
 
-                        downloadedFiles[htf.AppName] = localfile;
+                        downloadedFiles[htf.AppName + "|" + htf.AppVer + "|" + htf.Hvd] = localfile;
                         htf.FileToInstall = localfile;
                         continue;
                     }
