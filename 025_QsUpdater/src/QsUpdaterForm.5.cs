@@ -21,10 +21,9 @@ namespace QsUpdater
         private void backgroundWorkerCheckServer_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             pctUpdateServer.Visible = true;
-            // Compare returns -1 only when the installed version sorts before the online one as
-            // text, so "9.0" against "10.0" counts as up to date; _test forces the update path
-            // regardless.
-            if (_test || String.Compare(_lastVerServer, _lastVerServerOnLine, StringComparison.InvariantCultureIgnoreCase) == -1)
+            // Versions are compared numerically when both parse, otherwise as text; _test forces
+            // the update path regardless.
+            if (_test || CompareVersionStrings(_lastVerServer, _lastVerServerOnLine) < 0)
             {
                 string applicationFileName = GetUpdateExecutableName(_lastVerServerOnLine);
                 string updateFile = Path.Combine(_updateRepository + _majorver + "\\", applicationFileName);
@@ -81,6 +80,13 @@ namespace QsUpdater
                 return;
             }
             StartNextWorker(); // priority worker
+        }
+
+        private static int CompareVersionStrings(string a, string b)
+        {
+            if (Version.TryParse(a, out var va) && Version.TryParse(b, out var vb))
+                return va.CompareTo(vb);
+            return String.Compare(a, b, StringComparison.InvariantCultureIgnoreCase);
         }
 
         /// <summary>
