@@ -69,6 +69,8 @@ namespace QsUpdater
                 // The request is built again for each download, so timeout and proxy changes apply
                 // to the next call.
                 _w = base.GetWebRequest(uri);
+                if (_w is HttpWebRequest hw)
+                    hw.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
                 // -1 means keep the framework's default timeout.
                 if (_timeout!= -1)
                     _w.Timeout = _timeout;
