@@ -39,9 +39,9 @@ namespace QsUpdater
         public string _hotfixrep = "https://downloads.example/File_Download/HotFix/";
         public string _updaterep = "https://downloads.example/File_Download/Update/";
         public string _updaterepTest = "https://downloads.example/File_Download/UpdateTest/";
-        public string _webServicesHotfix = "http://webservices.example/api/Hotfix?platform={0}&version={1}";
+        public string _webServicesHotfix = "https://webservices.example/api/Hotfix?platform={0}&version={1}";
         public string _webServicesHotfixTest = "https://adminapi-stg.example/api/Hotfix?platform={0}&version={1}";
-        public string _webServicesUpdate = "http://webservices.example/api/Update?major={0}";
+        public string _webServicesUpdate = "https://webservices.example/api/Update?major={0}";
         public string _webServicesUpdateTest = "https://adminapi-stg.example/api/Update?major={0}";
         public string _aggRelDocs = "https://manuals.example/Aggrel/{0}/{1}.pdf";
         #endregion
