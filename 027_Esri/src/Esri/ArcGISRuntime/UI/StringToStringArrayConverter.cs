@@ -102,7 +102,7 @@ namespace Esri.ArcGISRuntime.UI
                 {
                     if (builder.Length > 0)
                         builder.Append(',');
-                    builder.Append(part);
+                    builder.Append(part?.Replace(",", "&#44;"));
                 }
                 return builder.ToString();
             }
