@@ -20,7 +20,9 @@ namespace TopDistNet.Form
         /// default colour.
         /// </summary>
         private const string Txtrichprefix = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1040 {\\fonttbl{\\f0\\fnil\\fcharset0 Microsoft Sans Serif;}}\r\n{\\colortbl ;\\red0\\green0\\blue255;}\r\n\\viewkind4\\uc1\\pard\\f0\\fs16 ";
-        private const string Txtrichsuffix = "\\par\r\n}\r\n";
+        // The text's own line ends are written as \par, so the suffix adds none: one more would come back
+        // as a line end (Mono's RichTextBox) and grow the text at each rebuild.
+        private const string Txtrichsuffix = "}\r\n";
         private const string Txttagblu = "\\cf1 ";
         private const string Txttagnormal = "\\cf0 ";
 
@@ -63,7 +65,7 @@ namespace TopDistNet.Form
             int cpos = rtbComposition.SelectionStart;
             int clen = rtbComposition.SelectionLength;
 
-            string str = rtbComposition.Text;
+            string str = EscapeRtf(rtbComposition.Text);
             foreach (Match match in _regex.Matches(rtbComposition.Text))
             {
                 if (match.Success)
@@ -71,7 +73,8 @@ namespace TopDistNet.Form
                     // Each match's text is wrapped in the blue tag and then the normal tag, so
                     // "<abc>" becomes "\cf1 <abc>\cf0 ". Replace changes every occurrence of that
                     // text in str, not just this match.
-                    str = str.Replace(match.Value, Txttagblu + match.Value + Txttagnormal);
+                    string esc = EscapeRtf(match.Value);
+                    str = str.Replace(esc, Txttagblu + esc + Txttagnormal);
                 }
             }
 
@@ -82,6 +85,11 @@ namespace TopDistNet.Form
             // here. This keeps typing in place.
             rtbComposition.SelectionStart = cpos;
             rtbComposition.SelectionLength = clen;
+        }
+
+        private static string EscapeRtf(string s)
+        {
+            return s.Replace("\\", "\\\\").Replace("{", "\\{").Replace("}", "\\}").Replace("\n", "\\par\r\n");
         }
 
         private void SetCaretAtEnd()
