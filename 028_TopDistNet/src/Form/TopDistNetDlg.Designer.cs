@@ -990,7 +990,10 @@ namespace TopDistNet.Form {
       var filteredIds = GetFilteredLolRowIds(tree);
       var hiddenIds = visibleIds.Except(filteredIds).ToList();
       if (hiddenIds.Count == 0)
+      {
+        ClearLolRowFilter();
         return;
+      }
 
       ApiLua.lua_dostring("TOPDIST.lolHiddenRows = {}");
       var top = ApiLua.lua_gettop();
