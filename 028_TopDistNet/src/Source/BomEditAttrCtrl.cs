@@ -38,6 +38,13 @@ public class BomEditAttrCtrl
         {
             return;
         }
+        // Yes saves through the OK path and No discards through the Cancel path before the
+        // selection is replaced, while Cancel keeps the current selection and its edits.
+        if (!_isDed && _unsavedChanges &&
+            ShowUnsavedChangesMsg(MessageBoxButtons.YesNoCancel, MessageBoxDefaultButton.Button3) == DialogResult.Cancel)
+        {
+            return;
+        }
         _parts = array;
         // Any locked part in the selection disables editing for the whole selection, so the scan
         // stops at the first locked part.
@@ -67,12 +74,6 @@ public class BomEditAttrCtrl
         }
         else
         {
-            // Yes saves through the OK path and No discards through the Cancel path before the
-            // rows are rebuilt for the new selection.
-            if (_unsavedChanges)
-            {
-                ShowUnsavedChangesMsg(MessageBoxButtons.YesNoCancel, MessageBoxDefaultButton.Button3);
-            }
             // If the panel is still in edit mode, the cancel path runs so the toggled button state
             // is reset before reloading.
             if (EditAttr.Editable)
@@ -310,6 +311,11 @@ public class BomEditAttrCtrl
             }
         }
 
+        if (_disableEdit && attrName != "QTA")
+        {
+            row.ReadOnly = true;
+        }
+
         var attrBgColor = attrTbl["colorpb"] as string;
         if (attrBgColor is not null && !string.IsNullOrWhiteSpace(attrBgColor) && int.TryParse(attrBgColor, out int bgClr))
         {
@@ -415,6 +421,7 @@ public class BomEditAttrCtrl
                 ApiLua.lua_pushint(0);
                 ApiLua.lua_call(3, 0);
             }
+            ApiLua.lua_getref(arrayRef);
             ApiLua.lua_unref(arrayRef);
         }
         else
@@ -521,7 +528,7 @@ public class BomEditAttrCtrl
             var classification = string.Empty;
             using (BomPartInfo part = _parts.GetAt(i))
             {
-                part.GetClassification();
+                classification = part.GetClassification();
             }
             if (!string.IsNullOrEmpty(classification))
             {
@@ -567,6 +574,7 @@ public class BomEditAttrCtrl
             //? Metto da parte le "Intersezioni" tra gli elementi, quelle saranno le classificazioni
             //? che possono essere visualizzate senza dover "dividere" (*DIV*).
             var inters = new List<string>();
+            var seeded = false;
             foreach (string key in distinctClassifications)
             {
                 if (classifications[key] is not LuaTable innerClassTbl)
@@ -586,7 +594,8 @@ public class BomEditAttrCtrl
                 // The first classification seeds the list and each later one narrows it. For
                 // example {A,B,C} then {B,C,D} leaves {B,C}, so only attributes common to every
                 // selected classification are shown.
-                inters = inters.Count == 0 ? attrs : inters.Intersect(attrs).ToList();
+                inters = seeded ? inters.Intersect(attrs).ToList() : attrs;
+                seeded = true;
             }
 
             //? Seleziono tutti gli attributi e li metto nel dsAttr solamente se:
