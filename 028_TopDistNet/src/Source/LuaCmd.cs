@@ -190,9 +190,13 @@ namespace TopDistNet.Source
             if (!CopiaParamListaInGlobal(1, "partList", "TOPDIST.partList"))
                 return 0;
             
-            // The element count is taken from the argument table's length, not from partList;
+            // The element count is taken from the length of partList;
             // TOPDIST_setListSize can change it later.
-            DlgInfo.NumElements = ApiLua.lua_getn(1);
+            ApiLua.lua_pushstring("partList");
+            ApiLua.lua_gettable(1);
+            int iList = ApiLua.lua_gettop();
+            DlgInfo.NumElements = ApiLua.lua_getn(iList);
+            ApiLua.lua_settop(iList - 1);
             // TopDistPre runs before the dialog is built, and TopDistPost runs after it closes, or
             // straight away with noShow.
             LuaBomEvent("TopDistPre");
