@@ -62,7 +62,7 @@ namespace WelveDex.Commands
 
         public OdRxClass myParent()
         {
-            return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCrypt.desc();
+            return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabaseReactor.desc();
         }
     }
 }
