@@ -105,11 +105,20 @@ namespace WelveDex.Forms
             var pluginFiles = Directory.GetFiles(path, "*.dll");
             foreach (var file in pluginFiles)
             {
-                // A DLL that cannot be loaded, or whose types cannot be enumerated, throws here
-                // and stops the remaining files from loading.
-                var pluginAssembly = Assembly.LoadFrom(file);
-                var type = typeof(ViewerPlugin.IViewerPlugin);
-                var types = pluginAssembly.GetTypes().FirstOrDefault(p => type.IsAssignableFrom(p));
+                // A DLL that cannot be loaded, or whose types cannot be enumerated, is skipped
+                // and the remaining files still load.
+                Type types;
+                try
+                {
+                    var pluginAssembly = Assembly.LoadFrom(file);
+                    var type = typeof(ViewerPlugin.IViewerPlugin);
+                    types = pluginAssembly.GetTypes().FirstOrDefault(p => type.IsAssignableFrom(p));
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex);
+                    continue;
+                }
                 if (types == null)
                     continue; // Skip non-plugin types
                 // The plugin type needs a public parameterless constructor for CreateInstance to
@@ -162,7 +171,8 @@ namespace WelveDex.Forms
 
         public void ExecuteCommand(string sCmd, bool bEcho)
         {
-            var cmdctx = cmdCtx(sCmd);
+            ExStringIO IO = ExStringIO.create(sCmd);
+            var cmdctx = ExDbCommandContext.createObject(IO, _tdDatabase);
             var reactor = new Commands.CmdReactor(cmdctx);
             try
             {
@@ -182,7 +192,6 @@ namespace WelveDex.Forms
                 }
                 else // multiple commands support
                 {
-                    ExStringIO IO = ExStringIO.create(sCmd);
                     while (!IO.isEof())
                     {
                         try
@@ -594,10 +603,10 @@ namespace WelveDex.Forms
                 {
                     var strAttribPath = System.IO.Path.Combine(sPath, "attrib.txt");
                     _editAttrControl.ReadAttribTxt(strAttribPath);
-                    // Requires the search control to exist already, so the parts tree and search
-                    // panel must be built before this method.
-                    _ctrSearchParts.ReadAttribTxt(strAttribPath);
-                    _ctrSearchParts.UpdAttributes(); //update value inside attributes 
+                    // The search control is updated only when it exists, so the parts tree and
+                    // search panel must be built before this method.
+                    _ctrSearchParts?.ReadAttribTxt(strAttribPath);
+                    _ctrSearchParts?.UpdAttributes(); //update value inside attributes 
                 }
                 
 					// These session flags are read from settings only when the attributes panel is
