@@ -103,11 +103,14 @@ namespace WelveDex.Forms
 				_spotlightService.Terminate();
 				CadService.DisableOverrules(_spotlightService);
 				_spotlightService.Dispose();
+				_spotlightService = null;
 			}
 			ActiveDwgForm?.DeleteViews();
 
 			_prtman?.Dispose();
+			_prtman = null;
 			_tdDatabase?.Dispose();
+			_tdDatabase = null;
 			_dwgFileName = string.Empty;
 		}
 
@@ -670,8 +673,8 @@ namespace WelveDex.Forms
 		}
 
 		/// <summary>
-		/// Layers that belong to a part go through part visibility, and the rest are only thawed or
-		/// frozen. By default nothing is redrawn.
+		/// Layers that belong to a part go through part visibility, and the rest are only turned on
+		/// or off when TurnOffLayer is set, else thawed or frozen. By default nothing is redrawn.
 		/// </summary>
 		private void TrySetPrtVisibility(List<string> layers, bool visible, IDictionary<string, object> actionData, bool regen = false)
 		{
@@ -690,7 +693,12 @@ namespace WelveDex.Forms
 				SetPrtVisibility(prts, visible, actionData, regen);
 
 			if (otherLayers.Count > 0)
-				DwgParts.PartDwgService.SetLayersThawnFrozen(otherLayers, visible, _tdDatabase);
+			{
+				if (DwgParts.PartDwgService.TurnOffLayer)
+					DwgParts.PartDwgService.SetLayersOnOff(otherLayers, visible, _tdDatabase);
+				else
+					DwgParts.PartDwgService.SetLayersThawnFrozen(otherLayers, visible, _tdDatabase);
+			}
 		}
 
 		public void LayerStatusChanged(List<DwgParts.ActionLayerEventArgs> eList)
