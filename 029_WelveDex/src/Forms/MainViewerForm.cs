@@ -542,11 +542,11 @@ namespace WelveDex.Forms
                                 // the handler.
                                 var fileName = cmds[1];
                                 // A message is acted on only when the file differs from the open
-                                // one, compared case-insensitively, and the view accepts
-                                // interaction. Interaction stays disabled while the old drawing is
+                                // one, compared case-insensitively, and no drawing is open or the
+                                // view accepts interaction. Interaction stays disabled while the old drawing is
                                 // closed and the new one opened, so a second message arriving
                                 // meanwhile is ignored.
-                                if (!_dwgFileName.Equals(fileName, StringComparison.OrdinalIgnoreCase) && ActiveDwgForm.IsInteractionEnabled())
+                                if (!string.Equals(_dwgFileName, fileName, StringComparison.OrdinalIgnoreCase) && (!IsDrawingOpen || ActiveDwgForm.IsInteractionEnabled()))
                                 {
                                     ActiveDwgForm.DisableInteraction();
                                     CloseCurrentDrawingIfAny();
