@@ -62,9 +62,10 @@ namespace WelveDex.Helpers
 
         internal static int Print()
         {
-            // With no arguments n is 0 and nothing prints.
+            // With no arguments n is 0 and only the line break prints.
             int n = ApiLua.lua_gettop();
             PrintMulti(1, n); //print from 1 to nro_args
+            Console.WriteLine();
             return 0;
         }
 
