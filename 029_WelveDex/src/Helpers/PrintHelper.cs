@@ -283,11 +283,13 @@ namespace WelveDex.Helpers
 				if (rb != null)
 					rb = rb.next();
 
-				// Every later item whose code matches is set, not only the first one, and this
-				// includes items after the plot-settings data.
+				// Every later item whose code matches is set, not only the first one, up to the
+				// next subclass marker.
 				while (rb != null)
 				{
 					int restype = rb.restype();
+					if (restype == 100)
+						break;
 					// The enum values are the DXF group codes themselves. The switch below uses
 					// the literal numbers, so renumbering the enum breaks the match.
 					if (restype == Convert.ToInt32(dxfcode))
@@ -407,6 +409,8 @@ namespace WelveDex.Helpers
 				// Codes not listed are left as they are.
 				while (rb != null)
 				{
+					if (rb.restype() == 100)
+						break;
 					switch (rb.restype())
 					{
 						case 1: rb.setString(""); break;
@@ -827,7 +831,7 @@ namespace WelveDex.Helpers
 
 		public static double HundredthsToMillimeters(double val)
 		{
-			return val*25.4/1000.0;
+			return val*25.4/100.0;
 		}
 	}
 }
