@@ -179,7 +179,7 @@ namespace WelveDex.Helpers
 			}
 			basePath = ((basePath == null) ? Path.GetFullPath(".") : GetAbsolutePath(basePath, null));
 			string path = string.Empty;
-			if (!Path.IsPathRooted(relativePath) || "\\\\".Equals(Path.GetPathRoot(relativePath)))
+			if (!Path.IsPathRooted(relativePath) || "\\".Equals(Path.GetPathRoot(relativePath)))
 			{
 				if (relativePath.StartsWith(Path.DirectorySeparatorChar.ToString()))
 				{
