@@ -75,11 +75,12 @@ public class Snapper : OdGiDrawable
     }
 
     /// <summary>
-    /// Disposes the snap point but keeps the view registration; Snap and Clear write to _snapPoint,
-    /// so neither should be called afterwards.
+    /// Stops drawing the glyph and disposes the snap point but keeps the view registration; Snap
+    /// and Clear write to _snapPoint, so neither should be called afterwards.
     /// </summary>
     public void UnRegister()
     {
+        IsSnapping = false;
         _snapPoint.Dispose();
     }
 
