@@ -89,7 +89,7 @@ namespace WelveDex.Services
                     pIter.start();
                     while (!pIter.done())
                     {
-                        using (var pEnt = pIter.entity(OpenMode.kForWrite))
+                        using (var pEnt = pIter.entity())
                         {
                             pEnt.highlight(false);
                         }
@@ -119,7 +119,7 @@ namespace WelveDex.Services
                     pRecord.Dispose();
                     if (strName.ToLowerInvariant() == str_cmp)
                     {
-                        ret = pRef;
+                        ret = (OdDbBlockReference)pIter.entity();
                         break;
                     }
                 }
@@ -320,7 +320,7 @@ namespace WelveDex.Services
                     if (!pEnt.isKindOf(OdDbBlockReference.desc()))
                         continue;
                     if (strFrameLayNameslower.Contains(pEnt.layer().ToLowerInvariant()))
-                        lstFrames.Add((OdDbBlockReference)pEnt);
+                        lstFrames.Add((OdDbBlockReference)pIter.entity());
 
                 }
             }
@@ -365,7 +365,7 @@ namespace WelveDex.Services
                         if (!pEnt.isKindOf(OdDbBlockReference.desc()))
                             continue;
 
-                        lstFrames.Add((OdDbBlockReference)pEnt);
+                        lstFrames.Add(pEntId.OpenAs<OdDbBlockReference>(OpenMode.kForRead));
                     }
                 }
             }
