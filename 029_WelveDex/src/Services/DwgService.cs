@@ -170,7 +170,7 @@ internal class DwgService
     {
         // With no tag given, the configured version is used; a tag that matches nothing falls back
         // to vAC27.
-        dxfVerTag ??= _dwgConfig.DwgVersion.ToLowerInvariant();
+        dxfVerTag ??= _dwgConfig.DxfVersion.ToLowerInvariant();
 
         var dwgFileFormat = DxfFormats.FirstOrDefault(f => f.Tag.Equals(dxfVerTag,
             StringComparison.InvariantCultureIgnoreCase));
