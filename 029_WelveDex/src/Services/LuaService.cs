@@ -685,9 +685,9 @@ namespace WelveDex.Services
 
             ApiLua.lua_defun("top_pcur", () =>
             {
-                // Unlike top_ptop, this does not check Parts for null, so it assumes a parts
-                // structure exists.
-                if (_cadService.Parts.ActivePart == null)
+                // Like top_ptop, this returns nil when there is no parts structure or no active
+                // part.
+                if (_cadService.Parts == null || _cadService.Parts.ActivePart == null)
                 {
                     ApiLua.lua_pushnil();
                     return 1;
@@ -1034,7 +1034,7 @@ namespace WelveDex.Services
                             }
 
                             if (nonPrint != null)
-                                layerItem.setIsPlottable((int)nonPrint == 1);
+                                layerItem.setIsPlottable((int)nonPrint != 1);
 
                             if (frozen != null)
                                 _mainForm.SetLayersThawPanel(name, (int)frozen != 1);
