@@ -42,6 +42,7 @@ namespace WelveDex.Forms
         [Category(Options)] public bool TextSearchable { get; set; }
         [Category(Options)] public bool SimpleGeomOptimization { get; set; }
         [Category(Options)] public bool UseHiddenLinesRemoval { get; set; }
+        [Category(Options)] public bool FlateCompression { get; set; } = true;
         [Category(Options)] public bool Encoded { get; set; } = true;
         [Category(Options)] public bool ExportHyperlinks { get; set; }
         [Category(Options)] public bool Linearized { get; set; }

@@ -611,7 +611,7 @@ internal class PdfService
                      (dlg.EnableLayers ? 0x0010 : 0) |
                      (dlg.ExportOffLayers ? 0x0020 : 0) |
                      (dlg.UseHiddenLinesRemoval ? 0x0080 : 0) |
-                     (dlg.Encoded ? 0x0100 : 0) |
+                     (dlg.FlateCompression ? 0x0100 : 0) |
                      (dlg.Encoded ? 0x0200 : 0) |
                      (dlg.ExportHyperlinks ? 0x0400 : 0) |
                      (dlg.Linearized ? 0x1000 : 0) |
