@@ -326,7 +326,6 @@ namespace WelveDex.Services
             }
 
             // Cleanup
-            _pViewDr?.Dispose();
             _pViewDr = null;
         }
 
@@ -529,7 +528,7 @@ namespace WelveDex.Services
                     this.Swap(ref right, ref bottom);
                     this.Swap(ref left, ref top);
                     this.Swap(ref top, ref bottom);
-                    ptOrigin = new OdGePoint2d(ptOrigin.y, ptOrigin.y);
+                    ptOrigin = new OdGePoint2d(ptOrigin.y, ptOrigin.x);
                     break;
                 case OdDbPlotSettings_PlotRotation.k0degrees:
                     break;
@@ -749,7 +748,7 @@ namespace WelveDex.Services
                 plotViewHeight *= 25.4;
             }
 
-            if (bUseStdScale)
+            if (bUseStdScale && pLayout.stdScaleType() == OdDbPlotSettings_StdScaleType.kScaleToFit)
             {
                 // Fit to paper: the smaller of the two axis ratios keeps the whole view on the
                 // page with its aspect ratio kept.
