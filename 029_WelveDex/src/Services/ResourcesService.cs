@@ -107,14 +107,12 @@ namespace WelveDex.Services
             }
             else if (restype == ResourceType.Image)
             {
-              using (MemoryStream ms = new MemoryStream())
-              {
-                byte[] buffer = new byte[4096];
-                StreamUtils.Copy(zf.GetInputStream(zipEntry), ms, buffer);
-                // The stream is disposed after FromStream; images are assumed to be fully decoded
-                // by then.
-                resourceData = Image.FromStream(ms);
-              }
+              MemoryStream ms = new MemoryStream();
+              byte[] buffer = new byte[4096];
+              StreamUtils.Copy(zf.GetInputStream(zipEntry), ms, buffer);
+              // The stream is left open for the image's lifetime, since GDI+ may read from it
+              // after FromStream returns.
+              resourceData = Image.FromStream(ms);
             }
             if (resourceData != null)
             {
