@@ -446,9 +446,9 @@ public class SpotlightService : OdGiDrawableOverrule
             }
         }
 
-        OdCmColor colToUse = asColor;
-        // Faded colours are cached by source colour. The computed colour is written into the same
-        // object used as the key, so the stored key and its value are the same object.
+        OdCmColor colToUse = new OdCmColor();
+        // Faded colours are cached by source colour. The computed colour is written into a separate
+        // object, so the stored key keeps the source colour.
         if (_colorsMapDictionary.TryGetValue(asColor, out OdCmColor newCol))
         {
             return newCol;
@@ -1117,15 +1117,15 @@ public class SpotlightService : OdGiDrawableOverrule
                 {
                     return true;
                 }
-                else if (omasterblock.isKindOf(OdDbBlockTableRecord.desc()))
-                {
-                    return CheckTableRecord(omasterblock);
-                }
-                else if (omasterblock.isKindOf(OdDbDimension.desc()))
-                {
-                    //case Dimensions
-                    return true;
-                }
+            }
+            else if (omasterblock.isKindOf(OdDbBlockTableRecord.desc()))
+            {
+                return CheckTableRecord(omasterblock);
+            }
+            else if (omasterblock.isKindOf(OdDbDimension.desc()))
+            {
+                //case Dimensions
+                return true;
             }
         }
 
