@@ -306,11 +306,11 @@ public class TeighaService : ExHostAppServices
         }
         else if (hint == OdDbBaseHostAppServices_FindFileHint.kTextureMapFile)
         {
-            // For textures only the directory part is kept, e.g. "maps/wood/oak.jpg" becomes
-            // "maps\wood"; a bare name becomes empty.
+            // For textures only the file name part is kept, e.g. "maps/wood/oak.jpg" becomes
+            // "oak.jpg"; a bare name stays as it is.
             _fileName = _fileName.Replace("/", "\\");
             var pos = _fileName.LastIndexOf("\\", StringComparison.Ordinal);
-            _fileName = pos == -1 ? string.Empty : _fileName.Substring(0, pos);
+            _fileName = pos == -1 ? _fileName : _fileName.Substring(pos + 1);
         }
 
         if (CadConfigTarget == CadConfigTarget.Custom && !string.IsNullOrEmpty(CadConfigPath))
