@@ -160,6 +160,8 @@ namespace WelveDex.Snap
                         OdGePoint3d t0, t1;
                         if (GetTangentPointsAtCircle(circle.center(), circle.radius(), startPoint, out t0, out t1) != 0)
                         {
+                            t0.z = center.z;
+                            t1.z = center.z;
                             snapPoints.Add(t0);
                             snapPoints.Add(t1);
                         }
