@@ -161,6 +161,8 @@ namespace WelveDex.Snap
                         OdGePoint3d t0, t1;
                         if (GetTangentPointsAtCircle(circle.center(), circle.radius(), startPoint, out t0, out t1) != 0)
                         {
+                            t0.z = center.z;
+                            t1.z = center.z;
                             points = new[] { t0, t1 };
                         }
                         break;
