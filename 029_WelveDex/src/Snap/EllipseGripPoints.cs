@@ -166,42 +166,37 @@ namespace WelveDex.Snap
             double c = xp + yp - 1;
             var X0 = new OdGePoint3d(0, 0, 0);
             var X1 = new OdGePoint3d(x1, y1, 0);
-            // Linear march over the Lagrange parameter in steps of 0.1; for the farthest foot the
-            // step is negative, so t decreases from |P| + e0 + 0.1.
-            double s = isMax ? -1e-1 : 1e-1;
-            double t = Math.Abs(X0.distanceTo(X1));
-            t += isMax ? e0 - s : -(e0 + s);
+            // The Lagrange parameter of the farthest foot lies below −a and that of the nearest
+            // foot above −b; r bounds its distance from that pole, so the root is bracketed.
+            double r = Math.Sqrt(a * x1 * x1 + b * y1 * y1);
+            double lo = isMax ? -a - r : -b;
+            double hi = isMax ? -a : -b + r;
 
-            // Inside the ellipse the start is negated, and the march ends when the candidate
-            // crosses onto or outside the curve.
-            if (c < 0)
+            // The candidate (a·x/(t+a), b·y/(t+b)) lies on the curve where its implicit value is
+            // zero; halving stops when the bracket can no longer shrink, and if the bracket is
+            // empty the result stays (0, 0).
+            for (int i = 0; i < 1000; i++)
             {
-                t = -t;
-            }
+                double t = (lo + hi) / 2.0;
+                if (t == lo || t == hi)
+                {
+                    break;
+                }
 
-            // The candidate (a·x/(t+a), b·y/(t+b)) is accepted at the first step where its
-            // implicit value changes sign relative to c; the result is accurate only to the step
-            // size, and if no step qualifies within the cap it stays (0, 0).
-            for (int i = 0; i < 1000000; i++)
-            {
                 double z0 = (a * x1) / (t + a);
                 double z1 = (b * y1) / (t + b);
                 double g = (z0 * z0) / a + (z1 * z1) / b - 1;
-                if (c < 0 && (g == 0 || g > 0))
-                {
-                    resX = z0;
-                    resY = z1;
-                    return;
-                }
+                resX = z0;
+                resY = z1;
 
-                if (c >= 0 && (g == 0 || g < 0))
+                if ((g > 0) == isMax)
                 {
-                    resX = z0;
-                    resY = z1;
-                    return;
+                    hi = t;
                 }
-
-                t = t + s;
+                else
+                {
+                    lo = t;
+                }
             }
         }
 
@@ -327,9 +322,9 @@ namespace WelveDex.Snap
             var startPoint = new OdGePoint3d(0, 0, 0);
             ((OdDbCurve)ellipse).getStartPoint(startPoint);
             double dx = startPoint.x - currentCenter.x;
-            // The rotation angle comes from the start point, not from the major axis, so the local
-            // frame lines up with the axes only when the start point lies on an axis.
-            double normal = Math.Atan2(startPoint.y - currentCenter.y, dx);
+            // The rotation angle comes from the major axis, so the local frame lines up with the
+            // axes of the ellipse.
+            double normal = Math.Atan2(ellipse.majorAxis().y, ellipse.majorAxis().x);
 
             var eRes = OdResult.eOk;
 
