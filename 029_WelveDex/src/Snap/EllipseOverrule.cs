@@ -128,8 +128,10 @@ namespace WelveDex.Snap
         }
 
         /// <summary>
-        /// Searches outward along step values in increments of 0.1 until the point (a*x1/(step+a),
-        /// b*y1/(step+b)) crosses the ellipse; with isMax the step decreases by 0.1 each pass.
+        /// Halves a bracket of step values until the point (a*x1/(step+a), b*y1/(step+b)) lies on
+        /// the ellipse. The step of the farthest foot (isMax) lies below -a and that of the nearest
+        /// above -b, within r of that pole, so the root is bracketed; halving stops when the
+        /// bracket can no longer shrink.
         /// </summary>
         private void MinMaxDistancePointEllipse(double e0, double e1, double x1, double y1, bool isMax, out double resX, out double resY)
         {
@@ -137,50 +139,24 @@ namespace WelveDex.Snap
             resY = 0;
             double a = e0 * e0;
             double b = e1 * e1;
-            double x1InA = x1 * x1 / a;
-            double y1InB = y1 * y1 / b;
+            double r = Math.Sqrt(a * x1 * x1 + b * y1 * y1);
+            double lo = isMax ? -a - r : -b;
+            double hi = isMax ? -a : -b + r;
 
-            double isCenter = x1InA + y1InB - 1;
-            OdGePoint3d center = new OdGePoint3d(0, 0, 0);
-            OdGePoint3d inside = new OdGePoint3d(x1, y1, 0);
-            double delta = isMax ? -0.1 : 0.1;
-
-            var step = Math.Abs(center.distanceTo(inside));
-
-            step += isMax ? e0 - delta : -(e0 + delta);
-
-            // For a point inside the ellipse (isCenter < 0) the search starts from the negated
-            // step, and the crossing test flips sign accordingly.
-            if (isCenter < 0)
-                step = -step;
-
-            // Stops at the first crossing; if none occurs within the limit, resX and resY keep
-            // their initial zero values.
-            for (int i = 0; i < 1000000; i++)
+            for (int i = 0; i < 1000; i++)
             {
-                double res1 = a * x1 / (step + a);
-                double res2 = b * y1 / (step + b);
-                double mEps = (res1 * res1) / a + (res2 * res2) / b - 1;
+                double step = (lo + hi) / 2;
+                if (step == lo || step == hi)
+                    break;
 
-                if (isCenter < 0)
-                {
-                    if ((mEps == 0) || (mEps > 0))
-                    {
-                        resX = res1;
-                        resY = res2;
-                        break;
-                    }
-                }
+                resX = a * x1 / (step + a);
+                resY = b * y1 / (step + b);
+                double mEps = (resX * resX) / a + (resY * resY) / b - 1;
+
+                if ((mEps > 0) == isMax)
+                    hi = step;
                 else
-                {
-                    if ((mEps == 0) || (mEps < 0))
-                    {
-                        resX = res1;
-                        resY = res2;
-                        break;
-                    }
-                }
-                step += delta;
+                    lo = step;
             }
         }
 
@@ -288,14 +264,14 @@ namespace WelveDex.Snap
             };
 
             // Perp and tangent work in a local frame: translate so the center is at the origin,
-            // then rotate by minus the start-point angle; results go back by the opposite rotation
+            // then rotate by minus the major-axis angle; results go back by the opposite rotation
             // and translation.
             OdGePoint3d center = ellipse.center().Clone();
             OdGeVector3d centerVector = new OdGePoint3d(0, 0, 0) - center;
             OdGePoint3d startPoint = new OdGePoint3d(0, 0, 0);
             ellipse.getStartPoint(startPoint);
             double xPt = startPoint.x - center.x;
-            double angleInBasisAngleRadStart = Math.Atan2(startPoint.y - center.y, xPt);
+            double angleInBasisAngleRadStart = Math.Atan2(ellipse.majorAxis().y, ellipse.majorAxis().x);
 
             switch (osnapMode)
             {
