@@ -14,8 +14,8 @@ namespace WelveDex.Snap
     public class Overrule : OdDbOsnapOverrule
     {
         /// <summary>
-        /// Used in two different senses. In IsOnLine it bounds a cross product, which grows with
-        /// the line length. In IsOnSegment it bounds raw coordinates in drawing units.
+        /// Distance in drawing units. In IsOnLine it bounds the perpendicular distance to the
+        /// line. In IsOnSegment it widens the coordinate bounds.
         /// </summary>
         private static double SelectionTolerance = 0.1;
 
@@ -23,7 +23,11 @@ namespace WelveDex.Snap
         {
             // GetSnapPoints may hand back the snapPoints array itself, already filled by the base
             // call, rather than a separate list.
-            foreach (var snapPoint in GetSnapPoints(pSubject, osnapMode, gsSelectionMark, pickPoint, lastPoint, xWorldToEye, snapPoints))
+            var points = GetSnapPoints(pSubject, osnapMode, gsSelectionMark, pickPoint, lastPoint, xWorldToEye, snapPoints);
+            if (ReferenceEquals(points, snapPoints))
+                return OdResult.eOk;
+
+            foreach (var snapPoint in points.ToList())
             {
                 snapPoints.Add(snapPoint);
             }
@@ -35,7 +39,7 @@ namespace WelveDex.Snap
         {
             // Each point is passed through insertionMat before it is added, so the kernel receives
             // positions in the inserting block's space.
-            foreach (var snapPoint in GetSnapPoints(pSubject, osnapMode, gsSelectionMark, pickPoint, lastPoint, xWorldToEye, snapPoints))
+            foreach (var snapPoint in GetSnapPoints(pSubject, osnapMode, gsSelectionMark, pickPoint, lastPoint, xWorldToEye, snapPoints).ToList())
             {
                 OdGePoint3d tmpSnapPoint = snapPoint.transformBy(insertionMat);
                 snapPoints.Add(tmpSnapPoint);
@@ -284,10 +288,13 @@ namespace WelveDex.Snap
             var Dy = endPoint.y - startPoint.y;
 
             // 2D cross product of the offset and the line direction. It equals the perpendicular
-            // distance times the line length, so the tolerance tightens as lines get longer. For
-            // example, on a line from (0,0) to (10,0), the point (5,0.01) gives r = -0.1 and is
-            // accepted, while (5,0.02) gives -0.2 and is rejected.
+            // distance times the line length, so it is divided by the length to give a distance.
+            // For example, on a line from (0,0) to (10,0), the point (5,0.05) gives r = -0.05 and
+            // is accepted, while (5,0.2) gives -0.2 and is rejected.
             var r = x * Dy - y * Dx;
+            var len = Math.Sqrt(Dx * Dx + Dy * Dy);
+            if (len > 0)
+                r /= len;
 
             if (r >= -SelectionTolerance && r <= SelectionTolerance)
                 return true;
@@ -308,10 +315,9 @@ namespace WelveDex.Snap
             // on each axis widened by the tolerance.
             if (IsOnLine(startPoint, endPoint, pt) == true)
             {
-                // The bounds are chosen by comparing the absolute values of the endpoint
-                // coordinates, not the signed values. The range is start..end when |start.x| <=
-                // |end.x|, otherwise end..start.
-                if (Math.Abs(startPoint.x) <= Math.Abs(endPoint.x))
+                // The bounds are chosen by comparing the signed endpoint coordinates. The range is
+                // start..end when start.x <= end.x, otherwise end..start.
+                if (startPoint.x <= endPoint.x)
                 {
                     if (!(startPoint.x - SelectionTolerance <= pt.x && pt.x <= endPoint.x + SelectionTolerance))
                         return false;
@@ -323,7 +329,7 @@ namespace WelveDex.Snap
                 }
 
                 // Same bound choice for Y, made independently of the X choice.
-                if (Math.Abs(startPoint.y) <= Math.Abs(endPoint.y))
+                if (startPoint.y <= endPoint.y)
                 {
                     if (!(startPoint.y - SelectionTolerance <= pt.y && pt.y <= endPoint.y + SelectionTolerance))
                         return false;
@@ -651,20 +657,22 @@ namespace WelveDex.Snap
             out QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d intersection,
             out QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d closeP1, out QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d closeP2)
         {
-            // Inputs are reduced to float XY. Z is dropped, and large coordinates lose precision
-            // before the solve.
-            var p1F = new PointF ((float)p1.x, (float)p1.y);
-            var p2F = new PointF((float)p2.x, (float)p2.y);
-            var p3F = new PointF((float)p3.x, (float)p3.y);
-            var p4F = new PointF((float)p4.x, (float)p4.y);
+            // Inputs are reduced to float XY relative to p1, so large coordinates keep their
+            // precision. Z is dropped.
+            var ox = p1.x;
+            var oy = p1.y;
+            var p1F = new PointF ((float)(p1.x - ox), (float)(p1.y - oy));
+            var p2F = new PointF((float)(p2.x - ox), (float)(p2.y - oy));
+            var p3F = new PointF((float)(p3.x - ox), (float)(p3.y - oy));
+            var p4F = new PointF((float)(p4.x - ox), (float)(p4.y - oy));
 
             IntersLineLineInternal(p1F, p2F, p3F, p4F, out linesIntersect, out segmentsIntersect, out var intersectionF, out var closeP1F, out var closeP2F);
 
             // All three outputs get Z = 0. Parallel input gives NaN coordinates here rather than
             // null.
-            intersection = new OdGePoint3d(intersectionF.X, intersectionF.Y, 0);
-            closeP1 = new OdGePoint3d(closeP1F.X, closeP1F.Y, 0);
-            closeP2 = new OdGePoint3d(closeP2F.X, closeP2F.Y, 0);
+            intersection = new OdGePoint3d(intersectionF.X + ox, intersectionF.Y + oy, 0);
+            closeP1 = new OdGePoint3d(closeP1F.X + ox, closeP1F.Y + oy, 0);
+            closeP2 = new OdGePoint3d(closeP2F.X + ox, closeP2F.Y + oy, 0);
         }
 
         /// <summary>
