@@ -58,10 +58,13 @@ namespace WelveDex.Snap
                     var face = (OdDbFaceRecord)pObj;
                     // Face indices are 1-based into the vertices collected so far, hence the "- 1"
                     // when indexing.
-                    short i1 = face.getVertexAt(0);
-                    short i2 = face.getVertexAt(1);
-                    short i3 = face.getVertexAt(2);
-                    short i4 = face.getVertexAt(3);
+                    short i1 = Math.Abs(face.getVertexAt(0));
+                    short i2 = Math.Abs(face.getVertexAt(1));
+                    short i3 = Math.Abs(face.getVertexAt(2));
+                    short i4 = Math.Abs(face.getVertexAt(3));
+                    bool isTriangle = i4 == 0;
+                    if (isTriangle)
+                        i4 = i1;
 
                     // The first index uses ">" while the others use ">=", so a face whose first
                     // index equals the vertex count is skipped.
@@ -124,20 +127,23 @@ namespace WelveDex.Snap
                                 projPoint = Snap.GripPoints.PerpLinePoint(perpLine, lastpickpoint);
                             }
                         }
-                        pt1 = vertices[i4 - 1];
-                        pt2 = vertices[i1 - 1];
-                        pt = new OdGePoint3d((pt1.x + pt2.x) / 2, (pt1.y + pt2.y) / 2, (pt1.z + pt2.z) / 2);
-
-                        midpoints.Add(pt);
-                        if (lastpickpoint != null)
+                        if (!isTriangle)
                         {
-                            OdGeLineSeg3d perpLine = new OdGeLineSeg3d(pt1, pt2);
-                            double dist = Snap.GripPoints.PerpLinePoint(perpLine, pickPoint).distanceTo(pickPoint);
+                            pt1 = vertices[i4 - 1];
+                            pt2 = vertices[i1 - 1];
+                            pt = new OdGePoint3d((pt1.x + pt2.x) / 2, (pt1.y + pt2.y) / 2, (pt1.z + pt2.z) / 2);
 
-                            if (dist < minDistance)
+                            midpoints.Add(pt);
+                            if (lastpickpoint != null)
                             {
-                                minDistance = dist;
-                                projPoint = Snap.GripPoints.PerpLinePoint(perpLine, lastpickpoint);
+                                OdGeLineSeg3d perpLine = new OdGeLineSeg3d(pt1, pt2);
+                                double dist = Snap.GripPoints.PerpLinePoint(perpLine, pickPoint).distanceTo(pickPoint);
+
+                                if (dist < minDistance)
+                                {
+                                    minDistance = dist;
+                                    projPoint = Snap.GripPoints.PerpLinePoint(perpLine, lastpickpoint);
+                                }
                             }
                         }
                     }
