@@ -2,6 +2,7 @@ using QUALENIX.Drawings.TD_DbCoreIntegrated;
 using QUALENIX.Kernel.TD_RootIntegrated;
 using QualenixLib.Extensions;
 using WelveDex.Helpers;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -63,10 +64,13 @@ namespace WelveDex.Snap
                 else if (pObj.isKindOf(OdDbFaceRecord.desc()))
                 {
                     var face = (OdDbFaceRecord)pObj;
-                    short i1 = face.getVertexAt(0);
-                    short i2 = face.getVertexAt(1);
-                    short i3 = face.getVertexAt(2);
-                    short i4 = face.getVertexAt(3);
+                    short i1 = Math.Abs(face.getVertexAt(0));
+                    short i2 = Math.Abs(face.getVertexAt(1));
+                    short i3 = Math.Abs(face.getVertexAt(2));
+                    short i4 = Math.Abs(face.getVertexAt(3));
+                    bool isTriangle = i4 == 0;
+                    if (isTriangle)
+                        i4 = i1;
 
                     // Indices are 1-based; the first check is stricter than the rest, so a face
                     // whose first index equals the vertex count is dropped.
@@ -123,20 +127,23 @@ namespace WelveDex.Snap
                                 projPoint = Snap.Overrule.PerpLinePoint(perpLine, lastpickpoint);
                             }
                         }
-                        pt1 = vertices[i4 - 1];
-                        pt2 = vertices[i1 - 1];
-                        pt = new OdGePoint3d((pt1.x + pt2.x) / 2, (pt1.y + pt2.y) / 2, (pt1.z + pt2.z) / 2);
-
-                        midpoints.Add(pt);
-                        if (lastpickpoint != null)
+                        if (!isTriangle)
                         {
-                            OdGeLineSeg3d perpLine = new OdGeLineSeg3d(pt1, pt2);
-                            double dist = Snap.Overrule.PerpLinePoint(perpLine, pickPoint).distanceTo(pickPoint);
+                            pt1 = vertices[i4 - 1];
+                            pt2 = vertices[i1 - 1];
+                            pt = new OdGePoint3d((pt1.x + pt2.x) / 2, (pt1.y + pt2.y) / 2, (pt1.z + pt2.z) / 2);
 
-                            if (dist < minDistance)
+                            midpoints.Add(pt);
+                            if (lastpickpoint != null)
                             {
-                                minDistance = dist;
-                                projPoint = Snap.Overrule.PerpLinePoint(perpLine, lastpickpoint);
+                                OdGeLineSeg3d perpLine = new OdGeLineSeg3d(pt1, pt2);
+                                double dist = Snap.Overrule.PerpLinePoint(perpLine, pickPoint).distanceTo(pickPoint);
+
+                                if (dist < minDistance)
+                                {
+                                    minDistance = dist;
+                                    projPoint = Snap.Overrule.PerpLinePoint(perpLine, lastpickpoint);
+                                }
                             }
                         }
                     }
