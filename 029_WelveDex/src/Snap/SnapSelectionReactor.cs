@@ -244,7 +244,7 @@ namespace WelveDex.Snap
 
         /// <summary>
         /// Walks from the entity up through its parents. Each block reference found has its
-        /// blockTransform post-multiplied onto the running matrix, and idBlockRef ends as the
+        /// blockTransform pre-multiplied onto the running matrix, and idBlockRef ends as the
         /// outermost reference reached. If no ancestor is a block reference, the matrix stays as
         /// passed in and idBlockRef is left unchanged.
         /// </summary>
@@ -257,7 +257,7 @@ namespace WelveDex.Snap
             {
                 if (pBlockRefInsert != null)
                 {
-                    matrix = matrix.postMultBy(pBlockRefInsert.blockTransform());
+                    matrix = matrix.preMultBy(pBlockRefInsert.blockTransform());
                     idBlockRef = idBlockRefInsert;
                 }
             }
