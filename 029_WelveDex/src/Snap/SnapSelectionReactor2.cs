@@ -18,6 +18,7 @@ public class SnapSelectionReactor2 : OdGsSelectionReactor
     private OdGePoint3d _snappedPoint = new();
     private OsnapMode _snappedMode;
     private double m_dNearDist = double.MaxValue;
+    private OdGeMatrix3d? _intersectXform;
 
     public OdGePoint3d SnappedPoint => _snappedPoint;
     public OsnapMode SnappedMode => _snappedMode;
@@ -75,7 +76,7 @@ public class SnapSelectionReactor2 : OdGsSelectionReactor
         // The cursor point is moved into the entity's model space with the inverse matrix, and
         // every point found there is mapped back with matModel. Block references and other
         // transformed paths then snap in world coordinates.
-        using var matModel = entityData.xModelToWorld;
+        var matModel = entityData.xModelToWorld;
         // With no transform, the overload without a matrix is called, so the SDK gets no extra
         // identity transform.
         bool hasXform = !matModel.isEqualTo(OdGeMatrix3d.kIdentity);
@@ -94,6 +95,7 @@ public class SnapSelectionReactor2 : OdGsSelectionReactor
             // Checkpoint directly.
             if (mode == OsnapMode.kOsModeIntersec && m_selectedEntities.Count > 1)
             {
+                _intersectXform = matModel;
                 // The first entity is paired with every other entity, starting at index 1. Pairs
                 // among the later entities are never tested.
                 for (int i = 1; i < m_selectedEntities.Count; i++)
@@ -110,6 +112,7 @@ public class SnapSelectionReactor2 : OdGsSelectionReactor
                     using OdDbArc entityArc = OdDbArc.cast(entity);
                     if (entityArc != null) IntersectArcWithEnt(view, entityArc, entity2);
                 }
+                _intersectXform = null;
             }
             else
             {
@@ -361,7 +364,9 @@ public class SnapSelectionReactor2 : OdGsSelectionReactor
     {
         using OdGeMatrix3d wToD = view.worldToDeviceMatrix();
         using var pickpnt2d = (wToD * _targetPoint).convert2d();
-        using var closepnt2d = (wToD * point).convert2d();
+        using OdGePoint3d worldPoint = new(point.x, point.y, point.z);
+        if (_intersectXform != null) worldPoint.transformBy(_intersectXform);
+        using var closepnt2d = (wToD * worldPoint).convert2d();
         double dist = pickpnt2d.distanceTo(closepnt2d);
 
         if (dist < m_dNearDist)
@@ -369,7 +374,7 @@ public class SnapSelectionReactor2 : OdGsSelectionReactor
             m_dNearDist = dist;
             // The coordinates are copied because callers dispose the point they pass in as soon as
             // Checkpoint returns.
-            _snappedPoint.set(point.x, point.y, point.z);
+            _snappedPoint.set(worldPoint.x, worldPoint.y, worldPoint.z);
             _snappedMode = mode;
             HasSnappedPoint = true;
             return true;
