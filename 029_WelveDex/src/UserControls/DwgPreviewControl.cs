@@ -139,10 +139,11 @@ public partial class DwgPreviewControl : XtraUserControl
 			viewCtrl.UnInitRenderDevice();
 			viewCtrl.Dispose();
 		}
-		// Clearing the child controls and the list together leaves no disposed canvas reachable
-		// from the control, though the field still points at the last one.
+		// Clearing the child controls, the list and the field together leaves no disposed canvas
+		// reachable from the control.
 		Controls.Clear();
 		_views.Clear();
+		_viewCtrl = null;
 	}
 
 	public void Redraw()
