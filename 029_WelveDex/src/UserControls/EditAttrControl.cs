@@ -70,7 +70,8 @@ namespace WelveDex.UserControls
                 if (_definitions[i] is not LuaTable attrTbl)
                     continue;
                 var row = LuaTableToAttributeRow(attrTbl);
-                e.DataSource.Add(row);
+                if (row is not null)
+                    e.DataSource.Add(row);
             }
 
             // Marks the data source as filled here so the base control does not fill it again.
