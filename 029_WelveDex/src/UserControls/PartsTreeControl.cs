@@ -493,7 +493,7 @@ namespace WelveDex.UserControls
             int colorGreen = int.Parse(value.Substring(3, 3));
             int colorBlue = int.Parse(value.Substring(6, 3));
 
-            textColor = Color.FromArgb(0, colorRed, colorGreen, colorBlue);
+            textColor = Color.FromArgb(255, colorRed, colorGreen, colorBlue);
 
             bool isBold = (int.Parse(value.Substring(9, 1)) == 1);
             bool isItalic = (int.Parse(value.Substring(10, 1)) == 1);
