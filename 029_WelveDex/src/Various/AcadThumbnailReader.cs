@@ -82,7 +82,7 @@ namespace WelveDex.Various
                         return null;
                     }
                     
-                    for (short X = 1; X <= bytTmp; X++)
+                    for (short X = 1; X <= bytTmp && objBitmap == null; X++)
                     {
                         byte bytType = objBinaryReader.ReadByte();
                         int lngStart = objBinaryReader.ReadInt32();
@@ -145,7 +145,12 @@ namespace WelveDex.Various
                                         // palette directly. For 8 bits that is offset 1078.
                                         objBinaryWriter.Write((uint)(54 + uintClrTablelSize));
                                         objBinaryWriter.Write(arrData);
-                                        objBitmap = new Bitmap(objMemStream);
+                                        objBinaryWriter.Flush();
+                                        objMemStream.Position = 0;
+                                        using (Bitmap objTmpBitmap = new Bitmap(objMemStream))
+                                        {
+                                            objBitmap = new Bitmap(objTmpBitmap);
+                                        }
                                         break;
                                     }
                                 }
