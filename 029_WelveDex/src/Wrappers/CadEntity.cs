@@ -89,6 +89,12 @@ namespace WelveDex.Wrappers
             OdGePoint3d gmin = new OdGePoint3d();
             OdGePoint3d gmax = new OdGePoint3d();
             OdDbEntity entity = EntityId.OpenAs<OdDbEntity>();
+            if (entity == null)
+            {
+                ptMin = new CadPoint(gmin);
+                ptMax = new CadPoint(gmax);
+                return false;
+            }
             OdResult res = OdResult.eOk;
             OdGeExtents3d ext = new OdGeExtents3d();
             // Block references use the best-fit extents; every other entity uses its plain
