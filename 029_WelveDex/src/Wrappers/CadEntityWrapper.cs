@@ -62,7 +62,8 @@ namespace WelveDex.Wrappers
                     if (enIterator.seek(ent.EntityId))
                     {
                         enIterator.step();
-                        nextEntId = enIterator.objectId();
+                        if (!enIterator.done())
+                            nextEntId = enIterator.objectId();
                     }
                 }
             }
