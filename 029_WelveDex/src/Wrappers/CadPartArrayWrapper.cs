@@ -483,8 +483,10 @@ namespace WelveDex.Wrappers
             }
 
             CadPartArray tmpArr = new CadPartArray(pa.Database);
-            // The first entry's service supplies the tree, so every part is taken to share it.
-            CadPart cprtFirst = pa.At(0);
+            // The first non-null entry's service supplies the tree, so every part is taken to share it.
+            CadPart cprtFirst = null;
+            for (int i = 0; i < pa.Count && cprtFirst == null; i++) cprtFirst = pa.At(i);
+            if (cprtFirst == null) return 0;
             Services.CadService cadService = cprtFirst.CadService;
             var parts = cadService.Parts.TopPrt.DepthFirstTopDownTraversal();
             foreach (var prt in parts)
