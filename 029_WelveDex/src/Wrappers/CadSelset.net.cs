@@ -185,6 +185,12 @@ namespace WelveDex.Wrappers
                     }
                 }
             }
+            if (highLeft == null)
+            {
+                ptMin = null;
+                ptMax = null;
+                return;
+            }
             ptMin = new CadPoint(highLeft);
             ptMax = new CadPoint(lowRight);
         }
