@@ -14,11 +14,11 @@ namespace WelveDex.Wrappers
     public class CadSelsetWrapper
     {
         /// <summary>
-        /// The pushed selset has no id array yet, so Count reports 0 until Create is called.
+        /// The pushed selset is created with its id array, as selset.new creates it.
         /// </summary>
         public static int NewSelsetWrapper()
         {
-            Push(new CadSelset());
+            Push(new CadSelset(true));
             return 1;
         }
 
