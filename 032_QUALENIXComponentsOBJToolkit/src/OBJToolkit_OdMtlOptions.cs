@@ -93,10 +93,10 @@ public class OBJToolkit_OdMtlOptions : OdRxObject {
   /// Each call is converted to an object, and null stands for an empty variant.
   /// </summary>
   public virtual object getOption(OBJToolkit_OdMtlOptVal optVal) {
-    object ret = Helpers.UnMarshalVariant(OBJToolkit_GlobalsPINVOKE.OBJToolkit_OdMtlOptions_getOption(swigCPtr, (int)optVal));
-    // This frees the result of a second native call, not the variant that was just unmarshalled.
-    // Any change here has to keep the two calls paired.
-    TD_RootIntegrated_Globals.DeleteVariant(OBJToolkit_GlobalsPINVOKE.OBJToolkit_OdMtlOptions_getOption(swigCPtr, (int)optVal));
+    global::System.IntPtr ptr = OBJToolkit_GlobalsPINVOKE.OBJToolkit_OdMtlOptions_getOption(swigCPtr, (int)optVal);
+    object ret = Helpers.UnMarshalVariant(ptr);
+    // This frees the native variant that was just unmarshalled.
+    TD_RootIntegrated_Globals.DeleteVariant(ptr);
     if (OBJToolkit_GlobalsPINVOKE.SWIGPendingException.Pending) throw OBJToolkit_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
