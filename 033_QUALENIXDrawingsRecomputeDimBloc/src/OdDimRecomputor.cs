@@ -232,7 +232,7 @@ namespace QUALENIX.Drawings.RecomputeDimBlock
     /// Reached from native code through SwigDirectorMethodgetDimTypeFlag when a subclass overrides
     /// it.
     /// </summary>
-    override protected byte getDimTypeFlag()
+    protected virtual byte getDimTypeFlag()
     {
       byte ret = RecomputeDimBlock_GlobalsPINVOKE.OdDimRecomputor_getDimTypeFlag(swigCPtr);
       if (RecomputeDimBlock_GlobalsPINVOKE.SWIGPendingException.Pending)

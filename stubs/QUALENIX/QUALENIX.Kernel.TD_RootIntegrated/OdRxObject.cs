@@ -12,7 +12,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     public virtual void copyFrom(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pSource) { }
     public virtual global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject clone() { return default; }
     protected T GetObject<T>(global::System.IntPtr matTransform, bool arg2, bool arg3) { return default; }
-    protected virtual byte getDimTypeFlag() { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxMember ret) { return default; }
     public static global::System.Runtime.InteropServices.HandleRef getCPtr(object arg1) { return default; }
   }
