@@ -61,6 +61,7 @@ public QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray m_arrAssociationI
 set {
 // The array handle is passed straight through, and native code receives it by pointer.
 TD_DgnExport_GlobalsPINVOKE.TD_DGN_EXPORT_OdDgnExportHatchLoopAssociation_m_arrAssociationIds_set(swigCPtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray.getCPtr(value).Handle);
+global::System.GC.KeepAlive(value);
 if (TD_DgnExport_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DgnExport_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 } 
 get {
