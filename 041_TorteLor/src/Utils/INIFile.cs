@@ -148,6 +148,7 @@ namespace TorteLor.Utils
                 _rows.RemoveRange(firstRow, lastRow - firstRow);
                 _sections.Remove(Section.ToUpper());
                 this.UpdateSectionIndexes(firstRow, -(lastRow - firstRow));
+                _dirty = true;
             }
         }
 
@@ -169,6 +170,7 @@ namespace TorteLor.Utils
                 {
                     _rows.RemoveAt(keyIdx);
                     this.UpdateSectionIndexes(keyIdx, -1);
+                    _dirty = true;
                 }
             }
         }
