@@ -86,7 +86,7 @@ namespace TorteLor.Utils
         static void WriteQsCommonFilesVersion()
         {
             HotfixIniData qsCommonFilesVersion = GetQsCommonFilesVersion();
-            string qsCommonFilesVersionString = qsCommonFilesVersion.ToString();
+            string qsCommonFilesVersionString = qsCommonFilesVersion?.ToString();
 
             // Stored under a fixed name, so each call replaces the same entry.
             UpdateJsonFile(new QsProduct
