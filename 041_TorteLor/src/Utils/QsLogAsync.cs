@@ -304,6 +304,10 @@ public sealed class QsLogAsync : IQsLog
             EnsureTargetDirectory();
             FlushDataToFile();
         }
+        catch
+        {
+            // ignored
+        }
         finally
         {
             if (_listening)
@@ -334,15 +338,28 @@ public sealed class QsLogAsync : IQsLog
                 Trace.Write(toLog);
             }
 
-            using var fs = new FileStream(FullLogFileName, FileMode.Append, FileAccess.Write);
-            using var sw = new StreamWriter(fs);
-            sw.Write(toLog);
+            try
+            {
+                using var fs = new FileStream(FullLogFileName, FileMode.Append, FileAccess.Write);
+                using var sw = new StreamWriter(fs);
+                sw.Write(toLog);
+            }
+            catch
+            {
+                lock (_syncBuffer)
+                {
+                    _logBuffer.Insert(0, toLog);
+                }
+
+                throw;
+            }
         }
     }
 
     /// <summary>Formats the log message.</summary>
     private void StoreMessage(StringBuilder sb, LogMessageTypeEnum messageType, string message, string category)
     {
+        var recordStart = sb.Length;
         sb.Append('-'); // Questo è il carattere utilizzato per la suddivisione dei record dal delegato per la gestione della visualizzazione del log.
         if (PutTimeStamp)
         {
@@ -381,9 +398,9 @@ public sealed class QsLogAsync : IQsLog
         // Microsoft applies paragraph justification to text entered in a RichText control or one of its subclasses.
         // If a newline and UTF8 encoded is inserted in the text, justification no longer applies to the next paragraphs.
         // Take care not surround the added text with "{\rtf1\ansi\ansicpg1252\deff0\deflang1033"and "}" text to not produce unwanted results
-        var strMessage = message.Replace("\r\n", "§" + new string(' ', sb.Length)); // Identify CR-LF
-        strMessage = strMessage.Replace("\n", "§" + new string(' ', sb.Length)); // Identify LF
-        strMessage = strMessage.Replace("\r", "§" + new string(' ', sb.Length)); // Identify CR, this only makes sense for other platforms, as the earlier action consumes CRLF on Windows.
+        var strMessage = message.Replace("\r\n", "§" + new string(' ', sb.Length - recordStart)); // Identify CR-LF
+        strMessage = strMessage.Replace("\n", "§" + new string(' ', sb.Length - recordStart)); // Identify LF
+        strMessage = strMessage.Replace("\r", "§" + new string(' ', sb.Length - recordStart)); // Identify CR, this only makes sense for other platforms, as the earlier action consumes CRLF on Windows.
         strMessage = strMessage.Replace("§", "\r\n"); // Add back when required to keep paragraph justification.
         sb.Append(strMessage);
         sb.Append("\r\n");
