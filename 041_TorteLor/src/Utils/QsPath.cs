@@ -64,7 +64,7 @@ namespace TorteLor.Utils
 
         public static string GetQsCommonFilesX86FolderPath()
         {
-            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "QS");
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFilesX86), "QS");
         }
 
         public static string GetQsCommonFilesFolderPath()
