@@ -69,7 +69,7 @@ namespace TorteLor.Utils
                 prefix = Path.GetFileNameWithoutExtension(archiveFilenameIn);
 
             // FileMode.Open throws if the archive does not exist.
-            using (var fs = new FileStream(archiveFilenameIn, FileMode.Open))
+            using (var fs = new FileStream(archiveFilenameIn, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 using (var archive = new ZipArchive(fs, ZipArchiveMode.Read))
                 {
@@ -279,8 +279,11 @@ namespace TorteLor.Utils
         {
             if (_content.TryGetValue(oldName, out object value))
             {
-                _content.Remove(oldName);
-                _content.Add(newName, value); //throws Exception if newName is already an existing key
+                if (oldName != newName)
+                {
+                    _content.Add(newName, value); //throws Exception if newName is already an existing key
+                    _content.Remove(oldName);
+                }
                 return true;
             }
 
