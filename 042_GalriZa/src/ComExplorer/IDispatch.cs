@@ -18,7 +18,9 @@ internal interface IDispatch
 	/// <summary>
 	/// Returns the HRESULT directly instead of throwing, so callers must check it.
 	/// </summary>
+	[PreserveSig]
 	unsafe int GetIDsOfNames(_GUID* riid, char** rgszNames, uint cNames, uint lcid, int* rgDispId);
 
+	[PreserveSig]
 	unsafe int Invoke(int dispIdMember, _GUID* riid, uint lcid, ushort wFlags, tagDISPPARAMS* pDispParams, tagVARIANT* pVarResult, tagEXCEPINFO* pExcepInfo, uint* puArgErr);
 }
