@@ -21,6 +21,7 @@ namespace GalriZa
 			r = this._reference;
 			if (r == 0)
 			{
+                this.Push();
                 object[] res = Module1.InvokeLuaFunction(args, returnTypes, false);
                 GC.KeepAlive(this);
                 return res;
@@ -97,6 +98,7 @@ namespace GalriZa
 			iRef = this._reference;
 			if (iRef == 0)
 			{
+                this.Push();
                 object[] res = Module1.InvokeLuaFunction(args, returnTypes, false);
                 GC.KeepAlive(this);
                 return res;
