@@ -33,7 +33,10 @@ namespace GalriZa
 					var obj = new LuaStringw(ApiLua.lua_makelockedreference(-2));
 					key = obj.ToString();
 				} else if (0 != Module1.lua_isstring(Module1.GlobLua, -2)) {
-					key = ApiLua.lua_tostring(-2);
+					// Reads a copy so the key left for lua_next keeps its original type.
+					Module1.lua_pushvalue(Module1.GlobLua, -2);
+					key = ApiLua.lua_tostring(-1);
+					Module1.lua_settop(Module1.GlobLua, (-2));
 				}
 				result.Add(key);
 				if (Module1.GlobLua != null) {
@@ -123,9 +126,12 @@ namespace GalriZa
 					var obj = new LuaStringw(ApiLua.lua_makelockedreference(-2));
 					keyString = obj.ToString();
 				} else if (0 != Module1.lua_isstring(Module1.GlobLua, -2)) {
-					keyString = ApiLua.lua_tostring(-2);
+					// Reads a copy so the key left for lua_next keeps its original type.
+					Module1.lua_pushvalue(Module1.GlobLua, -2);
+					keyString = ApiLua.lua_tostring(-1);
+					Module1.lua_settop(Module1.GlobLua, (-2));
 				}
-				if (keyString.Equals(key)) {
+				if (keyString != null && keyString.Equals(key)) {
 					if (ApiLua.lua_isuserdata(-1)) {
 						var obj = new LuaStringw(ApiLua.lua_makelockedreference(-1));
 						val = obj.ToString();
