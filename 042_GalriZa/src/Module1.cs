@@ -327,8 +327,9 @@ internal partial class Module1
 		if (GalriZa.ApiLua.lua_isfunction(idx))
 		{
 			LuaRefFinalizer.Instance.CleanFinalizedReferences();
-			// This lua_ref pops the top value, not idx, so idx is expected to be the top.
-			luaFunction = new LuaFunction(Module1.lua_ref(Module1.GlobLua, idx));
+			// lua_ref pops the top value, so a copy of idx is pushed first.
+			Module1.lua_pushvalue(Module1.GlobLua, idx);
+			luaFunction = new LuaFunction(Module1.lua_ref(Module1.GlobLua, 1));
 		}
 		return luaFunction;
 	}
@@ -1725,9 +1726,10 @@ internal partial class Module1
 		switch (typeCode)
 		{
 		case TypeCode.SByte:
+			// Unboxing requires the exact type, so an SByte is unboxed as sbyte.
+			result = (ulong)(sbyte)val;
+			break;
 		case TypeCode.Byte:
-			// An SByte unboxed as byte throws InvalidCastException, because unboxing requires the
-			// exact type.
 			result = (uint)(byte)val;
 			break;
 		case TypeCode.Int16:
@@ -2959,12 +2961,12 @@ internal partial class Module1
 					if (isExtensionMethod)
 					{
 						// For an extension method with only the receiver parameter, args is null
-						// here, so inArgs stays null and the receiver is not added.
-						object[] extArgs = (args == null) ? null : new object[args.Length + 1];
+						// here, so inArgs holds just the receiver.
+						object[] extArgs = (args == null) ? new object[1] : new object[args.Length + 1];
 						if (extArgs != null)
 						{
 							extArgs[0] = selfObj;
-							for (int m = 0; m < args.Length; m++)
+							for (int m = 0; args != null && m < args.Length; m++)
 							{
 								extArgs[m + 1] = args[m];
 							}
