@@ -27,8 +27,7 @@ namespace MyApp // Note: actual namespace depends on the project name.
             // inline after /APPXML. In both cases the /APPCDATA value is a file path.
             if (appXmlFilePathInd != -1)
             {
-                // The /DMP value is taken as dump content and later written out as text, not
-                // copied as a file.
+                // The /DMP value is the path of the dump file, which is later copied as a file.
                 minidump = args[dmpInd + 1];
                 string AppXmlFilePathData = args[appXmlFilePathInd + 1];
                 if (File.Exists(AppXmlFilePathData))
@@ -102,7 +101,7 @@ namespace MyApp // Note: actual namespace depends on the project name.
             File.WriteAllText(ComHotFixTempPath , commonprogramfiles_path);
             File.WriteAllText(CerDataPath, xmldata);
             File.WriteAllText(StackTracePath, CData);
-            File.WriteAllText(MiniDumpPath, minidump);
+            File.Copy(minidump, MiniDumpPath, true);
             string rarpath = Path.Combine(Environment.ExpandEnvironmentVariables("%localappdata%"), "Temp", "QsDumpData.zip");
             // ZipArchiveMode.Create cannot open an existing file, so an archive left from an
             // earlier crash is removed first.
