@@ -582,7 +582,7 @@ public class ExGsSftRndGeometry : OdGiGeometrySimplifier {
 
   private void SwigDirectorMethodcircleProc__SWIG_1(IntPtr firstPoint, IntPtr secondPoint, IntPtr thirdPoint, IntPtr pExtrusion) {
     try {
-      base.circleProc((firstPoint == IntPtr.Zero) ? null : new OdGePoint3d(firstPoint, false), (secondPoint == IntPtr.Zero) ? null : new OdGePoint3d(secondPoint, false), (thirdPoint == IntPtr.Zero) ? null : new OdGePoint3d(thirdPoint, false), (pExtrusion == IntPtr.Zero) ? null : new OdGeVector3d(pExtrusion, false));
+      circleProc((firstPoint == IntPtr.Zero) ? null : new OdGePoint3d(firstPoint, false), (secondPoint == IntPtr.Zero) ? null : new OdGePoint3d(secondPoint, false), (thirdPoint == IntPtr.Zero) ? null : new OdGePoint3d(thirdPoint, false), (pExtrusion == IntPtr.Zero) ? null : new OdGeVector3d(pExtrusion, false));
     } catch (OdEdEmptyInput e) {
       SoftwareRendering2D_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
