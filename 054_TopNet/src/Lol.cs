@@ -90,8 +90,8 @@ namespace TopNet
 
 		public object GetValue(int rowidx, int colidx)
 		{
-			// Data row 0 is Lua row 2: one is added here and the Lua table's own 1-based indexing
-			// supplies the other.
+			// Data rows count from 1 to Count: data row 1 is Lua row 2, after the header row, so
+			// one is added here.
 			var row = Data[rowidx + 1] as LuaTable;
 			if(row == null)
 			{
