@@ -183,7 +183,7 @@ namespace TopNet
             // Id is random and not checked against other parts, unlike Handle, which is a new Guid
             // per instance.
             _id = GenerateGUID16();
-            _lockStatus = PartLockStatus.Unlocked;
+            _lockStatus = PartLockStatus.Undefined;
             Visible = true;
         }
 
@@ -202,7 +202,7 @@ namespace TopNet
             _yDirection = new double[] { 0.0, 1.0, 0.0 };
             _handle = Guid.NewGuid();
             _id = GenerateGUID16();
-            _lockStatus = PartLockStatus.Unlocked;
+            _lockStatus = PartLockStatus.Undefined;
             Visible = true;
         }
 
@@ -549,7 +549,7 @@ namespace TopNet
         {
             // Undefined is resolved lazily from the ".lck" attribute: any nonzero integer means
             // locked, and a missing or non-numeric value means unlocked. The constructors start at
-            // Unlocked, so later edits to ".lck" made through SetAttr are not picked up.
+            // Undefined; once resolved, later edits to ".lck" made through SetAttr are not picked up.
             if(_lockStatus == PartLockStatus.Undefined)
             {
                 if(int.TryParse(GetAttr(ATTRNAME_LOCKED), out var lck))
