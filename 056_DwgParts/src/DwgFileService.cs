@@ -38,11 +38,10 @@ internal static class DwgFileService
         //If the copy parameter is set to true we create a copy of the file and open it
         if (openFromCopy == true)
         {
-            // Copies of files with the same name share one temp path, so a later copy overwrites
-            // an earlier one, e.g. two a.dwg files both become a_qs.dwg.
-            string filepathCopy = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(dwgFilePath) + "_qs" + Path.GetExtension(dwgFilePath));
+            // Each copy gets its own temp path, so copies of files with the same name do not collide.
+            string filepathCopy = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(dwgFilePath) + "_qs_" + Guid.NewGuid().ToString("N") + Path.GetExtension(dwgFilePath));
             File.Copy(dwgFilePath, filepathCopy, overwrite: true);
-            // Recorded so the exit handler removes it; the same path can be added more than once.
+            // Recorded so the exit handler removes it.
             _tempCopies.Add(filepathCopy);
             filepath = filepathCopy;
         }
@@ -106,7 +105,7 @@ internal static class DwgFileService
     public static void WriteDwg(ExHostAppServices hostApp, OdDbDatabase dwgDb, string dwgFilePath)
     {
         // Refuses to write over a file that another process holds open.
-        if (IsFileLocked(new FileInfo(dwgFilePath)))
+        if (File.Exists(dwgFilePath) && IsFileLocked(new FileInfo(dwgFilePath)))
         {
             throw new System.InvalidOperationException("Unable to write the file: " + dwgFilePath);
         }
