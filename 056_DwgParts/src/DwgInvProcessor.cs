@@ -566,8 +566,8 @@ namespace DwgParts
 
                         string ssp;
                         // res_ssp is null when neither the IPT nor the IAM delimiters occur, and
-                        // then this line throws.
-                        var suffix = res_ssp.Item2;
+                        // then suffix is null.
+                        var suffix = res_ssp?.Item2;
 
                         if (suffix != null)
                         {
