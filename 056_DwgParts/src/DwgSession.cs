@@ -235,9 +235,10 @@ namespace DwgParts
         {
             bool partsDict = false;
 
-            // The old database is disposed, but the field keeps its reference until the reopen
-            // succeeds. If the file is missing, the field still holds the disposed object.
+            // The old database is disposed and the field is cleared before the reopen. If the file
+            // is missing, the field stays null.
             _dwgDb?.Dispose();
+            _dwgDb = null;
 
             if (File.Exists(DwgFilePath))
             {
@@ -260,6 +261,9 @@ namespace DwgParts
         public int ReadParts(string password)
         {
             _dwgDb?.Dispose();
+            _dwgDb = null;
+            _cLayer = null;
+            _activePart = null;
 
             if (!File.Exists(DwgFilePath))
             {
@@ -298,6 +302,7 @@ namespace DwgParts
         public int CreateTopPart(string password)
         {
             _dwgDb?.Dispose();
+            _dwgDb = null;
 
             var ret = 0;
 
