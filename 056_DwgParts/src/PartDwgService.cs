@@ -633,7 +633,7 @@ public static class PartDwgService
                 retVal = PrtLoadFromDwg(pDb, out topPart);
                 // Ids are replaced only when the load produced a tree. If there was no structure,
                 // topPart is null and this loop would throw.
-                if (options.UpdateIds)
+                if (options.UpdateIds && topPart != null)
                 {
                     // loop over all Parts and update there Id (GUID)
                     foreach (Part p in topPart.BreadthFirstTopDownTraversal())
@@ -1092,11 +1092,9 @@ public static class PartDwgService
             Array.Copy(valueByteArray, 0, byteArr, bufferNum, valueLen);
             bufferNum = bufferNum + valueLen + 1; // \0
 
-            // byteSize already counted both separators in nextBufLen and adds 2 more here, so it
-            // can run ahead of bufferNum by 2 bytes per attribute. The chunk count and the MaxSize
-            // limit both follow byteSize, so the last chunk can carry trailing zero bytes from the
-            // cleared buffer.
-            byteSize = byteSize + nextBufLen + 2; // already plus 2 for \0 separator
+            // byteSize already counted both separators in nextBufLen, so it stays equal to
+            // bufferNum. The chunk count and the MaxSize limit both follow byteSize.
+            byteSize = byteSize + nextBufLen; // already plus 2 for \0 separator
         } // foreach attribute
 
         // Chunk count rounds up so a partial last chunk still gets its own code. Example: 300
@@ -2103,7 +2101,8 @@ public static class PartDwgService
             clonedPart.SetYDirection(transY.x, transY.y, transY.z);
         }
 
-        // Children are always cloned, whatever withChildren says. The flag is only passed along.
+        // Children are cloned only when withChildren is set. The flag is passed along.
+        if (withChildren)
         foreach (Part clonedPartChild in prt.Children)
         {
             var childOfClonedPart = ClonePart(clonedPartChild, transform, db, withChildren);
