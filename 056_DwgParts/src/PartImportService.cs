@@ -76,9 +76,9 @@ namespace DwgParts
             {
                 File.Copy(outNameDat, tempNameDat);
 
-                // Once the sidecar copy exists, the DWG copy is deleted, so the check below fails
-                // and false is returned whenever a sidecar was present.
-                if (File.Exists(tempNameDat))
+                // If the sidecar copy is missing, the DWG copy is deleted, so the check below fails
+                // and false is returned.
+                if (!File.Exists(tempNameDat))
                 {
                     File.Delete(tempNameDwg);
                 }
