@@ -1070,7 +1070,7 @@ namespace DwgParts
                 filter.setString("ACAD_TABLE");
                 OdDbSelectionSet selectionSet = OdDbSelectionSet.select(database, filter);
                 foreach (OdDbObjectId objId in selectionSet.objectIdArray()) {
-                    OdDbTable table = OdDbTable.cast(objId.safeOpenObject(OdDb_OpenMode.kForWrite));
+                    OdDbTable table = OdDbTable.cast(objId.safeOpenObject(OdDb_OpenMode.kForRead));
                     if (table != null) {
                         QsTabStyle tabFormat = null;
                         if (GetTableFormat(table, out var tabformatData)) {
@@ -1131,6 +1131,11 @@ namespace DwgParts
                                     return 1;
                                 }, IntPtr.Zero);
                                 if (descrByPos.TryGetValue(pos, out var description)) {
+                                    if (!table.isWriteEnabled()) {
+                                        using (new LayerUnlocker(database)) {
+                                            table.upgradeOpen();
+                                        }
+                                    }
                                     table.setTextString((uint)iRow, (uint)descrIndex, description);
                                 }
                             }
