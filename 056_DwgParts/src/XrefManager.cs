@@ -171,6 +171,14 @@ internal static class XrefManager
                         if (!IsAbsolutePath(filePath))
                             filePath = FixDefFileName(db, filePath);
 
+                        if (!filePath.Equals(startRefName, StringComparison.InvariantCultureIgnoreCase))
+                        {
+                            obj.Dispose();
+                            node.Dispose();
+                            continue;
+                        }
+                        filePath = destRefName;
+
                         var relativePath = MakeRelativePath(dwgFilePath, filePath);
 
                         obj.setPathName(relativePath);
@@ -400,7 +408,7 @@ internal static class XrefManager
                     // case, is rewritten; other entries stay as they are.
                     if (currentRefPath.Equals(startRefName, StringComparison.InvariantCultureIgnoreCase))
                     {
-                        var relativePath = MakeRelativePath(dwgFilePath, currentRefPath);
+                        var relativePath = MakeRelativePath(dwgFilePath, destRefName);
 
                         SetRefPath(refObj, relativePath, currentRefPath);
                         selectedObject = refObj;
@@ -477,7 +485,7 @@ internal static class XrefManager
         if (dicId == null || dicId.isNull() || !dicId.isValid())
             return;
 
-        var pUnderlayDefDic = dicId.OpenAs<OdDbDictionary>(OdDb_OpenMode.kForRead);
+        var pUnderlayDefDic = dicId.OpenAs<OdDbDictionary>(OdDb_OpenMode.kForWrite);
         var defsDic = new Dictionary<string, OdDbObject>();
         OdDbDictionaryIterator ie = pUnderlayDefDic.newIterator();
 
@@ -501,7 +509,7 @@ internal static class XrefManager
         if (dicId == null || dicId.isNull() || !dicId.isValid())
             return;
 
-        var rasterImageDic = dicId.OpenAs<OdDbDictionary>(OdDb_OpenMode.kForRead);
+        var rasterImageDic = dicId.OpenAs<OdDbDictionary>(OdDb_OpenMode.kForWrite);
         var defsDic = new Dictionary<string, OdDbObject>();
         OdDbDictionaryIterator ie = rasterImageDic.newIterator();
 
@@ -516,7 +524,7 @@ internal static class XrefManager
 
     private static void CollectDataLinkEntries(OdDbDatabase pDb, Dictionary<OdDbDictionary, Dictionary<string, OdDbObject>> result)
     {
-        var dataLinkdic = pDb.dataLinkDictionary(OdDb_OpenMode.kForRead);
+        var dataLinkdic = pDb.dataLinkDictionary(OdDb_OpenMode.kForWrite);
 
         if (dataLinkdic == null)
             return;
