@@ -97,8 +97,8 @@ namespace Alrinor.Sprout.Register
                 return copiedProject;
             }
 
-            // Directory.Delete without recursion throws if the copied folder is not empty.
-            Directory.Delete(targetProjectPath);
+            // The copied folder is removed together with its contents.
+            Directory.Delete(targetProjectPath, true);
 
             GC.KeepAlive(this);
             return null;
