@@ -659,6 +659,8 @@ internal partial class Module1
     // returned.
     if (source.Count == 0)
       return dictionary;
+    // Uids of the selected projects for which at least one folder has been found.
+    HashSet<Guid> found = new HashSet<Guid>();
     foreach (Alrinor.Sprout.Register.Contracts.IRegisterStorage storage in client.StorageManager.Storages)
     {
       // Storages with an empty or missing path are skipped before the filter runs, so
@@ -669,10 +671,10 @@ internal partial class Module1
         for (int index = 0; index < directories.Length; ++index)
         {
           string path = directories[index];
-          // Scanning stops once the number of folders found equals the number of selected
-          // projects. This check is per folder, so it ends only the current storage's loop; later
-          // storages are still entered and can add further entries.
-          if (dictionary.Count != source.Count)
+          // Scanning stops once every selected project has at least one folder found. This check
+          // is per folder, so it ends only the current storage's loop; later storages are still
+          // entered and can add further entries.
+          if (found.Count != source.Count)
           {
             // Full path with any trailing separator trimmed, so Path.GetFileName returns the
             // folder name rather than an empty string, and the dictionary key has one stable form
@@ -683,7 +685,10 @@ internal partial class Module1
             // Only folders whose name parses as a Guid and matches a selected project's Uid are
             // kept; other folders in the storage are ignored.
             if (Guid.TryParse(Path.GetFileName(fullPath), out result) && source.TryGetValue(result, out project))
+            {
               dictionary.Add(fullPath, project);
+              found.Add(result);
+            }
           }
           else
             break;
