@@ -68,13 +68,14 @@ namespace QsDumpSender
 
                 var appCData = XmlReader.GetValue(xml, "AppCDATA", false);
 
-                // A plain .dmp file is preferred and copied as minidump.dmp. Otherwise the first
-                // .dmp.zip is unpacked straight into the temp folder. If neither exists, indexing
+                // A plain .dmp file is preferred and copied as minidump.dmp. Otherwise the dump
+                // inside the first .dmp.zip is extracted as minidump.dmp. If neither exists, indexing
                 // [0] throws and the report is dropped.
                 if (System.IO.Directory.GetFiles(path, "*.dmp").Length > 0)
                     File.Copy(System.IO.Directory.GetFiles(path, "*.dmp")[0], System.IO.Path.GetTempPath() + "minidump.dmp", true);
                 else
-                    System.IO.Compression.ZipFile.ExtractToDirectory(System.IO.Directory.GetFiles(path, "*.dmp.zip")[0], System.IO.Path.GetTempPath(), true);
+                    using (var dmpZip = System.IO.Compression.ZipFile.OpenRead(System.IO.Directory.GetFiles(path, "*.dmp.zip")[0]))
+                        dmpZip.Entries.First(x => x.Name.EndsWith(".dmp", StringComparison.OrdinalIgnoreCase)).ExtractToFile(System.IO.Path.GetTempPath() + "minidump.dmp", true);
 
                 // The raw xml and the AppCDATA text become cerdata.txt and stacktrace.txt in the
                 // temp folder. These fixed names are overwritten by every crash.
