@@ -115,17 +115,25 @@ namespace QsDumpSender
                     string jsonString = JsonSerializer.Serialize(json, new JsonSerializerOptions { WriteIndented = true });
                     string jsonFile = System.IO.Path.Combine(directory, zipName + ".json");
 
-                    using (ZipArchive zip = ZipFile.Open(zipPath, ZipArchiveMode.Create))
+                    try
                     {
-                        foreach (string file in Files)
+                        using (ZipArchive zip = ZipFile.Open(zipPath, ZipArchiveMode.Create))
                         {
-                            // Null or empty entries are skipped, but a listed file that does not
-                            // exist makes CreateEntryFromFile throw, and Pack then returns false.
-                            if (!string.IsNullOrEmpty(file))
+                            foreach (string file in Files)
                             {
-                                zip.CreateEntryFromFile(file, System.IO.Path.GetFileName(file));
+                                // Null or empty entries are skipped, but a listed file that does not
+                                // exist makes CreateEntryFromFile throw, and Pack then returns false.
+                                if (!string.IsNullOrEmpty(file))
+                                {
+                                    zip.CreateEntryFromFile(file, System.IO.Path.GetFileName(file));
+                                }
                             }
                         }
+                    }
+                    catch
+                    {
+                        System.IO.File.Delete(zipPath);
+                        throw;
                     }
 
                     // The JSON is written only after the archive is closed, so a failed zip leaves
