@@ -207,9 +207,10 @@ namespace QsDumpSender
                 string probeData = Path.Combine(Environment.ExpandEnvironmentVariables("%LOCALAPPDATA%"), "LT2026Probe");
                 if (platform.Equals("AutoCAD LT", StringComparison.InvariantCultureIgnoreCase) && Directory.Exists(probeData))
                 {
-                    // CreateFromDirectory throws if the target zip already exists. The zip is
-                    // deleted only after a successful pack, so a leftover file from an earlier
-                    // failed run blocks every later LT report.
+                    // CreateFromDirectory throws if the target zip already exists, so a leftover
+                    // file from an earlier failed run is removed first.
+                    if (File.Exists(Path.GetTempPath() + "cadmaxprobe.zip"))
+                        File.Delete(Path.GetTempPath() + "cadmaxprobe.zip");
                     ZipFile.CreateFromDirectory(probeData, Path.GetTempPath() + "cadmaxprobe.zip");
                     dump.Files.Add(Path.GetTempPath() + "cadmaxprobe.zip");
                 }
