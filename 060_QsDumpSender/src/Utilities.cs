@@ -162,10 +162,12 @@ public class Utilities
                 releaseVersion = "24H2";
             else if (osVersion.Build >= 23400)
                 releaseVersion = "24H1";
-            else if (osVersion.Build >= 22621)
+            else if (osVersion.Build >= 22631)
                 releaseVersion = "23H2";
-            else
+            else if (osVersion.Build >= 22621)
                 releaseVersion = "22H2";
+            else
+                releaseVersion = "21H2";
         }
         else if (windowsVersion == "Windows 10")
         {
