@@ -226,7 +226,7 @@ namespace Alrinor.Sprout.Data.Assets
                     // succeeds.
                     aggregatedResult.HasDataExported = true;
 
-                    HashSet<string> exportedFilenames = new HashSet<string>();
+                    HashSet<string> exportedFilenames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
                     foreach (FeatureEntity surface in filteredSurfaces)
                     {
                         string baseFilename;
@@ -258,7 +258,7 @@ namespace Alrinor.Sprout.Data.Assets
                         // files.
                         string resultFilename = uniqueBaseFilename + SupportedFileTypes[0].PrimaryFileExtension;
                         string resultFilenameFullPath = Path.Combine(folderPath, resultFilename);
-                        ExportResult subExportResult = new ExportResult(resultFilenameFullPath, resultFilename);
+                        ExportResult subExportResult = new ExportResult(folderPath, resultFilename);
                         subExportResult.DataFormat = DataFormat;
 
 
