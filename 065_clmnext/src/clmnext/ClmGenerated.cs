@@ -521,11 +521,12 @@ namespace clmnext
         protected bool __ownsNativeInstance = true;
 
         /// <summary>
-        /// Adopts an existing pointer. The field still defaults to true, so this wrapper will also
-        /// free that pointer when it is disposed.
+        /// Adopts an existing pointer without ownership, so this wrapper does not free that
+        /// pointer when it is disposed.
         /// </summary>
         internal unsafe ClmFlexeraError(global::clm.ClmFlexeraError* native)
         {
+            __ownsNativeInstance = false;
             __nativeInstance = native;
         }
 
