@@ -49,8 +49,8 @@ namespace clmnext {
             }
         }
         /// <summary>
-        /// Wrappers made from an existing pointer keep this true as well, so disposing them deletes
-        /// memory they did not allocate.
+        /// Wrappers made from an existing pointer through __CreateInstance set this false, so
+        /// disposing them leaves memory they did not allocate alone.
         /// </summary>
         protected bool __ownsNativeInstance = true;
         
@@ -64,7 +64,9 @@ namespace clmnext {
         
         internal static ClmMonth __CreateInstance(global::System.IntPtr native)
         {
-            return new ClmMonth((global::clm.ClmMonth*) native.ToPointer());
+            var __instance = new ClmMonth((global::clm.ClmMonth*) native.ToPointer());
+            __instance.__ownsNativeInstance = false;
+            return __instance;
         }
         
         /// <summary>
@@ -202,7 +204,9 @@ namespace clmnext {
         
         internal static ClmDay __CreateInstance(global::System.IntPtr native)
         {
-            return new ClmDay((global::clm.ClmDay*) native.ToPointer());
+            var __instance = new ClmDay((global::clm.ClmDay*) native.ToPointer());
+            __instance.__ownsNativeInstance = false;
+            return __instance;
         }
         
         public ClmDay(uint value) : this((global::clm.ClmDay*) null)
@@ -324,7 +328,9 @@ namespace clmnext {
         
         internal static ClmDate __CreateInstance(global::System.IntPtr native)
         {
-            return new ClmDate((global::clm.ClmDate*) native.ToPointer());
+            var __instance = new ClmDate((global::clm.ClmDate*) native.ToPointer());
+            __instance.__ownsNativeInstance = false;
+            return __instance;
         }
         
         /// <summary>
@@ -374,9 +380,9 @@ namespace clmnext {
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public override bool Equals(System.Object obj)
         {
-            // The cast throws InvalidCastException when obj is non-null and not a ClmDate. A null
-            // obj compares through the operator's null rules.
-            return this == (ClmDate) obj;
+            // An obj that is null or not a ClmDate gives false. Otherwise the operator compares
+            // the dates.
+            return obj is ClmDate && this == (ClmDate) obj;
         }
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
