@@ -10,6 +10,8 @@ namespace clmnext
 
         internal clm.ClmObject* NativePtr;
 
+        private clm.ClmObject* __allocatedNative;
+
         /// <summary>
         /// Exposes or replaces the raw native pointer. The setter swaps the pointer without freeing
         /// the old one or changing ownership.
@@ -72,6 +74,7 @@ namespace clmnext
                 // Same allocate-then-construct pattern as the copy constructor: the block is freed
                 // only when construction throws, and a null block yields a null NativePtr.
                 NativePtr = __native == null ? null : MarshalClmnext.DefaultConstructClmObject(__native);
+                __allocatedNative = NativePtr;
             }
             catch (Exception)
             {
@@ -85,14 +88,31 @@ namespace clmnext
         {
         }
 
+        private void FreeAllocatedNative()
+        {
+            global::clm.ClmObject* __delete = __allocatedNative;
+            if (__delete != null)
+            {
+                __allocatedNative = null;
+                if (NativePtr == __delete)
+                    NativePtr = null;
+                MarshalClmnext.Delete(__delete, 24);
+            }
+        }
+
+        ~ClmObject()
+        {
+            FreeAllocatedNative();
+        }
+
         internal static global::clmnext.ClmObject __CreateInstance(global::System.IntPtr native)
         {
             return new global::clmnext.ClmObject((global::clm.ClmObject*) native.ToPointer());
         }
 
         /// <summary>
-        /// disposing true comes from Dispose and false from a finalizer. This base class has no
-        /// finalizer and frees no native memory here.
+        /// disposing true comes from Dispose and false from a finalizer. This base class frees
+        /// only the block allocated by its default constructor here.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
@@ -100,6 +120,7 @@ namespace clmnext
             {
                 DisposeManaged();
             }
+            FreeAllocatedNative();
         }
 
         /// <summary>
