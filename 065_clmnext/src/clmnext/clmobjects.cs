@@ -58,6 +58,12 @@ namespace clmnext
                 __ReleaseCodeActions();
 
             }
+            if (__ownsNativeInstance && __native != null)
+            {
+                ClmNative.OperatorDelete(__native, 16UL);
+                __native = null;
+                __ownsNativeInstance = false;
+            }
         }
 
         public virtual IntPtr __Instance { get { var __ret = new IntPtr(__native); GC.KeepAlive(this); return __ret; } set { __native = (clm.ClmResult*) value.ToPointer(); GC.KeepAlive(this); } }
