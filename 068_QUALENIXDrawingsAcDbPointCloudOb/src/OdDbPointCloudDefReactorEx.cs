@@ -898,7 +898,7 @@ private SwigDelegateOdDbPointCloudDefReactorEx_61 swigDelegate61;
     IntPtr swig_jenv, swig_jupdatefunc;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out swig_jenv, out swig_jupdatefunc);
     // The mapping is wrapped so the override can receive it by ref and may replace it.
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping cs_idMap = (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject(swig_jenv, true);
+    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping cs_idMap = (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject(swig_jenv, false);
     try {
       // The mapping is passed by ref, which matches the by-ref type in swigMethodTypes36.
       this.appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false), ref cs_idMap);
