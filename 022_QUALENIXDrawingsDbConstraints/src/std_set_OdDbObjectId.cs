@@ -120,27 +120,15 @@ public class std_set_OdDbObjectId : global::System.IDisposable, ISet<QUALENIX.Dr
         this.Add(item);
   }
 
-  /// <summary>
-  /// Enumerates other in full. The callers enumerate other a second time, so it must yield the same
-  /// items both times.
-  /// </summary>
-  private static int count_enum(IEnumerable<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId> other)
-  {
-      int count = 0;
-      foreach (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId item in other)
-          ++count;
-      return count;
-  }
-
   public bool IsProperSubsetOf(IEnumerable<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId> other)
   {
-      // For example, this {a} and other {a, b}: a subset and 1 < 2, so the result is true.
-      return IsSubsetOf(other) && Count < count_enum(other);
+      // For example, this {a} and other {a, b}: a subset that lacks b, so the result is true.
+      return IsSubsetOf(other) && !IsSupersetOf(other);
   }
 
   public bool IsProperSupersetOf(IEnumerable<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId> other)
   {
-      return IsSupersetOf(other) && Count > count_enum(other);
+      return IsSupersetOf(other) && !IsSubsetOf(other);
   }
 
   public bool IsSubsetOf(IEnumerable<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId> other)
