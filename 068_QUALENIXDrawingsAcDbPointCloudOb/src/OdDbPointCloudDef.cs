@@ -931,7 +931,7 @@ public class OdDbPointCloudDef : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjec
     IntPtr idMap_ptr = IntPtr.Zero;
     IntPtr idMap_orig_ptr = IntPtr.Zero;
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out idMap_ptr, out idMap_orig_ptr);
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping dref_idMap = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(idMap_ptr, true);
+    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping dref_idMap = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(idMap_ptr, false);
     try {
       appendToOwner((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair)new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject), ref dref_idMap);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __ex) {
