@@ -756,10 +756,9 @@ namespace QsUpdater
                 if (CheckAndLogError(_exceptionServer))
                     return;
 
-                // Server versions are compared as case-insensitive strings, not numerically, so
-                // "9" sorts after "10". Hotfixes count only when no update is pending.
-                updateAvailable = String.Compare(_lastVerServer, _lastVerServerOnLine,
-                                      StringComparison.InvariantCultureIgnoreCase) == -1;
+                // Server versions are compared as the server page does. Hotfixes count only when
+                // no update is pending.
+                updateAvailable = CompareVersionStrings(_lastVerServer, _lastVerServerOnLine) < 0;
                 if (updateAvailable == false)
                 {
                     foreach (HtfToDwnl htfToDwnl in _htfToDwnlServer)

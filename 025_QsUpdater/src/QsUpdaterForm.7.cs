@@ -13,14 +13,14 @@ namespace QsUpdater
         /// <summary>
         /// True when the latest version the check found sorts after the installed one (the
         /// CompleteVersion read from HotFix.ini, or the major version when no product was found).
-        /// Versions are compared as text, as the server page does.
+        /// Versions are compared as the server page does.
         /// </summary>
         private bool CheckNeedUpdate()
         {
             string installed = string.IsNullOrEmpty(_appVer) ? _majorver : _appVer;
             if (string.IsNullOrEmpty(_lastVerClient))
                 return false;
-            return String.Compare(installed, _lastVerClient, StringComparison.InvariantCultureIgnoreCase) == -1;
+            return CompareVersionStrings(installed, _lastVerClient) < 0;
         }
 
         private void backgroundWorkerCheck_ProgressChanged(object sender, ProgressChangedEventArgs e)
