@@ -242,6 +242,26 @@ namespace QsUpdater.Tests
         }
 
         [Fact]
+        public void ServerModeMirrorsAVersionWhoseNumberHasMoreDigitsThanTheRepositorysOne()
+        {
+            var env = Prepare("39", "39.9.0", "003");
+            Serve("api/Hotfix/QsPlot/39.9.0.txt", "3");
+            Serve("api/Update/39.txt", "39.10.0");
+            ServeInstaller("File_Download/HotFix/QsPlot/39.9.0/QsHotfix_39.9.0.003.exe");
+            ServeInstaller("File_Download/Update/39/update39.10.0.exe");
+            string hotfixRep = Path.Combine(env.Repo, "hotfix"), updateRep = Path.Combine(env.Repo, "update");
+            File.WriteAllText(updateRep + @"\39\update.txt", "UPD VER : 39.9.0");
+            SetSettings(env.Config, new Dictionary<string, string>
+            {
+                { "ClientServer", "1" }, { "EnableServer", "1" }, { "HotfixRepository", hotfixRep }, { "UpdateRepository", updateRep },
+            });
+
+            Run(env, new[] { "39", "/server", "/silent" });
+
+            Assert.True(File.Exists(Path.Combine(updateRep + @"\39\", "update39.10.0.exe")));
+        }
+
+        [Fact]
         public void ServerModeMirrorsUpdateAndHotfixesAndClientsReadThemFromTheRepository()
         {
             // The repository holds no version yet, so the server mirrors the hotfixes of 34.0.0 and the new version.
