@@ -221,6 +221,19 @@ namespace QsControlPanel.Tests
         }
 
         [Fact]
+        public void APackThatFailsOnAMissingFileLeavesNoArchiveAndCanBeDoneAgain()
+        {
+            var file = Path.Combine(Env.Temp, "stacktrace.txt");
+            File.WriteAllText(file, "stack");
+            var dump = new Dump { Platform = "AutoCAD", PlatformVersion = "2021", QsAppVersion = "24.1.3", CreationDate = DateTime.Parse("2026-12-09 05:00"), Files = { file, Path.Combine(Env.Temp, "missing.dmp") } };
+
+            Assert.False(dump.Pack());
+            Assert.False(File.Exists(dump.Path));
+            dump.Files.RemoveAt(1);
+            Assert.True(dump.Pack());
+        }
+
+        [Fact]
         public void LegacyWatcherPacksACrashPackageIntoTheCrashDumpsFolder()
         {
             var main = new Form();
