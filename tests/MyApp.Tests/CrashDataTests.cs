@@ -56,7 +56,8 @@ namespace MyApp.Tests
         public void PacksTheCrashDataAndHandsItToTheSender()
         {
             string root = Prepare(installed: true);
-            string[] args = { "/APPCDATA", "cdata.txt", "/DMP", "dump bytes", "/APPXML", CrashXml };
+            File.WriteAllText(Path.Combine(root, "crash.dmp"), "dump bytes");
+            string[] args = { "/APPCDATA", "cdata.txt", "/DMP", "crash.dmp", "/APPXML", CrashXml };
             Run(root, args);
 
             string zip = Path.Combine(root, "local", "Temp", "QsDumpData.zip");
@@ -68,6 +69,8 @@ namespace MyApp.Tests
                     Assert.Contains("Hotfix=2", reader.ReadToEnd());
                 using (var reader = new StreamReader(archive.GetEntry("stacktrace.txt").Open()))
                     Assert.Equal("stack trace", reader.ReadToEnd());
+                using (var reader = new StreamReader(archive.GetEntry("minidump.dmp").Open()))
+                    Assert.Equal("dump bytes", reader.ReadToEnd());
             }
             // The sender is not awaited by MyApp.
             for (int i = 0; i < 100 && !File.Exists(SenderRecord); i++)
