@@ -131,6 +131,26 @@ namespace QsUpdater.Tests
         }
 
         [Fact]
+        public void AClearedRepositoryFieldIsStoredEmpty()
+        {
+            OnUiThread(() =>
+            {
+                var form = new QsUpdaterForm("42", false, false, false, false, false);
+                try
+                {
+                    var repository = Field<ButtonEdit>(form, "btnHotFixRep");
+                    repository.Text = Path.Combine(Root, "repo");
+                    repository.Text = "";
+                    Assert.Equal("", Setting("HotfixRepository"));
+                }
+                finally
+                {
+                    form.Dispose();
+                }
+            });
+        }
+
+        [Fact]
         public void AConflictingProcessIsAskedToCloseBeforeTheHotfixInstalls()
         {
             var env = Prepare("38", "38.1.0", "003");
