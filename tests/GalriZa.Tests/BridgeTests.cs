@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GalriZa;
 using Xunit;
 
@@ -12,9 +13,12 @@ namespace GalriZa.Tests
         public int N;
         public double Scale { get; set; }
         public double Times(double v) { return v * Scale; }
+        public double Apply(LuaFunction f, double v) { return (double)f.Call(new object[] { v })[0]; }
         public event EventHandler Changed;
         public void Change() { Changed?.Invoke(this, EventArgs.Empty); }
     }
+
+    public enum Level : sbyte { Low = 5 }
 
     /// <summary>Wrapper type: counter:add(v) in Lua runs add_wrap(counter).</summary>
     public static class CounterWrapper
@@ -161,6 +165,49 @@ namespace GalriZa.Tests
             Assert.Equal(3, counter.Scale);
             Assert.Equal(6, Global("r"));
             Assert.Equal(1, Global("changes"));
+        }
+
+        [Fact]
+        public void FunctionArgumentBeforeAnotherReachesDotNet()
+        {
+            ApiLua.lua_pushnetobj(new Counter());
+            ApiLua.lua_setglobal("obj");
+            Assert.Equal(0, ApiLua.lua_dostring("r = obj:Apply(function(x) return x * 2 end, 5)"));
+            Assert.Equal(10, Global("r"));
+        }
+
+        [Fact]
+        public void DotNetCallsAFunctionMadeFromADelegate()
+        {
+            var f = new LuaFunction(() => { ApiLua.lua_pushnumber(ApiLua.lua_tonumber(1) * 3); return 1; });
+            Assert.Equal(new object[] { 6.0 }, f.Call(new object[] { 2 }));
+        }
+
+        [Fact]
+        public void StringLookupsSkipNumberAndBooleanKeys()
+        {
+            ApiLua.lua_dostring("t = {10, 20, [true] = 'yes', title = 'T'}");
+            ApiLua.lua_getglobal("t");
+            var tbl = (LuaTable)ApiLua.lua_tonetobj(-1);
+            ApiLua.lua_pop(1);
+            int top = ApiLua.lua_gettop();
+            Assert.True(tbl.GetTableString("title", out var title));
+            Assert.Equal("T", title);
+            Assert.False(tbl.GetTableString("prompt", out _));
+            Assert.Equal(top, ApiLua.lua_gettop());
+            Assert.Equal(new[] { "1", "2" }, tbl.GetStringKeys().Where(k => k != null && k != "title").OrderBy(k => k));
+        }
+
+        [Fact]
+        public void BitwiseNotOfAnSByteEnum()
+        {
+            LuaGlobalFunctions.Initialize();
+            ApiLua.lua_pushnetobj(Level.Low);
+            ApiLua.lua_setglobal("sb");
+            Assert.Equal(0, ApiLua.lua_dostring("r = BitwiseNot(sb)"));
+            ApiLua.lua_getglobal("r");
+            Assert.Equal((Level)(-6), ApiLua.lua_tonetobj(-1));
+            ApiLua.lua_pop(1);
         }
     }
 }
