@@ -44,6 +44,27 @@ namespace QsUI.Tests
         }
 
         [Fact]
+        public void Ini_file_deletions_are_saved_by_a_write_when_dirty()
+        {
+            string file = Temp("delete.ini");
+            File.WriteAllText(file, "[A]\r\nx=1\r\ny=2\r\n[B]\r\nz=3\r\n");
+            var ini = new INIFile(file);
+            ini.Read();
+            ini.DeleteKey("A", "x");
+            if (ini.Dirty)
+                ini.Write();
+            Assert.DoesNotContain("x=1", File.ReadAllText(file));
+            ini.DeleteSection("B");
+            if (ini.Dirty)
+                ini.Write();
+            var back = new INIFile(file);
+            back.Read();
+            Assert.Equal(new[] { "A" }, back.Sections);
+            Assert.Equal("?", back.GetString("A", "x", "?"));
+            Assert.Equal("2", back.GetString("A", "y", "?"));
+        }
+
+        [Fact]
         public void Message_dictionary_translates_known_messages_and_returns_the_others_as_given()
         {
             string file = Temp("Topdist.xmx");
@@ -83,6 +104,22 @@ namespace QsUI.Tests
             Assert.Equal(16, res.GetImage("icone.apri.png").Width);
         }
 
+        [Fact]
+        public void Renaming_a_resource_onto_a_taken_name_keeps_it()
+        {
+            var res = new QsResources();
+            using (var a = new Bitmap(1, 1))
+            using (var b = new Bitmap(2, 2))
+            {
+                res.AddImage("a.png", a);
+                res.AddImage("b.png", b);
+                Assert.ThrowsAny<ArgumentException>(() => res.RenameResource("a.png", "b.png"));
+                Assert.Same(a, res.GetImage("a.png"));
+                Assert.True(res.RenameResource("a.png", "a.png"));
+                Assert.Same(a, res.GetImage("a.png"));
+            }
+        }
+
         enum Stato { [Description("In corso")] Aperto, [Description("Chiuso")] Chiuso }
 
         [Fact]
@@ -118,5 +155,35 @@ namespace QsUI.Tests
         }
 
         static void OpenGlobalLog() => QsLog.GetGlobalLog();
+
+        [Fact]
+        public void Batched_log_lines_after_a_break_line_up_with_their_own_message()
+        {
+            var log = (QsLogAsync)QsLog.GetCustomLog2("indent", true);
+            log.Write("primo", "Test");
+            log.Write("riga 1\nriga 2", "Test");
+            log.ShutDown();
+            string[] lines = File.ReadAllLines(log.FullLogFileName);
+            string first = lines.Single(l => l.EndsWith("riga 1"));
+            Assert.Equal(new string(' ', first.Length - "riga 1".Length) + "riga 2", lines.Last());
+        }
+
+        [Fact]
+        public void Batched_log_keeps_the_process_and_its_messages_when_the_file_cannot_be_written()
+        {
+            var log = (QsLogAsync)QsLog.GetCustomLog2("blocked", true);
+            Directory.CreateDirectory(log.FullLogFileName); // stands for a file that cannot be opened
+            try
+            {
+                log.Write("trattenuto", "Test");
+                System.Threading.Thread.Sleep(2 * QsLogAsync.BatchInterval);
+            }
+            finally
+            {
+                Directory.Delete(log.FullLogFileName);
+            }
+            log.ShutDown();
+            Assert.Contains("trattenuto", File.ReadAllText(log.FullLogFileName));
+        }
     }
 }
