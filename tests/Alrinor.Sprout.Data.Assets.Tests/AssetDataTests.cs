@@ -93,6 +93,20 @@ namespace Alrinor.Sprout.Data.Assets.Tests
         }
 
         [Fact]
+        public void FeatureIdsDifferingInCaseGetTheirOwnFilesInTheTargetFolder()
+        {
+            var catalog = new PersistenceCatalog();
+            var pond = Pond();
+            pond.FeatureId = "pond";
+            catalog.Items.AddRange(new object[] { Pond(), pond });
+
+            var split = Exporter("AssetOBJ").ExportCatalog(Context(catalog, new AssetExportOptions()), Path.Combine(folder, "map.obj"));
+
+            Assert.Equal(new[] { "Pond.obj", "pond_1.obj" }, split.AggregatedExportResults.Select(r => r.Filename));
+            Assert.All(split.AggregatedExportResults, r => Assert.Equal(folder, r.Path));
+        }
+
+        [Fact]
         public void NothingToExportWritesNoFile()
         {
             var path = Path.Combine(folder, "empty.obj");
