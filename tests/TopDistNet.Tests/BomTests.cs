@@ -68,5 +68,16 @@ namespace TopDistNet.Tests
             Assert.Equal("A", Global("TOPDIST.lol[1][1]"));
             Assert.Equal(0, ApiLua.lua_dostring("TOPDIST.CurrentFilterExpression = nil TOPDIST.cfg.filters = {{'Tutte le parti', 'TUTTE'}}"));
         }
+
+        [Fact]
+        public void Advanced_filter_keeps_the_composition_as_typed_on_two_lines()
+        {
+            var composition = "<Viti>\nor not <Dadi>";
+            using (var form = new AdvancedFilterForm(new System.Collections.Generic.List<string> { "Viti", "Dadi" }, composition))
+            {
+                form.Show();
+                Assert.Equal(composition, Find<System.Windows.Forms.RichTextBox>(form, "rtbComposition").Text);
+            }
+        }
     }
 }
