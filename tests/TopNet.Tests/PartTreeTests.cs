@@ -92,6 +92,14 @@ namespace TopNet.Tests
         }
 
         [Fact]
+        public void LockStoredAsAttributeIsRead()
+        {
+            var part = new Part("Stored");
+            part.SetAttr(Part.ATTRNAME_LOCKED, "1");
+            Assert.True(part.IsLocked());
+        }
+
+        [Fact]
         public void ParentSetterRejectsAPartItsParentDoesNotList()
         {
             var top = new Part("Top");
