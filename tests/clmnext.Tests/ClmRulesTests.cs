@@ -30,6 +30,13 @@ namespace clmnext.Tests
         }
 
         [Fact]
+        public void Date_IsNotEqualToAnotherType()
+        {
+            using (var date = new ClmDate())
+                Assert.False(date.Equals("2024-01-01"));
+        }
+
+        [Fact]
         public void GenericList_EnumeratesInOrderBothWays()
         {
             var list = new ClmGenericList<string>();
