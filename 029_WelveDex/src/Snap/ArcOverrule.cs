@@ -98,6 +98,8 @@ namespace WelveDex.Snap
                         OdGePoint3d t0, t1;
                         if (CircleOverrule.GetTangentPointsAtCircle(center, radius, sPoint2, out t0, out t1) != 0)
                         {
+                            t0.z = center.z;
+                            t1.z = center.z;
                             double c = t0.x - center.x;
                             double nv0 = CadPoint.NormalizeAngle(Math.Atan2(t0.y - center.y, c));
                             double a0 = QualenixGeom.ToDegree(nv0);
