@@ -146,6 +146,12 @@ namespace WelveDex.Wrappers
         {
             CadPoint highLeft, lowRight;
             ss.GetBox(out highLeft, out lowRight);
+            // A selection without extents has no box, so nil is returned.
+            if (highLeft == null)
+            {
+                ApiLua.lua_pushnil();
+                return 1;
+            }
 
             // Sizes of the combined box along each axis. Abs keeps them non-negative. Example: min
             // (0,0,0) and max (10,5,0) give 10, 5 and 0.
