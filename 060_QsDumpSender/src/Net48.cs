@@ -1,5 +1,3 @@
-using System.IO.Compression;
-
 namespace QsDumpSender;
 
 /// <summary>
@@ -12,16 +10,6 @@ static class Net48
         public static Task WriteAllTextAsync(string path, string contents) { File.WriteAllText(path, contents); return Task.CompletedTask; }
         public static Task<string> ReadAllTextAsync(string path) => Task.FromResult(File.ReadAllText(path));
         public static Task<byte[]> ReadAllBytesAsync(string path) => Task.FromResult(File.ReadAllBytes(path));
-    }
-
-    extension(ZipFile)
-    {
-        public static void ExtractToDirectory(string archive, string directory, bool overwrite)
-        {
-            using var zip = ZipFile.OpenRead(archive);
-            foreach (var entry in zip.Entries)
-                entry.ExtractToFile(Path.Combine(directory, entry.FullName), overwrite);
-        }
     }
 
     public static TValue GetValueOrDefault<TKey, TValue>(this Dictionary<TKey, TValue> dictionary, TKey key) =>
