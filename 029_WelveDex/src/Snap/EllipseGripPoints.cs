@@ -157,15 +157,9 @@ namespace WelveDex.Snap
             resX = 0;
             resY = 0;
 
-            // Squares of the semi-axes; c is the implicit value of the query point, negative
-            // inside the ellipse.
+            // Squares of the semi-axes.
             double a = e0 * e0;
             double b = e1 * e1;
-            double xp = x1 * x1 / a;
-            double yp = y1 * y1 / b;
-            double c = xp + yp - 1;
-            var X0 = new OdGePoint3d(0, 0, 0);
-            var X1 = new OdGePoint3d(x1, y1, 0);
             // The Lagrange parameter of the farthest foot lies below −a and that of the nearest
             // foot above −b; r bounds its distance from that pole, so the root is bracketed.
             double r = Math.Sqrt(a * x1 * x1 + b * y1 * y1);
@@ -319,9 +313,6 @@ namespace WelveDex.Snap
             // Vector from the ellipse centre to the origin; adding it moves points into a frame
             // centred on the ellipse.
             var eyeToCurrentCenter = new OdGePoint3d(0, 0, 0) - currentCenter;
-            var startPoint = new OdGePoint3d(0, 0, 0);
-            ((OdDbCurve)ellipse).getStartPoint(startPoint);
-            double dx = startPoint.x - currentCenter.x;
             // The rotation angle comes from the major axis, so the local frame lines up with the
             // axes of the ellipse.
             double normal = Math.Atan2(ellipse.majorAxis().y, ellipse.majorAxis().x);

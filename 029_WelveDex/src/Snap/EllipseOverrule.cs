@@ -268,9 +268,6 @@ namespace WelveDex.Snap
             // and translation.
             OdGePoint3d center = ellipse.center().Clone();
             OdGeVector3d centerVector = new OdGePoint3d(0, 0, 0) - center;
-            OdGePoint3d startPoint = new OdGePoint3d(0, 0, 0);
-            ellipse.getStartPoint(startPoint);
-            double xPt = startPoint.x - center.x;
             double angleInBasisAngleRadStart = Math.Atan2(ellipse.majorAxis().y, ellipse.majorAxis().x);
 
             switch (osnapMode)
