@@ -157,8 +157,7 @@ namespace WelveDex.Forms
         /// <summary>
         /// rullo di comandi per database corrente
         /// </summary>
-        static OdEdBaseIO CmdIo(string strIO) => ExStringIO.create(strIO);
-        OdDbCommandContext cmdCtx(string strIO) => ExDbCommandContext.createObject(CmdIo(strIO), _tdDatabase);
+        OdDbCommandContext cmdCtx(OdEdBaseIO io) => ExDbCommandContext.createObject(io, _tdDatabase);
 
         public string RecentCmdName()
         {
@@ -172,7 +171,7 @@ namespace WelveDex.Forms
         public void ExecuteCommand(string sCmd, bool bEcho)
         {
             ExStringIO IO = ExStringIO.create(sCmd);
-            var cmdctx = ExDbCommandContext.createObject(IO, _tdDatabase);
+            var cmdctx = cmdCtx(IO);
             var reactor = new Commands.CmdReactor(cmdctx);
             try
             {
