@@ -2962,14 +2962,11 @@ internal partial class Module1
 					{
 						// For an extension method with only the receiver parameter, args is null
 						// here, so inArgs holds just the receiver.
-						object[] extArgs = (args == null) ? new object[1] : new object[args.Length + 1];
-						if (extArgs != null)
+						object[] extArgs = new object[(args?.Length ?? 0) + 1];
+						extArgs[0] = selfObj;
+						for (int m = 0; args != null && m < args.Length; m++)
 						{
-							extArgs[0] = selfObj;
-							for (int m = 0; args != null && m < args.Length; m++)
-							{
-								extArgs[m + 1] = args[m];
-							}
+							extArgs[m + 1] = args[m];
 						}
 						inArgs = extArgs;
 					}
