@@ -7,7 +7,7 @@ namespace WelveDex.Tests
     /// <summary>The Lua API the viewer registers when its window loads, called from Lua.</summary>
     public class LuaApiTests
     {
-        private static string Eval(string expr)
+        internal static string Eval(string expr)
         {
             ApiLua.lua_dostring("_LASTERR = nil ; function _ERRORMESSAGE(m) _LASTERR = m end");
             ApiLua.lua_dostring("_T = " + expr);

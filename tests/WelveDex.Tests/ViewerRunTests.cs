@@ -1,6 +1,5 @@
 using System.IO;
 using System.Reflection;
-using GalriZa;
 using TheCodeKing.Net.Messaging;
 using WelveDex.Forms;
 using Xunit;
@@ -45,11 +44,7 @@ namespace WelveDex.Tests
             var form = Viewer.Open("/profile", "tests");
             try
             {
-                ApiLua.lua_dostring("_LASTERR = nil ; function _ERRORMESSAGE(m) _LASTERR = m end");
-                ApiLua.lua_dostring("pcur = top_pcur() == nil and 'nil' or 'part'");
-                ApiLua.lua_getglobal("pcur");
-                Assert.Equal("nil", ApiLua.lua_tostring(-1));
-                ApiLua.lua_settop(0);
+                Assert.Equal("nil", LuaApiTests.Eval("top_pcur() == nil and 'nil' or 'part'"));
             }
             finally
             {
