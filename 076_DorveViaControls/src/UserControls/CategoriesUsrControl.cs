@@ -138,7 +138,7 @@ namespace DorveVia.Controls.UserControls
 
             _categoryItems.Remove(found);
             
-            // Positions are renumbered 0..n-1 in list order. For example, removing the item at 1
+            // Positions are renumbered 0..n-1 in Index order. For example, removing the item at 1
             // from Index values [0,1,2] leaves [0,1].
             FixIndexes();
             RefreshCheckedListBoxControl();
@@ -200,9 +200,10 @@ namespace DorveVia.Controls.UserControls
 
         private void FixIndexes()
         {
-            for (var i = 0; i < _categoryItems.Count; i++)
+            var ordered = _categoryItems.OrderBy(t => t.Index).ToList();
+            for (var i = 0; i < ordered.Count; i++)
             {
-                _categoryItems[i].Index = i;
+                ordered[i].Index = i;
             }
         }
 
