@@ -689,8 +689,8 @@ public partial class LibraryUsrControl : XtraUserControl
                 break;
         }
 
-        // Selects the node but does not focus it, so FocusedNodeChanged is not raised here.
-        currentNode.Selected = true;
+        // Focuses the node, so FocusedNodeChanged loads the documents of the reached folder.
+        treeList.SetFocusedNode(currentNode);
     }
 
     /// <summary>
@@ -1352,7 +1352,7 @@ public partial class LibraryUsrControl : XtraUserControl
             if (!File.Exists(jsonFile))
                 return null;
 
-            using var fs = new FileStream(jsonFile, FileMode.Open);
+            using var fs = new FileStream(jsonFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
             var ser = new DataContractJsonSerializer(typeof(PartInfo));
             cfg = (PartInfo)ser.ReadObject(fs);
@@ -2345,7 +2345,11 @@ public partial class LibraryUsrControl : XtraUserControl
     /// </summary>
     private void bbiGoToTwinAsset_ItemClick(object sender, ItemClickEventArgs e)
     {
-        var docFullPath = GetSelectedItem().FullName;
+        var selectedItem = GetSelectedItem();
+        if (selectedItem == null)
+            return;
+
+        var docFullPath = selectedItem.FullName;
 
         var gotoPath3d = false;
         var enableTwinAccess = false;
