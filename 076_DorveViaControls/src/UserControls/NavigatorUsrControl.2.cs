@@ -663,8 +663,8 @@ namespace DorveVia.Controls.UserControls
 
         private static void SortTreeItem(TreeListNode treeNode, PartSortAction action)
         {
-            // MoveTop uses -1 and MoveBottom uses AllNodesCount as out-of-range indexes for the
-            // start and end positions. MoveBefore and MoveAfter move by one place.
+            // MoveTop uses 0 for the start position and MoveBottom uses AllNodesCount as an
+            // out-of-range index for the end position. MoveBefore and MoveAfter move by one place.
             int index = treeNode.TreeList.GetNodeIndex(treeNode);
             switch (action)
             {
@@ -675,7 +675,7 @@ namespace DorveVia.Controls.UserControls
                     index--;
                     break;
                 case PartSortAction.MoveTop:
-                    index = -1;
+                    index = 0;
                     break;
                 case PartSortAction.MoveBottom:
                     index = treeNode.TreeList.AllNodesCount;
