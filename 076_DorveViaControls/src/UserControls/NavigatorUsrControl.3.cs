@@ -879,11 +879,12 @@ public sealed partial class NavigatorUsrControl : XtraUserControl
                     }
 
                     //Select first child node
-                    treeList.Selection.Clear();
-                    treeList1.FocusedNode = node.Nodes.First();
-                    if (node.Nodes != null)
+                    var firstChild = node.Nodes.FirstOrDefault();
+                    if (firstChild != null)
                     {
-                        treeList.Selection.Add(node.Nodes.First());
+                        treeList.Selection.Clear();
+                        treeList1.FocusedNode = firstChild;
+                        treeList.Selection.Add(firstChild);
                     }
 
                     e.SuppressKeyPress = true;
