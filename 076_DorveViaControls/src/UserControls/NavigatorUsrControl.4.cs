@@ -161,9 +161,9 @@ public sealed partial class NavigatorUsrControl : XtraUserControl
 
             }
 
-            // This runs after both branches, so for viewers it overrides the Never set above and
-            // shows the item whenever _isTopCore is false.
-            popupItemInitPrtFast.Visibility = _isTopCore ? BarItemVisibility.Never : BarItemVisibility.Always;
+            // This runs after both branches; it keeps the item hidden for viewers and multi-selection
+            // and shows it otherwise whenever _isTopCore is false.
+            popupItemInitPrtFast.Visibility = _isTopCore || _isViewer || isMultiSelection ? BarItemVisibility.Never : BarItemVisibility.Always;
 
             // An empty LuaMenuItems leaves the script items of the last popup untouched; CloseUp
             // normally removes them already.
@@ -392,10 +392,10 @@ public sealed partial class NavigatorUsrControl : XtraUserControl
             foreach (var luaMenuItem in LuaMenuItems)
             {
                 // An item whose LabelParent matches no label is skipped and never shown. A nested
-                // child whose parent is itself a child is looked up as a key and fails, since only
+                // child whose parent is itself a child is skipped as well, since only
                 // top-level items are keys.
                 var submenu = LuaMenuItems.Find(item => item.Label == luaMenuItem.LabelParent);
-                if (submenu != null)
+                if (submenu != null && exampleDictionary.ContainsKey(submenu))
                 {
                     exampleDictionary[submenu].Add(luaMenuItem);
                 }
@@ -449,11 +449,10 @@ public sealed partial class NavigatorUsrControl : XtraUserControl
                 ? BarItemVisibility.Always : BarItemVisibility.Never;
 
 
-            // Under multi-selection this overwrites the context check, so a non-single-part item
-            // becomes visible even in another context.
-            if (isMultiSelection)
+            // Under multi-selection, single-part items are hidden in addition to the context check.
+            if (isMultiSelection && menuItem.IsSinglePrt)
             {
-                barButtonItem.Visibility = menuItem.IsSinglePrt ? BarItemVisibility.Never : BarItemVisibility.Always;
+                barButtonItem.Visibility = BarItemVisibility.Never;
             }
 
             barButtonItem.ItemClick += (sender, args) =>
