@@ -106,6 +106,7 @@ namespace DorveVia.Controls.UserControls {
             // the node shows the new state straight away. Each node is looked up again by Id
             // before it is redrawn.
             foreach (var partTreeItem in parts) {
+                if (partTreeItem == null) continue;
                 partTreeItem.IsCommercial = true;
                 var currentNode = treeList1.FindNodeByKeyID(partTreeItem.Id);
                 treeList1.RefreshNode(currentNode);
@@ -123,6 +124,7 @@ namespace DorveVia.Controls.UserControls {
             OnTreePopupMenuCmd(args);
 
             foreach (var partTreeItem in parts) {
+                if (partTreeItem == null) continue;
                 partTreeItem.IsCommercial = false;
                 var currentNode = treeList1.FindNodeByKeyID(partTreeItem.Id);
                 treeList1.RefreshNode(currentNode);
@@ -140,6 +142,7 @@ namespace DorveVia.Controls.UserControls {
             OnTreePopupMenuCmd(args);
 
             foreach (var partTreeItem in parts) {
+                if (partTreeItem == null) continue;
                 // Parts excluded from the BOM are shown with a leading '.' in PartName. Including
                 // a part strips one dot, and a name without a dot is left as it is. Indexing [0]
                 // requires a non-empty PartName.
@@ -158,6 +161,7 @@ namespace DorveVia.Controls.UserControls {
             OnTreePopupMenuCmd(args);
 
             foreach (var partTreeItem in parts) {
+                if (partTreeItem == null) continue;
                 // Excluding a part adds the dot only once, so excluding it twice does not give
                 // "..name". The same non-empty PartName rule applies.
                 if (partTreeItem.PartName[0] != '.') partTreeItem.PartName = "." + partTreeItem.PartName;
