@@ -721,7 +721,8 @@ namespace DorveVia.Controls.UserControls
 				{
 					// A shift selection spans from the first node already selected to the target
 					// node.
-					treeList1.SelectNodes(treeList1.Selection.First(), node);
+					if (treeList1.Selection.Count > 0)
+						treeList1.SelectNodes(treeList1.Selection.First(), node);
 					treeList1.Selection.Add(node);
 				}
 			}
