@@ -300,11 +300,12 @@ namespace DorveVia.Controls.UserControls
                 // The node is found again by Id after the paste, since the command may have moved
                 // the part to a different place in the tree.
                 var node = treeList1.FindNodeByKeyID(part.Id);
+                if (node == null) continue;
                 // Refreshing redraws the node now that CutInProgress is false, which removes the
                 // cut styling.
                 treeList1.RefreshNode(node);
                 // The new parent is expanded so the pasted part can be seen in its new position.
-                node.ParentNode.Expand(false);
+                node.ParentNode?.Expand(false);
             }
 
             // A cut ends after one paste, while a copy stays pending, so the same copied parts can
