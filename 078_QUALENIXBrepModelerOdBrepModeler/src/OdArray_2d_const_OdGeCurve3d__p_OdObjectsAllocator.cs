@@ -314,9 +314,9 @@ public class OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator : IDisposable, I
   }
 
   public OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator GetRange(int index, int count) {
-    // The result is wrapped with cMemoryOwn false and is not registered with any transaction.
-    // Disposing it never frees native memory.
-    return new OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator(OdBrepModeler_GlobalsPINVOKE.OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_GetRange(swigCPtr, index, count), false);
+    // The result is wrapped with cMemoryOwn true and is not registered with any transaction.
+    // Dispose or the finalizer deletes its native array.
+    return new OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator(OdBrepModeler_GlobalsPINVOKE.OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_GetRange(swigCPtr, index, count), true);
   }
 
   public void Insert(int index, QUALENIX.Kernel.TD_RootIntegrated.OdArray_const_OdGeCurve3d__p_OdObjectsAllocator x) {
@@ -340,7 +340,7 @@ public class OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator : IDisposable, I
   }
 
   public static OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator Repeat(QUALENIX.Kernel.TD_RootIntegrated.OdArray_const_OdGeCurve3d__p_OdObjectsAllocator value, int count) {
-    // Unlike GetRange, the result owns its native array outright, whatever the current
+    // Like GetRange, the result owns its native array outright, whatever the current
     // transaction. Dispose or the finalizer deletes it.
     return new OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator(OdBrepModeler_GlobalsPINVOKE.OdArray_2d_const_OdGeCurve3d__p_OdObjectsAllocator_Repeat(QUALENIX.Kernel.TD_RootIntegrated.OdArray_const_OdGeCurve3d__p_OdObjectsAllocator.getCPtr(value).Handle, count), true);
   }
