@@ -227,8 +227,8 @@ public class OdMdBody : OdMdTopology {
 
   public OdMdBody clone() {
     global::System.IntPtr cPtr = OdBrepModeler_GlobalsPINVOKE.OdMdBody_clone(swigCPtr);
-    // The clone is wrapped without ownership, so disposing it does not free the copy.
-    OdMdBody ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdMdBody(cPtr, false);
+    // The clone is wrapped with ownership, so disposing it frees the copy.
+    OdMdBody ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdMdBody(cPtr, true);
     if (OdBrepModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw OdBrepModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
