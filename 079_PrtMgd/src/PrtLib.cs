@@ -110,7 +110,7 @@ namespace PrtMgd
 		
 		/// <summary>
 		/// Returns an empty dictionary for a zero handle. Names are upper-cased as keys, so "Mass"
-		/// and "MASS" collide and Add throws ArgumentException on the second.
+		/// and "MASS" collide and the later value replaces the earlier one.
 		/// </summary>
 		public static Dictionary<string, string> GetPrtAttributes(IntPtr prt)
 		{
@@ -124,10 +124,9 @@ namespace PrtMgd
 				// the previous name and value.
 				while (PrtNative.prt_attr_next(attribIter, ref attribName, ref attribValue))
 				{
-					attribs.Add(attribName.ToUpper(), attribValue);
+					attribs[attribName.ToUpper()] = attribValue;
 				}
-				// Frees the iterator only after the loop has consumed it. An exception from Add
-				// skips this call.
+				// Frees the iterator only after the loop has consumed it.
 				PrtNative.prt_attr_free(attribIter);
 			}
 			return attribs;
