@@ -329,9 +329,8 @@ public class OdDg3dObjectHelper_EntireObject : IDisposable, System.Collections.I
     }
 
     public OdDg3dObjectHelper_EntireObject GetRange(int index, int count) {
-      // The returned list is created with no ownership, so disposing it does not free native
-      // memory.
-      OdDg3dObjectHelper_EntireObject ret = new OdDg3dObjectHelper_EntireObject(TG_Db_GlobalsPINVOKE.OdDg3dObjectHelper_EntireObject_GetRange(swigCPtr, index, count), false);
+      // The returned list owns its native memory, so disposing it frees that memory.
+      OdDg3dObjectHelper_EntireObject ret = new OdDg3dObjectHelper_EntireObject(TG_Db_GlobalsPINVOKE.OdDg3dObjectHelper_EntireObject_GetRange(swigCPtr, index, count), true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -357,8 +356,8 @@ public class OdDg3dObjectHelper_EntireObject : IDisposable, System.Collections.I
     }
 
     public static OdDg3dObjectHelper_EntireObject Repeat(OdDg3dObjectHelper.Boundary value, int count) {
-      // Like GetRange, the new list is wrapped without ownership.
-      OdDg3dObjectHelper_EntireObject ret = new OdDg3dObjectHelper_EntireObject(TG_Db_GlobalsPINVOKE.OdDg3dObjectHelper_EntireObject_Repeat(OdDg3dObjectHelper.Boundary.getCPtr(value), count), false);
+      // Like GetRange, the new list is wrapped with ownership.
+      OdDg3dObjectHelper_EntireObject ret = new OdDg3dObjectHelper_EntireObject(TG_Db_GlobalsPINVOKE.OdDg3dObjectHelper_EntireObject_Repeat(OdDg3dObjectHelper.Boundary.getCPtr(value), count), true);
       if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
