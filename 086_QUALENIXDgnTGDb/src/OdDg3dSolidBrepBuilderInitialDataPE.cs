@@ -13,7 +13,7 @@ public class OdDg3dSolidBrepBuilderInitialDataPE : OdDgBrepBuilderInitialDataPE 
   public delegate IntPtr SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_0(IntPtr protocolClass);
   public delegate IntPtr SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_1();
   public delegate void SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_2(IntPtr pSource);
-  public delegate bool SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_3(IntPtr obj, IntPtr brepData, double dScale);
+  public delegate bool SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_3(IntPtr obj, IntPtr brepData, out double dScale);
   public delegate int SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_4(IntPtr obj);
   public delegate bool SwigDelegateOdDg3dSolidBrepBuilderInitialDataPE_5(IntPtr obj, IntPtr arrData);
 
@@ -199,7 +199,7 @@ public class OdDg3dSolidBrepBuilderInitialDataPE : OdDgBrepBuilderInitialDataPE 
     }
   }
 
-  private bool SwigDirectorMethodgetBrepBuilderInitialData(IntPtr obj, IntPtr brepData, double dScale) {
+  private bool SwigDirectorMethodgetBrepBuilderInitialData(IntPtr obj, IntPtr brepData, out double dScale) {
     // Both wrappers are created as non-owning. The native caller keeps the element and brepData,
     // and they must not be deleted from here.
     return getBrepBuilderInitialData(Helpers.GetRXObject<OdDgElement>(obj,false,false), new BrepBuilderInitialData(brepData, false), out dScale);
