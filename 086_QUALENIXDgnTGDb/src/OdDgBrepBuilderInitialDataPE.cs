@@ -166,17 +166,17 @@ public class OdDgBrepBuilderInitialDataPE : global::QUALENIX.Kernel.TD_RootInteg
 
   /// <summary>
   /// Native code calls this when it invokes getBrepBuilderInitialData on the native object. The
-  /// dScale parameter is passed by value, so the scale the override writes to its out argument only
-  /// reaches this local copy and is not handed back through the delegate signature.
+  /// dScale parameter is passed by reference, so the scale the override writes to its out argument
+  /// is handed back through the delegate signature.
   /// </summary>
-  private bool SwigDirectorMethodgetBrepBuilderInitialData(global::System.IntPtr obj, global::System.IntPtr brepData, double dScale) {
+  private bool SwigDirectorMethodgetBrepBuilderInitialData(global::System.IntPtr obj, global::System.IntPtr brepData, out double dScale) {
     return getBrepBuilderInitialData(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgElement>(obj, false, false), new global::QUALENIX.Kernel.TD_BrepBuilderFiller.BrepBuilderInitialData(brepData, false), out dScale);
   }
 
   public delegate global::System.IntPtr SwigDelegateOdDgBrepBuilderInitialDataPE_0(global::System.IntPtr protocolClass);
   public delegate global::System.IntPtr SwigDelegateOdDgBrepBuilderInitialDataPE_1();
   public delegate void SwigDelegateOdDgBrepBuilderInitialDataPE_2(global::System.IntPtr pSource);
-  public delegate bool SwigDelegateOdDgBrepBuilderInitialDataPE_3(global::System.IntPtr obj, global::System.IntPtr brepData, double dScale);
+  public delegate bool SwigDelegateOdDgBrepBuilderInitialDataPE_3(global::System.IntPtr obj, global::System.IntPtr brepData, out double dScale);
 
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private SwigDelegateOdDgBrepBuilderInitialDataPE_0 swigDelegate0;
