@@ -535,9 +535,9 @@ public class OdDgDepLinkageAssocPointI : OdDgDependencyLinkage {
 
   private void SwigDirectorMethodsetAt(uint index, global::System.IntPtr data) {
     try {
-      // Unlike add, this wrapper is created as owning the caller's native record, so its disposal
+      // Like add, this wrapper does not own the caller's native record, so its disposal never
       // frees memory the caller passed in.
-      setAt(index, new OdDgAssocPointIData(data, true));
+      setAt(index, new OdDgAssocPointIData(data, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ____outerEx) {
       TG_Db_Globals.throw_native_OdError(____outerEx);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ____outerEx) {
