@@ -516,8 +516,8 @@ public class OdDgDepLinkageElementIdV : OdDgDependencyLinkage {
 
   private void SwigDirectorMethodsetAt(uint index, IntPtr data) {
     try {
-      // setAt borrows the caller's entry, so the wrapper does not take ownership. This differs
-      // from add.
+      // setAt borrows the caller's entry, so the wrapper does not take ownership. The same holds
+      // for add.
       setAt(index, new OdDgElementIdVData(data, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       TG_Db_Globals.throw_native_OdError(ex);
@@ -546,8 +546,8 @@ public class OdDgDepLinkageElementIdV : OdDgDependencyLinkage {
 
   private void SwigDirectorMethodadd(IntPtr data) {
     try {
-      // add wraps the incoming entry with ownership, unlike setAt.
-      add(new OdDgElementIdVData(data, true));
+      // add wraps the incoming entry without ownership, like setAt.
+      add(new OdDgElementIdVData(data, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       TG_Db_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
