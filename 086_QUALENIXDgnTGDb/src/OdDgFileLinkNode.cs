@@ -379,7 +379,7 @@ public class OdDgFileLinkNode : OdDgLinkNode {
 
   private static Type[] swigMethodTypes8 = new Type[] { typeof(OdDgLinkNode) };
   private bool SwigDirectorMethodisEqual(IntPtr pObj) {
-    // The argument is wrapped without taking ownership, because the native caller still owns pObj.
+    // The argument is wrapped with ownership true, as in every callback taking a link node.
     return isEqual(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLinkNode>(pObj, true, false));
   }
 
