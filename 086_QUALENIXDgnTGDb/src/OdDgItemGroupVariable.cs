@@ -64,6 +64,7 @@ public class OdDgItemGroupVariable : IDisposable {
   public void setGroupItemIdArray(QUALENIX.Kernel.TD_RootIntegrated.OdUInt32Array arrIds) {
     // A null array is passed as a null pointer, because getCPtr maps null to a zero handle.
     TG_Db_GlobalsPINVOKE.OdDgItemGroupVariable_setGroupItemIdArray(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdUInt32Array.getCPtr(arrIds).Handle);
+    GC.KeepAlive(arrIds);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
