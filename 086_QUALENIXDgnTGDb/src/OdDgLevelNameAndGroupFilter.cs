@@ -127,7 +127,7 @@ TG_Db_GlobalsPINVOKE.delete_OdDgLevelNameAndGroupFilter(swigCPtr);
 public static OdDgLevelNameAndGroupFilter createObject() {
   MemoryTransaction mtr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
   OdDgLevelNameAndGroupFilter ret = null;
-  IntPtr res = TG_Db_GlobalsPINVOKE.OdDgLevelFilterTableRecord_createObject();
+  IntPtr res = TG_Db_GlobalsPINVOKE.OdDgLevelNameAndGroupFilter_createObject();
   // Inside a memory transaction, the transaction holds the owning wrapper and the caller gets a
   // non-owning one. The native object then lives until the transaction releases it, and disposing
   // the returned wrapper does not free it.
