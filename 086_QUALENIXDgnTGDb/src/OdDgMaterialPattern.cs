@@ -619,8 +619,8 @@ if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOK
 
   private void SwigDirectorMethodcopyData(IntPtr pObj) {
     try {
-      // The incoming object is wrapped without taking ownership, so the managed wrapper must not
-      // outlive the native caller's object.
+      // The incoming object is wrapped with ownership set to true, as in the copyData callback of
+      // OdDgMaterialLayerPattern.
       copyData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgMaterialPattern>(pObj, true, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TG_Db_Globals.throw_native_OdError(e);
