@@ -322,7 +322,7 @@ public class OdDgMeshFaceLoops_VerticesArray : IDisposable, System.Collections.I
   }
 
   public  OdDgMeshFaceLoops_VerticesArray GetRange(int index, int count) {
-    OdDgMeshFaceLoops_VerticesArray ret = new OdDgMeshFaceLoops_VerticesArray(TG_Db_GlobalsPINVOKE.OdDgMeshFaceLoops_VerticesArray_GetRange(swigCPtr, index, count), false);
+    OdDgMeshFaceLoops_VerticesArray ret = new OdDgMeshFaceLoops_VerticesArray(TG_Db_GlobalsPINVOKE.OdDgMeshFaceLoops_VerticesArray_GetRange(swigCPtr, index, count), true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -348,7 +348,7 @@ public class OdDgMeshFaceLoops_VerticesArray : IDisposable, System.Collections.I
   }
 
   public static OdDgMeshFaceLoops_VerticesArray Repeat(OdDgMeshFaceLoops.FacePoint value, int count) {
-    OdDgMeshFaceLoops_VerticesArray ret = new OdDgMeshFaceLoops_VerticesArray(TG_Db_GlobalsPINVOKE.OdDgMeshFaceLoops_VerticesArray_Repeat(OdDgMeshFaceLoops.FacePoint.getCPtr(value), count), false);
+    OdDgMeshFaceLoops_VerticesArray ret = new OdDgMeshFaceLoops_VerticesArray(TG_Db_GlobalsPINVOKE.OdDgMeshFaceLoops_VerticesArray_Repeat(OdDgMeshFaceLoops.FacePoint.getCPtr(value), count), true);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
