@@ -162,9 +162,9 @@ public class OdDgModelerGeometry : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject 
   }
 
   private int SwigDirectorMethodbrep(nint brBrep) {
-    // The true flag gives this wrapper ownership of the native brep for the call, unlike the other
-    // callbacks, which wrap their arguments without ownership.
-    return (int)brep(new QUALENIX.Kernel.TD_RootIntegrated.OdBrBrep(brBrep, true));
+    // The false flag wraps the caller's native brep without taking ownership, as the other
+    // callbacks do with their arguments.
+    return (int)brep(new QUALENIX.Kernel.TD_RootIntegrated.OdBrBrep(brBrep, false));
   }
 
   private int SwigDirectorMethodrender(nint pWd) {
