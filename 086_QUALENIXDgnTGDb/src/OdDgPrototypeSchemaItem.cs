@@ -126,6 +126,7 @@ public class OdDgPrototypeSchemaItem : IDisposable {
   public void setProxyData(QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData binData) {
     // Only the raw pointer is passed here, not a HandleRef.
     TG_Db_GlobalsPINVOKE.OdDgPrototypeSchemaItem_setProxyData(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData.getCPtr(binData).Handle);
+    GC.KeepAlive(binData);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
