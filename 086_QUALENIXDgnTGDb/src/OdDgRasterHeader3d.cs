@@ -252,9 +252,10 @@ public class OdDgRasterHeader3d : OdDgGraphicsElement {
   }
 
   public virtual void setBoundary(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2dArray boundaryArr) {
-    // Only the raw pointer is passed, so the managed array object is not kept alive by this call.
-    // The caller has to hold a reference to it until the call returns.
+    // Only the raw pointer is passed, so the managed array object is kept alive explicitly
+    // until the native call has returned.
     TG_Db_GlobalsPINVOKE.OdDgRasterHeader3d_setBoundary(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2dArray.getCPtr(boundaryArr).Handle);
+    GC.KeepAlive(boundaryArr);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
