@@ -168,7 +168,8 @@ namespace DorveVia.Controls.UserControls
             {
                 // Each node is looked up again by its part Id, because the records came from the
                 // clicked nodes. A part whose Id no longer matches a node is skipped rather than
-                // failing the whole loop.
+                // failing the whole loop, and so is a node whose record is not a part item.
+                if (obj == null) continue;
                 var node = treeList1.FindNodeByKeyID(obj.Id);
                 if (node == null) continue;
                 treeList1.SelectNode(node);
@@ -295,7 +296,7 @@ namespace DorveVia.Controls.UserControls
             foreach (var part in selectedObjs)
             {
                 // Only parts marked as cut are refreshed. Copied parts keep their current display.
-                if (!part.CutInProgress) continue;
+                if (part == null || !part.CutInProgress) continue;
                 part.CutInProgress = false;
                 // The node is found again by Id after the paste, since the command may have moved
                 // the part to a different place in the tree.
