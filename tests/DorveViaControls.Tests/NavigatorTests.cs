@@ -102,6 +102,79 @@ namespace DorveVia.Controls.Tests
         }
 
         [Fact]
+        public void ShiftSelectingWithNothingSelectedSelectsThePart()
+        {
+            using (var form = new Form())
+            {
+                var nav = Feed(form);
+                nav.GetCurrentTreeList().ClearSelection();
+                nav.SelectPart("A", kShift: true);
+                Assert.Equal(new[] { "A" }, nav.GetCurrentTreeList().Selection.Select(n => n.GetValue("Id")));
+            }
+        }
+
+        [Fact]
+        public void RightArrowOnAnExpandedLeafKeepsTheSelection()
+        {
+            using (var form = new Form())
+            {
+                var nav = Feed(form);
+                nav.SelectPart("B");
+                nav.SendKeyDownEvent(Keys.Right, false, false, false);
+                nav.SendKeyDownEvent(Keys.Right, false, false, false);
+                Assert.Equal(new[] { "B" }, nav.GetCurrentTreeList().Selection.Select(n => n.GetValue("Id")));
+            }
+        }
+
+        [Fact]
+        public void MoveTopPutsThePartFirstAmongItsSiblings()
+        {
+            using (var form = new Form())
+            {
+                var nav = Feed(form);
+                var tree = nav.GetCurrentTreeList();
+                nav.ShowContextMenuOnPos(new[] { "B" }, Point.Empty);
+                Click(nav, "popupItemMoveTop");
+                Assert.Equal(0, tree.GetNodeIndex(tree.FindNodeByKeyID("B")));
+            }
+        }
+
+        [Fact]
+        public void PastingACutPartAtTheTopLevelFinishesThePaste()
+        {
+            using (var form = new Form())
+            {
+                var nav = Feed(form);
+                var tree = nav.GetCurrentTreeList();
+                var a1 = (PartTreeItem)tree.GetDataRecordByNode(tree.FindNodeByKeyID("A1"));
+                nav.SetCutCopyOperation(TreeCutCopyOperation.Cut, new[] { a1 });
+                nav.TreePopupMenuCmd += (s, e) =>
+                {
+                    if (e.CmdType != TreePopupMenuCommandType.PastePart) return;
+                    nav.DeletePart("A1");
+                    nav.AddDataItem("A1", null, "Bolt");
+                };
+                nav.ShowContextMenuOnPos(new[] { "A1" }, Point.Empty);
+                Click(nav, "popupItemPastePart");
+                Assert.True(tree.IsRootNode(tree.FindNodeByKeyID("A1")));
+            }
+        }
+
+        [Fact]
+        public void ScriptItemsOfAnotherContextStayHiddenUnderMultiSelection()
+        {
+            using (var form = new Form())
+            {
+                var nav = Feed(form);
+                nav.LuaMenuItems.Add(new LuaMenuItem("tree", "Tree only", PopupMenuContext.Tree, "", 7, false));
+                nav.ShowContextMenuOnPos(new[] { "A", "B" }, Point.Empty);
+                var luaItem = ((PopupMenu)typeof(NavigatorUsrControl).GetField("popupMenu1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nav))
+                    .ItemLinks.Select(l => l.Item).First(i => i.Caption == "Tree only");
+                Assert.Equal(BarItemVisibility.Never, luaItem.Visibility);
+            }
+        }
+
+        [Fact]
         public void LabelStylesEditOneFlagOfTheStyleString()
         {
             using (var form = new Form())
