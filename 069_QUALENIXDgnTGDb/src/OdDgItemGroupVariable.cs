@@ -70,6 +70,7 @@ public class OdDgItemGroupVariable : IDisposable {
 
   public void setGroupItemIdArray(QUALENIX.Kernel.TD_RootIntegrated.OdUInt32Array arrIds) {
     TG_Db_GlobalsPINVOKE.OdDgItemGroupVariable_setGroupItemIdArray(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdUInt32Array.getCPtr(arrIds).Handle);
+    GC.KeepAlive(arrIds);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 }
