@@ -156,17 +156,17 @@ namespace QUALENIX.Dgn.TG_Db {
   }
 
   /// <summary>
-  /// The native side passes dScale by value, so the value the override writes to the out parameter
-  /// stays inside this method and does not reach native code; only the bool result goes back.
+  /// The native side passes dScale by reference, so the value the override writes to the out
+  /// parameter reaches native code together with the bool result.
   /// </summary>
-  private bool SwigDirectorMethodgetBrepBuilderInitialData(IntPtr obj, IntPtr brepData, double dScale) {
+  private bool SwigDirectorMethodgetBrepBuilderInitialData(IntPtr obj, IntPtr brepData, out double dScale) {
     return getBrepBuilderInitialData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgElement>(obj, false, false), new QUALENIX.Kernel.TD_BrepBuilderFiller.BrepBuilderInitialData(brepData, false), out dScale);
   }
 
     public delegate IntPtr SwigDelegateOdDgBSplineSurfaceBrepBuilderInitialDataPE_0(IntPtr protocolClass);
     public delegate IntPtr SwigDelegateOdDgBSplineSurfaceBrepBuilderInitialDataPE_1();
     public delegate void SwigDelegateOdDgBSplineSurfaceBrepBuilderInitialDataPE_2(IntPtr pSource);
-    public delegate bool SwigDelegateOdDgBSplineSurfaceBrepBuilderInitialDataPE_3(IntPtr obj, IntPtr brepData, double dScale);
+    public delegate bool SwigDelegateOdDgBSplineSurfaceBrepBuilderInitialDataPE_3(IntPtr obj, IntPtr brepData, out double dScale);
     
     private SwigDelegateOdDgBSplineSurfaceBrepBuilderInitialDataPE_0 swigDelegate0;
     private SwigDelegateOdDgBSplineSurfaceBrepBuilderInitialDataPE_1 swigDelegate1;

@@ -156,10 +156,10 @@ public class OdDgConeBrepBuilderInitialDataPE : OdDgBrepBuilderInitialDataPE {
   }
 
   /// <summary>
-  /// dScale arrives by value from native code, so the value the override writes through out is not
-  /// passed back to the native caller; only the bool result crosses back.
+  /// dScale arrives by reference from native code, so the value the override writes through out is
+  /// passed back to the native caller together with the bool result.
   /// </summary>
-  private bool SwigDirectorMethodgetBrepBuilderInitialData(IntPtr obj, IntPtr brepData, double dScale)
+  private bool SwigDirectorMethodgetBrepBuilderInitialData(IntPtr obj, IntPtr brepData, out double dScale)
   {
     return getBrepBuilderInitialData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgElement>(obj, false, false), new QUALENIX.Kernel.TD_BrepBuilderFiller.BrepBuilderInitialData(brepData, false), out dScale);
   }
@@ -175,7 +175,7 @@ public class OdDgConeBrepBuilderInitialDataPE : OdDgBrepBuilderInitialDataPE {
   public delegate IntPtr SwigDelegateOdDgConeBrepBuilderInitialDataPE_0(IntPtr protocolClass);
   public delegate IntPtr SwigDelegateOdDgConeBrepBuilderInitialDataPE_1();
   public delegate void SwigDelegateOdDgConeBrepBuilderInitialDataPE_2(IntPtr pSource);
-  public delegate bool SwigDelegateOdDgConeBrepBuilderInitialDataPE_3(IntPtr obj, IntPtr brepData, double dScale);
+  public delegate bool SwigDelegateOdDgConeBrepBuilderInitialDataPE_3(IntPtr obj, IntPtr brepData, out double dScale);
 
   private SwigDelegateOdDgConeBrepBuilderInitialDataPE_0 swigDelegate0;
   private SwigDelegateOdDgConeBrepBuilderInitialDataPE_1 swigDelegate1;
