@@ -84,6 +84,7 @@ if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOK
     // Only the raw handle is passed. The headerData wrapper must stay alive until the call
     // returns, or the GC could finalize it and free the buffer mid-call.
     TG_Db_GlobalsPINVOKE.OdDgTablePrototypeItemSchema_setPrototypeHeader(swigCPtr, OdBinaryData.getCPtr(headerData).Handle);
+    GC.KeepAlive(headerData);
 if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
