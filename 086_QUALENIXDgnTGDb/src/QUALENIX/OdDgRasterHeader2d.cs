@@ -257,6 +257,7 @@ public class OdDgRasterHeader2d : OdDgGraphicsElement {
     // Only the raw pointer is passed, so the managed array must stay alive until this call
     // returns.
     TG_Db_GlobalsPINVOKE.OdDgRasterHeader2d_setBoundary(swigCPtr, OdGePoint2dArray.getCPtr(boundaryArr).Handle);
+    global::System.GC.KeepAlive(boundaryArr);
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
