@@ -69,6 +69,7 @@ public class std_pair_OdArray_OdGePoint3d_OdMemoryAllocator_OdGeExtents2d : IDis
   public QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray first {
     set {
       PDFiumModule_GlobalsPINVOKE.std_pair_OdArray_OdGePoint3d_OdMemoryAllocator_OdGeExtents2d_first_set(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(value).Handle);
+      GC.KeepAlive(value);
       if (PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw PDFiumModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
