@@ -66,7 +66,7 @@ namespace Alrinor.Setup.Infinity.Mba
             try { p.Start(); }
             finally
             {
-                if (this.mainWindow != null && oldCursor != null)
+                if (this.mainWindow != null)
                 {
                     this.mainWindow.Cursor = oldCursor;
                 }
