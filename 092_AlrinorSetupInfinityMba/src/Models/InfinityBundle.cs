@@ -377,7 +377,14 @@ namespace Alrinor.Setup.Infinity.Mba.Models
                 foreach (var process in processesByName)
                 {
                     Logger.Log("Kill running process '" + name + "'");
-                    process.Kill();
+                    try
+                    {
+                        process.Kill();
+                    }
+                    catch (Exception ex)
+                    {
+                        Logger.Log(LogLevel.Error, $"Couldn't kill process '{name}'. Exception: {ex}");
+                    }
                 }
             }
 
