@@ -179,10 +179,15 @@ namespace Alrinor.Setup.Infinity.Mba.Services
                 return false;
             }
 
-            // Comparison ignores case and one trailing separator; "C:\Data\" equals "c:\data". A
-            // relative path makes the Uri constructor throw.
-            var normalizedPath1 = new Uri(path1).LocalPath.ToLowerInvariant().TrimEnd(Path.DirectorySeparatorChar);
-            var normalizedPath2 = new Uri(path2).LocalPath.ToLowerInvariant().TrimEnd(Path.DirectorySeparatorChar);
+            // Comparison ignores case and one trailing separator; "C:\Data\" equals "c:\data". An
+            // empty or relative path never equals anything.
+            if (!Uri.TryCreate(path1, UriKind.Absolute, out var uri1) || !Uri.TryCreate(path2, UriKind.Absolute, out var uri2))
+            {
+                return false;
+            }
+
+            var normalizedPath1 = uri1.LocalPath.ToLowerInvariant().TrimEnd(Path.DirectorySeparatorChar);
+            var normalizedPath2 = uri2.LocalPath.ToLowerInvariant().TrimEnd(Path.DirectorySeparatorChar);
 
             return normalizedPath1.Equals(normalizedPath2);
         }
