@@ -51,9 +51,9 @@ namespace Alrinor.Setup.Infinity.Mba.ViewModel
         {
             get
             {
-                // Reading any folder with a valid path sets IsValid to true, but an invalid path
+                // Reading any folder while the install path is valid sets IsValid to true, but an invalid path
                 // never clears it here; only UpdateErrorMessage sets it false.
-                if (Validation.IsPathValid(configurationService.AlrinorDocumentsRootFolder))
+                if (Validation.IsPathValid(configurationService.InfinityInstallFolder))
                 {
                     IsValid = true;
                 }
@@ -82,7 +82,7 @@ namespace Alrinor.Setup.Infinity.Mba.ViewModel
         {
             get
             {
-                if (Validation.IsPathValid(configurationService.InfinityCommonApplicationDataFolder))
+                if (Validation.IsPathValid(configurationService.InfinityInstallFolder))
                 {
                     IsValid = true;
                 }
@@ -132,7 +132,7 @@ namespace Alrinor.Setup.Infinity.Mba.ViewModel
         {
             get
             {
-                if (Validation.IsPathValid(configurationService.InfinityLocalApplicationDataFolder))
+                if (Validation.IsPathValid(configurationService.InfinityInstallFolder))
                 {
                     IsValid = true;
                 }
