@@ -64,6 +64,17 @@ namespace Alrinor.Setup.Infinity.Mba.Tests
             Assert.Equal("/cfg/docs", Detect("ApplicationLocation=" + installFolder, "UserDocuments=/docs").AlrinorDocumentsRootFolder);
         }
 
+        [Fact]
+        public void AnEmptyOrRelativeFolderIsKeptForTheConfig()
+        {
+            var service = Detect("InstallPath=" + installFolder);
+            service.AlrinorDocumentsRootFolder = "Projects";
+            service.InfinityLocalApplicationDataFolder = "";
+
+            Assert.Equal("Projects", service.AlrinorDocumentsRootFolderForAppConfig);
+            Assert.Equal("", service.InfinityLocalApplicationDataFolderForAppConfig);
+        }
+
         [Theory]
         [InlineData("applicationlocation={0}", "InstallPath=/other")]
         [InlineData("InstallPath={0}", "")]
