@@ -297,8 +297,9 @@ namespace QsUpdater
             {
                 var htf = _htfToDwnl[i];
                 string localfile = string.Empty;
+                string downloadKey = htf.AppName + "|" + htf.AppVer + "|" + htf.Hvd;
 
-                if (!downloadedFiles.ContainsKey(htf.AppName + "|" + htf.AppVer + "|" + htf.Hvd) && !htf.Installed)
+                if (!downloadedFiles.ContainsKey(downloadKey) && !htf.Installed)
                 {
                     htf.Downloading = true;
                     htf.Error = string.Empty;
@@ -348,7 +349,7 @@ namespace QsUpdater
 
                         Task.Run(() => gridView1.GridControl.Invoke(new System.Windows.Forms.MethodInvoker(() => gridView1.RefreshData())));
 
-                        downloadedFiles[htf.AppName + "|" + htf.AppVer + "|" + htf.Hvd] = localfile;
+                        downloadedFiles[downloadKey] = localfile;
                         htf.FileToInstall = localfile;
                         continue;
                     }
