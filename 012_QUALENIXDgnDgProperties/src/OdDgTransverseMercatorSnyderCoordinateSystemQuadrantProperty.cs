@@ -145,5 +145,4 @@ namespace QUALENIX.Dgn.DgProperties {
       }
 
     }
-
 }
