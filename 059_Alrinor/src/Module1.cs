@@ -710,7 +710,7 @@ internal partial class Module1
       throw new ArgumentNullException(nameof (project));
     // Every storage goes through StorageFilterPredicate.Create(null) while the projects are
     // narrowed by the given project, so all configured storages are searched for this one project.
-    Dictionary<string, Alrinor.Sprout.Register.Contracts.IRegisterProject> dictionary = Module1.FindProjectFolders(client, Alrinor.Sprout.Register.Utils.g.StorageFilterPredicate.Create(null), Alrinor.Sprout.Register.Utils.g.ProjectFilterPredicate.Create(project));
+    Dictionary<string, Alrinor.Sprout.Register.Contracts.IRegisterProject> dictionary = Module1.FindProjectFolders(client, Alrinor.Sprout.Register.Utils.StorageFilterPredicate.Create(null), Alrinor.Sprout.Register.Utils.ProjectFilterPredicate.Create(project));
     // Zero matches, or the same project found in more than one folder, both give null. The caller
     // gets a path only when the match is unambiguous.
     if (dictionary.Count != 1)

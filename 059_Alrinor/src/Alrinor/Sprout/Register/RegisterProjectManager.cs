@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Threading;
 using Alrinor.Sprout.Register.Contracts;
-using Alrinor.Sprout.Register.f;
 using Alrinor.Sprout.Utility;
 using NLog;
 

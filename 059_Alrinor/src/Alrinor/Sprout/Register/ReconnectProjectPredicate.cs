@@ -1,7 +1,7 @@
 using System;
 using Alrinor.Sprout.Dom;
 
-namespace Alrinor.Sprout.Register.f
+namespace Alrinor.Sprout.Register
 {
     /// <summary>
     /// Wraps a Uid into a predicate for reconnecting storages; the path argument is ignored.

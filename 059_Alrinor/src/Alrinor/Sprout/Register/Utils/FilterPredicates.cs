@@ -2,7 +2,7 @@ using System;
 using Alrinor.Sprout.Register.Contracts;
 using Alrinor.Sprout.Utility;
 
-namespace Alrinor.Sprout.Register.Utils.g
+namespace Alrinor.Sprout.Register.Utils
 {
     /// <summary>Picks one storage by its path; a null storage picks every storage.</summary>
     static class StorageFilterPredicate
