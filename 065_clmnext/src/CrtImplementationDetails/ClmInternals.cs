@@ -1,4 +1,4 @@
-namespace b {
+namespace CrtImplementationDetails {
     [global::System.Serializable]
     internal class ModuleLoadException : global::System.Exception {
         /// <summary>
