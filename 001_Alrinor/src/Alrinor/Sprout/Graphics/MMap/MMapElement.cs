@@ -15,7 +15,7 @@ namespace msclr
     internal struct _detail_class
     {
         public static string _safe_true = dummy_struct.dummy_string;
-        public static string _safe_false = (string)null;
+        public static string _safe_false = null;
         public struct dummy_struct
         {
             public static readonly string dummy_string = "";
@@ -66,8 +66,8 @@ namespace msclr.interop
         public void Dispose()
         {
             this.Dispose(true);
-            GC.SuppressFinalize((object)this);
-            GC.KeepAlive((object?)this);
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
         }
     }
 
@@ -82,10 +82,9 @@ namespace msclr.interop
         /// </summary>
         public unsafe UnicodeStringHolder(char** _to_object, string _from_object)
         {
-            nint hglobalUni = Marshal.StringToHGlobalUni(_from_object);
-            this._ip = hglobalUni;
+            this._ip = Marshal.StringToHGlobalUni(_from_object);
             *_to_object = (char*)this._ip.ToPointer();
-            GC.KeepAlive((object?)this);
+            GC.KeepAlive(this);
         }
 
         ~UnicodeStringHolder()
@@ -106,8 +105,8 @@ namespace msclr.interop
         public void Dispose()
         {
             this.Dispose(true);
-            GC.SuppressFinalize((object?)this);
-            GC.KeepAlive((object?)this);
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
         }
     }
 
@@ -149,7 +148,7 @@ namespace msclr.interop
         public void Dispose()
         {
             this.Dispose(true);
-            GC.SuppressFinalize((object?)this);
+            GC.SuppressFinalize(this);
         }
 
         public class ContextScope
@@ -183,13 +182,12 @@ namespace Alrinor.Sprout.Graphics.MMap
                     // The flag is set before the lookup, so the setting is never looked up a
                     // second time.
                     MMapConfig.isConfigurationRead = true;
-                    string text = "Sprout.Graphics.MMap.EnableLogging";
-                    string text2 = ConfigurationManager.AppSettings[text];
+                    string enableLogging = ConfigurationManager.AppSettings["Sprout.Graphics.MMap.EnableLogging"];
                     // A missing setting, an empty one, or one that is neither "true" nor "false"
                     // leaves logging off, because TryParse writes false when it fails.
-                    if (!string.IsNullOrEmpty(text2))
+                    if (!string.IsNullOrEmpty(enableLogging))
                     {
-                        bool.TryParse(text2, out MMapConfig.isLoggingEnabled);
+                        bool.TryParse(enableLogging, out MMapConfig.isLoggingEnabled);
                     }
                 }
                 return MMapConfig.isLoggingEnabled;
@@ -321,8 +319,8 @@ namespace Alrinor.Sprout.Graphics.MMap
         public void Dispose()
         {
             this.Dispose(true);
-            GC.SuppressFinalize((object)this);
-            GC.KeepAlive((object)this);
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
         }
 
         /// <summary>

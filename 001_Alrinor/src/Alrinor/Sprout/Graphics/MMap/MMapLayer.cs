@@ -70,7 +70,7 @@ namespace Alrinor.Sprout.Graphics.MMap
         /// </summary>
         public virtual void Create(IMMapComposite _mMapComposite, Dictionary<string, object>? properties)
         {
-            if ((object)_mMapComposite == null)
+            if (_mMapComposite == null)
             {
                 throw new ArgumentNullException("mMapComposite");
             }
@@ -180,7 +180,7 @@ namespace Alrinor.Sprout.Graphics.MMap
             base(mMapContext, layerId, transform)
         {
             this.url = url;
-            bool flag = false;
+            bool constructed = false;
             try
             {
                 // The base constructor has already run at this point, including its id check.
@@ -188,12 +188,12 @@ namespace Alrinor.Sprout.Graphics.MMap
                 {
                     throw new ArgumentNullException("url");
                 }
-                GC.KeepAlive((object?)this);
-                flag = true;
+                GC.KeepAlive(this);
+                constructed = true;
             }
             finally
             {
-                if (!flag)
+                if (!constructed)
                 {
                     // Runs Destroy before the exception propagates. IsCreated is still false here,
                     // so no composite is contacted.
@@ -358,7 +358,7 @@ namespace Alrinor.Sprout.Graphics.MMap
         public void Render(IXnaRenderTarget renderTarget)
         {
             this.Context.Render(renderTarget, this.Id);
-            GC.KeepAlive((object?)this);
+            GC.KeepAlive(this);
         }
 
         internal float Contrast => this.contrast;
@@ -453,9 +453,8 @@ namespace Alrinor.Sprout.Graphics.MMap
         static MMapComposite()
         {
             MMapComposite.nextLayerId = 0;
-            Matrix4D matrix4D = default(Matrix4D);
-            matrix4D = Alrinor.Sprout.Math.Matrix4D.CreateTranslation(0.0, 0.0, -1.0);
-            MMapComposite.ScaleAndShiftDepth = global::Alrinor.Sprout.Math.Matrix4D.CreateScale(1.0, 1.0, 2.0) * matrix4D;
+            Matrix4D shiftDepth = Alrinor.Sprout.Math.Matrix4D.CreateTranslation(0.0, 0.0, -1.0);
+            MMapComposite.ScaleAndShiftDepth = global::Alrinor.Sprout.Math.Matrix4D.CreateScale(1.0, 1.0, 2.0) * shiftDepth;
             MMapComposite.Logger = LogManager.GetCurrentClassLogger();
         }
     }
@@ -492,7 +491,7 @@ namespace Alrinor.Sprout.Graphics.MMap
                 // Runs synchronously on the dispatcher thread and blocks the caller until it
                 // finishes.
                 MMapService.Instance.Dispatcher.Invoke(func, updateContextArgs);
-                GC.KeepAlive((object?)this);
+                GC.KeepAlive(this);
             }
         }
 
@@ -508,7 +507,7 @@ namespace Alrinor.Sprout.Graphics.MMap
             if (!MMapService.Instance.Dispatcher.CheckAccess())
             {
                 MMapService.Instance.Dispatcher.Invoke(@delegate, null);
-                GC.KeepAlive((object?)this);
+                GC.KeepAlive(this);
                 return;
             }
             object[] args = new object[0];
@@ -562,7 +561,7 @@ namespace Alrinor.Sprout.Graphics.MMap
                     {
                     json, compositeId
                     };
-                    GC.KeepAlive((object?)this);
+                    GC.KeepAlive(this);
                     s = (string)this.Invoke(new Func<string, int, string>(this.ExecuteInternal), args);
                 }
                 finally
@@ -572,7 +571,7 @@ namespace Alrinor.Sprout.Graphics.MMap
                 return s;
             }
             // On the dispatcher thread the command runs directly, without taking the render lock.
-            GC.KeepAlive((object?)this);
+            GC.KeepAlive(this);
             return this.ExecuteInternal(json, compositeId);
         }
 
@@ -635,24 +634,22 @@ namespace Alrinor.Sprout.Graphics.MMap
                 // The message carries the concrete type name.
                 throw new ObjectDisposedException(base.GetType().FullName);
             }
-            GC.KeepAlive((object?)this);
+            GC.KeepAlive(this);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         private unsafe bool CreateContextInternal()
         {
-            bool isLoggingEnabledW = MMapConfig.IsLoggingEnabledW;
-            if (isLoggingEnabledW)
+            if (MMapConfig.IsLoggingEnabledW)
             {
-                string text = "myVR::mMap::createContext {0}";
-                MMapContext.Logger.Info(string.Format(text, MMapNative.GetCurrentThreadId()));
+                MMapContext.Logger.Info(string.Format("myVR::mMap::createContext {0}", MMapNative.GetCurrentThreadId()));
             }
             // The id is stored even when creation fails. Success requires both a positive id and a
             // successful first context-info update.
-            int num = MMapNative.CreateContext(this.renderInfo, (myVR.ICallbackExecutor*)this.callbackExecutor);
-            this.contextId = num;
+            int newContextId = MMapNative.CreateContext(this.renderInfo, (myVR.ICallbackExecutor*)this.callbackExecutor);
+            this.contextId = newContextId;
             int num2;
-            if (num > 0 && MMapNative.UpdateContextInfo(num, this.renderInfo))
+            if (newContextId > 0 && MMapNative.UpdateContextInfo(newContextId, this.renderInfo))
             {
                 num2 = 1;
             }
@@ -660,7 +657,7 @@ namespace Alrinor.Sprout.Graphics.MMap
             {
                 num2 = 0;
             }
-            GC.KeepAlive((object?)this);
+            GC.KeepAlive(this);
             return (byte)num2 != 0;
         }
 
@@ -669,11 +666,9 @@ namespace Alrinor.Sprout.Graphics.MMap
             MMapComposite mmapComposite = null;
             if (updateContextInfo)
             {
-                bool isLoggingEnabledW = MMapConfig.IsLoggingEnabledW;
-                if (isLoggingEnabledW)
+                if (MMapConfig.IsLoggingEnabledW)
                 {
-                    string text = "myVR::mMap::updateContextInfo {0}";
-                    MMapContext.Logger.Info(string.Format(text, MMapNative.GetCurrentThreadId()));
+                    MMapContext.Logger.Info(string.Format("myVR::mMap::updateContextInfo {0}", MMapNative.GetCurrentThreadId()));
                 }
                 // A failed update throws, which stops RenderInternal before it renders.
                 if (!MMapNative.UpdateContextInfo(this.contextId, this.renderInfo))
@@ -694,24 +689,21 @@ namespace Alrinor.Sprout.Graphics.MMap
                 {
                     if (MMapConfig.IsLoggingEnabledW)
                     {
-                        string text = "MMapComposite {0} does not exist";
-                        MMapContext.Logger.Warn(string.Format(text, compositeId));
+                        MMapContext.Logger.Warn(string.Format("MMapComposite {0} does not exist", compositeId));
                     }
                 }
             }
-            GC.KeepAlive((object?)this);
+            GC.KeepAlive(this);
         }
 
         private void DestroyContextInternal()
         {
-            bool isLoggingEnabledW = MMapConfig.IsLoggingEnabledW;
-            if (isLoggingEnabledW)
+            if (MMapConfig.IsLoggingEnabledW)
             {
-                string text = "myVR::mMap::destroyContext {0}";
-                MMapContext.Logger.Info(string.Format(text, MMapNative.GetCurrentThreadId()));
+                MMapContext.Logger.Info(string.Format("myVR::mMap::destroyContext {0}", MMapNative.GetCurrentThreadId()));
             }
             MMapNative.DestroyContext(this.contextId);
-            GC.KeepAlive((object?)this);
+            GC.KeepAlive(this);
         }
 
         private void RenderInternal(int compositeId, [MarshalAs(UnmanagedType.U1)] bool updateContextInfo, [MarshalAs(UnmanagedType.U1)] bool setViewport, int width, int height)
@@ -719,21 +711,19 @@ namespace Alrinor.Sprout.Graphics.MMap
             // Context info and viewport size are updated before rendering, so the frame uses the
             // current target size.
             this.UpdateContextInternal(compositeId, updateContextInfo, setViewport, width, height);
-            bool isLoggingEnabledW = MMapConfig.IsLoggingEnabledW;
-            if (isLoggingEnabledW)
+            if (MMapConfig.IsLoggingEnabledW)
             {
-                string text = "myVR::mMap::render composite={0} {1}";
-                MMapContext.Logger.Info(string.Format(text, compositeId, MMapNative.GetCurrentThreadId()));
+                MMapContext.Logger.Info(string.Format("myVR::mMap::render composite={0} {1}", compositeId, MMapNative.GetCurrentThreadId()));
             }
             MMapNative.Render(this.contextId, compositeId);
-            GC.KeepAlive((object?)this);
+            GC.KeepAlive(this);
         }
 
         private object? Invoke(Delegate @delegate, object[]? args)
         {
             // Blocks until the dispatcher returns and passes back the delegate's result.
             object result = MMapService.Instance.Dispatcher.Invoke(@delegate, args);
-            GC.KeepAlive((object?)this);
+            GC.KeepAlive(this);
             return result;
         }
 
@@ -749,7 +739,7 @@ namespace Alrinor.Sprout.Graphics.MMap
         {
             this.Dispose(true);
             GC.SuppressFinalize(this);
-            GC.KeepAlive((object?)this);
+            GC.KeepAlive(this);
         }
     }
 }
