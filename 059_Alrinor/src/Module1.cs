@@ -500,17 +500,17 @@ internal partial class Module1
   internal static unsafe string GetLastErrorMessage()
   {
     sbyte* error = Module1.RSDK_GetLastError();
-    string str;
+    string message;
     if ((IntPtr) error != IntPtr.Zero)
     {
       // The string(sbyte*) constructor reads up to the first zero byte, so the engine must return
       // zero-terminated text. The characters are copied, so the returned string does not depend on
       // the native buffer staying valid.
-      str = new string(error);
+      message = new string(error);
     }
     else
-      str = string.Empty;
-    return str;
+      message = string.Empty;
+    return message;
   }
 
   /// <summary>
@@ -601,15 +601,15 @@ internal partial class Module1
   internal static HashSet<Guid> GetProjectFolderIds(Alrinor.Sprout.Register.Contracts.IRegisterStorage storage)
   {
     HashSet<Guid> guidSet = new HashSet<Guid>();
-    using (IEnumerator<string> enumerator = ((IEnumerable<string>) Directory.EnumerateDirectories(storage.Path)).GetEnumerator())
+    using (IEnumerator<string> enumerator = Directory.EnumerateDirectories(storage.Path).GetEnumerator())
     {
       while (enumerator.MoveNext())
       {
         string current = enumerator.Current;
-        Guid result = new Guid();
+        Guid folderUid = new Guid();
         // A Guid appearing in two folder names is kept once, since the set ignores duplicates.
-        if (Guid.TryParse(Path.GetFileName(current), out result))
-          guidSet.Add(result);
+        if (Guid.TryParse(Path.GetFileName(current), out folderUid))
+          guidSet.Add(folderUid);
       }
     }
     return guidSet;
@@ -623,12 +623,12 @@ internal partial class Module1
   {
     if (errorCode == 0)
       return;
-    string str = Module1.GetLastErrorMessage();
-    if (string.IsNullOrEmpty(str))
-      str = Module1.GetErrorDescription(errorCode);
+    string message = Module1.GetLastErrorMessage();
+    if (string.IsNullOrEmpty(message))
+      message = Module1.GetErrorDescription(errorCode);
     if (logger == null)
       return;
-    logger.Error(str);
+    logger.Error(message);
   }
 
   /// <summary>
@@ -642,9 +642,9 @@ internal partial class Module1
     Predicate<Alrinor.Sprout.Register.Contracts.IRegisterProject> projectFilter)
   {
     // Result keyed by folder path; filled only from storage directories.
-    Dictionary<string, Alrinor.Sprout.Register.Contracts.IRegisterProject> dictionary = new Dictionary<string, Alrinor.Sprout.Register.Contracts.IRegisterProject>();
+    Dictionary<string, Alrinor.Sprout.Register.Contracts.IRegisterProject> projectFolders = new Dictionary<string, Alrinor.Sprout.Register.Contracts.IRegisterProject>();
     // Selected projects keyed by Uid, so each directory name can be looked up directly.
-    Dictionary<Guid, Alrinor.Sprout.Register.Contracts.IRegisterProject> source = new Dictionary<Guid, Alrinor.Sprout.Register.Contracts.IRegisterProject>();
+    Dictionary<Guid, Alrinor.Sprout.Register.Contracts.IRegisterProject> selectedProjects = new Dictionary<Guid, Alrinor.Sprout.Register.Contracts.IRegisterProject>();
     foreach (Alrinor.Sprout.Register.Contracts.IRegisterProject project in client.ProjectManager.Projects)
     {
       if (projectFilter(project))
@@ -652,13 +652,13 @@ internal partial class Module1
         Guid uid = project.Uid;
         // Add throws on a duplicate key, so two listed projects sharing one Uid make this whole
         // lookup fail with an ArgumentException instead of keeping either project.
-        source.Add(uid, project);
+        selectedProjects.Add(uid, project);
       }
     }
     // No project passed the filter, so the storage scan is skipped and an empty dictionary is
     // returned.
-    if (source.Count == 0)
-      return dictionary;
+    if (selectedProjects.Count == 0)
+      return projectFolders;
     // Uids of the selected projects for which at least one folder has been found.
     HashSet<Guid> found = new HashSet<Guid>();
     foreach (Alrinor.Sprout.Register.Contracts.IRegisterStorage storage in client.StorageManager.Storages)
@@ -674,20 +674,20 @@ internal partial class Module1
           // Scanning stops once every selected project has at least one folder found. This check
           // is per folder, so it ends only the current storage's loop; later storages are still
           // entered and can add further entries.
-          if (found.Count != source.Count)
+          if (found.Count != selectedProjects.Count)
           {
             // Full path with any trailing separator trimmed, so Path.GetFileName returns the
             // folder name rather than an empty string, and the dictionary key has one stable form
             // per folder.
             string fullPath = Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
-            Guid result = new Guid();
+            Guid folderUid = new Guid();
             Alrinor.Sprout.Register.Contracts.IRegisterProject project;
             // Only folders whose name parses as a Guid and matches a selected project's Uid are
             // kept; other folders in the storage are ignored.
-            if (Guid.TryParse(Path.GetFileName(fullPath), out result) && source.TryGetValue(result, out project))
+            if (Guid.TryParse(Path.GetFileName(fullPath), out folderUid) && selectedProjects.TryGetValue(folderUid, out project))
             {
-              dictionary.Add(fullPath, project);
-              found.Add(result);
+              projectFolders.Add(fullPath, project);
+              found.Add(folderUid);
             }
           }
           else
@@ -695,7 +695,7 @@ internal partial class Module1
         }
       }
     }
-    return dictionary;
+    return projectFolders;
   }
 
   /// <summary>
@@ -710,12 +710,12 @@ internal partial class Module1
       throw new ArgumentNullException(nameof (project));
     // Every storage goes through StorageFilterPredicate.Create(null) while the projects are
     // narrowed by the given project, so all configured storages are searched for this one project.
-    Dictionary<string, Alrinor.Sprout.Register.Contracts.IRegisterProject> dictionary = Module1.FindProjectFolders(client, Alrinor.Sprout.Register.Utils.StorageFilterPredicate.Create(null), Alrinor.Sprout.Register.Utils.ProjectFilterPredicate.Create(project));
+    Dictionary<string, Alrinor.Sprout.Register.Contracts.IRegisterProject> projectFolders = Module1.FindProjectFolders(client, Alrinor.Sprout.Register.Utils.StorageFilterPredicate.Create(null), Alrinor.Sprout.Register.Utils.ProjectFilterPredicate.Create(project));
     // Zero matches, or the same project found in more than one folder, both give null. The caller
     // gets a path only when the match is unambiguous.
-    if (dictionary.Count != 1)
-      return (string) null;
-    using (Dictionary<string, Alrinor.Sprout.Register.Contracts.IRegisterProject>.Enumerator enumerator = dictionary.GetEnumerator())
+    if (projectFolders.Count != 1)
+      return null;
+    using (Dictionary<string, Alrinor.Sprout.Register.Contracts.IRegisterProject>.Enumerator enumerator = projectFolders.GetEnumerator())
     {
       // MoveNext is sure to succeed here because the count was just checked to be exactly one.
       enumerator.MoveNext();

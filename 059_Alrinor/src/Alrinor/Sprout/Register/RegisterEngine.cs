@@ -166,19 +166,19 @@ namespace Alrinor.Sprout.Register
                 throw new ArgumentNullException("path");
             if (reconnectProject == null)
                 throw new ArgumentNullException("reconnectProject");
-            var text = Marshal.StringToHGlobalAnsi(path);
+            var nativePath = Marshal.StringToHGlobalAnsi(path);
             try
             {
                 RSDKProgress progress = default(RSDKProgress);
                 ulong size = 0;
-                Module1.ThrowOnError((int)Module1.RSDK_QueryReconnectSize((sbyte*)text, &size, &progress), Logger);
+                Module1.ThrowOnError((int)Module1.RSDK_QueryReconnectSize((sbyte*)nativePath, &size, &progress), Logger);
                 cancellationToken.ThrowIfCancellationRequested();
                 var folders = new RSDKProjectFolder[size];
                 var reconnected = new HashSet<Guid>();
                 RSDKStorageId storageId = default(RSDKStorageId);
                 fixed (RSDKProjectFolder* p = folders)
                 {
-                    Module1.ThrowOnError((int)Module1.RSDK_QueryReconnect((sbyte*)text, p, size, &size, &progress), Logger);
+                    Module1.ThrowOnError((int)Module1.RSDK_QueryReconnect((sbyte*)nativePath, p, size, &size, &progress), Logger);
                     FireProgressEvent(0.5, false, path);
                     for (ulong i = 0; i < size; i++)
                     {
@@ -188,7 +188,7 @@ namespace Alrinor.Sprout.Register
                             reconnected.Add(uid);
                     }
                     cancellationToken.ThrowIfCancellationRequested();
-                    Module1.ThrowOnError((int)Module1.RSDK_Reconnect((sbyte*)text, p, size, &storageId, &progress), Logger);
+                    Module1.ThrowOnError((int)Module1.RSDK_Reconnect((sbyte*)nativePath, p, size, &storageId, &progress), Logger);
                 }
                 FireProgressEvent(1.0, true, path);
                 var storage = RegisterStorage.Create(storageId.id);
@@ -197,7 +197,7 @@ namespace Alrinor.Sprout.Register
             }
             finally
             {
-                Marshal.FreeHGlobal(text);
+                Marshal.FreeHGlobal(nativePath);
             }
         }
     }
