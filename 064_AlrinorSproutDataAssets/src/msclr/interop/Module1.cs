@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 /// <summary>The native frees the msclr helpers call: their memory comes from Marshal's HGlobal heap here.</summary>
 internal static unsafe class Module1
 {
-    internal static void kv(sbyte* pointer)
+    internal static void FreeBuffer(sbyte* pointer)
     {
         Marshal.FreeHGlobal((IntPtr)pointer);
     }
@@ -14,7 +14,7 @@ namespace msclr.interop
 {
     internal partial class UnmanagedStringHandle
     {
-        private void la()
+        private void FreeString()
         {
             Marshal.FreeHGlobal(_ip);
             _ip = IntPtr.Zero;

@@ -10,7 +10,7 @@ namespace msclr.interop
     }
 
     /// <summary>
-    /// Wraps an unmanaged pointer; disposing hands it to Module1.kv for release.
+    /// Wraps an unmanaged pointer; disposing hands it to Module1.FreeBuffer for release.
     /// </summary>
     internal unsafe class UnmanagedPointerHandle : context_node_base, IDisposable
     {
@@ -18,7 +18,7 @@ namespace msclr.interop
 
         private void ReleasePointer()
         {
-            Module1.kv(_ptr);
+            Module1.FreeBuffer(_ptr);
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -49,7 +49,7 @@ namespace msclr.interop
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            la();
+            FreeString();
         }
 
         public void Dispose()
