@@ -73,9 +73,7 @@ namespace Alrinor.Sprout.Data.Assets
         {
             get
             {
-                DataExportFileOverwritingDescriptor c = DataExportFileOverwritingDescriptor.Complex;
-
-                return c;
+                return DataExportFileOverwritingDescriptor.Complex;
             }
         }
 

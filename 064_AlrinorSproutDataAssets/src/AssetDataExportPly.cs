@@ -34,9 +34,7 @@ namespace Alrinor.Sprout.Data.Assets
             {
                 // The display name comes from the shared resource manager set when an exporter is
                 // constructed.
-                string s = ResourceManager.GetString("SupportedFileType_Stanford_Polygon_Library");
-
-                return s;
+                return ResourceManager.GetString("SupportedFileType_Stanford_Polygon_Library");
             }
         }
 

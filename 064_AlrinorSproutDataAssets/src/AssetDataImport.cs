@@ -40,17 +40,17 @@ namespace Alrinor.Sprout.Data.Assets
             Dictionary<string, string> additionalData;
             // Throws if the file is missing, since Length needs an existing file; the date shown
             // is the last write time, not creation.
-            FileInfo afi = new FileInfo(fullPath);
+            FileInfo fileInfo = new FileInfo(fullPath);
             additionalData = new Dictionary<string, string>();
 
             string fileName = Path.GetFileName(fullPath);
             additionalData["FileDetailKey_FileName"] = fileName;
             
-            string fileSize = FileSizeConverter.ToDisplayString(Convert.ToInt64(afi.Length));
+            string fileSize = FileSizeConverter.ToDisplayString(fileInfo.Length);
             additionalData["FileDetailKey_Size"] = fileSize;
 
-            string fileCreatedDateTime = DateTimeFormatter.Default.ToString(afi.LastWriteTime);
-            additionalData["FileDetailKey_LastModified"] = fileCreatedDateTime;
+            string lastModified = DateTimeFormatter.Default.ToString(fileInfo.LastWriteTime);
+            additionalData["FileDetailKey_LastModified"] = lastModified;
 
             return additionalData;
         }
@@ -80,9 +80,7 @@ namespace Alrinor.Sprout.Data.Assets
         {
             get
             {
-                string s = ResourceManager.GetString("ImporterName_Assets");
-
-                return s;
+                return ResourceManager.GetString("ImporterName_Assets");
             }
         }
 

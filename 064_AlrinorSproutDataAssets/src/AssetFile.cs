@@ -117,12 +117,7 @@ namespace Alrinor.Sprout.Data.Assets
 
             // The catalog must also implement ICatalogOperationUnitProvider, or the cast throws
             // InvalidCastException; the caller owns the returned unit.
-            ICatalogOperationUnit unit = ((ICatalogOperationUnitProvider)catalog).BeginReadWrite();
-
-
-
-
-            return unit;
+            return ((ICatalogOperationUnitProvider)catalog).BeginReadWrite();
         }
 
         private void CreateDataSource()
