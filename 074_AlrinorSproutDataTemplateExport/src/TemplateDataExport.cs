@@ -69,13 +69,13 @@ namespace Alrinor.Sprout.Data.TemplateExport
                 return result;
             }
 
-            var rs = SproutRazorServiceFactory.Create();
+            var razorService = SproutRazorServiceFactory.Create();
 
             FileInfo outputFile;
                 
             try
             {
-                var file = File.ReadAllText(options.TemplateFile);
+                var template = File.ReadAllText(options.TemplateFile);
                 var model = new TemplateModel(context, path);
 
                 var resolver = new AssemblyResolver(Path.GetDirectoryName(options.TemplateFile));
@@ -83,13 +83,13 @@ namespace Alrinor.Sprout.Data.TemplateExport
                 // The async render is blocked on synchronously because the export contract is
                 // synchronous; every resolved assembly is added as a reference so the template can
                 // use types from them.
-                var buffer = rs.Compile<TemplateModel>(file, _ => { foreach (var assembly in resolver.GetAssemblies()) { _.AddAssemblyReference(assembly); } }).RunAsync(null, model).GetAwaiter().GetResult();
+                var output = razorService.Compile<TemplateModel>(template, builder => { foreach (var assembly in resolver.GetAssemblies()) { builder.AddAssemblyReference(assembly); } }).RunAsync(null, model).GetAwaiter().GetResult();
 
                 // The text is written to the model's filename, not to path directly; the
                 // empty-file check below only looks at path.
                 using (var writer = new StreamWriter(model.Filename))
                 {
-                    writer.Write(buffer);
+                    writer.Write(output);
                 }
 
                 result.HasDataExported = true;
