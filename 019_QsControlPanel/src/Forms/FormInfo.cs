@@ -138,15 +138,15 @@ namespace QsControlPanel.Forms
 		/// </summary>
 		private List<Object> GetAllHklmSubKeys(string rootName)
 		{
-			List<Object> list = new List<object>();
+			List<Object> subKeyNames = new List<object>();
 			var key = Registry.LocalMachine.OpenSubKey(rootName);
 			if (key == null)
-				return list;
+				return subKeyNames;
 			foreach (var subName in key.GetSubKeyNames())
 			{
-				list.Add(subName);
+				subKeyNames.Add(subName);
 			}
-			return list;
+			return subKeyNames;
 		}
 
 		/// <summary>

@@ -377,14 +377,14 @@ namespace QsControlPanel.Forms
                 return;
 
             // The message is a pipe-separated list whose first field is the command; any further
-            // fields are not read here. Split always returns at least one element, so array[0]
+            // fields are not read here. Split always returns at least one element, so fields[0]
             // exists even for an empty message.
-            var array = e.DataGram.Message.Split('|');
+            var fields = e.DataGram.Message.Split('|');
 
-            if (array.Length == 0)
+            if (fields.Length == 0)
                 return;
 
-            var cmd = array[0];
+            var cmd = fields[0];
 
             // While an update or hotfix is pending, the periodic check is stopped and manual
             // checks are disabled until an "updated" message arrives and restarts the timer.

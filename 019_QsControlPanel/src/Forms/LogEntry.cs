@@ -69,13 +69,12 @@ namespace QsControlPanel.Forms
                 // The message is everything after the first ":" left in the text, trimmed; with no
                 // ":" the whole remainder is used.
                 pos = text.IndexOf(":", StringComparison.Ordinal);
-                string txt = text.Substring(pos + 1).Trim();
+                string message = text.Substring(pos + 1).Trim();
 
                 // Date and time are rejoined and parsed with the current culture; a failure is
                 // caught below and the entry is skipped.
                 var logdate = DateTime.Parse($"{datestring} {timestring}");
-                LogEntry entry = new LogEntry { LogDate = logdate, ErrorLevel = errorlevel, Application = app, Module = module, Text = txt };
-                return entry;
+                return new LogEntry { LogDate = logdate, ErrorLevel = errorlevel, Application = app, Module = module, Text = message };
             }
             catch (Exception e)
             {
@@ -90,24 +89,24 @@ namespace QsControlPanel.Forms
 
         public static List<LogEntry> LogEntriesFromFile(string filePath)
         {
-            string text = File.ReadAllText(filePath);
+            string content = File.ReadAllText(filePath);
 
-            var list = new List<LogEntry>();
+            var entries = new List<LogEntry>();
 
-            int n = 0;
+            int rowNumber = 0;
             // Splitting on "- " at a line start means a text that begins with "- " yields an empty
             // first piece, which is dropped as null; entries spanning several lines stay together.
-            foreach (string logrow in Regex.Split(text, "^- ", RegexOptions.Multiline))
+            foreach (string logrow in Regex.Split(content, "^- ", RegexOptions.Multiline))
             {
-                n++;
-                var entry = LogEntryFromString(logrow, n);
+                rowNumber++;
+                var entry = LogEntryFromString(logrow, rowNumber);
                 if (entry != null)
                 {
-                    list.Add(entry);
+                    entries.Add(entry);
                 }
             }
 
-            return list;
+            return entries;
         }
     }
 }
