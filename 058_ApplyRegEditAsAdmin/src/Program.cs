@@ -30,14 +30,13 @@ namespace ApplyRegEditAsAdmin
                     }
                     else if (!string.IsNullOrEmpty(subkey64))
                     {
-                        char charToSplitString = '|';
-                        string[] array = item.Split(charToSplitString);
+                        string[] pair = item.Split('|');
                         // A pair needs exactly one '|' with text on both sides, so "a|b|c" or "a|"
                         // is skipped silently.
-                        if (array.Length == 2 && !string.IsNullOrEmpty(array[0]) && !string.IsNullOrEmpty(array[1]))
+                        if (pair.Length == 2 && !string.IsNullOrEmpty(pair[0]) && !string.IsNullOrEmpty(pair[1]))
                         {
-                            string chiave = array[0];
-                            string valore = array[1];
+                            string chiave = pair[0];
+                            string valore = pair[1];
                             Microsoft.Win32.Registry.SetValue(subkey64, chiave, valore);
                             // The second key is written only on a 64-bit OS.
                             if (Environment.Is64BitOperatingSystem && !string.IsNullOrEmpty(subkey32))
