@@ -71,23 +71,23 @@ namespace MyApp // Note: actual namespace depends on the project name.
                 }
             }
             string AppHotFixPath = String.Empty;
-            using (var hk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\TorteLor"))
-            using (var hk2 = hk.OpenSubKey(@"QSMECH" + majorVersion + "_" + Platform))
+            using (var torteLorKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\TorteLor"))
+            using (var editionKey = torteLorKey.OpenSubKey(@"QSMECH" + majorVersion + "_" + Platform))
             {
                 // If this edition is not installed, the helper exits without building the archive
                 // or starting the sender.
-                if (hk2 == null)
+                if (editionKey == null)
                     return;
                 string RegistryPath = String.Empty;
                 // Inventor editions keep the install path under an Application subkey. The other
                 // editions store it as InstallDir.
                 if (Platform.Contains("Inv"))
                 {
-                    using (var appKey = hk2.OpenSubKey(@"Application"))
+                    using (var appKey = editionKey.OpenSubKey(@"Application"))
                         RegistryPath = appKey.GetValue("Path").ToString();
                 }
                 else
-                    RegistryPath = hk2.GetValue("InstallDir").ToString();
+                    RegistryPath = editionKey.GetValue("InstallDir").ToString();
                 AppHotFixPath = Path.Combine(RegistryPath, "HotFix.ini");
             }
             
@@ -102,11 +102,11 @@ namespace MyApp // Note: actual namespace depends on the project name.
             File.WriteAllText(CerDataPath, xmldata);
             File.WriteAllText(StackTracePath, CData);
             File.Copy(minidump, MiniDumpPath, true);
-            string rarpath = Path.Combine(Environment.ExpandEnvironmentVariables("%localappdata%"), "Temp", "QsDumpData.zip");
+            string zipPath = Path.Combine(Environment.ExpandEnvironmentVariables("%localappdata%"), "Temp", "QsDumpData.zip");
             // ZipArchiveMode.Create cannot open an existing file, so an archive left from an
             // earlier crash is removed first.
-            if (File.Exists(rarpath))
-                File.Delete(rarpath);
+            if (File.Exists(zipPath))
+                File.Delete(zipPath);
             using (ZipArchive archive = ZipFile.Open(Path.Combine(Environment.ExpandEnvironmentVariables("%localappdata%"), "Temp", "QsDumpData.zip"), ZipArchiveMode.Create))
             {
                 archive.CreateEntryFromFile(CerDataPath, "cerdata.txt");
@@ -115,12 +115,12 @@ namespace MyApp // Note: actual namespace depends on the project name.
                 archive.CreateEntryFromFile(AppHotFixPath, "app_hotfix.ini");
                 archive.CreateEntryFromFile(commonprogramfiles_path, "comm_hotfix.ini");
             }
-            string newone = String.Empty;
+            string arguments = String.Empty;
             foreach (var argument in args)
             {
                 // Each argument is re-quoted so the sender receives the same argument list this
                 // process got.
-                newone = newone + QuoteArgument(argument) + " ";
+                arguments = arguments + QuoteArgument(argument) + " ";
             }
             // The original sender must sit in the same folder as this executable.
             string senddmporigfile = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "senddmporig.exe");
@@ -128,7 +128,7 @@ namespace MyApp // Note: actual namespace depends on the project name.
             {
                 FileName = senddmporigfile,
                 UseShellExecute = true,
-                Arguments = newone,
+                Arguments = arguments,
             };
             // The sender is not awaited, so this helper's exit does not depend on it.
             Process.Start(processStartInfo);
