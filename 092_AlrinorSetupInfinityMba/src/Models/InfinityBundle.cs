@@ -456,7 +456,7 @@ namespace Alrinor.Setup.Infinity.Mba.Models
 
             // These two apply statuses are reported to the user as access denied, and only in full
             // UI. After OK, ErrorCode becomes AccessDenied and the restart prompt is skipped.
-            if (e.Status == -2147024891 || e.Status == -2147023589)
+            if ((SystemErrorCode)e.Status == SystemErrorCode.AccessDenied || (SystemErrorCode)e.Status == SystemErrorCode.InvalidOwner)
             {
                 if (Display.Full == this.bootstrapperCommand.Display)
                 {
@@ -690,7 +690,7 @@ namespace Alrinor.Setup.Infinity.Mba.Models
 
             // While applying, error code 1223 ends the run silently. All other errors go to the
             // dialog in full UI.
-            if (this.InstallationState == InstallationState.Applying && 1223 == args.ErrorCode)
+            if (this.InstallationState == InstallationState.Applying && (int)SystemErrorCode.UserCancelled == args.ErrorCode)
             {
                 this.InstallationState = InstallationState.Finished;
             }
