@@ -14,7 +14,7 @@ using NLog;
 
 namespace Alrinor.Sprout.Data.TemplateExport
 {
-    [SproutDataExport(NameInternal, 2)]
+    [SproutDataExport(NameInternal, ExporterVersion)]
     public sealed class TemplateDataExport : IDataExport, IDataConnector
     {
         private const int ExporterVersion = 2;
