@@ -115,26 +115,26 @@ public static class SolidWorksDumpHandler
                 var servicePack = parsed["BUILD"][0];
                 var uptime = parsed["ELAPSED_SEC"][0];
 
-                var so = Utilities.GetOperatingSystem();
+                var operatingSystem = Utilities.GetOperatingSystem();
 
                 // Both registry keys are disposed at method end by the using declarations.
-                using var rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\TorteLor");
+                using var torteLorKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\TorteLor");
 
                 // Subkey name combines the major of the common version with the short platform,
                 // e.g. "QSMECH3_Solid2024".
-                using var rk2 = rk!.OpenSubKey(
+                using var editionKey = torteLorKey!.OpenSubKey(
                     "QSMECH" + qsInstalledVersion.Split('.')[0] + "_" +
                     Utilities.GetShortPlatform(platform, platformVersion));
                 // No installed application for this platform and version means no report.
-                if (rk2 == null)
+                if (editionKey == null)
                     return;
 
                 // An unset Path leaves just "hotfix.ini", resolved against the current directory.
-                var hotfixIniContent2 = File.ReadAllText(Path.Combine(
-                    rk2.OpenSubKey("Application")?.GetValue("Path")?.ToString() ?? string.Empty, "hotfix.ini"));
+                var appHotfixIniContent = File.ReadAllText(Path.Combine(
+                    editionKey.OpenSubKey("Application")?.GetValue("Path")?.ToString() ?? string.Empty, "hotfix.ini"));
 
-                var qsLatestInstalledVersion = IniReader.GetValue(hotfixIniContent2, "CompleteVersion") ?? string.Empty;
-                var appHotfix = IniReader.GetValue(hotfixIniContent2, "installed") ?? string.Empty;
+                var qsLatestInstalledVersion = IniReader.GetValue(appHotfixIniContent, "CompleteVersion") ?? string.Empty;
+                var appHotfix = IniReader.GetValue(appHotfixIniContent, "installed") ?? string.Empty;
 
                 var httpClient = Utilities.ServiceClient();
 
@@ -166,8 +166,8 @@ public static class SolidWorksDumpHandler
                 if (!string.IsNullOrEmpty(uptime))
                     dump.SessionUptime = int.Parse(uptime);
 
-                if (!string.IsNullOrEmpty(so))
-                    dump.OperatingSystem = so;
+                if (!string.IsNullOrEmpty(operatingSystem))
+                    dump.OperatingSystem = operatingSystem;
 
                 if (!string.IsNullOrEmpty(availableUpdate))
                     dump.QsAvailableUpdate = availableUpdate;
