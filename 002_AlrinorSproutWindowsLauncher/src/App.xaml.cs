@@ -225,8 +225,7 @@ namespace Alrinor.Sprout.Windows.Launcher
         {
             ThreadPool.GetMaxThreads(out var maxThreads, out _);
             ThreadPool.GetAvailableThreads(out var freeThreads, out _);
-            var workingThreads = maxThreads - freeThreads;
-            return workingThreads;
+            return maxThreads - freeThreads;
         }
 
         private static byte[] SimpleDecrypt(byte[] encrypted)
