@@ -62,9 +62,7 @@ internal static class EngineExtensions
             return string.Empty;
         }
 
-        var result = engine.FormatString(variable);
-
-        return result;
+        return engine.FormatString(variable);
     }
 
     /// <summary>
