@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace d
+namespace CrtImplementationDetails
 {
     [Serializable]
     class ModuleLoadException : Exception
