@@ -43,9 +43,9 @@ namespace GalriZa
                 Module1.lua_pushnumber(GlobLua, cindex + 1);
                 Module1.lua_gettable(GlobLua, itab);
                 Module1.lua_type(GlobLua, -1);
-                lua_State* dayCent = Module1.GlobLua;
-                Module1.GetOrCreateManager(dayCent);
-                object res = Module1.lh(dayCent, -1);
+                lua_State* lua = Module1.GlobLua;
+                Module1.GetOrCreateManager(lua);
+                object res = Module1.lh(lua, -1);
                 if (Module1.GlobLua != null)
                 {
                     // settop(-2) pops only the fetched value and keeps the table at itab for the
@@ -398,7 +398,7 @@ namespace GalriZa
 		/// <returns>System.Object</returns>
 		public unsafe object Remove()
 		{
-            lua_State* dayCent;
+            lua_State* lua;
 			int a1;
 			int ab;
 			object obj;
@@ -423,9 +423,9 @@ namespace GalriZa
             Module1.lua_pushvalue(GlobLua, a1);
             // One result is requested so that the removed element sits on top for conversion.
             Module1.lua_call(GlobLua, 1, 1);
-            dayCent = Module1.GlobLua;
-            Module1.GetOrCreateManager(dayCent);
-			obj = Module1.lh(dayCent, -1);
+            lua = Module1.GlobLua;
+            Module1.GetOrCreateManager(lua);
+			obj = Module1.lh(lua, -1);
 			if (Module1.GlobLua != null)
 			{
                 Module1.lua_settop(Module1.GlobLua, ab);
@@ -438,7 +438,7 @@ namespace GalriZa
 		/// <returns>System.Object</returns>
 		public unsafe object RemoveAt(int pos)
 		{
-            lua_State* dayCent;
+            lua_State* lua;
 			int a1;
 			int ab;
 			object obj;
@@ -463,9 +463,9 @@ namespace GalriZa
             Module1.lua_pushvalue(GlobLua, a1);
             Module1.lua_pushnumber(GlobLua, pos);
             Module1.lua_call(GlobLua, 2, 1);
-            dayCent = Module1.GlobLua;
-            Module1.GetOrCreateManager(dayCent);
-			obj = Module1.lh(dayCent, -1);
+            lua = Module1.GlobLua;
+            Module1.GetOrCreateManager(lua);
+			obj = Module1.lh(lua, -1);
 			if (Module1.GlobLua != null)
 			{
                 Module1.lua_settop(Module1.GlobLua, ab);
@@ -564,7 +564,7 @@ namespace GalriZa
 		/// <returns>GalriZa.LuaTable</returns>
 		public static unsafe LuaTable Deserialize(string fname, string tblname)
 		{
-			lua_State* dayCent;
+			lua_State* lua;
 			LuaTable luaTable;
 			int a1;
 
@@ -595,9 +595,9 @@ namespace GalriZa
 			// Anything other than a table yields null rather than throwing.
 			if (Module1.lua_type(GlobLua, -1) == LuaTypeTable)
             {
-                dayCent = Module1.GlobLua;
-                Module1.GetOrCreateManager(dayCent);
-				luaTable = (LuaTable)Module1.lh(dayCent, -1);
+                lua = Module1.GlobLua;
+                Module1.GetOrCreateManager(lua);
+				luaTable = (LuaTable)Module1.lh(lua, -1);
             }
 			if (Module1.GlobLua != null)
 			{
@@ -652,7 +652,7 @@ namespace GalriZa
 		public static unsafe void PushArrayAsTable(object[] arr)
 		{
 			int a1;
-            lua_State* dayCent;
+            lua_State* lua;
 			int a2;
 
 			// The new table is left on the stack for the caller to consume; keys run from 1, so
@@ -673,9 +673,9 @@ namespace GalriZa
 				{
                     object loopField = arr[a2];
                     Module1.lua_pushnumber(GlobLua, a2 + 1);
-                    dayCent = Module1.GlobLua;
-                    Module1.GetOrCreateManager(dayCent);
-                    Module1.ld(dayCent, loopField, null, false);
+                    lua = Module1.GlobLua;
+                    Module1.GetOrCreateManager(lua);
+                    Module1.ld(lua, loopField, null, false);
                     Module1.lua_settable(GlobLua, a1);
                     a2 = a2 + 1;
 				}
@@ -691,7 +691,7 @@ namespace GalriZa
 
 		public unsafe ListDictionary AsListDictionary()
 		{
-            lua_State* dayCent, dayCent1;
+            lua_State* lua, lua2;
             ListDictionary listDictionary = new ListDictionary();
 			int a1;
 
@@ -705,12 +705,12 @@ namespace GalriZa
 			// iteration.
 			while (Module1.lua_next(GlobLua, -2) != 0)
 			{
-                dayCent = Module1.GlobLua;
-				Module1.GetOrCreateManager(dayCent);
-				object key = Module1.lh(dayCent, -2);
-                dayCent1 = Module1.GlobLua;
-				Module1.GetOrCreateManager(dayCent1);
-				object obj2 = Module1.lh(dayCent1, -1);
+                lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				object key = Module1.lh(lua, -2);
+                lua2 = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua2);
+				object obj2 = Module1.lh(lua2, -1);
 				listDictionary[key] = obj2;
 				if (Module1.GlobLua != null)
 				{
@@ -728,7 +728,7 @@ namespace GalriZa
 
 		public unsafe Hashtable AsHashtable()
 		{
-            lua_State* dayCent, dayCent1;
+            lua_State* lua, lua2;
 			object key;
 			int a1;
 			object obj;
@@ -748,12 +748,12 @@ namespace GalriZa
 			Module1.lua_pushnil(GlobLua);
 			while (Module1.lua_next(GlobLua, i) != 0)
 			{
-				dayCent1 = Module1.GlobLua;
-				Module1.GetOrCreateManager(dayCent1);
-				key = Module1.lh(dayCent1, -2);
-				dayCent = Module1.GlobLua;
-				Module1.GetOrCreateManager(dayCent);
-				obj = Module1.lh(dayCent, -1);
+				lua2 = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua2);
+				key = Module1.lh(lua2, -2);
+				lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				obj = Module1.lh(lua, -1);
 				// Keys that convert to null are skipped, because Hashtable rejects a null key.
 				if (key == null)
 				{
@@ -797,7 +797,7 @@ namespace GalriZa
 			int a2;
 			int num;
 			int count;
-            lua_State* dayCent1;
+            lua_State* lua;
             object[] arr;
 			int a1;
 
@@ -830,9 +830,9 @@ namespace GalriZa
                     Module1.lua_pushnumber(GlobLua, num);
                     Module1.lua_gettable(GlobLua, a2);
                     Module1.lua_type(GlobLua, -1);
-                    dayCent1 = Module1.GlobLua;
-					Module1.GetOrCreateManager(dayCent1);
-					object obj = Module1.lh(dayCent1, -1);
+                    lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					object obj = Module1.lh(lua, -1);
 					arr[num - 1] = obj;
 					if (Module1.GlobLua != null)
                     {
@@ -854,7 +854,7 @@ namespace GalriZa
 			int a2;
 			int num;
 			int count;
-            lua_State* dayCent1;
+            lua_State* lua;
 			int a1;
             List<object> list;
 
@@ -885,9 +885,9 @@ namespace GalriZa
                     Module1.lua_pushnumber(GlobLua, num);
                     Module1.lua_gettable(GlobLua, a2);
                     Module1.lua_type(GlobLua, -1);
-                    dayCent1 = Module1.GlobLua;
-					Module1.GetOrCreateManager(dayCent1);
-					object obj = Module1.lh(dayCent1, -1);
+                    lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					object obj = Module1.lh(lua, -1);
                     list.Add(obj);
 					if (Module1.GlobLua != null)
 					{
@@ -947,7 +947,7 @@ namespace GalriZa
 		{
 			get
 			{
-                lua_State* dayCent;
+                lua_State* lua;
 				int ab;
 				object obj;
 
@@ -965,9 +965,9 @@ namespace GalriZa
                 // value.
                 Module1.lua_gettable(GlobLua, -2);
                 Module1.lua_type(GlobLua, -1);
-                dayCent = Module1.GlobLua;
-                Module1.GetOrCreateManager(dayCent);
-				obj = Module1.lh(dayCent, -1);
+                lua = Module1.GlobLua;
+                Module1.GetOrCreateManager(lua);
+				obj = Module1.lh(lua, -1);
 				if (Module1.GlobLua != null)
 				{
                     Module1.lua_settop(Module1.GlobLua, ab);
