@@ -9,7 +9,7 @@ public static class LuaGlobalFunctions {
 	/// Exposed to Lua as a global function; it always returns 0.
 	/// </summary>
 	public static int Initialize() {
-		Module1.qf();
+		Module1.RegisterGlobalFunctions();
 		return 0;
 	}
 }

@@ -215,7 +215,7 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 		return 1;
 	}
 
-	internal static unsafe int lj(lua_State* l, TipoFunzioneLua function)
+	internal static unsafe int StoreDelegate(lua_State* l, TipoFunzioneLua function)
 	{
 		List<TipoFunzioneLua> list = Module1.GetFunctionList((OpaqueHandleAI*)((byte*)Module1.GetOrCreateManager(l) + OffFunctions));
 		list.Add(function);
@@ -804,7 +804,7 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 	/// lua_pushnetobj: a value Lua holds natively is pushed as such, anything else as a .NET object
 	/// with its wrapper type.
 	/// </summary>
-	internal static unsafe int ld(lua_State* l, object obj, Type wrapperType, bool replace)
+	internal static unsafe int lua_pushnetobj(lua_State* l, object obj, Type wrapperType, bool replace)
 	{
 		if (wrapperType == null && Module1.PushValue(l, obj, false))
 		{
@@ -818,7 +818,7 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 		return Module1.lua_tag(l, idx) == s_netObjTag;
 	}
 
-	internal static unsafe bool le(lua_State* l, int idx)
+	internal static unsafe bool lua_isnetobj(lua_State* l, int idx)
 	{
 		return Module1.HasNetObject(l, idx);
 	}
@@ -856,7 +856,7 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 		return (t == 4) ? new LuaTable(r) : (t == 5) ? new LuaFunction(r) : (object)new LuaUserData(r);
 	}
 
-	internal static unsafe object lh(lua_State* l, int idx)
+	internal static unsafe object lua_tonetobj(lua_State* l, int idx)
 	{
 		return Module1.GetValueAsObject(l, idx);
 	}
@@ -890,11 +890,11 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 		MemberInfo member = (members == null || members.Length == 0) ? null : members[0];
 		if (member is PropertyInfo p && p.GetIndexParameters().Length == 0)
 		{
-			Module1.ld(l, p.GetValue(isType ? null : target, null), null, false);
+			Module1.lua_pushnetobj(l, p.GetValue(isType ? null : target, null), null, false);
 		}
 		else if (member is FieldInfo f)
 		{
-			Module1.ld(l, f.GetValue(isType ? null : target), null, false);
+			Module1.lua_pushnetobj(l, f.GetValue(isType ? null : target), null, false);
 		}
 		else if (member is MethodInfo)
 		{
@@ -939,11 +939,11 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 		int count = 0;
 		if (method.ReturnType != typeof(void))
 		{
-			count += Module1.ld(l, ret, null, false);
+			count += Module1.lua_pushnetobj(l, ret, null, false);
 		}
 		foreach (int i in byRefArgs ?? new int[0])
 		{
-			count += Module1.ld(l, args[i], null, false);
+			count += Module1.lua_pushnetobj(l, args[i], null, false);
 		}
 		return count;
 	}
@@ -1027,7 +1027,7 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 		return values;
 	}
 
-	internal static object[] qh(int baseIndex, Type[] returnTypes)
+	internal static object[] GetReturnValues(int baseIndex, Type[] returnTypes)
 	{
 		return Module1.CollectReturnValues(baseIndex, returnTypes);
 	}
@@ -1180,7 +1180,7 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 	/// <summary>
 	/// Gives Lua the bridge's own functions, each as a global under its method name.
 	/// </summary>
-	internal static unsafe void qf()
+	internal static unsafe void RegisterGlobalFunctions()
 	{
 		lua_State* l = Module1.GlobLua;
 		LuaCFunction[] functions = { Module1.BoxValueFromLua, Module1.PushLastTableValue, Module1.PushLastTableValueCopy, Module1.BitwiseNot,

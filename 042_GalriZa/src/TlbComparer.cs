@@ -36,7 +36,7 @@ class TlbComparer : IComparer<Tuple<ITypeInfo, string, Guid>> {
 			isInitialized = true;
 			var lua = Module1.GlobLua;
 			Module1.GetOrCreateManager(lua);
-			object obj = Module1.lh(lua, -1);
+			object obj = Module1.lua_tonetobj(lua, -1);
 			compare = (LuaFunction)obj;
 		};
 			GC.KeepAlive(this);

@@ -13,7 +13,7 @@ namespace GalriZa
 		/// </summary>
 		public static void lua_defun(string name, TipoFunzioneLua function) {
 			var lua = Module1.GlobLua;
-			Module1.lua_pushnetdelegateAsClosure(lua, Module1.lj(lua, function));
+			Module1.lua_pushnetdelegateAsClosure(lua, Module1.StoreDelegate(lua, function));
 			ApiLua.lua_setglobal(name);
 		}
 

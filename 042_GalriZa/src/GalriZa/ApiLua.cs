@@ -96,35 +96,35 @@ namespace GalriZa
       var lua = Module1.GlobLua;
       Module1.GetOrCreateManager(lua);
 
-      return Module1.ld(lua, obj, wrapperType, false);
+      return Module1.lua_pushnetobj(lua, obj, wrapperType, false);
 		}
 
 		public static int lua_pushreplacenetobj(object obj, System.Type wrapperType) {
       var lua = Module1.GlobLua;
       Module1.GetOrCreateManager(lua);
 
-			return Module1.ld(lua, obj, wrapperType, true);
+			return Module1.lua_pushnetobj(lua, obj, wrapperType, true);
 		}
 
 		public static object lua_tonetobj(int idx) {
       var lua = Module1.GlobLua;
       Module1.GetOrCreateManager(lua);
 
-			return Module1.lh(lua, idx);
+			return Module1.lua_tonetobj(lua, idx);
 		}
 
 		public static bool lua_isnetobj(int idx, int tag) {
 			var lua = Module1.GlobLua;
 			Module1.GetOrCreateManager(lua);
 
-			return Module1.le(lua, idx);
+			return Module1.lua_isnetobj(lua, idx);
 		}
 
 		public static bool lua_isnetobj(int idx) {
 			var lua = Module1.GlobLua;
 			Module1.GetOrCreateManager(lua);
 
-			return Module1.le(lua, idx);
+			return Module1.lua_isnetobj(lua, idx);
 		}
 
     public static int lua_pushint(int n) {
@@ -266,7 +266,7 @@ namespace GalriZa
       } else {
         var lua = Module1.GlobLua;
         Module1.GetOrCreateManager(lua);
-        Module1.ld(lua, e, null, false);
+        Module1.lua_pushnetobj(lua, e, null, false);
       }
       ApiLua.lua_setglobal("_LASTEXCEPTION");
     }

@@ -77,9 +77,9 @@ namespace GalriZa
 			{
 				return base.Push();
 			}
-			// With no reference, the delegate is registered through lj and then pushed as a
+			// With no reference, the delegate is registered through StoreDelegate and then pushed as a
 			// closure, so each Push of such a function creates a new closure.
-			int il = lj(Module1.GlobLua, this._luanativefunction);
+			int il = StoreDelegate(Module1.GlobLua, this._luanativefunction);
 			Module1.lua_pushnetdelegateAsClosure(Module1.GlobLua, il);
             {
                 int cnt = Module1.GlobLua != null ? Module1.lua_gettop(Module1.GlobLua) : 0;

@@ -45,7 +45,7 @@ namespace GalriZa
                 Module1.lua_type(GlobLua, -1);
                 lua_State* lua = Module1.GlobLua;
                 Module1.GetOrCreateManager(lua);
-                object res = Module1.lh(lua, -1);
+                object res = Module1.lua_tonetobj(lua, -1);
                 if (Module1.GlobLua != null)
                 {
                     // settop(-2) pops only the fetched value and keeps the table at itab for the
@@ -425,7 +425,7 @@ namespace GalriZa
             Module1.lua_call(GlobLua, 1, 1);
             lua = Module1.GlobLua;
             Module1.GetOrCreateManager(lua);
-			obj = Module1.lh(lua, -1);
+			obj = Module1.lua_tonetobj(lua, -1);
 			if (Module1.GlobLua != null)
 			{
                 Module1.lua_settop(Module1.GlobLua, ab);
@@ -465,7 +465,7 @@ namespace GalriZa
             Module1.lua_call(GlobLua, 2, 1);
             lua = Module1.GlobLua;
             Module1.GetOrCreateManager(lua);
-			obj = Module1.lh(lua, -1);
+			obj = Module1.lua_tonetobj(lua, -1);
 			if (Module1.GlobLua != null)
 			{
                 Module1.lua_settop(Module1.GlobLua, ab);
@@ -597,7 +597,7 @@ namespace GalriZa
             {
                 lua = Module1.GlobLua;
                 Module1.GetOrCreateManager(lua);
-				luaTable = (LuaTable)Module1.lh(lua, -1);
+				luaTable = (LuaTable)Module1.lua_tonetobj(lua, -1);
             }
 			if (Module1.GlobLua != null)
 			{
@@ -675,7 +675,7 @@ namespace GalriZa
                     Module1.lua_pushnumber(GlobLua, a2 + 1);
                     lua = Module1.GlobLua;
                     Module1.GetOrCreateManager(lua);
-                    Module1.ld(lua, loopField, null, false);
+                    Module1.lua_pushnetobj(lua, loopField, null, false);
                     Module1.lua_settable(GlobLua, a1);
                     a2 = a2 + 1;
 				}
@@ -707,10 +707,10 @@ namespace GalriZa
 			{
                 lua = Module1.GlobLua;
 				Module1.GetOrCreateManager(lua);
-				object key = Module1.lh(lua, -2);
+				object key = Module1.lua_tonetobj(lua, -2);
                 lua2 = Module1.GlobLua;
 				Module1.GetOrCreateManager(lua2);
-				object obj2 = Module1.lh(lua2, -1);
+				object obj2 = Module1.lua_tonetobj(lua2, -1);
 				listDictionary[key] = obj2;
 				if (Module1.GlobLua != null)
 				{
@@ -750,10 +750,10 @@ namespace GalriZa
 			{
 				lua2 = Module1.GlobLua;
 				Module1.GetOrCreateManager(lua2);
-				key = Module1.lh(lua2, -2);
+				key = Module1.lua_tonetobj(lua2, -2);
 				lua = Module1.GlobLua;
 				Module1.GetOrCreateManager(lua);
-				obj = Module1.lh(lua, -1);
+				obj = Module1.lua_tonetobj(lua, -1);
 				// Keys that convert to null are skipped, because Hashtable rejects a null key.
 				if (key == null)
 				{
@@ -832,7 +832,7 @@ namespace GalriZa
                     Module1.lua_type(GlobLua, -1);
                     lua = Module1.GlobLua;
 					Module1.GetOrCreateManager(lua);
-					object obj = Module1.lh(lua, -1);
+					object obj = Module1.lua_tonetobj(lua, -1);
 					arr[num - 1] = obj;
 					if (Module1.GlobLua != null)
                     {
@@ -887,7 +887,7 @@ namespace GalriZa
                     Module1.lua_type(GlobLua, -1);
                     lua = Module1.GlobLua;
 					Module1.GetOrCreateManager(lua);
-					object obj = Module1.lh(lua, -1);
+					object obj = Module1.lua_tonetobj(lua, -1);
                     list.Add(obj);
 					if (Module1.GlobLua != null)
 					{
@@ -967,7 +967,7 @@ namespace GalriZa
                 Module1.lua_type(GlobLua, -1);
                 lua = Module1.GlobLua;
                 Module1.GetOrCreateManager(lua);
-				obj = Module1.lh(lua, -1);
+				obj = Module1.lua_tonetobj(lua, -1);
 				if (Module1.GlobLua != null)
 				{
                     Module1.lua_settop(Module1.GlobLua, ab);

@@ -99,7 +99,7 @@ namespace GalriZa
 		public unsafe object[] Call(string methodname, object[] args, Type[] returnTypes)
 		{
             // The userdata is pushed before the top is recorded, so a2 includes it and the restore
-            // level used by qh keeps it on the stack.
+            // level used by GetReturnValues keeps it on the stack.
             Module1.lua_getref(GlobLua, this._reference);
 			int a2;
 			int a, b, num;
@@ -140,7 +140,7 @@ namespace GalriZa
 			{
 				Console.WriteLine("Error calling userdata method {0}.", methodname);
 			}
-			object[] result = Module1.qh(a2, returnTypes);
+			object[] result = Module1.GetReturnValues(a2, returnTypes);
 			GC.KeepAlive(this);
 			return result;
 		}
