@@ -93,8 +93,7 @@ namespace QsUI
             get
             {
                 // A GroupIndex of -1 means the Group column is not grouped.
-                bool grouped = (ctrViewAttribute.Columns["Group"].GroupIndex > -1);
-                return grouped;
+                return ctrViewAttribute.Columns["Group"].GroupIndex > -1;
             }
             set
             {

@@ -144,7 +144,7 @@ internal partial class Module1
 			{
 				if (!flag)
 				{
-					Module1.OperatorDelete((void*)ptr2, 152UL);
+					Module1.OperatorDelete(ptr2, 152UL);
 				}
 			}
 			ptr = created;
@@ -3567,7 +3567,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			Module1.DestroyManager(ptr);
-			Module1.OperatorDelete((void*)ptr, 152UL);
+			Module1.OperatorDelete(ptr, 152UL);
 		}
 		return 0;
 	}

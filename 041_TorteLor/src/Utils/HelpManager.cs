@@ -10,8 +10,7 @@ namespace TorteLor.Utils
             var versionInfo = new VersionInfo(currentPowerQsVersion);
             // Only the Major part of the installed common files version goes into the address, so
             // every release with the same major number opens the same manual.
-            var helpUrl = string.Format("https://manuals.vendor.example/App/{0}", versionInfo.Major);
-            return helpUrl;
+            return string.Format("https://manuals.vendor.example/App/{0}", versionInfo.Major);
         }
     }
 }
