@@ -75,10 +75,10 @@ namespace QsUI
             // value is missing, the NonRilevata text is shown and is also used as the section
             // name.
             mCurVersion = _objINIFile.GetString("SERVICE", "CompleteVersion", Properties.Resources.NonRilevata);
-            string num = _objINIFile.GetString(mCurVersion, "installed", "000");
+            string installedLevel = _objINIFile.GetString(mCurVersion, "installed", "000");
             // For CompleteVersion "8.2" and installed "5" this appends "8.2.5". Without an
             // installed key the level shows as "000".
-            textBoxDescription.Text += "\t" + mCurVersion + "." + num + "\r\n\r\n";
+            textBoxDescription.Text += "\t" + mCurVersion + "." + installedLevel + "\r\n\r\n";
         }
 
         private void btnCheckHotfix_Click(object sender, EventArgs e)

@@ -120,36 +120,36 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe LuaInterfaceManager* GetOrCreateManager(lua_State* state)
 	{
-		LuaInterfaceManager* ptr = Module1.GetLuaInterfaceManager(state);
-		if (ptr == null)
+		LuaInterfaceManager* manager = Module1.GetLuaInterfaceManager(state);
+		if (manager == null)
 		{
-			LuaInterfaceManager* ptr2 = (LuaInterfaceManager*)Module1.OperatorNew(152UL);
-			bool flag = false;
+			LuaInterfaceManager* memory = (LuaInterfaceManager*)Module1.OperatorNew(152UL);
+			bool constructed = false;
 			LuaInterfaceManager* created;
 			try
 			{
-				if (ptr2 != null)
+				if (memory != null)
 				{
-					created = Module1.ConstructManager(ptr2, state);
+					created = Module1.ConstructManager(memory, state);
 				}
 				else
 				{
 					created = null;
 				}
-				// The flag is set only after construction returns. If ConstructManager throws, the
+				// constructed is set only after construction returns. If ConstructManager throws, the
 				// finally block frees the raw allocation, so a half-built manager is not leaked.
-				flag = true;
+				constructed = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!constructed)
 				{
-					Module1.OperatorDelete(ptr2, 152UL);
+					Module1.OperatorDelete(memory, 152UL);
 				}
 			}
-			ptr = created;
+			manager = created;
 		}
-		return ptr;
+		return manager;
 	}
 	/// <summary>
 	/// True when the number has no fractional part: 3.0 qualifies and 3.5 does not.

@@ -46,15 +46,15 @@ namespace GalriZa
 		/// <param name="function"></param>
 		public LuaFunction(TipoFunzioneLua function)
 		{
-			bool flag = false;
+			bool constructed = false;
 			try
 			{
 				this._luanativefunction = function;
-				flag = true;
+				constructed = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!constructed)
 				{
 					base.Dispose(true);
 				}

@@ -59,7 +59,7 @@ namespace GalriZa
 		public virtual unsafe int Push()
 		{
 			int iRef;
-			int num;
+			int top;
 
 			iRef = this._reference;
 			if (iRef == 0)
@@ -70,9 +70,9 @@ namespace GalriZa
 			// slot of that value; on failure the stack is left unchanged and 0 is returned.
 			if (Module1.lua_getref(Module1.GlobLua, iRef) != 0)
 			{
-				num = ((Module1.GlobLua != null) ? Module1.lua_gettop(Module1.GlobLua) : 0);
+				top = ((Module1.GlobLua != null) ? Module1.lua_gettop(Module1.GlobLua) : 0);
                 GC.KeepAlive(this);
-                return num;
+                return top;
 			}
 			else
 			{

@@ -64,31 +64,31 @@ namespace GalriZa
 			{
 				// Start before the first element so that the first MoveNext moves to index 0.
 				cindex = -1;
-				int b1;
-				int b2;
+				int top;
+				int tableIndex;
 				if (Module1.GlobLua == null)
                 {
-                    b1 = 0;
+                    top = 0;
 				}
                 else
                 {
-                    b1 = Module1.lua_gettop(Module1.GlobLua);
+                    top = Module1.lua_gettop(Module1.GlobLua);
 				}
-				itop = b1;
+				itop = top;
 				if (reference != 0)
 				{
                     Module1.lua_getref(GlobLua, reference);
 				}
 				if (Module1.GlobLua == null)
 				{
-                    b2 = 0;
+                    tableIndex = 0;
 				} else
                 {
-                    b2 = Module1.lua_gettop(Module1.GlobLua);
+                    tableIndex = Module1.lua_gettop(Module1.GlobLua);
 				}
-                itab = b2;
+                itab = tableIndex;
                 // The length is read once; elements appended during enumeration are not visited.
-                iter_max = Module1.lua_getn(GlobLua, b2);
+                iter_max = Module1.lua_getn(GlobLua, tableIndex);
             }
 
 			/// <param name="itop"></param>
@@ -154,14 +154,14 @@ namespace GalriZa
 			[return: MarshalAs(UnmanagedType.U1)]
 			public virtual bool MoveNext()
 			{
-				int num;
+				int index;
 
-				num = this.iter_idx;
+				index = this.iter_idx;
 				// With iter_max 3, MoveNext succeeds for indexes 0, 1 and 2 and then returns
 				// false; an empty table yields nothing.
-				if (num < this.iter_max - 1)
+				if (index < this.iter_max - 1)
 				{
-					this.iter_idx = num + 1;
+					this.iter_idx = index + 1;
 					return true;
 				}
 				return false;
@@ -169,10 +169,10 @@ namespace GalriZa
 
 			public virtual void Reset()
 			{
-				int num;
+				int index;
 
-				num = -1;
-				this.iter_idx = num;
+				index = -1;
+				this.iter_idx = index;
 			}
 			#endregion
 
@@ -223,28 +223,28 @@ namespace GalriZa
 
 		public unsafe LuaTable()
 		{
-			int al;
-			int ab;
-			bool flag = false;
+			int top;
+			int tableIndex;
+			bool constructed = false;
 			try
 			{
 				if (Module1.GlobLua == null)
 				{
-                    al = 0;
+                    top = 0;
 				}
                 else
                 {
-                    al = Module1.lua_gettop(Module1.GlobLua);
+                    top = Module1.lua_gettop(Module1.GlobLua);
                 }
                 Module1.lua_newtable(GlobLua);
 				if (Module1.GlobLua == null)
 				{
-                    ab = 0;
+                    tableIndex = 0;
 				} else
 				{
-                    ab = Module1.lua_gettop(Module1.GlobLua);
+                    tableIndex = Module1.lua_gettop(Module1.GlobLua);
 				}
-                Module1.lua_pushvalue(GlobLua, ab);
+                Module1.lua_pushvalue(GlobLua, tableIndex);
 				// Queued finalized references are released before a new one is taken, on this
 				// thread, where touching the engine is allowed.
 				LuaRefFinalizer.Instance.CleanFinalizedReferences();
@@ -253,14 +253,14 @@ namespace GalriZa
 				this._reference = Module1.lua_ref(Module1.GlobLua, 1);
 				if (Module1.GlobLua != null)
 				{
-                    Module1.lua_settop(Module1.GlobLua, al);
+                    Module1.lua_settop(Module1.GlobLua, top);
 				}
                 GC.KeepAlive(this);
-                flag = true;
+                constructed = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!constructed)
 				{
 					base.Dispose(true);
 				}
@@ -327,34 +327,34 @@ namespace GalriZa
 		/// <param name="val"></param>
 		public unsafe void Insert(object val)
 		{
-			int a1;
-			int ab;
+			int tableIndex;
+			int top;
 
 			if (Module1.GlobLua == null)
 			{
-                ab = 0;
+                top = 0;
 			}
             else
             {
-                ab = Module1.lua_gettop(Module1.GlobLua);
+                top = Module1.lua_gettop(Module1.GlobLua);
 			}
             Module1.lua_getref(GlobLua, this._reference);
 			if (Module1.GlobLua == null)
 			{
-                a1 = 0;
+                tableIndex = 0;
 			} else
             {
-                a1 = Module1.lua_gettop(Module1.GlobLua);
+                tableIndex = Module1.lua_gettop(Module1.GlobLua);
 			}
             // The script-level tinsert appends when called with two arguments, the table and the
             // value.
             ApiLua.lua_getglobal("tinsert");
-            Module1.lua_pushvalue(GlobLua, a1);
+            Module1.lua_pushvalue(GlobLua, tableIndex);
             Module1.PushObjectAutoCast(val, false);
             Module1.lua_call(GlobLua, 2, 0);
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, ab);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
             GC.KeepAlive(this);
         }
@@ -363,34 +363,34 @@ namespace GalriZa
 		/// <param name="pos"></param>
 		public unsafe void InsertAt(object val, int pos)
 		{
-			int a1;
-			int ab;
+			int tableIndex;
+			int top;
 
 			if (Module1.GlobLua == null)
 			{
-                ab = 0;
+                top = 0;
 			}
             else
             {
-                ab = Module1.lua_gettop(Module1.GlobLua);
+                top = Module1.lua_gettop(Module1.GlobLua);
 			}
             Module1.lua_getref(GlobLua, this._reference);
 			if (Module1.GlobLua == null)
 			{
-                a1 = 0;
+                tableIndex = 0;
 			} else
 			{
-                a1 = Module1.lua_gettop(Module1.GlobLua);
+                tableIndex = Module1.lua_gettop(Module1.GlobLua);
             }
             ApiLua.lua_getglobal("tinsert");
-            Module1.lua_pushvalue(GlobLua, a1);
+            Module1.lua_pushvalue(GlobLua, tableIndex);
             // pos is passed as the Lua position, which is 1-based.
             Module1.lua_pushnumber (GlobLua, pos);
             Module1.PushObjectAutoCast(val, false);
             Module1.lua_call(GlobLua, 3, 0);
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, ab);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			GC.KeepAlive(this);
         }
@@ -399,28 +399,28 @@ namespace GalriZa
 		public unsafe object Remove()
 		{
             lua_State* lua;
-			int a1;
-			int ab;
+			int tableIndex;
+			int top;
 			object obj;
 
 			if (Module1.GlobLua == null)
 			{
-				ab = 0;
+				top = 0;
 			}
             else
             {
-                ab = Module1.lua_gettop(Module1.GlobLua);
+                top = Module1.lua_gettop(Module1.GlobLua);
 			}
             Module1.lua_getref(GlobLua, this._reference);
 			if (Module1.GlobLua == null)
 			{
-				a1 = 0;
+				tableIndex = 0;
 			} else
 			{
-                a1 = Module1.lua_gettop(Module1.GlobLua);
+                tableIndex = Module1.lua_gettop(Module1.GlobLua);
             }
             ApiLua.lua_getglobal("tremove");
-            Module1.lua_pushvalue(GlobLua, a1);
+            Module1.lua_pushvalue(GlobLua, tableIndex);
             // One result is requested so that the removed element sits on top for conversion.
             Module1.lua_call(GlobLua, 1, 1);
             lua = Module1.GlobLua;
@@ -428,7 +428,7 @@ namespace GalriZa
 			obj = Module1.lua_tonetobj(lua, -1);
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, ab);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			GC.KeepAlive(this);
 			return obj;
@@ -439,28 +439,28 @@ namespace GalriZa
 		public unsafe object RemoveAt(int pos)
 		{
             lua_State* lua;
-			int a1;
-			int ab;
+			int tableIndex;
+			int top;
 			object obj;
 
 			if (Module1.GlobLua == null)
 			{
-				ab = 0;
+				top = 0;
 			}
             else
             {
-                ab = Module1.lua_gettop(Module1.GlobLua);
+                top = Module1.lua_gettop(Module1.GlobLua);
 			}
             Module1.lua_getref(GlobLua, this._reference);
 			if (Module1.GlobLua == null)
 			{
-				a1 = 0;
+				tableIndex = 0;
 			} else
 			{
-                a1 = Module1.lua_gettop(Module1.GlobLua);
+                tableIndex = Module1.lua_gettop(Module1.GlobLua);
 			}
             ApiLua.lua_getglobal("tremove");
-            Module1.lua_pushvalue(GlobLua, a1);
+            Module1.lua_pushvalue(GlobLua, tableIndex);
             Module1.lua_pushnumber(GlobLua, pos);
             Module1.lua_call(GlobLua, 2, 1);
             lua = Module1.GlobLua;
@@ -468,7 +468,7 @@ namespace GalriZa
 			obj = Module1.lua_tonetobj(lua, -1);
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, ab);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			GC.KeepAlive(this);
 			return obj;
@@ -477,35 +477,35 @@ namespace GalriZa
 		/// <returns>System.Int32</returns>
 		public unsafe int GetN()
 		{
-			int a1;
-			int ab;
-			int num;
+			int tableIndex;
+			int top;
+			int length;
 
 			if (Module1.GlobLua == null)
 			{
-				ab = 0;
+				top = 0;
 			}
             else
             { 
-                ab = Module1.lua_gettop(Module1.GlobLua);
+                top = Module1.lua_gettop(Module1.GlobLua);
 			}
             Module1.lua_getref(GlobLua, this._reference);
 			if (Module1.GlobLua == null)
 			{
-				a1 = 0;
+				tableIndex = 0;
 			} else
 			{
-                a1 = Module1.lua_gettop(Module1.GlobLua);
+                tableIndex = Module1.lua_gettop(Module1.GlobLua);
 			}
             // This counts only the array length as reported by lua_getn; hash keys are not
             // included.
-            num = Module1.lua_getn(GlobLua, a1);
+            length = Module1.lua_getn(GlobLua, tableIndex);
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, ab);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			GC.KeepAlive(this);
-			return num;
+			return length;
 		}
 
 		/// <param name="fname"></param>
@@ -513,34 +513,34 @@ namespace GalriZa
 		public unsafe void Serialize(string fname, string tblname)
 		{
             StreamWriter sw;
-			string text1;
-			int a, b;
+			string prefix;
+			int tableIndex, top;
 
 			if (Module1.GlobLua == null)
             {
-                b = 0;
+                top = 0;
 			}
             else
             {
-                b = Module1.lua_gettop(Module1.GlobLua);
+                top = Module1.lua_gettop(Module1.GlobLua);
 			}
             sw = null;
             try
 			{
 				ApiLua.lua_getref(this._reference);
-				a = ApiLua.lua_gettop();
+				tableIndex = ApiLua.lua_gettop();
 				// The file is overwritten and written in the platform default encoding;
 				// Deserialize reads it back through lua_dofile.
 				sw = new StreamWriter(fname, false, System.Text.Encoding.Default);
-				text1 = null;
+				prefix = null;
 				// Without a table name the file is written as "return {...}", so Deserialize must
 				// be given an empty tblname to find the table on the stack top.
 				if (string.IsNullOrEmpty(tblname))
-					text1 = "return ";
+					prefix = "return ";
 				else
-					text1 = string.Format("{0} = ", tblname);
-				sw.Write(text1);
-                Module1.WriteLuaValue(sw, a, 0);
+					prefix = string.Format("{0} = ", tblname);
+				sw.Write(prefix);
+                Module1.WriteLuaValue(sw, tableIndex, 0);
 			}
 			catch (Exception A_1)
 			{
@@ -553,7 +553,7 @@ namespace GalriZa
                 sw?.Close();
 				if (Module1.GlobLua != null)
 				{
-                    Module1.lua_settop(Module1.GlobLua, b);
+                    Module1.lua_settop(Module1.GlobLua, top);
 				}
             }
 			GC.KeepAlive(this);
@@ -566,7 +566,7 @@ namespace GalriZa
 		{
 			lua_State* lua;
 			LuaTable luaTable;
-			int a1;
+			int top;
 
 			if (string.IsNullOrEmpty(fname))
 			{
@@ -578,11 +578,11 @@ namespace GalriZa
 			}
 			if (Module1.GlobLua == null)
 			{
-				a1 = 0;
+				top = 0;
 			}
             else
             {
-                a1 = Module1.lua_gettop(Module1.GlobLua);
+                top = Module1.lua_gettop(Module1.GlobLua);
 			}
 			luaTable = null;
 			// The chunk runs in the global state, so a named file assigns tblname as a global as a
@@ -601,7 +601,7 @@ namespace GalriZa
             }
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, a1);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			return luaTable;
 		}
@@ -609,36 +609,36 @@ namespace GalriZa
 		/// <returns>System.Boolean</returns>
         public unsafe ValueType IsEmpty()
 		{
-			int a1;
-			int ab;
-			ValueType enumerator_new;
+			int tableIndex;
+			int top;
+			ValueType isEmpty;
 
 			if (Module1.GlobLua == null)
 			{
-				ab = 0;
+				top = 0;
 			}
             else
             {
-                ab = Module1.lua_gettop(Module1.GlobLua);
+                top = Module1.lua_gettop(Module1.GlobLua);
 			}
             Module1.lua_getref(GlobLua, this._reference);
 			if (Module1.GlobLua == null)
 			{
-				a1 = 0;
+				tableIndex = 0;
 			} else
             {
-                a1 = Module1.lua_gettop(Module1.GlobLua);
+                tableIndex = Module1.lua_gettop(Module1.GlobLua);
             }
             Module1.lua_pushnil(GlobLua);
 			// lua_next from nil reports 0 exactly when the table has no key at all, hash keys
 			// included, unlike GetN.
-			enumerator_new = (Module1.lua_next(Module1.GlobLua, a1) == 0);
+			isEmpty = (Module1.lua_next(Module1.GlobLua, tableIndex) == 0);
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, ab);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			GC.KeepAlive(this);
-			return enumerator_new;
+			return isEmpty;
 		}
 
 		/// <param name="field"></param>
@@ -651,35 +651,35 @@ namespace GalriZa
 		/// <param name="arr"></param>
 		public static unsafe void PushArrayAsTable(object[] arr)
 		{
-			int a1;
+			int tableIndex;
             lua_State* lua;
-			int a2;
+			int i;
 
 			// The new table is left on the stack for the caller to consume; keys run from 1, so
 			// arr[0] becomes t[1].
 			Module1.lua_newtable(GlobLua);
 			if (Module1.GlobLua == null)
 			{
-				a1 = 0;
+				tableIndex = 0;
 			}
             else
             {
-                a1 = Module1.lua_gettop(Module1.GlobLua);
+                tableIndex = Module1.lua_gettop(Module1.GlobLua);
 			}
-			a2 = 0;
+			i = 0;
 			if (0 < arr.Length)
 			{
 				do
 				{
-                    object loopField = arr[a2];
-                    Module1.lua_pushnumber(GlobLua, a2 + 1);
+                    object loopField = arr[i];
+                    Module1.lua_pushnumber(GlobLua, i + 1);
                     lua = Module1.GlobLua;
                     Module1.GetOrCreateManager(lua);
                     Module1.lua_pushnetobj(lua, loopField, null, false);
-                    Module1.lua_settable(GlobLua, a1);
-                    a2 = a2 + 1;
+                    Module1.lua_settable(GlobLua, tableIndex);
+                    i = i + 1;
 				}
-				while (a2 < arr.Length);
+				while (i < arr.Length);
 			}
 		}
 
@@ -693,12 +693,12 @@ namespace GalriZa
 		{
             lua_State* lua, lua2;
             ListDictionary listDictionary = new ListDictionary();
-			int a1;
+			int top;
 
 			if (Module1.GlobLua == null)
-				a1 = 0;
+				top = 0;
 			else
-				a1 = Module1.lua_gettop(Module1.GlobLua);
+				top = Module1.lua_gettop(Module1.GlobLua);
 			Push();
 			Module1.lua_pushnil(GlobLua);
 			// The table is addressed at -2 because the previous key stays above it during
@@ -720,7 +720,7 @@ namespace GalriZa
 			}
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, a1);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			GC.KeepAlive(this);
 			return listDictionary;
@@ -730,7 +730,7 @@ namespace GalriZa
 		{
             lua_State* lua, lua2;
 			object key;
-			int a1;
+			int top;
 			object obj;
 			string text1;
 			Hashtable hashtable = new Hashtable();
@@ -738,11 +738,11 @@ namespace GalriZa
 
 			if (Module1.GlobLua == null)
 			{
-				a1 = 0;
+				top = 0;
 			}
 			else
 			{
-				a1 = Module1.lua_gettop(Module1.GlobLua);
+				top = Module1.lua_gettop(Module1.GlobLua);
 			}
 			i = Push();
 			Module1.lua_pushnil(GlobLua);
@@ -786,7 +786,7 @@ namespace GalriZa
 			}
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, a1);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			GC.KeepAlive(this);
 			return hashtable;
@@ -794,56 +794,56 @@ namespace GalriZa
 
 		public unsafe object[] AsArray()
 		{
-			int a2;
-			int num;
+			int tableIndex;
+			int i;
 			int count;
             lua_State* lua;
             object[] arr;
-			int a1;
+			int top;
 
 			if (Module1.GlobLua == null)
 			{
-				a1 = 0;
+				top = 0;
 			}
 			else
 			{
-				a1 = Module1.lua_gettop(Module1.GlobLua);
+				top = Module1.lua_gettop(Module1.GlobLua);
 			}
 			Push();
 			if (Module1.GlobLua == null)
 			{
-				a2 = 0;
+				tableIndex = 0;
 			}
 			else
 			{
-				a2 = Module1.lua_gettop(Module1.GlobLua);
+				tableIndex = Module1.lua_gettop(Module1.GlobLua);
 			}
-			count = Module1.lua_getn(GlobLua, a2);
+			count = Module1.lua_getn(GlobLua, tableIndex);
 			// The size comes from lua_getn, so entries past the first gap or under non-integer
 			// keys are left out.
 			arr = new object[count];
-			num = 1;
+			i = 1;
 			if (1 <= count)
 			{
 				do
 				{
-                    Module1.lua_pushnumber(GlobLua, num);
-                    Module1.lua_gettable(GlobLua, a2);
+                    Module1.lua_pushnumber(GlobLua, i);
+                    Module1.lua_gettable(GlobLua, tableIndex);
                     Module1.lua_type(GlobLua, -1);
                     lua = Module1.GlobLua;
 					Module1.GetOrCreateManager(lua);
 					object obj = Module1.lua_tonetobj(lua, -1);
-					arr[num - 1] = obj;
+					arr[i - 1] = obj;
 					if (Module1.GlobLua != null)
                     {
                         Module1.lua_settop(Module1.GlobLua, -2);
                     }
-                    num = num + 1;
-                } while (num <= count);
+                    i = i + 1;
+                } while (i <= count);
 			}
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, a1);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			GC.KeepAlive(this);
 			return arr;
@@ -851,39 +851,39 @@ namespace GalriZa
 
 		public unsafe List<object> AsList()
 		{
-			int a2;
-			int num;
+			int tableIndex;
+			int i;
 			int count;
             lua_State* lua;
-			int a1;
+			int top;
             List<object> list;
 
 			if (Module1.GlobLua == null)
 			{
-				a1 = 0;
+				top = 0;
 			}
 			else
 			{
-				a1 = Module1.lua_gettop(Module1.GlobLua);
+				top = Module1.lua_gettop(Module1.GlobLua);
 			}
 			Push();
 			if (Module1.GlobLua == null)
 			{
-				a2 = 0;
+				tableIndex = 0;
 			}
 			else
 			{
-				a2 = Module1.lua_gettop(Module1.GlobLua);
+				tableIndex = Module1.lua_gettop(Module1.GlobLua);
 			}
-			count = Module1.lua_getn(GlobLua, a2);
+			count = Module1.lua_getn(GlobLua, tableIndex);
 			list = new List<object>();
-			num = 1;
+			i = 1;
 			if (1 <= count)
 			{
 				do
 				{
-                    Module1.lua_pushnumber(GlobLua, num);
-                    Module1.lua_gettable(GlobLua, a2);
+                    Module1.lua_pushnumber(GlobLua, i);
+                    Module1.lua_gettable(GlobLua, tableIndex);
                     Module1.lua_type(GlobLua, -1);
                     lua = Module1.GlobLua;
 					Module1.GetOrCreateManager(lua);
@@ -893,12 +893,12 @@ namespace GalriZa
 					{
                         Module1.lua_settop(Module1.GlobLua, -2);
 					}
-                    num = num + 1;
-                } while (num <= count);
+                    i = i + 1;
+                } while (i <= count);
 			}
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, a1);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			GC.KeepAlive(this);
 			return list;
@@ -948,16 +948,16 @@ namespace GalriZa
 			get
 			{
                 lua_State* lua;
-				int ab;
+				int top;
 				object obj;
 
 				if (Module1.GlobLua == null)
 				{
-					ab = 0;
+					top = 0;
 				}
 				else
 				{
-                    ab = Module1.lua_gettop(Module1.GlobLua);
+                    top = Module1.lua_gettop(Module1.GlobLua);
 				}
                 Module1.lua_getref(GlobLua, this._reference);
                 Module1.PushObjectAutoCast (key, false);
@@ -970,26 +970,26 @@ namespace GalriZa
 				obj = Module1.lua_tonetobj(lua, -1);
 				if (Module1.GlobLua != null)
 				{
-                    Module1.lua_settop(Module1.GlobLua, ab);
+                    Module1.lua_settop(Module1.GlobLua, top);
 				}
 				GC.KeepAlive(this);
 				return obj;
 			}
 			set
 			{
-				int a1;
-				object obj1;
+				int top;
+				object oldValue;
 
 				// The old value is read first so that PropertyChanged fires only when the value
 				// changes.
-				obj1 = this[key];
+				oldValue = this[key];
 				if (Module1.GlobLua == null)
 				{
-					a1 = 0;
+					top = 0;
 				}
 				else
 				{
-                    a1 = Module1.lua_gettop(Module1.GlobLua);
+                    top = Module1.lua_gettop(Module1.GlobLua);
 				}
                 Module1.lua_getref(GlobLua, this._reference);
                 Module1.PushObjectAutoCast(key, false);
@@ -997,9 +997,9 @@ namespace GalriZa
                 Module1.lua_settable(GlobLua, -3);
 				if (Module1.GlobLua != null)
 				{
-                    Module1.lua_settop(Module1.GlobLua, a1);
+                    Module1.lua_settop(Module1.GlobLua, top);
 				}
-				if (obj1 == null && value == null)
+				if (oldValue == null && value == null)
 				{
                     GC.KeepAlive(this);
                     return;
@@ -1007,12 +1007,12 @@ namespace GalriZa
 				{
 					// This compares references, so boxed values that are equal but distinct still
 					// raise the event.
-					if (obj1 != value)
+					if (oldValue != value)
 					{
 						// key must not be null here, or ToString throws after the write has
 						// already happened.
-						string text1 = key.ToString();
-						this.raise_PropertyChanged(this, new PropertyChangedEventArgs(text1));
+						string propertyName = key.ToString();
+						this.raise_PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 					}
                     GC.KeepAlive(this);
                 }
