@@ -35,22 +35,22 @@ namespace GalriZa
 		/// <returns>System.Int32</returns>
 		public unsafe int GetTag()
 		{
-			int b;
+			int top;
 			int result;
 
 			if (Module1.GlobLua == null)
             {
-                b = 0;
+                top = 0;
             }
             else
             {
-                b = Module1.lua_gettop(Module1.GlobLua);
+                top = Module1.lua_gettop(Module1.GlobLua);
             }
             Module1.lua_getref(GlobLua, this._reference);
             result = Module1.lua_tag(Module1.GlobLua, -1);
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, b);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
 			return result;
 		}
@@ -58,38 +58,38 @@ namespace GalriZa
 		/// <returns>System.String</returns>
 		public unsafe string GetTagName()
 		{
-			int b;
-            int num;
-			string text1 = null;
+			int top;
+            int tag;
+			string tagName = null;
 
 			if (Module1.GlobLua == null)
 			{
-				b = 0;
+				top = 0;
 			}
 			else
 			{
-				b = Module1.lua_gettop(Module1.GlobLua);
+				top = Module1.lua_gettop(Module1.GlobLua);
 			}
             Module1.lua_getref(GlobLua, this._reference);
-			num = Module1.lua_tag(Module1.GlobLua, -1);
+			tag = Module1.lua_tag(Module1.GlobLua, -1);
             // The name is looked up as TAGS[tag]; when TAGS is missing or the entry is not a
             // string, null is returned.
             ApiLua.lua_getglobal("TAGS");
             if (Module1.lua_type(GlobLua, -1) == LuaTypeTable)
 			{
-                Module1.lua_pushnumber(GlobLua, num);
+                Module1.lua_pushnumber(GlobLua, tag);
 				Module1.lua_gettable(GlobLua, -2);
                 Module1.lua_type(GlobLua, -1);
                 if (Module1.lua_isstring(GlobLua, -1) != 0)
                 {
-                    text1 = ApiLua.lua_tostring(-1);
+                    tagName = ApiLua.lua_tostring(-1);
                 }
             }
 			if (Module1.GlobLua != null)
 			{
-                Module1.lua_settop(Module1.GlobLua, b);
+                Module1.lua_settop(Module1.GlobLua, top);
 			}
-			return text1;
+			return tagName;
 		}
 
 		/// <param name="methodname"></param>
@@ -98,19 +98,19 @@ namespace GalriZa
 		/// <returns>System.Object[]</returns>
 		public unsafe object[] Call(string methodname, object[] args, Type[] returnTypes)
 		{
-            // The userdata is pushed before the top is recorded, so a2 includes it and the restore
+            // The userdata is pushed before the top is recorded, so top includes it and the restore
             // level used by GetReturnValues keeps it on the stack.
             Module1.lua_getref(GlobLua, this._reference);
-			int a2;
-			int a, b, num;
+			int top;
+			int i, count, argCount;
 
 			if (Module1.GlobLua == null)
 			{
-				a2 = 0;
+				top = 0;
 			}
             else
             {
-                a2 = Module1.lua_gettop(Module1.GlobLua);
+                top = Module1.lua_gettop(Module1.GlobLua);
 			}
 			// lua_getmethod looks the method up on the value at -1; on failure the pushed userdata
 			// is left on the stack.
@@ -119,28 +119,28 @@ namespace GalriZa
 				Console.WriteLine("Error retrieving userdata method {0}.", methodname);
 				return null;
 			}
-			num = 0;
+			argCount = 0;
 			if (args != null)
 			{
-				b = args.Length;
-				num = b;
-				a = 0;
-				if (0 < b)
+				count = args.Length;
+				argCount = count;
+				i = 0;
+				if (0 < count)
 				{
 					do
 					{
-						Module1.PushObjectAutoCast(args[a], false);
-                        a = a + 1;
-                    } while (a < b);
+						Module1.PushObjectAutoCast(args[i], false);
+                        i = i + 1;
+                    } while (i < count);
 				}
 			}
-			// The argument count is num+1 because the userdata is passed as the implicit self; -1
+			// The argument count is argCount+1 because the userdata is passed as the implicit self; -1
 			// asks for all results.
-			if (0 != Module1.lua_call(GlobLua, num + 1, -1))
+			if (0 != Module1.lua_call(GlobLua, argCount + 1, -1))
 			{
 				Console.WriteLine("Error calling userdata method {0}.", methodname);
 			}
-			object[] result = Module1.GetReturnValues(a2, returnTypes);
+			object[] result = Module1.GetReturnValues(top, returnTypes);
 			GC.KeepAlive(this);
 			return result;
 		}
