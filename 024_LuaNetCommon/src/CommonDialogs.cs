@@ -214,8 +214,8 @@ namespace LuaNetCommon
 
             string title = "Seleziona una cartella";
             string initpath = "c:\\";
-            var tmpno = 0;
-            var nonewbb = false;
+            var noNewButtonValue = 0;
+            var noNewButton = false;
 
             if (table.GetTableString("title", out var tmpTitle))
                 title = tmpTitle;
@@ -224,16 +224,16 @@ namespace LuaNetCommon
 
             // Any positive "nonewbutton" hides the new-folder button.
             if (table["nonewbutton"] != null)
-                tmpno = Convert.ToInt32(table["nonewbutton"]);
+                noNewButtonValue = Convert.ToInt32(table["nonewbutton"]);
 
-            if (tmpno > 0)
-                nonewbb = true;
+            if (noNewButtonValue > 0)
+                noNewButton = true;
 
             // Only the presence of the "unicode" key matters, not its value; the same rule holds
             // in every function here.
             var useUni = table["unicode"] != null;
 
-            var ret = QsUI.QsUI.ShowBrowseForFolder(title, initpath, nonewbb);
+            var ret = QsUI.QsUI.ShowBrowseForFolder(title, initpath, noNewButton);
             if (!ret.OK)
                 return 0;
 
@@ -434,14 +434,14 @@ namespace LuaNetCommon
                 frm.Dispose(); //must call it or all remains in memory!
                 ApiLua.lua_newtable();
                 var newTable = ApiLua.lua_gettop();
-                var newi = 1;
+                var luaIndex = 1;
                 // Inserisci i valori mappati nella tabella di output
                 foreach (var file in files)
                 {
-                    ApiLua.lua_pushnumber(newi);
+                    ApiLua.lua_pushnumber(luaIndex);
                     ApiLua.lua_pushstring_net(file, useUni);
                     ApiLua.lua_settable(newTable);
-                    newi++;
+                    luaIndex++;
                 }
 
                 return 1; // Ritorna la tabella di output
