@@ -224,7 +224,7 @@ namespace QsUI
         {
             // Caps the label at the client size less a margin, so the text wraps before measuring.
             lbMessage.MaximumSize = new System.Drawing.Size(Size.Width - 20, Size.Height - 50);
-            int w = System.Convert.ToInt32(lbMessage.Width);
+            int w = lbMessage.Width;
             System.Drawing.SizeF textSize = CreateGraphics().MeasureString(lbMessage.Text, this.Font, w);
             // Total height is the wrapped text height plus the heights of the button row and the
             // checkbox row.

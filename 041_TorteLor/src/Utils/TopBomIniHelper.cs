@@ -451,7 +451,7 @@ namespace TorteLor.Utils
                         stream.WriteLine("[bom.idx]");
                         foreach (Distinta dist in bomToWrite.getDistinte())
                         {
-                            stream.WriteLine(Convert.ToString(dist.Bom + Convert.ToString("=")) + dist.Name);
+                            stream.WriteLine(dist.Bom + "=" + dist.Name);
                         }
 
                         // In each section, plain keys are written first and all "attrib" lines
@@ -459,7 +459,7 @@ namespace TorteLor.Utils
                         foreach (Distinta distinta in bomToWrite.getDistinte())
                         {
                             string bom = distinta.Bom;
-                            stream.WriteLine(Convert.ToString("[") + bom + "]");
+                            stream.WriteLine("[" + bom + "]");
 
                             foreach (AttributeQs att in distinta.Attributes)
                             {
@@ -475,7 +475,7 @@ namespace TorteLor.Utils
                                     // Attributes with no values and no parameters are not written.
                                     if (value != "")
                                     {
-                                        stream.WriteLine(Convert.ToString(att.Name + Convert.ToString("=")) + value);
+                                        stream.WriteLine(att.Name + "=" + value);
                                     }
                                 }
                             }
@@ -488,7 +488,7 @@ namespace TorteLor.Utils
                                     value = att.getStringVals() + att.getStringParameters();
                                     if (value != "")
                                     {
-                                        stream.WriteLine(Convert.ToString(att.Name + Convert.ToString("=")) + value);
+                                        stream.WriteLine(att.Name + "=" + value);
                                     }
 
                                 }
