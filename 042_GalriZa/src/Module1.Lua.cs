@@ -217,14 +217,14 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 
 	internal static unsafe int StoreDelegate(lua_State* l, TipoFunzioneLua function)
 	{
-		List<TipoFunzioneLua> list = Module1.GetFunctionList((OpaqueHandleAI*)((byte*)Module1.GetOrCreateManager(l) + OffFunctions));
+		List<TipoFunzioneLua> list = Module1.GetFunctionList((FunctionListHandle*)((byte*)Module1.GetOrCreateManager(l) + OffFunctions));
 		list.Add(function);
 		return list.Count - 1;
 	}
 
 	internal static unsafe TipoFunzioneLua GetStoredDelegate(lua_State* l, int index)
 	{
-		return Module1.GetFunctionList((OpaqueHandleAI*)((byte*)Module1.GetOrCreateManager(l) + OffFunctions))[index];
+		return Module1.GetFunctionList((FunctionListHandle*)((byte*)Module1.GetOrCreateManager(l) + OffFunctions))[index];
 	}
 
 	#region The old engine's calls on Lua 5.1
@@ -670,11 +670,11 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 			b[i] = 0;
 		}
 		Module1.InitPointerSize();
-		Module1.SetReverseNetObjMapTarget(Module1.AllocReverseNetObjMapHandle((OpaqueHandleAK*)b), new Dictionary<NetObjContainer, nint>());
-		Module1.SetNetObjMapTarget(Module1.AllocNetObjMapHandle((OpaqueHandleAJ*)(b + OffNetObjs)), new Dictionary<nint, NetObjContainer>());
-		Module1.SetTypeNameMapTarget(Module1.AllocTypeNameMapHandle((OpaqueHandleAE*)(b + OffTypeNames)), new Dictionary<string, Type>());
-		Module1.SetAssemblyListTarget(Module1.AllocAssemblyListHandle((OpaqueHandleAH*)(b + OffAssemblies)), new List<Assembly>());
-		Module1.SetTypeFunctionListTarget(Module1.AllocTypeFunctionListHandle((OpaqueHandleAI*)(b + OffFunctions)), new List<TipoFunzioneLua>());
+		Module1.SetReverseNetObjMapTarget(Module1.AllocReverseNetObjMapHandle((ReverseNetObjMapHandle*)b), new Dictionary<NetObjContainer, nint>());
+		Module1.SetNetObjMapTarget(Module1.AllocNetObjMapHandle((NetObjMapHandle*)(b + OffNetObjs)), new Dictionary<nint, NetObjContainer>());
+		Module1.SetTypeNameMapTarget(Module1.AllocTypeNameMapHandle((TypeNameMapHandle*)(b + OffTypeNames)), new Dictionary<string, Type>());
+		Module1.SetAssemblyListTarget(Module1.AllocAssemblyListHandle((AssemblyListHandle*)(b + OffAssemblies)), new List<Assembly>());
+		Module1.SetTypeFunctionListTarget(Module1.AllocTypeFunctionListHandle((FunctionListHandle*)(b + OffFunctions)), new List<TipoFunzioneLua>());
 		*(lua_State**)(b + OffState) = l;
 		Lua51.lua_pushlightuserdata(l, m);
 		Lua51.lua_setfield(l, Lua51.REGISTRYINDEX, ManagerKey);
@@ -689,11 +689,11 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 		lua_State* l = *(lua_State**)(b + OffState);
 		Module1.lua_pushnil(l);
 		Lua51.lua_setfield(l, Lua51.REGISTRYINDEX, ManagerKey);
-		Module1.FreeReverseNetObjMapHandle((OpaqueHandleAK*)b);
-		Module1.FreeNetObjMapHandle((OpaqueHandleAJ*)(b + OffNetObjs));
-		Module1.FreeTypeNameMapHandle((OpaqueHandleAE*)(b + OffTypeNames));
-		Module1.FreeAssemblyListHandle((OpaqueHandleAH*)(b + OffAssemblies));
-		Module1.FreeTypeFunctionListHandle((OpaqueHandleAI*)(b + OffFunctions));
+		Module1.FreeReverseNetObjMapHandle((ReverseNetObjMapHandle*)b);
+		Module1.FreeNetObjMapHandle((NetObjMapHandle*)(b + OffNetObjs));
+		Module1.FreeTypeNameMapHandle((TypeNameMapHandle*)(b + OffTypeNames));
+		Module1.FreeAssemblyListHandle((AssemblyListHandle*)(b + OffAssemblies));
+		Module1.FreeTypeFunctionListHandle((FunctionListHandle*)(b + OffFunctions));
 	}
 
 	/// <summary>
@@ -709,7 +709,7 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 			return 1;
 		}
 		byte* m = (byte*)Module1.GetOrCreateManager(l);
-		Dictionary<nint, NetObjContainer> map = Module1.GetNetObjMap((OpaqueHandleAJ*)(m + OffNetObjs));
+		Dictionary<nint, NetObjContainer> map = Module1.GetNetObjMap((NetObjMapHandle*)(m + OffNetObjs));
 		Lua51.lua_rawgeti(l, Lua51.REGISTRYINDEX, s_boxesRef);
 		if (replace)
 		{
@@ -721,7 +721,7 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 					Module1.lua_rawget(l, -2);
 					if (Lua51.lua_type(l, -1) == Lua51.TUSERDATA)
 					{
-						Module1.SetTypeHandleTarget((OpaqueHandleAL*)((byte*)e.Key + 8), wrapperType);
+						Module1.SetTypeHandleTarget((TypeHandle*)((byte*)e.Key + 8), wrapperType);
 						Module1.lua_remove(l, -2);
 						return 1;
 					}
@@ -731,10 +731,10 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 		}
 		byte* item = (byte*)Module1.OperatorNew((ulong)NetObjItemSize);
 		*(byte**)item = m;
-		Module1.SetTypeHandleTarget(Module1.AllocTypeHandle((OpaqueHandleAL*)(item + 8)), wrapperType);
+		Module1.SetTypeHandleTarget(Module1.AllocTypeHandle((TypeHandle*)(item + 8)), wrapperType);
 		NetObjContainer container = new NetObjContainer(obj);
 		map[(nint)item] = container;
-		Module1.GetReverseNetObjMap((OpaqueHandleAK*)m)[container] = (nint)item;
+		Module1.GetReverseNetObjMap((ReverseNetObjMapHandle*)m)[container] = (nint)item;
 		Lua51.lua_pushlightuserdata(l, item);
 		Module1.lua_pushusertag(l, item, s_netObjTag);
 		Lua51.lua_rawset(l, -3);
@@ -874,7 +874,7 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 	{
 		byte* item = (byte*)Module1.lua_touserdata(l, 1);
 		object target = Module1.GetNetObject((LuaNetObjItem*)item);
-		Type wrapper = Module1.GetTypeFromHandle((OpaqueHandleAL*)(item + 8));
+		Type wrapper = Module1.GetTypeFromHandle((TypeHandle*)(item + 8));
 		string name = ApiLua.lua_tostring(2);
 		MethodInfo wrap = (wrapper == null || name == null) ? null : wrapper.GetMethod(name + "_wrap", BindingFlags.Static | BindingFlags.Public);
 		if (wrap != null)
@@ -983,15 +983,15 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 		byte* m = *(byte**)item;
 		if (m == (byte*)Module1.GetLuaInterfaceManager(l))
 		{
-			Dictionary<nint, NetObjContainer> map = Module1.GetNetObjMap((OpaqueHandleAJ*)(m + OffNetObjs));
+			Dictionary<nint, NetObjContainer> map = Module1.GetNetObjMap((NetObjMapHandle*)(m + OffNetObjs));
 			NetObjContainer container;
 			if (map.TryGetValue((nint)item, out container))
 			{
 				map.Remove((nint)item);
-				Module1.GetReverseNetObjMap((OpaqueHandleAK*)m).Remove(container);
+				Module1.GetReverseNetObjMap((ReverseNetObjMapHandle*)m).Remove(container);
 			}
 		}
-		Module1.FreeTypeHandle((OpaqueHandleAL*)(item + 8));
+		Module1.FreeTypeHandle((TypeHandle*)(item + 8));
 		Module1.OperatorDelete(item, (ulong)NetObjItemSize);
 		return 0;
 	}
@@ -1077,11 +1077,11 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 	internal static unsafe bool RegisterAssemblyForTypeLoad(LuaInterfaceManager* manager, lua_State* l, Assembly assembly)
 	{
 		byte* m = (byte*)manager;
-		List<Assembly> assemblies = Module1.GetAssemblyList((OpaqueHandleAH*)(m + OffAssemblies));
+		List<Assembly> assemblies = Module1.GetAssemblyList((AssemblyListHandle*)(m + OffAssemblies));
 		if (!assemblies.Contains(assembly))
 		{
 			assemblies.Add(assembly);
-			Dictionary<string, Type> names = Module1.GetTypeNameMap((OpaqueHandleAE*)(m + OffTypeNames));
+			Dictionary<string, Type> names = Module1.GetTypeNameMap((TypeNameMapHandle*)(m + OffTypeNames));
 			foreach (Type type in assembly.GetExportedTypes())
 			{
 				names[type.FullName] = type;
@@ -1097,11 +1097,11 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 	{
 		byte* m = (byte*)manager;
 		Type type;
-		if (Module1.GetTypeNameMap((OpaqueHandleAE*)(m + OffTypeNames)).TryGetValue(name, out type))
+		if (Module1.GetTypeNameMap((TypeNameMapHandle*)(m + OffTypeNames)).TryGetValue(name, out type))
 		{
 			return new[] { type };
 		}
-		return Module1.GetAssemblyList((OpaqueHandleAH*)(m + OffAssemblies)).SelectMany(a => a.GetExportedTypes()).Where(t => t.Name == name).ToArray();
+		return Module1.GetAssemblyList((AssemblyListHandle*)(m + OffAssemblies)).SelectMany(a => a.GetExportedTypes()).Where(t => t.Name == name).ToArray();
 	}
 
 	/// <summary>
@@ -1134,7 +1134,7 @@ return E, function(f) return function(...) return chk(f(...)) end end,
 		}
 		string fullName = text;
 		Module1.lua_pushvalue(l, -1);
-		Module1.PushObject(l, Module1.GetAssemblyList((OpaqueHandleAH*)((byte*)Module1.GetOrCreateManager(l) + OffAssemblies)).First(a => a.FullName == fullName), null, false);
+		Module1.PushObject(l, Module1.GetAssemblyList((AssemblyListHandle*)((byte*)Module1.GetOrCreateManager(l) + OffAssemblies)).First(a => a.FullName == fullName), null, false);
 		return Module1.lua_call(l, 1, 0) == 0;
 	}
 

@@ -100,7 +100,7 @@ internal partial class Module1
 	{
 		try
 		{
-			Dictionary<NetObjContainer, nint> dictionary = Module1.GetReverseNetObjMap((OpaqueHandleAK*)manager);
+			Dictionary<NetObjContainer, nint> dictionary = Module1.GetReverseNetObjMap((ReverseNetObjMapHandle*)manager);
 			if (dictionary.ContainsKey(obj))
 			{
 				nint intPtr = dictionary[obj];
@@ -853,7 +853,7 @@ internal partial class Module1
 		try
 		{
 			nint key = new IntPtr((void*)netObj);
-			Dictionary<nint, NetObjContainer> dictionary = Module1.GetNetObjMap((OpaqueHandleAJ*)(*(long*)netObj + 8L));
+			Dictionary<nint, NetObjContainer> dictionary = Module1.GetNetObjMap((NetObjMapHandle*)(*(long*)netObj + 8L));
 			NetObjContainer netObjContainer = null;
 			if (dictionary.TryGetValue(key, out netObjContainer))
 			{
@@ -882,7 +882,7 @@ internal partial class Module1
 	/// </summary>
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe OpaqueHandleW* SetNameIndexTarget(OpaqueHandleW* handle, Dictionary<string, int> value)
+	internal static unsafe NameIndexHandle* SetNameIndexTarget(NameIndexHandle* handle, Dictionary<string, int> value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -891,7 +891,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeNameIndexHandle(OpaqueHandleW* handle)
+	internal static unsafe void FreeNameIndexHandle(NameIndexHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -900,7 +900,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe OpaqueHandleW* AllocNameIndexHandle(OpaqueHandleW* handle)
+	internal static unsafe NameIndexHandle* AllocNameIndexHandle(NameIndexHandle* handle)
 	{
 		// The handle is allocated with a null target so the slot is valid before Set assigns the
 		// real object.
@@ -910,7 +910,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe OpaqueHandleZ* SetQueueTarget(OpaqueHandleZ* handle, Queue value)
+	internal static unsafe QueueHandle* SetQueueTarget(QueueHandle* handle, Queue value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -919,7 +919,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeQueueHandle(OpaqueHandleZ* handle)
+	internal static unsafe void FreeQueueHandle(QueueHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -928,7 +928,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe OpaqueHandleZ* AllocQueueHandle(OpaqueHandleZ* handle)
+	internal static unsafe QueueHandle* AllocQueueHandle(QueueHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
@@ -936,7 +936,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAA* SetEventHandlerTarget(OpaqueHandleAA* handle, EventHandlerContainer value)
+	internal static unsafe EventHandlerHandle* SetEventHandlerTarget(EventHandlerHandle* handle, EventHandlerContainer value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -945,7 +945,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeEventHandlerHandle(OpaqueHandleAA* handle)
+	internal static unsafe void FreeEventHandlerHandle(EventHandlerHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -954,7 +954,7 @@ internal partial class Module1
 	}
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAA* AllocEventHandlerHandle(OpaqueHandleAA* handle)
+	internal static unsafe EventHandlerHandle* AllocEventHandlerHandle(EventHandlerHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
@@ -962,7 +962,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAB* SetModuleBuilderTarget(OpaqueHandleAB* handle, ModuleBuilder value)
+	internal static unsafe ModuleBuilderHandle* SetModuleBuilderTarget(ModuleBuilderHandle* handle, ModuleBuilder value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -971,7 +971,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeModuleBuilderHandle(OpaqueHandleAB* handle)
+	internal static unsafe void FreeModuleBuilderHandle(ModuleBuilderHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -980,14 +980,14 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe OpaqueHandleAB* AllocModuleBuilderHandle(OpaqueHandleAB* handle)
+	internal static unsafe ModuleBuilderHandle* AllocModuleBuilderHandle(ModuleBuilderHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
 		return handle;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe AssemblyBuilder GetAssemblyBuilder(OpaqueHandleAC* handle)
+	internal static unsafe AssemblyBuilder GetAssemblyBuilder(AssemblyBuilderHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -995,7 +995,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe OpaqueHandleAC* SetAssemblyBuilderTarget(OpaqueHandleAC* handle, AssemblyBuilder value)
+	internal static unsafe AssemblyBuilderHandle* SetAssemblyBuilderTarget(AssemblyBuilderHandle* handle, AssemblyBuilder value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1004,7 +1004,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeAssemblyBuilderHandle(OpaqueHandleAC* handle)
+	internal static unsafe void FreeAssemblyBuilderHandle(AssemblyBuilderHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1013,21 +1013,21 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe OpaqueHandleAC* AllocAssemblyBuilderHandle(OpaqueHandleAC* handle)
+	internal static unsafe AssemblyBuilderHandle* AllocAssemblyBuilderHandle(AssemblyBuilderHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
 		return handle;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe AssemblyName GetAssemblyNameFromHandle(OpaqueHandleAD* handle)
+	internal static unsafe AssemblyName GetAssemblyNameFromHandle(AssemblyNameHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
 		return (AssemblyName)gchandle.Target;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe AssemblyName GetAssemblyNameFromHandleAlt(OpaqueHandleAD* handle)
+	internal static unsafe AssemblyName GetAssemblyNameFromHandleAlt(AssemblyNameHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -1035,7 +1035,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe OpaqueHandleAD* SetAssemblyNameTarget(OpaqueHandleAD* handle, AssemblyName value)
+	internal static unsafe AssemblyNameHandle* SetAssemblyNameTarget(AssemblyNameHandle* handle, AssemblyName value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1044,7 +1044,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeAssemblyNameHandle(OpaqueHandleAD* handle)
+	internal static unsafe void FreeAssemblyNameHandle(AssemblyNameHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1053,7 +1053,7 @@ internal partial class Module1
 	}
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAD* AllocAssemblyNameHandle(OpaqueHandleAD* handle)
+	internal static unsafe AssemblyNameHandle* AllocAssemblyNameHandle(AssemblyNameHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
@@ -1061,7 +1061,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe OpaqueHandleAE* SetTypeNameMapTarget(OpaqueHandleAE* handle, Dictionary<string, Type> value)
+	internal static unsafe TypeNameMapHandle* SetTypeNameMapTarget(TypeNameMapHandle* handle, Dictionary<string, Type> value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1070,7 +1070,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeTypeNameMapHandle(OpaqueHandleAE* handle)
+	internal static unsafe void FreeTypeNameMapHandle(TypeNameMapHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1079,14 +1079,14 @@ internal partial class Module1
 	}
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAE* AllocTypeNameMapHandle(OpaqueHandleAE* handle)
+	internal static unsafe TypeNameMapHandle* AllocTypeNameMapHandle(TypeNameMapHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
 		return handle;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe Dictionary<Type, Type> GetTypeMapping(OpaqueHandleAF* handle)
+	internal static unsafe Dictionary<Type, Type> GetTypeMapping(TypeMappingHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -1094,7 +1094,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe OpaqueHandleAF* SetTypeMappingTarget(OpaqueHandleAF* handle, Dictionary<Type, Type> value)
+	internal static unsafe TypeMappingHandle* SetTypeMappingTarget(TypeMappingHandle* handle, Dictionary<Type, Type> value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1103,7 +1103,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeTypeMappingHandle(OpaqueHandleAF* handle)
+	internal static unsafe void FreeTypeMappingHandle(TypeMappingHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1112,7 +1112,7 @@ internal partial class Module1
 	}
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAF* AllocTypeMappingHandle(OpaqueHandleAF* handle)
+	internal static unsafe TypeMappingHandle* AllocTypeMappingHandle(TypeMappingHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
@@ -1120,7 +1120,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAG* SetComTypeInfoTarget(OpaqueHandleAG* handle, Dictionary<string, List<Tuple<ComTypes.ITypeInfo, string, Guid>>> value)
+	internal static unsafe ComTypeInfoHandle* SetComTypeInfoTarget(ComTypeInfoHandle* handle, Dictionary<string, List<Tuple<ComTypes.ITypeInfo, string, Guid>>> value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1129,7 +1129,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeComTypeInfoHandle(OpaqueHandleAG* handle)
+	internal static unsafe void FreeComTypeInfoHandle(ComTypeInfoHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1138,7 +1138,7 @@ internal partial class Module1
 	}
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAG* AllocComTypeInfoHandle(OpaqueHandleAG* handle)
+	internal static unsafe ComTypeInfoHandle* AllocComTypeInfoHandle(ComTypeInfoHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
@@ -1146,7 +1146,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe OpaqueHandleAH* SetAssemblyListTarget(OpaqueHandleAH* handle, List<Assembly> value)
+	internal static unsafe AssemblyListHandle* SetAssemblyListTarget(AssemblyListHandle* handle, List<Assembly> value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1155,7 +1155,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeAssemblyListHandle(OpaqueHandleAH* handle)
+	internal static unsafe void FreeAssemblyListHandle(AssemblyListHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1164,14 +1164,14 @@ internal partial class Module1
 	}
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAH* AllocAssemblyListHandle(OpaqueHandleAH* handle)
+	internal static unsafe AssemblyListHandle* AllocAssemblyListHandle(AssemblyListHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
 		return handle;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe List<TipoFunzioneLua> GetTypeFunctionList(OpaqueHandleAI* handle)
+	internal static unsafe List<TipoFunzioneLua> GetTypeFunctionList(FunctionListHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -1179,7 +1179,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe OpaqueHandleAI* SetTypeFunctionListTarget(OpaqueHandleAI* handle, List<TipoFunzioneLua> value)
+	internal static unsafe FunctionListHandle* SetTypeFunctionListTarget(FunctionListHandle* handle, List<TipoFunzioneLua> value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1188,7 +1188,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeTypeFunctionListHandle(OpaqueHandleAI* handle)
+	internal static unsafe void FreeTypeFunctionListHandle(FunctionListHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1197,14 +1197,14 @@ internal partial class Module1
 	}
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAI* AllocTypeFunctionListHandle(OpaqueHandleAI* handle)
+	internal static unsafe FunctionListHandle* AllocTypeFunctionListHandle(FunctionListHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
 		return handle;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe Dictionary<nint, NetObjContainer> GetNetObjMap(OpaqueHandleAJ* handle)
+	internal static unsafe Dictionary<nint, NetObjContainer> GetNetObjMap(NetObjMapHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -1212,7 +1212,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAJ* SetNetObjMapTarget(OpaqueHandleAJ* handle, Dictionary<nint, NetObjContainer> value)
+	internal static unsafe NetObjMapHandle* SetNetObjMapTarget(NetObjMapHandle* handle, Dictionary<nint, NetObjContainer> value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1221,7 +1221,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeNetObjMapHandle(OpaqueHandleAJ* handle)
+	internal static unsafe void FreeNetObjMapHandle(NetObjMapHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1230,14 +1230,14 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe OpaqueHandleAJ* AllocNetObjMapHandle(OpaqueHandleAJ* handle)
+	internal static unsafe NetObjMapHandle* AllocNetObjMapHandle(NetObjMapHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
 		return handle;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe Dictionary<NetObjContainer, nint> GetReverseNetObjMap(OpaqueHandleAK* handle)
+	internal static unsafe Dictionary<NetObjContainer, nint> GetReverseNetObjMap(ReverseNetObjMapHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -1245,7 +1245,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe OpaqueHandleAK* SetReverseNetObjMapTarget(OpaqueHandleAK* handle, Dictionary<NetObjContainer, nint> value)
+	internal static unsafe ReverseNetObjMapHandle* SetReverseNetObjMapTarget(ReverseNetObjMapHandle* handle, Dictionary<NetObjContainer, nint> value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1254,7 +1254,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeReverseNetObjMapHandle(OpaqueHandleAK* handle)
+	internal static unsafe void FreeReverseNetObjMapHandle(ReverseNetObjMapHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1263,14 +1263,14 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe OpaqueHandleAK* AllocReverseNetObjMapHandle(OpaqueHandleAK* handle)
+	internal static unsafe ReverseNetObjMapHandle* AllocReverseNetObjMapHandle(ReverseNetObjMapHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
 		return handle;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe Type GetTypeFromHandleValue(OpaqueHandleAL* handle)
+	internal static unsafe Type GetTypeFromHandleValue(TypeHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -1278,7 +1278,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAL* SetTypeHandleTarget(OpaqueHandleAL* handle, Type value)
+	internal static unsafe TypeHandle* SetTypeHandleTarget(TypeHandle* handle, Type value)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1287,7 +1287,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeTypeHandle(OpaqueHandleAL* handle)
+	internal static unsafe void FreeTypeHandle(TypeHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -1296,28 +1296,28 @@ internal partial class Module1
 	}
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe OpaqueHandleAL* AllocTypeHandle(OpaqueHandleAL* handle)
+	internal static unsafe TypeHandle* AllocTypeHandle(TypeHandle* handle)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long*)handle = (long)intPtr;
 		return handle;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe ModuleBuilder GetModuleBuilder(OpaqueHandleAB* handle)
+	internal static unsafe ModuleBuilder GetModuleBuilder(ModuleBuilderHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
 		return (ModuleBuilder)gchandle.Target;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe Dictionary<string, Type> GetTypeNameMap(OpaqueHandleAE* handle)
+	internal static unsafe Dictionary<string, Type> GetTypeNameMap(TypeNameMapHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
 		return (Dictionary<string, Type>)gchandle.Target;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe Type GetTypeFromHandle(OpaqueHandleAL* handle)
+	internal static unsafe Type GetTypeFromHandle(TypeHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -1506,7 +1506,7 @@ internal partial class Module1
 		return result;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe Dictionary<string, List<Tuple<ComTypes.ITypeInfo, string, Guid>>> GetComTypeInfoMap(OpaqueHandleAG* handle)
+	internal static unsafe Dictionary<string, List<Tuple<ComTypes.ITypeInfo, string, Guid>>> GetComTypeInfoMap(ComTypeInfoHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -2447,7 +2447,7 @@ internal partial class Module1
 		return 0;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe List<Assembly> GetAssemblyList(OpaqueHandleAH* handle)
+	internal static unsafe List<Assembly> GetAssemblyList(AssemblyListHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -2642,7 +2642,7 @@ internal partial class Module1
 		}
 	}
 	[SecuritySafeCritical]
-	internal static unsafe ArrayList GetArrayList(OpaqueHandleBF* handle)
+	internal static unsafe ArrayList GetArrayList(ArrayListHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
@@ -2650,7 +2650,7 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeArrayListHandle(OpaqueHandleBF* handle)
+	internal static unsafe void FreeArrayListHandle(ArrayListHandle* handle)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -3572,14 +3572,14 @@ internal partial class Module1
 		return 0;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe EventHandlerContainer GetEventHandlerContainer(OpaqueHandleAA* handle)
+	internal static unsafe EventHandlerContainer GetEventHandlerContainer(EventHandlerHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;
 		return (EventHandlerContainer)gchandle.Target;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe List<TipoFunzioneLua> GetFunctionList(OpaqueHandleAI* handle)
+	internal static unsafe List<TipoFunzioneLua> GetFunctionList(FunctionListHandle* handle)
 	{
 		IntPtr value2 = new IntPtr(*(long*)handle);
 		GCHandle gchandle = (GCHandle)value2;

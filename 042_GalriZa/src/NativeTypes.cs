@@ -10,20 +10,20 @@ using System.Runtime.InteropServices;
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct StringWrap { private long _opaque; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 152)] internal struct LuaInterfaceManager { private long _opaque; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct LuaNetObjItem { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleW { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleZ { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAA { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAB { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAC { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAD { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAE { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAF { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAG { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAH { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAI { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAJ { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAK { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleAL { private long _opaque; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueHandleBF { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct NameIndexHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct QueueHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct EventHandlerHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ModuleBuilderHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct AssemblyBuilderHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct AssemblyNameHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TypeNameMapHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TypeMappingHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ComTypeInfoHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct AssemblyListHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct FunctionListHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct NetObjMapHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ReverseNetObjMapHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TypeHandle { private long _opaque; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ArrayListHandle { private long _opaque; }
 internal enum tagREGKIND { REGKIND_DEFAULT, REGKIND_REGISTER, REGKIND_NONE }
 [NativeCppClass] internal struct ITypeLib { }
