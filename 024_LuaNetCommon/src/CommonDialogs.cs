@@ -879,10 +879,10 @@ namespace LuaNetCommon
 
             // The result goes back as a table with ApplyToEveryone and OperationResult, the latter
             // being the enum's int value.
-            var lua = new LuaTable();
-            lua.Set("ApplyToEveryone", ret.ApplyToEveryone);
-            lua.Set("OperationResult", (int) ret.OperationChoiceEnu);
-            lua.Push();
+            var result = new LuaTable();
+            result.Set("ApplyToEveryone", ret.ApplyToEveryone);
+            result.Set("OperationResult", (int) ret.OperationChoiceEnu);
+            result.Push();
             return 1;
         }
         #endregion
