@@ -251,15 +251,15 @@ internal partial class Module1
 	internal static unsafe ValueType GetValueAsDouble(int idx)
 	{
 		ValueType result = null;
-		double value2;
+		double parsed;
 		if (Module1.lua_isnumber(Module1.GlobLua, idx) != 0)
 		{
 			double value = Module1.lua_tonumber(Module1.GlobLua, idx);
 			result = value;
 		}
-		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0 && double.TryParse(GalriZa.ApiLua.lua_tostring(idx), NumberStyles.Float, CultureInfo.InvariantCulture, out value2))
+		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0 && double.TryParse(GalriZa.ApiLua.lua_tostring(idx), NumberStyles.Float, CultureInfo.InvariantCulture, out parsed))
 		{
-			result = value2;
+			result = parsed;
 		}
 		return result;
 	}
@@ -285,15 +285,15 @@ internal partial class Module1
 	internal static unsafe ValueType GetValueAsFloat(int idx)
 	{
 		ValueType result = null;
-		float num2;
+		float parsed;
 		if (Module1.lua_isnumber(Module1.GlobLua, idx) != 0)
 		{
 			double num = Module1.lua_tonumber(Module1.GlobLua, idx);
 			result = (float)num;
 		}
-		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0 && float.TryParse(GalriZa.ApiLua.lua_tostring(idx), NumberStyles.Float, CultureInfo.InvariantCulture, out num2))
+		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0 && float.TryParse(GalriZa.ApiLua.lua_tostring(idx), NumberStyles.Float, CultureInfo.InvariantCulture, out parsed))
 		{
-			result = num2;
+			result = parsed;
 		}
 		return result;
 	}
@@ -989,8 +989,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe AssemblyBuilder GetAssemblyBuilder(AssemblyBuilderHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (AssemblyBuilder)gchandle.Target;
 	}
 	[DebuggerStepThrough]
@@ -1022,15 +1022,15 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe AssemblyName GetAssemblyNameFromHandle(AssemblyNameHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (AssemblyName)gchandle.Target;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe AssemblyName GetAssemblyNameFromHandleAlt(AssemblyNameHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (AssemblyName)gchandle.Target;
 	}
 	[DebuggerStepThrough]
@@ -1088,8 +1088,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe Dictionary<Type, Type> GetTypeMapping(TypeMappingHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (Dictionary<Type, Type>)gchandle.Target;
 	}
 	[DebuggerStepThrough]
@@ -1173,8 +1173,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe List<TipoFunzioneLua> GetTypeFunctionList(FunctionListHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (List<TipoFunzioneLua>)gchandle.Target;
 	}
 	[DebuggerStepThrough]
@@ -1206,8 +1206,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe Dictionary<nint, NetObjContainer> GetNetObjMap(NetObjMapHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (Dictionary<nint, NetObjContainer>)gchandle.Target;
 	}
 	[SecurityCritical]
@@ -1239,8 +1239,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe Dictionary<NetObjContainer, nint> GetReverseNetObjMap(ReverseNetObjMapHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (Dictionary<NetObjContainer, nint>)gchandle.Target;
 	}
 	[DebuggerStepThrough]
@@ -1272,8 +1272,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe Type GetTypeFromHandleValue(TypeHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (Type)gchandle.Target;
 	}
 	[SecurityCritical]
@@ -1305,22 +1305,22 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe ModuleBuilder GetModuleBuilder(ModuleBuilderHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (ModuleBuilder)gchandle.Target;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe Dictionary<string, Type> GetTypeNameMap(TypeNameMapHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (Dictionary<string, Type>)gchandle.Target;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe Type GetTypeFromHandle(TypeHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (Type)gchandle.Target;
 	}
 	/// <summary>
@@ -1508,8 +1508,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe Dictionary<string, List<Tuple<ComTypes.ITypeInfo, string, Guid>>> GetComTypeInfoMap(ComTypeInfoHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (Dictionary<string, List<Tuple<ComTypes.ITypeInfo, string, Guid>>>)gchandle.Target;
 	}
 	/// <summary>
@@ -2367,8 +2367,8 @@ internal partial class Module1
 		else if (num == 3)
 		{
 			string text = GalriZa.ApiLua.lua_tostring(idx);
-			string value2 = string.Format("'{0}'", Module1.EscapeLuaString(text));
-			writer.Write(value2);
+			string quoted = string.Format("'{0}'", Module1.EscapeLuaString(text));
+			writer.Write(quoted);
 		}
 		else if (num == 1)
 		{
@@ -2449,8 +2449,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe List<Assembly> GetAssemblyList(AssemblyListHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (List<Assembly>)gchandle.Target;
 	}
 	/// <summary>
@@ -2539,8 +2539,8 @@ internal partial class Module1
 		else if (num == 3)
 		{
 			string text = GalriZa.ApiLua.lua_tostring(idx);
-			string value2 = string.Format("'{0}'", Module1.EscapeStringForSerialize(text));
-			writer.Write(value2);
+			string quoted = string.Format("'{0}'", Module1.EscapeStringForSerialize(text));
+			writer.Write(quoted);
 		}
 		else if (num == 1)
 		{
@@ -2644,8 +2644,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe ArrayList GetArrayList(ArrayListHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (ArrayList)gchandle.Target;
 	}
 	[SecurityCritical]
@@ -3574,15 +3574,15 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe EventHandlerContainer GetEventHandlerContainer(EventHandlerHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (EventHandlerContainer)gchandle.Target;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe List<TipoFunzioneLua> GetFunctionList(FunctionListHandle* handle)
 	{
-		IntPtr value2 = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)value2;
+		IntPtr intPtr = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)intPtr;
 		return (List<TipoFunzioneLua>)gchandle.Target;
 	}
 }
