@@ -71,7 +71,6 @@ public sealed partial class NavigatorUsrControl : XtraUserControl
         
         private void popupMenu1_BeforePopup(object sender, CancelEventArgs e)
         {
-            // New fix for #1194
             if (!_showPopupMenu)
             {
                 e.Cancel = true;
@@ -86,7 +85,7 @@ public sealed partial class NavigatorUsrControl : XtraUserControl
             {
                 // Raising the right-click event lets handlers fill LuaMenuItems for the current
                 // tree selection before the script items are rebuilt below.
-                GetPopupMenuLuaCommands(); //Fix for #1062
+                GetPopupMenuLuaCommands();
             };
 
             // Nodes in the tag take precedence over the tree selection, so a caller can show the
