@@ -44,13 +44,13 @@ namespace PrtMgd
 		{
 			return PrtNative.new_prt_iterator(prtHandle);
 		}
-		public static IntPtr PrtIteratorNext(IntPtr prtHandle)
+		public static IntPtr PrtIteratorNext(IntPtr prtIter)
 		{
-			return PrtNative.prt_iterator_next(prtHandle);
+			return PrtNative.prt_iterator_next(prtIter);
 		}
-		public static bool PrtIteratorFree(IntPtr attrIter)
+		public static bool PrtIteratorFree(IntPtr prtIter)
 		{
-			return PrtNative.prt_iterator_free(attrIter);
+			return PrtNative.prt_iterator_free(prtIter);
 		}
 		public static IntPtr PrtCreate(string fname)
 		{
