@@ -341,7 +341,7 @@ namespace DwgParts
         public void CheckTables(OdDbDatabase dwgDb)
         {
             using var _ = new QualenixMemoryHelper();
-            OdResBuf resBuf = OdResBuf.newRb(0);
+            OdResBuf resBuf = OdResBuf.newRb(OdDxfCode.kDxfStart);
             resBuf.setString("ACAD_TABLE");
 
             // Selects every entity whose type name is "ACAD_TABLE".
