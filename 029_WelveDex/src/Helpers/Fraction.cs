@@ -30,51 +30,51 @@ namespace WelveDex.Helpers
 			{
 				throw new ArgumentOutOfRangeException("accuracy", WelveDex.Fraction_FromReal_Must_be___0_and___1_);
 			}
-			int num = Math.Sign(value);
-			if (num == -1)
+			int sign = Math.Sign(value);
+			if (sign == -1)
 			{
 				value = Math.Abs(value);
 			}
 			// The tolerance is relative to the value. For zero it would be zero, so accuracy is
 			// used as an absolute tolerance.
-			double num2 = (num == 0) ? accuracy : (value * accuracy);
-			int num3 = (int)Math.Floor(value);
-			value -= (double)num3;
+			double tolerance = (sign == 0) ? accuracy : (value * accuracy);
+			int wholePart = (int)Math.Floor(value);
+			value -= (double)wholePart;
 			// Values within tolerance of a whole number return denominator 1.
-			if (value < num2)
+			if (value < tolerance)
 			{
-				return new Fraction(num * num3, 1);
+				return new Fraction(sign * wholePart, 1);
 			}
-			if (1.0 - num2 < value)
+			if (1.0 - tolerance < value)
 			{
-				return new Fraction(num * (num3 + 1), 1);
+				return new Fraction(sign * (wholePart + 1), 1);
 			}
-			int num4 = 0;
-			int num5 = 1;
-			int num6 = 1;
-			int num7 = 1;
-			int num8;
-			int num9;
+			int lowerN = 0;
+			int lowerD = 1;
+			int upperN = 1;
+			int upperD = 1;
+			int mediantN;
+			int mediantD;
 			for (; ; )
 			{
-				num8 = num4 + num6;
-				num9 = num5 + num7;
-				if (num9 * (value + num2) < (double)num8)
+				mediantN = lowerN + upperN;
+				mediantD = lowerD + upperD;
+				if (mediantD * (value + tolerance) < (double)mediantN)
 				{
-					num6 = num8;
-					num7 = num9;
+					upperN = mediantN;
+					upperD = mediantD;
 				}
 				else
 				{
-					if (!((double)num8 < (value - num2) * (double)num9))
+					if (!((double)mediantN < (value - tolerance) * (double)mediantD))
 					{
 						break;
 					}
-					num4 = num8;
-					num5 = num9;
+					lowerN = mediantN;
+					lowerD = mediantD;
 				}
 			}
-			return new Fraction((num3 * num9 + num8) * num, num9);
+			return new Fraction((wholePart * mediantD + mediantN) * sign, mediantD);
 		}
 	}
 }

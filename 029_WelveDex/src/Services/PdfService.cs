@@ -75,25 +75,25 @@ internal class PdfService
                     string correctName = new[] { ' ', ':', ';', ',', '/', '\\', '=', '?', '*', '"', '<', '>', '|' }
                         .Aggregate(layerDescription, (current, ch) => current.Replace(ch, '_'));
                     // Names are capped at 255 characters.
-                    int num = Math.Min(255, correctName.Length);
+                    int nameLength = Math.Min(255, correctName.Length);
 
-                    string actualName = correctName.Substring(0, num);
+                    string actualName = correctName.Substring(0, nameLength);
                     int dupIndex = 1;
                     // On a clash, a "~N" suffix is appended and N grows until the name is free.
                     // The base is shortened so that base plus "~" plus the digits of N still fits
                     // in 255, e.g. with N = 12 the base keeps at most 252 characters.
                     while (names.Contains(actualName.ToLowerInvariant()))
                     {
-                        int num3 = dupIndex.ToString().Length;
-                        if (correctName.Length > 255 - (num3 + 1))
+                        int suffixDigits = dupIndex.ToString().Length;
+                        if (correctName.Length > 255 - (suffixDigits + 1))
                         {
-                            num = 255 - (num3 + 1);
+                            nameLength = 255 - (suffixDigits + 1);
                         }
                         else
                         {
-                            num = correctName.Length;
+                            nameLength = correctName.Length;
                         }
-                        string newLayerName = correctName.Substring(0, num);
+                        string newLayerName = correctName.Substring(0, nameLength);
                         actualName = $"{newLayerName}~{dupIndex}";
                         dupIndex++;
                     }
