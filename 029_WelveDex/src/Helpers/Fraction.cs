@@ -39,7 +39,7 @@ namespace WelveDex.Helpers
 			// used as an absolute tolerance.
 			double tolerance = (sign == 0) ? accuracy : (value * accuracy);
 			int wholePart = (int)Math.Floor(value);
-			value -= (double)wholePart;
+			value -= wholePart;
 			// Values within tolerance of a whole number return denominator 1.
 			if (value < tolerance)
 			{
@@ -59,14 +59,14 @@ namespace WelveDex.Helpers
 			{
 				mediantN = lowerN + upperN;
 				mediantD = lowerD + upperD;
-				if (mediantD * (value + tolerance) < (double)mediantN)
+				if (mediantD * (value + tolerance) < mediantN)
 				{
 					upperN = mediantN;
 					upperD = mediantD;
 				}
 				else
 				{
-					if (!((double)mediantN < (value - tolerance) * (double)mediantD))
+					if (!(mediantN < (value - tolerance) * mediantD))
 					{
 						break;
 					}
