@@ -136,33 +136,33 @@ namespace QsUpdater
         {
             Assembly result = null;
             int pos = e.Name.IndexOf(',');
-            string text;
+            string fileName;
             if (pos > 0)
             {
-                text = e.Name.Substring(0, pos);
+                fileName = e.Name.Substring(0, pos);
             }
             else
             {
-                text = e.Name;
+                fileName = e.Name;
             }
-            if (!text.EndsWith(".dll", StringComparison.InvariantCultureIgnoreCase))
+            if (!fileName.EndsWith(".dll", StringComparison.InvariantCultureIgnoreCase))
             {
-                text += ".dll";
+                fileName += ".dll";
             }
             string path;
-            string path2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "QS");
-            if (text.EndsWith("resources.dll", StringComparison.InvariantCultureIgnoreCase))
+            string qsFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "QS");
+            if (fileName.EndsWith("resources.dll", StringComparison.InvariantCultureIgnoreCase))
             {
-                path = Path.Combine(path2, System.Globalization.CultureInfo.CurrentUICulture.Name);
-                path = Path.Combine(path, text);
+                path = Path.Combine(qsFolder, System.Globalization.CultureInfo.CurrentUICulture.Name);
+                path = Path.Combine(path, fileName);
             }
             else
             {
-                if (text.StartsWith("DevExpress", StringComparison.InvariantCultureIgnoreCase))
+                if (fileName.StartsWith("DevExpress", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    path2 = Path.Combine(path2, "DevExpress");
+                    qsFolder = Path.Combine(qsFolder, "DevExpress");
                 }
-                path = Path.Combine(path2, text);
+                path = Path.Combine(qsFolder, fileName);
             }
             if (File.Exists(path))
             {
@@ -170,9 +170,9 @@ namespace QsUpdater
             }
             else
             {
-                // For DevExpress assemblies, path2 already ends in DevExpress at this point, so
+                // For DevExpress assemblies, qsFolder already ends in DevExpress at this point, so
                 // the fallback is DevExpress\core, not QS\core.
-                path = Path.Combine(Path.Combine(path2, "core"), text);
+                path = Path.Combine(Path.Combine(qsFolder, "core"), fileName);
                 if (File.Exists(path))
                 {
                     result = Assembly.LoadFrom(path);

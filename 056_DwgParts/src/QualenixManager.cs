@@ -22,44 +22,44 @@ namespace DwgParts
         private static Assembly MyResolveEventHandler(object sender, ResolveEventArgs e)
         {
             int i = e.Name.IndexOf(',');
-            string s;
+            string fileName;
             if (i > 0)
             {
-                s = e.Name.Substring(0, i) + ".dll";
+                fileName = e.Name.Substring(0, i) + ".dll";
             }
             else
             {
-                s = e.Name;
+                fileName = e.Name;
                 if (!e.Name.EndsWith(".dll", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    s += ".dll";
+                    fileName += ".dll";
                 }
             }
 
             string path;
-            string s1 = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            if (s1 is not null)
+            string assemblyFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+            if (assemblyFolder is not null)
             {
-                path = Path.Combine(s1, s);
+                path = Path.Combine(assemblyFolder, fileName);
                 if (File.Exists(path))
                 {
                     return Assembly.LoadFrom(path);
                 }
             }
 
-            path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "BRAVEBEX", s);
+            path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "BRAVEBEX", fileName);
             if (File.Exists(path))
             {
                 return Assembly.LoadFrom(path);
             }
 
-            path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "BRAVEBEX\\core", s);
+            path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "BRAVEBEX\\core", fileName);
             if (File.Exists(path))
             {
                 return Assembly.LoadFrom(path);
             }
 
-            path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "BRAVEBEX\\QualenixLib", s);
+            path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), "BRAVEBEX\\QualenixLib", fileName);
             if (File.Exists(path))
             {
                 return Assembly.LoadFrom(path);

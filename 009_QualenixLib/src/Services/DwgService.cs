@@ -133,8 +133,8 @@ namespace QualenixLib.Services {
                         // Each view is zoomed to its extents before sizing so the whole drawing
                         // fits the image.
                         if (nRet > 0) {
-                            for (var num = 0; num < nRet; num++) {
-                                var newView = bitmap.viewAt(num);
+                            for (var viewIndex = 0; viewIndex < nRet; viewIndex++) {
+                                var newView = bitmap.viewAt(viewIndex);
                                 OdAbstractViewPE.cast(newView).zoomExtents(newView);
                             }
                         }

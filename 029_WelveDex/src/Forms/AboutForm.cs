@@ -12,10 +12,10 @@ namespace WelveDex.Forms
 		public AboutForm()
 		{
 			this.InitializeComponent();
-			string tmpStr = Assembly.GetEntryAssembly().GetName().Version.Major.ToString().Trim();
-			string tmpStr2 = Assembly.GetEntryAssembly().GetName().Version.Minor.ToString().Trim();
-			string str = Assembly.GetEntryAssembly().GetName().Version.Build.ToString().Trim();
-            Label1.Text += " " + tmpStr + "." + tmpStr2 + "." + str;
+			string major = Assembly.GetEntryAssembly().GetName().Version.Major.ToString().Trim();
+			string minor = Assembly.GetEntryAssembly().GetName().Version.Minor.ToString().Trim();
+			string build = Assembly.GetEntryAssembly().GetName().Version.Build.ToString().Trim();
+            Label1.Text += " " + major + "." + minor + "." + build;
 		}
 
 		protected override void Dispose(bool disposing)

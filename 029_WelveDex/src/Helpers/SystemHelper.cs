@@ -55,12 +55,12 @@ namespace WelveDex.Helpers
 
 		public static string GetApplicationDataPath(string subPath)
 		{
-			string text = ApplicationDataPath;
+			string path = ApplicationDataPath;
 			if (!string.IsNullOrEmpty(subPath))
 			{
-				text = Path.Combine(text, subPath);
+				path = Path.Combine(path, subPath);
 			}
-			return text;
+			return path;
 		}
 
 		public static string GetCurrentUser()
