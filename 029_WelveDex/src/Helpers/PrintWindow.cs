@@ -33,13 +33,11 @@ namespace WelveDex.Helpers
 		{
 			get
 			{
-				double x = PointLowLeft.x;
-				double x2 = PointTopRight.x;
-				double x3 = x;
-				double num = PointLowLeft.y;
-				double y = PointTopRight.y;
-				double y2 = num;
-				return (!(x2 - x3 > y - y2)) ? PrintHelper.PaperOrientation.Portrait : PrintHelper.PaperOrientation.Landscape;
+				double lowLeftX = PointLowLeft.x;
+				double topRightX = PointTopRight.x;
+				double lowLeftY = PointLowLeft.y;
+				double topRightY = PointTopRight.y;
+				return (!(topRightX - lowLeftX > topRightY - lowLeftY)) ? PrintHelper.PaperOrientation.Portrait : PrintHelper.PaperOrientation.Landscape;
 			}
 		}
 
