@@ -714,13 +714,13 @@ namespace QsUpdater
             if (key == null)
                 return;
             if (toUpdate)
-                key.SetValue("ToUpdate", (object)"1");
+                key.SetValue("ToUpdate", "1");
             else
-                key.SetValue("ToUpdate", (object)"0");
+                key.SetValue("ToUpdate", "0");
             if (toHotfix)
-                key.SetValue("ToHotfix", (object)"1");
+                key.SetValue("ToHotfix", "1");
             else
-                key.SetValue("ToHotfix", (object)"0");
+                key.SetValue("ToHotfix", "0");
 
             if (toUpdate)
             {
