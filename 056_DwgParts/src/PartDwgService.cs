@@ -744,8 +744,7 @@ public static class PartDwgService
     public static OdDbObjectId FindPrtLayer(Part prt, OdDbDatabase db)
     {
         string layname = prt.GetLayer();
-        OdDbObjectId layid = db.FindLayerFromName(layname);
-        return layid;
+        return db.FindLayerFromName(layname);
     }
 
     /// <summary>
@@ -774,9 +773,7 @@ public static class PartDwgService
         string currLayName = QualenixLayer.GetLayerName(layid);
 
         // Do a depth first top down
-        var foundPart = pTop.DepthFirstTopDownTraversal().FirstOrDefault(p => p.GetAttr("$lay").Equals(currLayName, StringComparison.InvariantCultureIgnoreCase));
-
-        return foundPart;
+        return pTop.DepthFirstTopDownTraversal().FirstOrDefault(p => p.GetAttr("$lay").Equals(currLayName, StringComparison.InvariantCultureIgnoreCase));
     }
 
     /// <summary>

@@ -318,14 +318,12 @@ namespace DwgParts
                 name = "new part";
             }
             // A null parent attaches the new part under the active part.
-            var newPart = PartDwgService.PrtCreateNewPart(_dwgSession.DwgDb, name, parent ?? ActivePart);
-            return newPart;
+            return PartDwgService.PrtCreateNewPart(_dwgSession.DwgDb, name, parent ?? ActivePart);
         }
 
         public bool GetPartVisibility(Part part)
         {
-            var retVal = PartDwgService.GetPartVisibility(part, _dwgSession.DwgDb);
-            return retVal;
+            return PartDwgService.GetPartVisibility(part, _dwgSession.DwgDb);
         }
 
         public void SetPartVisibility(Part part, bool visible, bool withChildren, out int numParts)
@@ -360,10 +358,9 @@ namespace DwgParts
         public Part GetPartFromLayName(string layName)
         {
             // This throws if any part lacks the "$lay" attribute, in case GetAttr returns null.
-            var retPart = TopPrt.DepthFirstTopDownTraversal().
+            return TopPrt.DepthFirstTopDownTraversal().
                                     FirstOrDefault(p => p.GetAttr("$lay").
                                     Equals(layName, StringComparison.InvariantCultureIgnoreCase));
-            return retPart;
         }
 
         public Part PartFromLayer(string layer)

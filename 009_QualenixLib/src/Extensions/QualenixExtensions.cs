@@ -609,8 +609,7 @@ namespace QualenixLib.Extensions
         /// <returns></returns>
         public static bool IsEducational(this OdDbDatabase db)
         {
-            var IsEMR = db.isEMR();
-            return IsEMR;
+            return db.isEMR();
         }
         /// <summary>
         /// Returns the DWG name

@@ -65,7 +65,6 @@ internal static class ExceptionsHelper
         ParseExceptionChain(ex, ref errors);
         // Only the outermost exception's stack trace is added, placed after all the messages.
         errors.Add(ex.StackTrace);
-        var errorsStr = string.Join(Environment.NewLine, errors.ToArray());
-        return errorsStr;
+        return string.Join(Environment.NewLine, errors.ToArray());
     }
 }

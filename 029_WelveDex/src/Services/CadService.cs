@@ -73,8 +73,7 @@ namespace WelveDex.Services
 
         internal OdDbBlockTableRecord GetModelSpace()
         {
-            OdDbBlockTableRecord pMS = Database.GetModelSpace(OpenMode.kForRead);
-            return pMS;
+            return Database.GetModelSpace(OpenMode.kForRead);
         }
 
         internal void ResetSelection()
@@ -288,15 +287,13 @@ namespace WelveDex.Services
         {
             // Frame parts are those named ".cart", matched case-insensitively, anywhere in the
             // tree.
-            var prtlist = Parts.TopPrt.BreadthFirstTopDownTraversal().Where(part =>
+            return Parts.TopPrt.BreadthFirstTopDownTraversal().Where(part =>
                                         part.Name.Equals(".cart", StringComparison.InvariantCultureIgnoreCase)).ToList();
-            return prtlist;
         }
         public List<string> FindTopFrameLayers()
         {
-            var layers = FindTopFrameParts().Select(p => p.GetLayer())
+            return FindTopFrameParts().Select(p => p.GetLayer())
                        .ToList();
-            return layers;
         }
 
         public List<OdDbBlockReference> FindTopFrames(OdDbBlockTableRecord pModelSpace)
