@@ -19,7 +19,6 @@ using DevExpress.XtraTreeList.DragDrop;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList.Tooltip;
-using ddy = DevExpress;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Blending;
 using DorveVia.Controls.Helpers;
