@@ -914,8 +914,8 @@ namespace QsUpdater
             this.btnUpdateUser.Name = "btnUpdateUser";
             this.btnUpdateUser.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)});
-            this.btnUpdateUser.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.buttonEdit3_ButtonClick);
-            this.btnUpdateUser.EditValueChanged += new System.EventHandler(this.buttonEdit3_EditValueChanged);
+            this.btnUpdateUser.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btnUpdateUser_ButtonClick);
+            this.btnUpdateUser.EditValueChanged += new System.EventHandler(this.btnUpdateUser_EditValueChanged);
             // 
             // labelControl5
             // 

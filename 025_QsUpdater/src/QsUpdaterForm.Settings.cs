@@ -327,9 +327,9 @@ namespace QsUpdater
         }
         #endregion
 
-        #region  private void buttonEdit3_EditValueChanged(object sender, EventArgs e)
+        #region  private void btnUpdateUser_EditValueChanged(object sender, EventArgs e)
 
-        private void buttonEdit3_EditValueChanged(object sender, EventArgs e)
+        private void btnUpdateUser_EditValueChanged(object sender, EventArgs e)
         {
             this.btnUpdateUser.Text = string.IsNullOrEmpty(btnUpdateUser.Text) ? string.Empty :
                 btnUpdateUser.Text.EndsWith(@"\") ? btnUpdateUser.Text : btnUpdateUser.Text + @"\";
@@ -418,9 +418,9 @@ namespace QsUpdater
         }
         #endregion
 
-        #region private void buttonEdit3_ButtonClick(object sender, ButtonPressedEventArgs e)
+        #region private void btnUpdateUser_ButtonClick(object sender, ButtonPressedEventArgs e)
 
-        private void buttonEdit3_ButtonClick(object sender, ButtonPressedEventArgs e)
+        private void btnUpdateUser_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             string path = SelectFolder();
             if (path != null)
