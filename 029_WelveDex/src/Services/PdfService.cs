@@ -197,9 +197,9 @@ internal class PdfService
             var param = pdfparams.pageParams();
             // At least one page entry is kept even when no layouts were found. Only the first
             // entry gets the paper size and margins.
-            uint num = (uint)layoutlist.Count;
-            if (num == 0) num = 1;
-            param.resize(num);
+            uint pageCount = (uint)layoutlist.Count;
+            if (pageCount == 0) pageCount = 1;
+            param.resize(pageCount);
             param[0].set(_pdfConfig.PaperWidth, _pdfConfig.PaperHeight, _pdfConfig.PaperLeftMargin,
                 _pdfConfig.PaperRightMargin, _pdfConfig.PaperTopMargin, _pdfConfig.PaperBottomMargin);
             //--
@@ -379,8 +379,8 @@ internal class PdfService
 
                 var param = pdfparams.pageParams();
                 // At least one page entry is kept, as in ExportPdf.
-                uint num = (uint)Math.Max(layoutlist.Count, 1);
-                param.resize(num);
+                uint pageCount = (uint)Math.Max(layoutlist.Count, 1);
+                param.resize(pageCount);
                 param[0].set(_pdfConfig.PaperWidth, _pdfConfig.PaperHeight, _pdfConfig.PaperLeftMargin,
                     _pdfConfig.PaperRightMargin, _pdfConfig.PaperTopMargin, _pdfConfig.PaperBottomMargin);
                 //--
@@ -583,9 +583,9 @@ internal class PdfService
             pdfparams.setLayouts(layoutlist);
 
             var param = pdfparams.pageParams();
-            uint num = (uint)layoutlist.Count;
-            if (num == 0) num = 1;
-            param.resize(num);
+            uint pageCount = (uint)layoutlist.Count;
+            if (pageCount == 0) pageCount = 1;
+            param.resize(pageCount);
             param[0].set(dlg.PaperWidth, dlg.PaperHeight, dlg.PaperLeftMargin,
                 dlg.PaperRightMargin, dlg.PaperTopMargin, dlg.PaperBottomMargin);
 
