@@ -969,8 +969,8 @@ namespace DwgParts
                 do
                 {
                     Random random = new Random();
-                    int first16Bits = (int)random.Next(0x7fff);
-                    int last16Bits = (int)random.Next(0x7fff);
+                    int first16Bits = random.Next(0x7fff);
+                    int last16Bits = random.Next(0x7fff);
                     // Two 15-bit values are packed into one int, so the name is "QBLKINS" plus 8
                     // hex digits. For example, 0x1234 and 0x0056 give 0x12340056, which becomes
                     // "QBLKINS12340056". The loop retries until the name is not already a block in

@@ -630,7 +630,7 @@ namespace WelveDex.Forms
             if (_ctrSearchParts == null)
             {
                 _ctrSearchParts = new UserControls.SearchPartsControl();
-                _ctrSearchParts.Appearance.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                _ctrSearchParts.Appearance.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
                 _ctrSearchParts.Appearance.Options.UseFont = true;
                 _ctrSearchParts.Dock = DockStyle.Fill;
                 _ctrSearchParts.Location = new System.Drawing.Point(0, 0);
@@ -658,7 +658,7 @@ namespace WelveDex.Forms
                 if (prof.ShowPartsStructurePanel)
                 {
                     _partsTree = new DorveVia.Controls.UserControls.NavigatorUsrControl(false, true, false, true, true, true);
-                    _partsTree.Appearance.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
+                    _partsTree.Appearance.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
                     _partsTree.Appearance.Options.UseFont = true;
                     _partsTree.Dock = DockStyle.Fill;
                     _partsTree.Location = new System.Drawing.Point(0, 0);
