@@ -715,7 +715,7 @@ namespace WelveDex.Helpers
 		/// </summary>
 		public static bool GetPaperKind(int pkNum, out PaperKind pk)
 		{
-			pk = (PaperKind)0;
+			pk = PaperKind.Custom;
 			bool ret = false;
 			try
 			{
