@@ -256,7 +256,7 @@ namespace QsUpdater
             public MantisIssue(string mantisId)
             {
                 MantisId = mantisId;
-                _tickedIdList = new TicketIdTypeList(new List<string>());
+                _ticketIdList = new TicketIdTypeList(new List<string>());
             }
 
             public MantisIssue()
@@ -267,14 +267,14 @@ namespace QsUpdater
             [JsonProperty("MantisId")]
             public string MantisId { get; set; }
 
-            private  TicketIdTypeList _tickedIdList;
+            private  TicketIdTypeList _ticketIdList;
             [JsonProperty("TicketIds")]
             public  IEnumerable<string> TicketIdList
             {
-                get => _tickedIdList;
+                get => _ticketIdList;
                 // The private setter lets Json.NET fill TicketIds while still wrapping the values
                 // in a TicketIdTypeList.
-                private set => _tickedIdList = new TicketIdTypeList(value);
+                private set => _ticketIdList = new TicketIdTypeList(value);
             }
 
             [JsonProperty("AggRelDescription")]
