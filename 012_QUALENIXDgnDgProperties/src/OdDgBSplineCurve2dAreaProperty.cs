@@ -13,7 +13,7 @@ public class OdDgBSplineCurve2dAreaProperty : OdRxProperty {
   private object locker = new object();
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public OdDgBSplineCurve2dAreaProperty(System.IntPtr cPtr, bool cMemoryOwn) : base(DgProperties_GlobalsPINVOKE.OdDgBSplineCurve2dAreaProperty_SWIGUpcast(cPtr), cMemoryOwn) {
-    swigCPtr = new HandleRef((object)this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

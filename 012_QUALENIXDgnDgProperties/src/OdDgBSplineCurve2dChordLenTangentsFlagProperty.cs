@@ -13,7 +13,7 @@ public class OdDgBSplineCurve2dChordLenTangentsFlagProperty : OdRxProperty {
   private object locker = new object();
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public OdDgBSplineCurve2dChordLenTangentsFlagProperty(System.IntPtr cPtr, bool cMemoryOwn) : base(DgProperties_GlobalsPINVOKE.OdDgBSplineCurve2dChordLenTangentsFlagProperty_SWIGUpcast(cPtr), cMemoryOwn) {
-    swigCPtr = new HandleRef((object)this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -27,7 +27,7 @@ public class OdDgMaterialLayerPatternExtendedParamProperty : QUALENIX.Kernel.TD_
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public static HandleRef getCPtr(OdDgMaterialLayerPatternExtendedParamProperty obj) {
-    return (obj == null) ? new HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

@@ -23,7 +23,7 @@ public class OdDgMaterialLayerPatternFlipXFlagProperty : QUALENIX.Kernel.TD_Root
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public static HandleRef getCPtr(OdDgMaterialLayerPatternFlipXFlagProperty obj) {
-    return (obj == null) ? new HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

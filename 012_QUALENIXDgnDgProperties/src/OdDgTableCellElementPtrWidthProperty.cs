@@ -15,7 +15,7 @@ namespace QUALENIX.Dgn.DgProperties {
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public OdDgTableCellElementPtrWidthProperty(nint cPtr, bool cMemoryOwn) : base(DgProperties_GlobalsPINVOKE.OdDgTableCellElementPtrWidthProperty_SWIGUpcast(cPtr), cMemoryOwn) {
-      this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object) this, cPtr);
+      this.swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -197,7 +197,7 @@ namespace QUALENIX.Dgn.DgProperties {
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public OdDgTableColumnElementPtrColumnIndexProperty(nint cPtr, bool cMemoryOwn) : base(DgProperties_GlobalsPINVOKE.OdDgTableColumnElementPtrColumnIndexProperty_SWIGUpcast(cPtr), cMemoryOwn) {
-      this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object) this, cPtr);
+      this.swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -45,7 +45,7 @@ public class OdDgTableElementBreakTypeProperty : OdRxProperty
   public OdDgTableElementBreakTypeProperty(IntPtr cPtr, bool cMemoryOwn)
     : base(DgProperties_GlobalsPINVOKE.OdDgTableElementBreakTypeProperty_SWIGUpcast(cPtr), cMemoryOwn)
   {
-    this.swigCPtr = new HandleRef((object) this, cPtr);
+    this.swigCPtr = new HandleRef(this, cPtr);
   }
 
   [EditorBrowsable(EditorBrowsableState.Never)]
@@ -53,7 +53,7 @@ public class OdDgTableElementBreakTypeProperty : OdRxProperty
   {
     // A null wrapper maps to a zero handle, so native calls receive a null pointer instead of a
     // .NET exception being thrown here.
-    return obj != null ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    return obj != null ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
   }
 
   protected override void Dispose(bool disposing)
@@ -69,7 +69,7 @@ public class OdDgTableElementBreakTypeProperty : OdRxProperty
           this.swigCMemOwn = false;
           DgProperties_GlobalsPINVOKE.delete_OdDgTableElementBreakTypeProperty(this.swigCPtr);
         }
-        this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+        this.swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       base.Dispose(disposing);
     }

@@ -47,13 +47,13 @@ public class OdDgTableElementCellLeftMarginProperty : OdRxProperty
   public OdDgTableElementCellLeftMarginProperty(IntPtr cPtr, bool cMemoryOwn)
     : base(DgProperties_GlobalsPINVOKE.OdDgTableElementCellLeftMarginProperty_SWIGUpcast(cPtr), cMemoryOwn)
   {
-    this.swigCPtr = new HandleRef((object) this, cPtr);
+    this.swigCPtr = new HandleRef(this, cPtr);
   }
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public static HandleRef getCPtr(OdDgTableElementCellLeftMarginProperty obj)
   {
-    return obj != null ? obj.swigCPtr : new HandleRef((object) null, IntPtr.Zero);
+    return obj != null ? obj.swigCPtr : new HandleRef(null, IntPtr.Zero);
   }
 
   /// <summary>
@@ -71,7 +71,7 @@ public class OdDgTableElementCellLeftMarginProperty : OdRxProperty
           this.swigCMemOwn = false;
           DgProperties_GlobalsPINVOKE.delete_OdDgTableElementCellLeftMarginProperty(this.swigCPtr);
         }
-        this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+        this.swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       base.Dispose(disposing);
     }

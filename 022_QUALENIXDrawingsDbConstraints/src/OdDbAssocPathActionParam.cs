@@ -261,7 +261,7 @@ private object locker = new object();
   public static HandleRef getCPtr(OdDbAssocPathActionParam obj) {
     // A null wrapper maps to a zero handle, so callers can pass null straight through to native
     // calls without a separate check.
-    return (obj == null) ? new HandleRef((object)null, IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

@@ -97,14 +97,14 @@ namespace QUALENIX.Drawings.DbConstraints {
         private object locker = new object();
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public OdDbAssocRevolvedSurfaceActionBody(System.IntPtr cPtr, bool cMemoryOwn) : base(DbConstraints_GlobalsPINVOKE.OdDbAssocRevolvedSurfaceActionBody_SWIGUpcast(cPtr), cMemoryOwn) {
-            this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object) this, cPtr);
+            this.swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.Runtime.InteropServices.HandleRef getCPtr(OdDbAssocRevolvedSurfaceActionBody obj) {
             // A null wrapper maps to a zero handle, so callers can pass null straight through to
             // native code.
-            return (object) obj == null ? new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero) : obj.swigCPtr;
+            return (object) obj == null ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace QUALENIX.Drawings.DbConstraints {
                         this.swigCMemOwn = false;
                         DbConstraints_GlobalsPINVOKE.delete_OdDbAssocRevolvedSurfaceActionBody(this.swigCPtr);
                     }
-                    this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero);
+                    this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 }
                 base.Dispose(disposing);
             }

@@ -212,7 +212,7 @@ public partial class OdIdViewCircle : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb
   public static global::System.Runtime.InteropServices.HandleRef getCPtr(OdIdViewCircle obj) {
     // A null wrapper maps to a zero handle, so passing null through to native code yields a null
     // pointer instead of a NullReferenceException.
-    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef((object) null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

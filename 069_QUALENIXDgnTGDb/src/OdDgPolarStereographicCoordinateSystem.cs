@@ -141,7 +141,7 @@ public class OdDgPolarStereographicCoordinateSystem : OdDgGeoDataCoordinateSyste
   public OdDgPolarStereographicCoordinateSystem(IntPtr cPtr, bool cMemoryOwn)
     : base(TG_Db_GlobalsPINVOKE.OdDgPolarStereographicCoordinateSystem_SWIGUpcast(cPtr), cMemoryOwn)
   {
-    this.swigCPtr = new HandleRef((object) this, cPtr);
+    this.swigCPtr = new HandleRef(this, cPtr);
   }
 
   [EditorBrowsable(EditorBrowsableState.Never)]
@@ -149,7 +149,7 @@ public class OdDgPolarStereographicCoordinateSystem : OdDgGeoDataCoordinateSyste
   {
     // A null wrapper maps to a zero handle, so passing null to native code sends a null pointer
     // instead of throwing.
-    return obj == null ? new HandleRef((object) null, IntPtr.Zero) : obj.swigCPtr;
+    return obj == null ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -170,7 +170,7 @@ public class OdDgPolarStereographicCoordinateSystem : OdDgGeoDataCoordinateSyste
         }
         // The handle is zeroed even when the memory was not owned, so later calls see IntPtr.Zero
         // instead of a pointer that may dangle.
-        this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+        this.swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       base.Dispose(disposing);
     }

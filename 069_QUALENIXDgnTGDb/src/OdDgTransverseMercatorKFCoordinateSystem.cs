@@ -16,7 +16,7 @@ public partial class OdDgTransverseMercatorKFCoordinateSystem : OdDgGeoDataCoord
   public static HandleRef getCPtr(OdDgTransverseMercatorKFCoordinateSystem obj) {
     // A null wrapper maps to a null native handle, so native code receives a null pointer rather
     // than a managed exception being thrown.
-    return (obj == null) ? new HandleRef((object)null, IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

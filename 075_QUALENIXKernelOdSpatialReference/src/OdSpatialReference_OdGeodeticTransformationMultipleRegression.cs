@@ -21,7 +21,7 @@ public class OdSpatialReference_OdGeodeticTransformationMultipleRegression : OdS
     // A null wrapper maps to a zero handle so native calls receive a null pointer instead of
     // throwing here.
     if (obj != null) return obj.swigCPtr;
-    return new HandleRef((object)null, IntPtr.Zero); }
+    return new HandleRef(null, IntPtr.Zero); }
 
   protected override void Dispose(bool disposing)
   {

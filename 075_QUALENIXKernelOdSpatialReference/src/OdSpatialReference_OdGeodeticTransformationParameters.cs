@@ -19,7 +19,7 @@ public class OdSpatialReference_OdGeodeticTransformationParameters : QUALENIX.Ke
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public static HandleRef getCPtr(OdSpatialReference_OdGeodeticTransformationParameters obj) {
     if (obj != null) return obj.swigCPtr;
-    return new HandleRef((object)null, IntPtr.Zero); }
+    return new HandleRef(null, IntPtr.Zero); }
 
   protected override void Dispose(bool disposing)
   {

@@ -35,13 +35,13 @@ public class OdDgBinXMLValue : OdDgBinXMLItem {
   private object locker = new object();
 
   [EditorBrowsable(EditorBrowsableState.Never)]
-  public OdDgBinXMLValue(IntPtr cPtr, bool cMemoryOwn) : base(TG_Db_GlobalsPINVOKE.OdDgBinXMLValue_SWIGUpcast(cPtr), cMemoryOwn) => this.swigCPtr = new HandleRef((object) this, cPtr);
+  public OdDgBinXMLValue(IntPtr cPtr, bool cMemoryOwn) : base(TG_Db_GlobalsPINVOKE.OdDgBinXMLValue_SWIGUpcast(cPtr), cMemoryOwn) => this.swigCPtr = new HandleRef(this, cPtr);
 
   /// <summary>
   /// A null wrapper maps to a zero handle, which native calls receive as a null pointer.
   /// </summary>
   [EditorBrowsable(EditorBrowsableState.Never)]
-  public static HandleRef getCPtr(OdDgBinXMLValue obj) => obj == null ? new HandleRef((object) null, IntPtr.Zero) : obj.swigCPtr;
+  public static HandleRef getCPtr(OdDgBinXMLValue obj) => obj == null ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
 
   protected override void Dispose(bool disposing)
   {
@@ -58,7 +58,7 @@ public class OdDgBinXMLValue : OdDgBinXMLItem {
         }
         // A zero handle marks the wrapper as disposed, and later Dispose calls skip the native
         // delete.
-        this.swigCPtr = new HandleRef((object) null, IntPtr.Zero);
+        this.swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       base.Dispose(disposing);
     }

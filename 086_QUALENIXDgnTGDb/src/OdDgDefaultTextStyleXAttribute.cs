@@ -19,7 +19,7 @@ namespace QUALENIX.Dgn.TG_Db {
     private object locker = new object();
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public OdDgDefaultTextStyleXAttribute(System.IntPtr cPtr, bool cMemoryOwn) : base(TG_Db_GlobalsPINVOKE.OdDgDefaultTextStyleXAttribute_SWIGUpcast(cPtr), cMemoryOwn) {
-      this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object) this, cPtr);
+      this.swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -27,7 +27,7 @@ namespace QUALENIX.Dgn.TG_Db {
       // A null wrapper maps to a zero handle so callers can pass null through to native code.
       if (obj != null)
         return obj.swigCPtr;
-      return new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero);
+      return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
     }
 
     /// <summary>
@@ -42,7 +42,7 @@ namespace QUALENIX.Dgn.TG_Db {
             this.swigCMemOwn = false;
             TG_Db_GlobalsPINVOKE.delete_OdDgDefaultTextStyleXAttribute(this.swigCPtr);
           }
-          this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero);
+          this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
         // Runs after this class drops its pointer so the base class can release its own upcast
         // handle.

@@ -36,10 +36,10 @@ namespace QUALENIX.Dgn.TG_Db {
         private object locker = new object();
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public OdDgDgnECRelationshipAttributesClassInstance(nint cPtr, bool cMemoryOwn) : base(TG_Db_GlobalsPINVOKE.OdDgDgnECRelationshipAttributesClassInstance_SWIGUpcast(cPtr), cMemoryOwn) => this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object) this, cPtr);
+        public OdDgDgnECRelationshipAttributesClassInstance(nint cPtr, bool cMemoryOwn) : base(TG_Db_GlobalsPINVOKE.OdDgDgnECRelationshipAttributesClassInstance_SWIGUpcast(cPtr), cMemoryOwn) => this.swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Runtime.InteropServices.HandleRef getCPtr(OdDgDgnECRelationshipAttributesClassInstance obj) => obj != null ? obj.swigCPtr : new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero);
+        public static System.Runtime.InteropServices.HandleRef getCPtr(OdDgDgnECRelationshipAttributesClassInstance obj) => obj != null ? obj.swigCPtr : new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
 
         /// <summary>
         /// The handle is cleared after the delete, so a second Dispose call finds Zero and skips
@@ -55,7 +55,7 @@ namespace QUALENIX.Dgn.TG_Db {
                         // made with cMemoryOwn false leave deletion to native code.
                         TG_Db_GlobalsPINVOKE.delete_OdDgDgnECRelationshipAttributesClassInstance(swigCPtr);
                     }
-                    swigCPtr = new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero);
+                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 }
                 // The base class runs under the same lock so that its own handle is released in
                 // step with this one.

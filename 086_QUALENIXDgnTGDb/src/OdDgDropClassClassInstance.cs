@@ -9,7 +9,7 @@ public class OdDgDropClassClassInstance : OdDgECClassInstance {
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public OdDgDropClassClassInstance(IntPtr cPtr, bool cMemoryOwn) : base(TG_Db_GlobalsPINVOKE.OdDgDropClassClassInstance_SWIGUpcast(cPtr), cMemoryOwn) {
-    swigCPtr = new HandleRef((object)this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   [EditorBrowsable(EditorBrowsableState.Never)]

@@ -20,14 +20,14 @@ namespace QUALENIX.Dgn.TG_Db {
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public OdDgNegativeOperator(System.IntPtr cPtr, bool cMemoryOwn) : base(TG_Db_GlobalsPINVOKE.OdDgNegativeOperator_SWIGUpcast(cPtr), cMemoryOwn) {
-            this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object) this, cPtr);
+            this.swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.Runtime.InteropServices.HandleRef getCPtr(OdDgNegativeOperator obj) {
             // A null wrapper maps to a zero handle, so native calls receive a null pointer rather
             // than a NullReferenceException being thrown here.
-            return obj == null ? new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero) : obj.swigCPtr;
+            return obj == null ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace QUALENIX.Dgn.TG_Db {
                         TG_Db_GlobalsPINVOKE.delete_OdDgNegativeOperator(this.swigCPtr);
                     }
 
-                    this.swigCPtr = new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero);
+                    this.swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 }
 
                 // The base class is always disposed, even when the handle was already zero.

@@ -27,7 +27,7 @@ public class OdDgPrintStyleTableRecordRasterLayoutSizeScaleModeProperty : global
   public static global::System.Runtime.InteropServices.HandleRef getCPtr(OdDgPrintStyleTableRecordRasterLayoutSizeScaleModeProperty obj) {
     // A null wrapper gives a zero handle, so a native call receives a null pointer instead of a
     // .NET exception being thrown here.
-    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

@@ -25,7 +25,7 @@ public class OdDgPrintStyleTableRecordRasterLayoutSizeYProperty : global::QUALEN
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public static global::System.Runtime.InteropServices.HandleRef getCPtr(OdDgPrintStyleTableRecordRasterLayoutSizeYProperty obj) {
     // A null wrapper gives a zero handle, which native code receives as a null pointer.
-    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

@@ -63,7 +63,7 @@ public class dst_OdSmFileReference : dst_OdSmPersist {
   public static HandleRef getCPtr(dst_OdSmFileReference obj) {
     // A null wrapper maps to a zero handle so native calls receive a null pointer instead of a
     // null reference.
-    return (obj == null) ? new HandleRef((object)null, IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
