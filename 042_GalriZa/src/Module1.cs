@@ -96,15 +96,15 @@ internal partial class Module1
 	/// registered".
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool TryGetNetObjIndex(LuaInterfaceManager* manager, NetObjContainer obj, LuaNetObjItem** outIdx)
+	internal static unsafe bool TryGetNetObjIndex(LuaInterfaceManager* manager, NetObjContainer container, LuaNetObjItem** outIdx)
 	{
 		try
 		{
 			Dictionary<NetObjContainer, nint> dictionary = Module1.GetReverseNetObjMap((ReverseNetObjMapHandle*)manager);
-			if (dictionary.ContainsKey(obj))
+			if (dictionary.ContainsKey(container))
 			{
-				nint intPtr = dictionary[obj];
-				*outIdx = (LuaNetObjItem*)intPtr;
+				nint itemAddress = dictionary[container];
+				*outIdx = (LuaNetObjItem*)itemAddress;
 				return true;
 			}
 			return false;
@@ -884,8 +884,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe NameIndexHandle* SetNameIndexTarget(NameIndexHandle* handle, Dictionary<string, int> value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -893,8 +893,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void FreeNameIndexHandle(NameIndexHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -904,16 +904,16 @@ internal partial class Module1
 	{
 		// The handle is allocated with a null target so the slot is valid before Set assigns the
 		// real object.
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal static unsafe QueueHandle* SetQueueTarget(QueueHandle* handle, Queue value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -921,8 +921,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe void FreeQueueHandle(QueueHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -930,16 +930,16 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe QueueHandle* AllocQueueHandle(QueueHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal static unsafe EventHandlerHandle* SetEventHandlerTarget(EventHandlerHandle* handle, EventHandlerContainer value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -947,8 +947,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void FreeEventHandlerHandle(EventHandlerHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -956,16 +956,16 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe EventHandlerHandle* AllocEventHandlerHandle(EventHandlerHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal static unsafe ModuleBuilderHandle* SetModuleBuilderTarget(ModuleBuilderHandle* handle, ModuleBuilder value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -973,8 +973,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe void FreeModuleBuilderHandle(ModuleBuilderHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -982,23 +982,23 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe ModuleBuilderHandle* AllocModuleBuilderHandle(ModuleBuilderHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe AssemblyBuilder GetAssemblyBuilder(AssemblyBuilderHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (AssemblyBuilder)gchandle.Target;
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal static unsafe AssemblyBuilderHandle* SetAssemblyBuilderTarget(AssemblyBuilderHandle* handle, AssemblyBuilder value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -1006,8 +1006,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void FreeAssemblyBuilderHandle(AssemblyBuilderHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -1015,30 +1015,30 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe AssemblyBuilderHandle* AllocAssemblyBuilderHandle(AssemblyBuilderHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe AssemblyName GetAssemblyNameFromHandle(AssemblyNameHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (AssemblyName)gchandle.Target;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe AssemblyName GetAssemblyNameFromHandleAlt(AssemblyNameHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (AssemblyName)gchandle.Target;
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal static unsafe AssemblyNameHandle* SetAssemblyNameTarget(AssemblyNameHandle* handle, AssemblyName value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -1046,8 +1046,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void FreeAssemblyNameHandle(AssemblyNameHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -1055,16 +1055,16 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe AssemblyNameHandle* AllocAssemblyNameHandle(AssemblyNameHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal static unsafe TypeNameMapHandle* SetTypeNameMapTarget(TypeNameMapHandle* handle, Dictionary<string, Type> value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -1072,8 +1072,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe void FreeTypeNameMapHandle(TypeNameMapHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -1081,23 +1081,23 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe TypeNameMapHandle* AllocTypeNameMapHandle(TypeNameMapHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe Dictionary<Type, Type> GetTypeMapping(TypeMappingHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (Dictionary<Type, Type>)gchandle.Target;
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal static unsafe TypeMappingHandle* SetTypeMappingTarget(TypeMappingHandle* handle, Dictionary<Type, Type> value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -1105,8 +1105,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void FreeTypeMappingHandle(TypeMappingHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -1114,16 +1114,16 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe TypeMappingHandle* AllocTypeMappingHandle(TypeMappingHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal static unsafe ComTypeInfoHandle* SetComTypeInfoTarget(ComTypeInfoHandle* handle, Dictionary<string, List<Tuple<ComTypes.ITypeInfo, string, Guid>>> value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -1131,8 +1131,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void FreeComTypeInfoHandle(ComTypeInfoHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -1140,16 +1140,16 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe ComTypeInfoHandle* AllocComTypeInfoHandle(ComTypeInfoHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal static unsafe AssemblyListHandle* SetAssemblyListTarget(AssemblyListHandle* handle, List<Assembly> value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -1157,8 +1157,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void FreeAssemblyListHandle(AssemblyListHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -1166,23 +1166,23 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe AssemblyListHandle* AllocAssemblyListHandle(AssemblyListHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe List<TipoFunzioneLua> GetTypeFunctionList(FunctionListHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (List<TipoFunzioneLua>)gchandle.Target;
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal static unsafe FunctionListHandle* SetTypeFunctionListTarget(FunctionListHandle* handle, List<TipoFunzioneLua> value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -1190,8 +1190,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe void FreeTypeFunctionListHandle(FunctionListHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -1199,23 +1199,23 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe FunctionListHandle* AllocTypeFunctionListHandle(FunctionListHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe Dictionary<nint, NetObjContainer> GetNetObjMap(NetObjMapHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (Dictionary<nint, NetObjContainer>)gchandle.Target;
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal static unsafe NetObjMapHandle* SetNetObjMapTarget(NetObjMapHandle* handle, Dictionary<nint, NetObjContainer> value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -1223,8 +1223,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe void FreeNetObjMapHandle(NetObjMapHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -1232,23 +1232,23 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe NetObjMapHandle* AllocNetObjMapHandle(NetObjMapHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe Dictionary<NetObjContainer, nint> GetReverseNetObjMap(ReverseNetObjMapHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (Dictionary<NetObjContainer, nint>)gchandle.Target;
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal static unsafe ReverseNetObjMapHandle* SetReverseNetObjMapTarget(ReverseNetObjMapHandle* handle, Dictionary<NetObjContainer, nint> value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -1256,8 +1256,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe void FreeReverseNetObjMapHandle(ReverseNetObjMapHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -1265,23 +1265,23 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe ReverseNetObjMapHandle* AllocReverseNetObjMapHandle(ReverseNetObjMapHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe Type GetTypeFromHandleValue(TypeHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (Type)gchandle.Target;
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal static unsafe TypeHandle* SetTypeHandleTarget(TypeHandle* handle, Type value)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Target = value;
 		return handle;
 	}
@@ -1289,8 +1289,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe void FreeTypeHandle(TypeHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -1298,29 +1298,29 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe TypeHandle* AllocTypeHandle(TypeHandle* handle)
 	{
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(long*)handle = (long)intPtr;
+		IntPtr handleValue = (IntPtr)GCHandle.Alloc(null);
+		*(long*)handle = (long)handleValue;
 		return handle;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe ModuleBuilder GetModuleBuilder(ModuleBuilderHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (ModuleBuilder)gchandle.Target;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe Dictionary<string, Type> GetTypeNameMap(TypeNameMapHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (Dictionary<string, Type>)gchandle.Target;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe Type GetTypeFromHandle(TypeHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (Type)gchandle.Target;
 	}
 	/// <summary>
@@ -1508,8 +1508,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe Dictionary<string, List<Tuple<ComTypes.ITypeInfo, string, Guid>>> GetComTypeInfoMap(ComTypeInfoHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (Dictionary<string, List<Tuple<ComTypes.ITypeInfo, string, Guid>>>)gchandle.Target;
 	}
 	/// <summary>
@@ -2449,8 +2449,8 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe List<Assembly> GetAssemblyList(AssemblyListHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (List<Assembly>)gchandle.Target;
 	}
 	/// <summary>
@@ -2644,16 +2644,16 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe ArrayList GetArrayList(ArrayListHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (ArrayList)gchandle.Target;
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal static unsafe void FreeArrayListHandle(ArrayListHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		gchandle.Free();
 		*(long*)handle = 0L;
 	}
@@ -3574,15 +3574,15 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe EventHandlerContainer GetEventHandlerContainer(EventHandlerHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (EventHandlerContainer)gchandle.Target;
 	}
 	[SecuritySafeCritical]
 	internal static unsafe List<TipoFunzioneLua> GetFunctionList(FunctionListHandle* handle)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)handle);
-		GCHandle gchandle = (GCHandle)intPtr;
+		IntPtr handleValue = new IntPtr(*(long*)handle);
+		GCHandle gchandle = (GCHandle)handleValue;
 		return (List<TipoFunzioneLua>)gchandle.Target;
 	}
 }
