@@ -157,8 +157,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsIntegerValue(lua_State* state, int idx)
 	{
-		double num = Module1.lua_tonumber(state, idx);
-		return num - Math.Truncate(num) == 0.0;
+		double number = Module1.lua_tonumber(state, idx);
+		return number - Math.Truncate(number) == 0.0;
 	}
 	/// <summary>
 	/// Returns false only for nil, and true only for a number that rounds to 1. Any other value,
@@ -166,18 +166,18 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe ValueType GetValueAsBoolean(int idx)
 	{
-		lua_State* globLua = Module1.GlobLua;
+		lua_State* lua = Module1.GlobLua;
 		ValueType result = null;
-		int num = Module1.lua_type(globLua, idx);
-		if (num == 1)
+		int luaType = Module1.lua_type(lua, idx);
+		if (luaType == 1)
 		{
 			result = false;
 		}
-		else if (num == 2)
+		else if (luaType == 2)
 		{
 			// Example: 0.6 rounds to 1 and gives true; 0 and 2 give null, not false.
-			double num2 = Module1.lua_tonumber(Module1.GlobLua, idx);
-			if (Convert.ToInt32(num2) == 1)
+			double number = Module1.lua_tonumber(Module1.GlobLua, idx);
+			if (Convert.ToInt32(number) == 1)
 			{
 				result = true;
 			}
@@ -190,12 +190,12 @@ internal partial class Module1
 	/// </summary>
 	internal static string GetValueAsString(int idx)
 	{
-		string text = GalriZa.ApiLua.lua_gettype(idx);
-		if (text == "string")
+		string typeName = GalriZa.ApiLua.lua_gettype(idx);
+		if (typeName == "string")
 		{
 			return GalriZa.ApiLua.lua_tostring(idx);
 		}
-		if (text == "userdata" && GalriZa.ApiLua.lua_isstringw(idx))
+		if (typeName == "userdata" && GalriZa.ApiLua.lua_isstringw(idx))
 		{
 			return GalriZa.ApiLua.lua_tostringw(idx);
 		}
@@ -210,15 +210,15 @@ internal partial class Module1
 		ValueType result = null;
 		if (Module1.lua_isnumber(Module1.GlobLua, idx) != 0)
 		{
-			double num = Module1.lua_tonumber(Module1.GlobLua, idx);
-			result = Convert.ToInt32(num);
+			double number = Module1.lua_tonumber(Module1.GlobLua, idx);
+			result = Convert.ToInt32(number);
 		}
 		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0)
 		{
-			int value;
-			if (int.TryParse(GalriZa.ApiLua.lua_tostring(idx), out value))
+			int parsed;
+			if (int.TryParse(GalriZa.ApiLua.lua_tostring(idx), out parsed))
 			{
-				result = value;
+				result = parsed;
 			}
 		}
 		else if (Module1.lua_type(Module1.GlobLua, idx) == 4 && isLuaTable)
@@ -236,15 +236,15 @@ internal partial class Module1
 	internal static unsafe ValueType GetValueAsInt64(int idx)
 	{
 		ValueType result = null;
-		long value;
+		long parsed;
 		if (Module1.lua_isnumber(Module1.GlobLua, idx) != 0)
 		{
-			double num = Module1.lua_tonumber(Module1.GlobLua, idx);
-			result = Convert.ToInt64(num);
+			double number = Module1.lua_tonumber(Module1.GlobLua, idx);
+			result = Convert.ToInt64(number);
 		}
-		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0 && long.TryParse(GalriZa.ApiLua.lua_tostring(idx), out value))
+		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0 && long.TryParse(GalriZa.ApiLua.lua_tostring(idx), out parsed))
 		{
-			result = value;
+			result = parsed;
 		}
 		return result;
 	}
@@ -254,8 +254,8 @@ internal partial class Module1
 		double parsed;
 		if (Module1.lua_isnumber(Module1.GlobLua, idx) != 0)
 		{
-			double value = Module1.lua_tonumber(Module1.GlobLua, idx);
-			result = value;
+			double number = Module1.lua_tonumber(Module1.GlobLua, idx);
+			result = number;
 		}
 		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0 && double.TryParse(GalriZa.ApiLua.lua_tostring(idx), NumberStyles.Float, CultureInfo.InvariantCulture, out parsed))
 		{
@@ -268,16 +268,16 @@ internal partial class Module1
 		ValueType result = null;
 		if (Module1.lua_isnumber(Module1.GlobLua, idx) != 0)
 		{
-			double num = Module1.lua_tonumber(Module1.GlobLua, idx);
+			double number = Module1.lua_tonumber(Module1.GlobLua, idx);
 			// Doubles outside decimal range throw OverflowException.
-			result = (decimal)num;
+			result = (decimal)number;
 		}
 		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0)
 		{
-			decimal value = default(decimal);
-			if (decimal.TryParse(GalriZa.ApiLua.lua_tostring(idx), NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+			decimal parsed = default(decimal);
+			if (decimal.TryParse(GalriZa.ApiLua.lua_tostring(idx), NumberStyles.Float, CultureInfo.InvariantCulture, out parsed))
 			{
-				result = value;
+				result = parsed;
 			}
 		}
 		return result;
@@ -288,8 +288,8 @@ internal partial class Module1
 		float parsed;
 		if (Module1.lua_isnumber(Module1.GlobLua, idx) != 0)
 		{
-			double num = Module1.lua_tonumber(Module1.GlobLua, idx);
-			result = (float)num;
+			double number = Module1.lua_tonumber(Module1.GlobLua, idx);
+			result = (float)number;
 		}
 		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0 && float.TryParse(GalriZa.ApiLua.lua_tostring(idx), NumberStyles.Float, CultureInfo.InvariantCulture, out parsed))
 		{
@@ -304,17 +304,17 @@ internal partial class Module1
 	internal static unsafe ValueType GetValueAsByte(int idx)
 	{
 		ValueType result = null;
-		byte value;
+		byte parsed;
 		if (Module1.lua_isnumber(Module1.GlobLua, idx) != 0)
 		{
-			double num = Module1.lua_tonumber(Module1.GlobLua, idx);
+			double number = Module1.lua_tonumber(Module1.GlobLua, idx);
 			// The cast through uint is unchecked here, so negative or very large doubles give
 			// values that depend on the platform.
-			result = (byte)((uint)num & 255u);
+			result = (byte)((uint)number & 255u);
 		}
-		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0 && byte.TryParse(GalriZa.ApiLua.lua_tostring(idx), out value))
+		else if (Module1.lua_isstring(Module1.GlobLua, idx) != 0 && byte.TryParse(GalriZa.ApiLua.lua_tostring(idx), out parsed))
 		{
-			result = value;
+			result = parsed;
 		}
 		return result;
 	}
@@ -363,9 +363,9 @@ internal partial class Module1
 			Module1.GetOrCreateManager(Module1.GlobLua);
 			if (Module1.HasNetObject(Module1.GlobLua, idx))
 			{
-				lua_State* globLua = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua);
-				@delegate = (Delegate)Module1.GetValueAsObject(globLua, idx);
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				@delegate = (Delegate)Module1.GetValueAsObject(lua, idx);
 			}
 		}
 		return @delegate;
@@ -376,33 +376,33 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe object GetValueAsEnum(int idx, Type pType)
 	{
-		object obj = null;
+		object result = null;
 		try
 		{
 			if (GalriZa.ApiLua.lua_isnumber(idx))
 			{
-				object obj2 = Convert.ToInt32(GalriZa.ApiLua.lua_tonumber(idx));
-				obj = Enum.ToObject(pType, obj2);
+				object number = Convert.ToInt32(GalriZa.ApiLua.lua_tonumber(idx));
+				result = Enum.ToObject(pType, number);
 			}
 			else if (!GalriZa.ApiLua.lua_isstring(idx))
 			{
-				lua_State* globLua = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua);
-				object valueAsObject = Module1.GetValueAsObject(globLua, idx);
-				obj = Enum.ToObject(pType, valueAsObject);
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				object valueAsObject = Module1.GetValueAsObject(lua, idx);
+				result = Enum.ToObject(pType, valueAsObject);
 			}
 		}
 		catch (Exception)
 		{
 		}
-		return obj;
+		return result;
 	}
 	/// <summary>
-	/// Converts the Lua value at idx into paramtype. obj receives the value, and the result tells
+	/// Converts the Lua value at idx into paramtype. value receives it, and the result tells
 	/// whether it fits. Nullable&lt;T&gt; is handled as T. short, int, ushort and uint all go
 	/// through the int reader, because that branch is chosen by ruling them out.
 	/// </summary>
-	internal static unsafe MatchResult GetValueAsClrType(int idx, Type paramtype, ref object obj, Type objecttype)
+	internal static unsafe MatchResult GetValueAsClrType(int idx, Type paramtype, ref object value, Type objecttype)
 	{
 		if (System.Nullable.GetUnderlyingType(paramtype) != null)
 		{
@@ -411,21 +411,21 @@ internal partial class Module1
 		MatchResult result;
 		if (paramtype.IsGenericParameter)
 		{
-			lua_State* globLua = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua);
-			obj = Module1.GetValueAsObject(globLua, idx);
-			result = ((obj != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
+			lua_State* lua = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua);
+			value = Module1.GetValueAsObject(lua, idx);
+			result = ((value != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 		}
 		else if (paramtype == typeof(string))
 		{
 			string valueAsString = Module1.GetValueAsString(idx);
-			obj = valueAsString;
+			value = valueAsString;
 			result = ((valueAsString != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 		}
 		else if (paramtype == typeof(long))
 		{
 			ValueType valueAsInt = Module1.GetValueAsInt64(idx);
-			obj = valueAsInt;
+			value = valueAsInt;
 			result = ((valueAsInt != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 		}
 		else if (paramtype != typeof(short) && paramtype != typeof(int) && paramtype != typeof(ushort) && paramtype != typeof(uint))
@@ -433,78 +433,78 @@ internal partial class Module1
 			if (paramtype == typeof(double))
 			{
 				ValueType valueAsDouble = Module1.GetValueAsDouble(idx);
-				obj = valueAsDouble;
+				value = valueAsDouble;
 				result = ((valueAsDouble != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 			}
 			else if (paramtype == typeof(decimal))
 			{
 				ValueType valueAsDecimal = Module1.GetValueAsDecimal(idx);
-				obj = valueAsDecimal;
+				value = valueAsDecimal;
 				result = ((valueAsDecimal != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 			}
 			else if (paramtype == typeof(float))
 			{
 				ValueType valueAsFloat = Module1.GetValueAsFloat(idx);
-				obj = valueAsFloat;
+				value = valueAsFloat;
 				result = ((valueAsFloat != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 			}
 			else if (paramtype == typeof(byte))
 			{
 				ValueType valueAsByte = Module1.GetValueAsByte(idx);
-				obj = valueAsByte;
+				value = valueAsByte;
 				result = ((valueAsByte != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 			}
 			else if (paramtype == typeof(bool))
 			{
 				ValueType valueAsBoolean = Module1.GetValueAsBoolean(idx);
-				obj = valueAsBoolean;
+				value = valueAsBoolean;
 				result = ((valueAsBoolean != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 			}
 			else if (paramtype == typeof(LuaFunction))
 			{
 				object valueAsLuaFunction = Module1.GetValueAsLuaFunction(idx);
-				obj = valueAsLuaFunction;
+				value = valueAsLuaFunction;
 				result = ((valueAsLuaFunction != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 			}
 			else if (paramtype == typeof(LuaUserData))
 			{
 				object valueAsLuaUserdata = Module1.GetValueAsLuaUserdata(idx);
-				obj = valueAsLuaUserdata;
+				value = valueAsLuaUserdata;
 				result = ((valueAsLuaUserdata != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 			}
 			else if (paramtype == typeof(LuaTable))
 			{
-				// A nil value matches a LuaTable parameter, and obj is left as it was.
+				// A nil value matches a LuaTable parameter, and value is left as it was.
 				if (Module1.lua_type(Module1.GlobLua, idx) == 1)
 				{
 					result = MatchResult.tpMatching;
 				}
 				else
 				{
-					lua_State* globLua2 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua2);
-					LuaTable luaTable = (LuaTable)Module1.GetValueAsObject(globLua2, idx);
-					obj = luaTable;
+					lua_State* lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					LuaTable luaTable = (LuaTable)Module1.GetValueAsObject(lua, idx);
+					value = luaTable;
 					result = ((luaTable != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 				}
 			}
 			else if (!typeof(MulticastDelegate).IsAssignableFrom(paramtype) && !typeof(Delegate).IsAssignableFrom(paramtype))
 			{
 				// A char* parameter receives a char array built from the string. When no string is
-				// there, whatever obj already holds is checked against the type.
+				// there, whatever value already holds is checked against the type.
 				if (paramtype.FullName == "System.Char*")
 				{
-					string valueAsString2 = Module1.GetValueAsString(idx);
-					if (valueAsString2 != null)
+					string valueAsString = Module1.GetValueAsString(idx);
+					if (valueAsString != null)
 					{
-						char[] array = valueAsString2.ToCharArray();
-						obj = array;
-						result = ((array != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
+						char[] chars = valueAsString.ToCharArray();
+						value = chars;
+						result = ((chars != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 					}
 					else
 					{
-						object obj2 = obj;
-						if (obj2 != null && paramtype.IsAssignableFrom(obj2.GetType()))
+						object existing = value;
+						if (existing != null && paramtype.IsAssignableFrom(existing.GetType()))
 						{
 							result = MatchResult.tpMatching;
 						}
@@ -516,27 +516,27 @@ internal partial class Module1
 				}
 				else if (typeof(IEnumerable).IsAssignableFrom(paramtype) && Module1.lua_type(Module1.GlobLua, idx) == 4)
 				{
-					Type type = objecttype.GetGenericArguments()[0];
-					obj = Activator.CreateInstance(objecttype);
+					Type itemType = objecttype.GetGenericArguments()[0];
+					value = Activator.CreateInstance(objecttype);
 					MethodInfo method = objecttype.GetMethod("Add");
 					// The table is read from the stack top, not from idx, so it must be the last
 					// value pushed.
-					int num = (Module1.GlobLua == null) ? 0 : Module1.lua_gettop(Module1.GlobLua);
+					int tableIndex = (Module1.GlobLua == null) ? 0 : Module1.lua_gettop(Module1.GlobLua);
 					int i = 1;
-					if (1 <= Module1.lua_getn(Module1.GlobLua, num))
+					if (1 <= Module1.lua_getn(Module1.GlobLua, tableIndex))
 					{
 						do
 						{
 							Module1.lua_pushnumber(Module1.GlobLua, i);
-							Module1.lua_gettable(Module1.GlobLua, num);
+							Module1.lua_gettable(Module1.GlobLua, tableIndex);
 							object item = null;
 							// Elements that do not convert are skipped without a message, so the
 							// collection may have fewer items than the table.
-							if (Module1.GetValueAsClrType(-1, type, ref item, null) == MatchResult.tpMatching)
+							if (Module1.GetValueAsClrType(-1, itemType, ref item, null) == MatchResult.tpMatching)
 							{
 								object[] arg = new object[1];
 								arg[0] = item;
-								method.Invoke(obj, arg);
+								method.Invoke(value, arg);
 							}
 							if (Module1.GlobLua != null)
 							{
@@ -546,40 +546,40 @@ internal partial class Module1
 							}
 							i++;
 						}
-						while (i <= Module1.lua_getn(Module1.GlobLua, num));
+						while (i <= Module1.lua_getn(Module1.GlobLua, tableIndex));
 					}
 					if (Module1.GlobLua != null)
 					{
-						Module1.lua_settop(Module1.GlobLua, num);
+						Module1.lua_settop(Module1.GlobLua, tableIndex);
 					}
-					result = ((obj != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
+					result = ((value != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 				}
 				else if (paramtype.IsEnum)
 				{
 					object valueAsEnum = Module1.GetValueAsEnum(idx, paramtype);
-					obj = valueAsEnum;
+					value = valueAsEnum;
 					result = ((valueAsEnum != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 				}
 				else
 				{
-					lua_State* globLua3 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua3);
-					obj = Module1.GetValueAsObject(globLua3, idx);
+					lua_State* lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					value = Module1.GetValueAsObject(lua, idx);
 					// A nil argument matches any reference parameter and is passed as null.
 					if (Module1.lua_type(Module1.GlobLua, idx) == 1)
 					{
 						result = MatchResult.tpMatching;
 					}
-					else if (obj.GetType().IsCOMObject)
+					else if (value.GetType().IsCOMObject)
 					{
 						result = MatchResult.tpMatching;
 					}
 					else
 					{
-						lua_State* globLua4 = Module1.GlobLua;
-						Module1.GetOrCreateManager(globLua4);
-						object valueAsObject = Module1.GetValueAsObject(globLua4, idx);
-						obj = valueAsObject;
+						lua_State* lua2 = Module1.GlobLua;
+						Module1.GetOrCreateManager(lua2);
+						object valueAsObject = Module1.GetValueAsObject(lua2, idx);
+						value = valueAsObject;
 						if (valueAsObject != null && paramtype.IsAssignableFrom(valueAsObject.GetType()))
 						{
 							result = MatchResult.tpMatching;
@@ -594,7 +594,7 @@ internal partial class Module1
 			else
 			{
 				object valueAsDelegate = Module1.GetValueAsDelegate(idx, paramtype);
-				obj = valueAsDelegate;
+				value = valueAsDelegate;
 				result = ((valueAsDelegate != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 			}
 		}
@@ -602,9 +602,9 @@ internal partial class Module1
 		{
 			// Only when the target is a LuaTable may a table value become an int, and that int is
 			// a registry reference to the table.
-			object valueAsInt2 = Module1.GetValueAsInt32(idx, objecttype == typeof(LuaTable));
-			obj = valueAsInt2;
-			result = ((valueAsInt2 != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
+			object valueAsInt = Module1.GetValueAsInt32(idx, objecttype == typeof(LuaTable));
+			value = valueAsInt;
+			result = ((valueAsInt != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching);
 		}
 		return result;
 	}
@@ -613,58 +613,58 @@ internal partial class Module1
 	/// optional parameter, a missing stack slot (type -1) gives the declared default, and nil gives
 	/// null.
 	/// </summary>
-	internal static unsafe MatchResult GetParameterValue(int idx, ParameterInfo pInfo, ref object obj, Type objecttype)
+	internal static unsafe MatchResult GetParameterValue(int idx, ParameterInfo pInfo, ref object value, Type objecttype)
 	{
-		object obj3 = null;
-		Type type;
+		object optionalValue = null;
+		Type parameterType;
 		if (pInfo.ParameterType.IsByRef)
 		{
-			type = pInfo.ParameterType.GetElementType();
+			parameterType = pInfo.ParameterType.GetElementType();
 		}
 		else
 		{
-			type = pInfo.ParameterType;
+			parameterType = pInfo.ParameterType;
 		}
-		Type type2 = type;
-		Type underlying = System.Nullable.GetUnderlyingType(type);
+		Type valueType = parameterType;
+		Type underlying = System.Nullable.GetUnderlyingType(parameterType);
 		if (underlying != null)
 		{
-			type2 = underlying;
+			valueType = underlying;
 		}
 		if (pInfo.IsOptional)
 		{
 			MatchResult result;
-			obj3 = null;
+			optionalValue = null;
 			if (Module1.lua_type(Module1.GlobLua, idx) == -1)
 			{
-				obj3 = pInfo.DefaultValue;
+				optionalValue = pInfo.DefaultValue;
 				result = MatchResult.tpMatching;
 			}
 			else if (Module1.lua_type(Module1.GlobLua, idx) == 1)
 			{
-				obj3 = null;
+				optionalValue = null;
 				result = MatchResult.tpMatching;
 			}
 			else
 			{
-				result = Module1.GetValueAsClrType(idx, type2, ref obj3, objecttype);
+				result = Module1.GetValueAsClrType(idx, valueType, ref optionalValue, objecttype);
 			}
-			obj = obj3;
+			value = optionalValue;
 			return result;
 		}
-		return Module1.GetValueAsClrType(idx, type2, ref obj, objecttype);
+		return Module1.GetValueAsClrType(idx, valueType, ref value, objecttype);
 	}
 	/// <summary>
 	/// Converts a Lua value for a COM parameter of the given VARTYPE. A missing slot becomes
 	/// Missing.Value so that COM uses the parameter's default. Kinds that only print a message
 	/// leave the result at tpTypeNotFound.
 	/// </summary>
-	internal static unsafe MatchResult GetValueAsComType(int idx, VarEnum vt, ref object obj)
+	internal static unsafe MatchResult GetValueAsComType(int idx, VarEnum vt, ref object value)
 	{
 		MatchResult result = MatchResult.tpTypeNotFound;
 		if (Module1.lua_type(Module1.GlobLua, idx) == -1)
 		{
-			obj = Missing.Value;
+			value = Missing.Value;
 		}
 		else
 		{
@@ -675,7 +675,7 @@ internal partial class Module1
 			case VarEnum.VT_LPSTR:
 			{
 				string valueAsString = Module1.GetValueAsString(idx);
-				obj = valueAsString;
+				value = valueAsString;
 				result = (valueAsString != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
 				break;
 			}
@@ -692,7 +692,7 @@ internal partial class Module1
 			{
 				// All integer VARTYPEs, 64-bit ones included, are read as Int32.
 				ValueType valueAsInt = Module1.GetValueAsInt32(idx, false);
-				obj = valueAsInt;
+				value = valueAsInt;
 				result = (valueAsInt != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
 				break;
 			}
@@ -700,21 +700,21 @@ internal partial class Module1
 			case VarEnum.VT_R4:
 			{
 				ValueType valueAsDouble = Module1.GetValueAsDouble(idx);
-				obj = valueAsDouble;
+				value = valueAsDouble;
 				result = (valueAsDouble != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
 				break;
 			}
 			case VarEnum.VT_DECIMAL:
 			{
 				ValueType valueAsDecimal = Module1.GetValueAsDecimal(idx);
-				obj = valueAsDecimal;
+				value = valueAsDecimal;
 				result = (valueAsDecimal != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
 				break;
 			}
 			case VarEnum.VT_BOOL:
 			{
 				ValueType valueAsBoolean = Module1.GetValueAsBoolean(idx);
-				obj = valueAsBoolean;
+				value = valueAsBoolean;
 				result = (valueAsBoolean != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
 				break;
 			}
@@ -722,9 +722,9 @@ internal partial class Module1
 			// not matching.
 			case VarEnum.VT_EMPTY:
 			{
-				lua_State* globLua = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua);
-				obj = Module1.GetValueAsObject(globLua, idx);
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				value = Module1.GetValueAsObject(lua, idx);
 				Console.WriteLine("VT_EMPTY Com parameter type. NOT SUPPORTED YET.");
 				break;
 			}
@@ -739,10 +739,10 @@ internal partial class Module1
 				break;
 			case VarEnum.VT_DISPATCH:
 			{
-				lua_State* globLua2 = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua2);
-				object valueAsObject = Module1.GetValueAsObject(globLua2, idx);
-				obj = valueAsObject;
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				object valueAsObject = Module1.GetValueAsObject(lua, idx);
+				value = valueAsObject;
 				result = (valueAsObject != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
 				break;
 			}
@@ -751,11 +751,11 @@ internal partial class Module1
 				break;
 			case VarEnum.VT_VARIANT:
 			{
-				lua_State* globLua3 = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua3);
-				object valueAsObject2 = Module1.GetValueAsObject(globLua3, idx);
-				obj = valueAsObject2;
-				result = (valueAsObject2 != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				object valueAsObject = Module1.GetValueAsObject(lua, idx);
+				value = valueAsObject;
+				result = (valueAsObject != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
 				break;
 			}
 			case VarEnum.VT_UNKNOWN:
@@ -769,11 +769,11 @@ internal partial class Module1
 				break;
 			case VarEnum.VT_PTR:
 			{
-				lua_State* globLua4 = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua4);
-				object valueAsObject3 = Module1.GetValueAsObject(globLua4, idx);
-				obj = valueAsObject3;
-				result = (valueAsObject3 != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				object valueAsObject = Module1.GetValueAsObject(lua, idx);
+				value = valueAsObject;
+				result = (valueAsObject != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
 				break;
 			}
 			case VarEnum.VT_SAFEARRAY:
@@ -784,11 +784,11 @@ internal partial class Module1
 				break;
 			case VarEnum.VT_USERDEFINED:
 			{
-				lua_State* globLua5 = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua5);
-				object valueAsObject4 = Module1.GetValueAsObject(globLua5, idx);
-				obj = valueAsObject4;
-				result = (valueAsObject4 != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				object valueAsObject = Module1.GetValueAsObject(lua, idx);
+				value = valueAsObject;
+				result = (valueAsObject != null) ? MatchResult.tpMatching : MatchResult.tpNotMatching;
 				break;
 			}
 			case VarEnum.VT_RECORD:
@@ -833,9 +833,9 @@ internal partial class Module1
 			// Unlisted VARTYPEs pass the raw .NET object, and the result is still tpTypeNotFound.
 			default:
 			{
-				lua_State* globLua6 = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua6);
-				obj = Module1.GetValueAsObject(globLua6, idx);
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				value = Module1.GetValueAsObject(lua, idx);
 				Console.WriteLine("Unknown Com parameter type {0}. Passed as .NET object", (int)vt);
 				break;
 			}
