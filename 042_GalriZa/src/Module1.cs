@@ -1333,10 +1333,10 @@ internal partial class Module1
 	internal static string GetTypeDocName(ComTypes.ITypeInfo typeInfo)
 	{
 		string strName = null;
-		int num;
-		string text = null;
-		string text2 = null;
-		typeInfo.GetDocumentation(-1, out strName, out text, out num, out text2);
+		int helpContext;
+		string docString = null;
+		string helpFile = null;
+		typeInfo.GetDocumentation(-1, out strName, out docString, out helpContext, out helpFile);
 		return strName;
 	}
 	/// <summary>
@@ -1351,13 +1351,13 @@ internal partial class Module1
 		{
 			return false;
 		}
-		int num = 0;
+		int funcIndex = 0;
 		if (0 < ((ComTypes.TYPEATTR)typeAttr).cFuncs)
 		{
 			do
 			{
-				IntPtr zero = IntPtr.Zero;
-				ValueType funcDesc = Module1.GetFuncDesc(typeInfo, num, ref zero);
+				IntPtr descPtr = IntPtr.Zero;
+				ValueType funcDesc = Module1.GetFuncDesc(typeInfo, funcIndex, ref descPtr);
 				string name;
 				if (((ComTypes.FUNCDESC)funcDesc).memid == -1)
 				{
@@ -1369,23 +1369,23 @@ internal partial class Module1
 				}
 				if (name == methodName)
 				{
-					typeInfo.ReleaseFuncDesc(zero);
+					typeInfo.ReleaseFuncDesc(descPtr);
 					return true;
 				}
-				typeInfo.ReleaseFuncDesc(zero);
-				num++;
+				typeInfo.ReleaseFuncDesc(descPtr);
+				funcIndex++;
 			}
-			while (num < ((ComTypes.TYPEATTR)typeAttr).cFuncs);
+			while (funcIndex < ((ComTypes.TYPEATTR)typeAttr).cFuncs);
 		}
 		return false;
 	}
 	internal static string GetFuncName(ComTypes.ITypeInfo typeInfo, ValueType funcDesc)
 	{
 		string strName = null;
-		int num;
-		string text = null;
-		string text2 = null;
-		typeInfo.GetDocumentation(((ComTypes.FUNCDESC)funcDesc).memid, out strName, out text, out num, out text2);
+		int helpContext;
+		string docString = null;
+		string helpFile = null;
+		typeInfo.GetDocumentation(((ComTypes.FUNCDESC)funcDesc).memid, out strName, out docString, out helpContext, out helpFile);
 		return strName;
 	}
 	/// <summary>
@@ -1396,9 +1396,9 @@ internal partial class Module1
 	internal static ComTypes.ITypeInfo GetTypeInfoFromDispatch(object com)
 	{
 		ComExplorer.IDispatch dispatch = (ComExplorer.IDispatch)com;
-		uint num = 0u;
-		dispatch.GetTypeInfoCount(ref num);
-		if (num < 1u)
+		uint typeInfoCount = 0u;
+		dispatch.GetTypeInfoCount(ref typeInfoCount);
+		if (typeInfoCount < 1u)
 		{
 			throw new ArgumentException("No type info", "com");
 		}
@@ -1466,42 +1466,42 @@ internal partial class Module1
 	internal static unsafe ValueType FindFuncDescByName(ComTypes.ITypeInfo typeInfo, string mname, [MarshalAs(UnmanagedType.U1)] bool setmode, nint* pFuncDescToRelease)
 	{
 		string strName = null;
-		int num;
-		string text = null;
-		string text2 = null;
-		typeInfo.GetDocumentation(-1, out strName, out text, out num, out text2);
+		int helpContext;
+		string docString = null;
+		string helpFile = null;
+		typeInfo.GetDocumentation(-1, out strName, out docString, out helpContext, out helpFile);
 		ValueType typeAttr = Module1.GetTypeAttr(typeInfo);
 		ValueType result = null;
-		int num2 = 0;
+		int funcIndex = 0;
 		if (0 < ((ComTypes.TYPEATTR)typeAttr).cFuncs)
 		{
-			IntPtr zero;
+			IntPtr descPtr;
 			ValueType funcDesc;
 			for (;;)
 			{
-				zero = IntPtr.Zero;
-				funcDesc = Module1.GetFuncDesc(typeInfo, num2, ref zero);
-				string[] array = new string[]
+				descPtr = IntPtr.Zero;
+				funcDesc = Module1.GetFuncDesc(typeInfo, funcIndex, ref descPtr);
+				string[] names = new string[]
 				{
 					""
 				};
-				int count;
-				typeInfo.GetNames(((ComTypes.FUNCDESC)funcDesc).memid, array, 1, out count);
-				if (array[0] == mname && Module1.MatchesAccessKind(funcDesc, setmode))
+				int nameCount;
+				typeInfo.GetNames(((ComTypes.FUNCDESC)funcDesc).memid, names, 1, out nameCount);
+				if (names[0] == mname && Module1.MatchesAccessKind(funcDesc, setmode))
 				{
 					// On a match, the loop exits without releasing, because the descriptor is
 					// handed back to the caller.
 					break;
 				}
-				typeInfo.ReleaseFuncDesc(zero);
-				num2++;
-				if (num2 >= ((ComTypes.TYPEATTR)typeAttr).cFuncs)
+				typeInfo.ReleaseFuncDesc(descPtr);
+				funcIndex++;
+				if (funcIndex >= ((ComTypes.TYPEATTR)typeAttr).cFuncs)
 				{
 					return result;
 				}
 			}
 			result = funcDesc;
-			*pFuncDescToRelease = zero;
+			*pFuncDescToRelease = descPtr;
 		}
 		return result;
 	}
