@@ -1537,10 +1537,10 @@ internal partial class Module1
 				{
 					// The double is truncated to int and then narrowed without a check: 70000
 					// becomes 4464 as Int16.
-					ValueType value = (short)(int)Module1.lua_tonumber(Module1.GlobLua, 1);
-					lua_State* globLua = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua);
-					Module1.PushObject(globLua, value, null, false);
+					ValueType boxed = (short)(int)Module1.lua_tonumber(Module1.GlobLua, 1);
+					lua_State* lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					Module1.PushObject(lua, boxed, null, false);
 					result = 1;
 				}
 				else
@@ -1552,10 +1552,10 @@ internal partial class Module1
 			{
 				if (Module1.lua_isnumber(Module1.GlobLua, 1) != 0)
 				{
-					ValueType value2 = (int)Module1.lua_tonumber(Module1.GlobLua, 1);
-					lua_State* globLua2 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua2);
-					Module1.PushObject(globLua2, value2, null, false);
+					ValueType boxed = (int)Module1.lua_tonumber(Module1.GlobLua, 1);
+					lua_State* lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					Module1.PushObject(lua, boxed, null, false);
 					result = 1;
 				}
 				else
@@ -1567,10 +1567,10 @@ internal partial class Module1
 			{
 				if (Module1.lua_isnumber(Module1.GlobLua, 1) != 0)
 				{
-					ValueType value3 = (long)Module1.lua_tonumber(Module1.GlobLua, 1);
-					lua_State* globLua3 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua3);
-					Module1.PushObject(globLua3, value3, null, false);
+					ValueType boxed = (long)Module1.lua_tonumber(Module1.GlobLua, 1);
+					lua_State* lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					Module1.PushObject(lua, boxed, null, false);
 					result = 1;
 				}
 				else
@@ -1582,10 +1582,10 @@ internal partial class Module1
 			{
 				if (Module1.lua_isnumber(Module1.GlobLua, 1) != 0)
 				{
-					double value4 = Module1.lua_tonumber(Module1.GlobLua, 1);
-					lua_State* globLua4 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua4);
-					Module1.PushObject(globLua4, value4, null, false);
+					double number = Module1.lua_tonumber(Module1.GlobLua, 1);
+					lua_State* lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					Module1.PushObject(lua, number, null, false);
 					result = 1;
 				}
 				else
@@ -1597,10 +1597,10 @@ internal partial class Module1
 			{
 				if (Module1.lua_isnumber(Module1.GlobLua, 1) != 0)
 				{
-					double num = Module1.lua_tonumber(Module1.GlobLua, 1);
-					lua_State* globLua5 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua5);
-					Module1.PushObject(globLua5, (decimal)num, null, false);
+					double number = Module1.lua_tonumber(Module1.GlobLua, 1);
+					lua_State* lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					Module1.PushObject(lua, (decimal)number, null, false);
 					result = 1;
 				}
 				else
@@ -1612,10 +1612,10 @@ internal partial class Module1
 			{
 				if (Module1.lua_isnumber(Module1.GlobLua, 1) != 0)
 				{
-					double num2 = Module1.lua_tonumber(Module1.GlobLua, 1);
-					lua_State* globLua6 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua6);
-					Module1.PushObject(globLua6, (float)num2, null, false);
+					double number = Module1.lua_tonumber(Module1.GlobLua, 1);
+					lua_State* lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					Module1.PushObject(lua, (float)number, null, false);
 					result = 1;
 				}
 				else
@@ -1627,10 +1627,10 @@ internal partial class Module1
 			{
 				if (Module1.lua_isstring(Module1.GlobLua, 1) != 0)
 				{
-					string value5 = GalriZa.ApiLua.lua_tostring(1);
-					lua_State* globLua7 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua7);
-					Module1.PushObject(globLua7, value5, null, false);
+					string str = GalriZa.ApiLua.lua_tostring(1);
+					lua_State* lua = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua);
+					Module1.PushObject(lua, str, null, false);
 					result = 1;
 				}
 				else
@@ -1641,10 +1641,10 @@ internal partial class Module1
 			else if (string.Compare(name, "Boolean") == 0)
 			{
 				// Boolean boxes false only for nil; every other value, 0 included, becomes true.
-				ValueType value6 = Module1.lua_type(Module1.GlobLua, 1) != 1;
-				lua_State* globLua8 = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua8);
-				Module1.PushObject(globLua8, value6, null, false);
+				ValueType boxed = Module1.lua_type(Module1.GlobLua, 1) != 1;
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				Module1.PushObject(lua, boxed, null, false);
 				result = 1;
 			}
 			else
@@ -1654,28 +1654,28 @@ internal partial class Module1
 		}
 		else if (Module1.lua_type(l, 1) == 2)
 		{
-			double value7 = Module1.lua_tonumber(Module1.GlobLua, 1);
-			lua_State* globLua9 = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua9);
-			Module1.PushObject(globLua9, value7, null, false);
+			double number = Module1.lua_tonumber(Module1.GlobLua, 1);
+			lua_State* lua = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua);
+			Module1.PushObject(lua, number, null, false);
 			result = 1;
 		}
 		else if (Module1.lua_type(l, 1) == 3)
 		{
-			string text = GalriZa.ApiLua.lua_tostring(1);
-			lua_State* globLua10 = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua10);
-			Module1.PushObject(globLua10, text, null, false);
+			string str = GalriZa.ApiLua.lua_tostring(1);
+			lua_State* lua = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua);
+			Module1.PushObject(lua, str, null, false);
 			result = 1;
 		}
 		else
 		{
-			lua_State* globLua11 = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua11);
-			object valueAsObject = Module1.GetValueAsObject(globLua11, 1);
-			lua_State* globLua12 = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua12);
-			Module1.PushObject(globLua12, valueAsObject, null, false);
+			lua_State* lua = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua);
+			object valueAsObject = Module1.GetValueAsObject(lua, 1);
+			lua_State* lua2 = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua2);
+			Module1.PushObject(lua2, valueAsObject, null, false);
 			result = 1;
 		}
 		return result;
@@ -1685,12 +1685,12 @@ internal partial class Module1
 		int result = 0;
 		if (Module1.lua_type(l, 1) == 4)
 		{
-			lua_State* globLua = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua);
-			object valueAsObject = Module1.GetValueAsObject(globLua, -1);
-			lua_State* globLua2 = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua2);
-			Module1.PushObject(globLua2, valueAsObject, null, false);
+			lua_State* lua = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua);
+			object valueAsObject = Module1.GetValueAsObject(lua, -1);
+			lua_State* lua2 = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua2);
+			Module1.PushObject(lua2, valueAsObject, null, false);
 			result = 1;
 		}
 		return result;
@@ -1700,12 +1700,12 @@ internal partial class Module1
 		int result = 0;
 		if (Module1.lua_type(l, 1) == 4)
 		{
-			lua_State* globLua = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua);
-			object valueAsObject = Module1.GetValueAsObject(globLua, -1);
-			lua_State* globLua2 = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua2);
-			Module1.PushObject(globLua2, valueAsObject, null, false);
+			lua_State* lua = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua);
+			object valueAsObject = Module1.GetValueAsObject(lua, -1);
+			lua_State* lua2 = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua2);
+			Module1.PushObject(lua2, valueAsObject, null, false);
 			result = 1;
 		}
 		return result;
@@ -1865,34 +1865,34 @@ internal partial class Module1
 				return 0;
 			}
 		}
-		object obj = null;
-		ulong num = 0UL;
+		object netValue = null;
+		ulong bits = 0UL;
 		if (Module1.lua_isnumber(Module1.GlobLua, 1) != 0)
 		{
-			num = (ulong)Module1.lua_tonumber(Module1.GlobLua, 1);
+			bits = (ulong)Module1.lua_tonumber(Module1.GlobLua, 1);
 		}
 		else
 		{
 			Module1.GetOrCreateManager(Module1.GlobLua);
 			if (Module1.HasNetObject(Module1.GlobLua, 1))
 			{
-				lua_State* globLua3 = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua3);
-				obj = Module1.GetValueAsObject(globLua3, 1);
-				num = Module1.ToUnsignedLong(obj);
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				netValue = Module1.GetValueAsObject(lua, 1);
+				bits = Module1.ToUnsignedLong(netValue);
 			}
 		}
-		ulong num2 = ~num;
-		if (obj != null)
+		ulong inverted = ~bits;
+		if (netValue != null)
 		{
-			object value = Module1.FromUnsignedLong(num2, obj.GetType());
-			lua_State* globLua4 = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua4);
-			Module1.PushObject(globLua4, value, null, false);
+			object invertedValue = Module1.FromUnsignedLong(inverted, netValue.GetType());
+			lua_State* lua = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua);
+			Module1.PushObject(lua, invertedValue, null, false);
 		}
 		else
 		{
-			Module1.lua_pushnumber(Module1.GlobLua, num2);
+			Module1.lua_pushnumber(Module1.GlobLua, inverted);
 		}
 		return 1;
 	}
@@ -1903,16 +1903,16 @@ internal partial class Module1
 	}
 	internal static unsafe int GetStackTop(lua_State* l)
 	{
-		int num;
+		int top;
 		if (Module1.GlobLua == null)
 		{
-			num = 0;
+			top = 0;
 		}
 		else
 		{
-			num = Module1.lua_gettop(Module1.GlobLua);
+			top = Module1.lua_gettop(Module1.GlobLua);
 		}
-		Module1.lua_pushnumber(Module1.GlobLua, num);
+		Module1.lua_pushnumber(Module1.GlobLua, top);
 		return 1;
 	}
 	/// <summary>
@@ -1936,12 +1936,12 @@ internal partial class Module1
 			return 0;
 		}
 		bool allowAssignable = Module1.lua_type(Module1.GlobLua, 3) != 1;
-		lua_State* globLua = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua);
-		object value = Module1.GetValueAsObject(globLua, 1);
-		lua_State* globLua2 = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua2);
-		object target = Module1.GetValueAsObject(globLua2, 2);
+		lua_State* lua = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua);
+		object value = Module1.GetValueAsObject(lua, 1);
+		lua_State* lua2 = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua2);
+		object target = Module1.GetValueAsObject(lua2, 2);
 		Type targetType = target as Type;
 		if (targetType == null)
 		{
@@ -1970,20 +1970,20 @@ internal partial class Module1
 			Module1.lua_pushnil(Module1.GlobLua);
 			return 1;
 		}
-		lua_State* globLua = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua);
-		object valueAsObject = Module1.GetValueAsObject(globLua, 1);
+		lua_State* lua = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua);
+		object valueAsObject = Module1.GetValueAsObject(lua, 1);
 		Type type = valueAsObject as Type;
-		int num;
+		int size;
 		if (type == null)
 		{
-			num = Marshal.SizeOf(valueAsObject);
+			size = Marshal.SizeOf(valueAsObject);
 		}
 		else
 		{
-			num = Marshal.SizeOf(type);
+			size = Marshal.SizeOf(type);
 		}
-		Module1.lua_pushnumber(Module1.GlobLua, num);
+		Module1.lua_pushnumber(Module1.GlobLua, size);
 		return 1;
 	}
 	/// <summary>
@@ -2017,32 +2017,32 @@ internal partial class Module1
 			GalriZa.ApiLua.lua_printerror(stringBuilder.ToString());
 			return 0;
 		}
-		object obj2;
-		string text = GalriZa.ApiLua.lua_tostring(2);
-		TypeCode typeCode = (TypeCode)Enum.Parse(typeof(TypeCode), text);
+		object converted;
+		string typeCodeName = GalriZa.ApiLua.lua_tostring(2);
+		TypeCode typeCode = (TypeCode)Enum.Parse(typeof(TypeCode), typeCodeName);
 		if (typeCode == TypeCode.Boolean)
 		{
 			if (Module1.lua_type(Module1.GlobLua, 1) == 1)
 			{
-				obj2 = Convert.ChangeType("false", TypeCode.Boolean);
+				converted = Convert.ChangeType("false", TypeCode.Boolean);
 			}
 			else
 			{
-				obj2 = Convert.ChangeType("true", TypeCode.Boolean);
+				converted = Convert.ChangeType("true", TypeCode.Boolean);
 			}
-			lua_State* globLua = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua);
-			Module1.GetValueAsObject(globLua, 1);
+			lua_State* lua = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua);
+			Module1.GetValueAsObject(lua, 1);
 		}
 		else
 		{
-			lua_State* globLua2 = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua2);
-			obj2 = Convert.ChangeType(Module1.GetValueAsObject(globLua2, 1), typeCode);
+			lua_State* lua = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua);
+			converted = Convert.ChangeType(Module1.GetValueAsObject(lua, 1), typeCode);
 		}
-		lua_State* globLua3 = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua3);
-		Module1.PushObject(globLua3, obj2, null, false);
+		lua_State* lua2 = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua2);
+		Module1.PushObject(lua2, converted, null, false);
 		return 1;
 	}
 	/// <summary>
@@ -2064,25 +2064,25 @@ internal partial class Module1
 			GalriZa.ApiLua.lua_printerror(string.Format("\nExpected net Type as second parameter", args));
 			return 0;
 		}
-		lua_State* globLua = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua);
-		object valueAsObject = Module1.GetValueAsObject(globLua, 1);
-		lua_State* globLua2 = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua2);
-		Type targetType = Module1.GetValueAsObject(globLua2, 2) as Type;
+		lua_State* lua = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua);
+		object valueAsObject = Module1.GetValueAsObject(lua, 1);
+		lua_State* lua2 = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua2);
+		Type targetType = Module1.GetValueAsObject(lua2, 2) as Type;
 		if (targetType == null)
 		{
-			object[] args2 = new object[0];
-			GalriZa.ApiLua.lua_printerror(string.Format("\nExpected net Type as second parameter", args2));
+			object[] args = new object[0];
+			GalriZa.ApiLua.lua_printerror(string.Format("\nExpected net Type as second parameter", args));
 			return 0;
 		}
 		MethodInfo castMethod = Module1.GenerateCastMethod(l, valueAsObject.GetType(), targetType);
-		object[] array = new object[1];
-		array[0] = valueAsObject;
-		object objectValue = castMethod.Invoke(null, BindingFlags.Static | BindingFlags.Public, null, array, null);
-		lua_State* globLua3 = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua3);
-		Module1.PushObject(globLua3, objectValue, null, false);
+		object[] castArgs = new object[1];
+		castArgs[0] = valueAsObject;
+		object objectValue = castMethod.Invoke(null, BindingFlags.Static | BindingFlags.Public, null, castArgs, null);
+		lua_State* lua3 = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua3);
+		Module1.PushObject(lua3, objectValue, null, false);
 		return 1;
 	}
 	/// <summary>
@@ -2138,26 +2138,26 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int LoadAssemblyFunction(lua_State* l)
 	{
-		string text = null;
+		string message = null;
 		if (Module1.lua_isstring(Module1.GlobLua, -1) == 0)
 		{
-			string text2 = string.Format("\nWrong parameter type {0}. String expected.", "1");
-			GalriZa.ApiLua.lua_printerror(text2);
+			string error = string.Format("\nWrong parameter type {0}. String expected.", "1");
+			GalriZa.ApiLua.lua_printerror(error);
 			Module1.lua_pushnil(Module1.GlobLua);
-			GalriZa.ApiLua.lua_pushstring(text2);
+			GalriZa.ApiLua.lua_pushstring(error);
 			return 2;
 		}
 		string assemblyname = GalriZa.ApiLua.lua_tostring(-1);
-		text = null;
-		if (Module1.TryLoadAssembly(l, assemblyname, ref text))
+		message = null;
+		if (Module1.TryLoadAssembly(l, assemblyname, ref message))
 		{
 			Module1.lua_pushnumber(Module1.GlobLua, 1.0);
-			GalriZa.ApiLua.lua_pushstring(text);
+			GalriZa.ApiLua.lua_pushstring(message);
 			return 2;
 		}
-		GalriZa.ApiLua.lua_printerror(text);
+		GalriZa.ApiLua.lua_printerror(message);
 		Module1.lua_pushnil(Module1.GlobLua);
-		GalriZa.ApiLua.lua_pushstring(text);
+		GalriZa.ApiLua.lua_pushstring(message);
 		return 2;
 	}
 	/// <summary>
@@ -2166,34 +2166,34 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int LoadAssemblyWithCallback(lua_State* l)
 	{
-		string text = null;
+		string message = null;
 		if (Module1.lua_isstring(Module1.GlobLua, -2) == 0)
 		{
-			string text2 = string.Format("\nWrong parameter type {0}. String expected.", "1");
-			GalriZa.ApiLua.lua_printerror(text2);
+			string error = string.Format("\nWrong parameter type {0}. String expected.", "1");
+			GalriZa.ApiLua.lua_printerror(error);
 			Module1.lua_pushnil(Module1.GlobLua);
-			GalriZa.ApiLua.lua_pushstring(text2);
+			GalriZa.ApiLua.lua_pushstring(error);
 			return 2;
 		}
 		if (!GalriZa.ApiLua.lua_isfunction(-1))
 		{
-			string text3 = string.Format("\nWrong parameter type {0}. Function expected.", "2");
-			GalriZa.ApiLua.lua_printerror(text3);
+			string error = string.Format("\nWrong parameter type {0}. Function expected.", "2");
+			GalriZa.ApiLua.lua_printerror(error);
 			Module1.lua_pushnil(Module1.GlobLua);
-			GalriZa.ApiLua.lua_pushstring(text3);
+			GalriZa.ApiLua.lua_pushstring(error);
 			return 2;
 		}
 		string strName = GalriZa.ApiLua.lua_tostring(-2);
-		text = null;
-		if (Module1.TryLoadAssemblyWithCallback(l, strName, ref text))
+		message = null;
+		if (Module1.TryLoadAssemblyWithCallback(l, strName, ref message))
 		{
 			Module1.lua_pushnumber(Module1.GlobLua, 1.0);
-			GalriZa.ApiLua.lua_pushstring(text);
+			GalriZa.ApiLua.lua_pushstring(message);
 			return 2;
 		}
-		GalriZa.ApiLua.lua_printerror(text);
+		GalriZa.ApiLua.lua_printerror(message);
 		Module1.lua_pushnil(Module1.GlobLua);
-		GalriZa.ApiLua.lua_pushstring(text);
+		GalriZa.ApiLua.lua_pushstring(message);
 		return 2;
 	}
 	/// <summary>
@@ -2214,22 +2214,22 @@ internal partial class Module1
 		}
 		if (Module1.lua_type(Module1.GlobLua, -1) == 4)
 		{
-			int num;
+			int tableIndex;
 			if (Module1.GlobLua == null)
 			{
-				num = 0;
+				tableIndex = 0;
 			}
 			else
 			{
-				num = Module1.lua_gettop(Module1.GlobLua);
+				tableIndex = Module1.lua_gettop(Module1.GlobLua);
 			}
 			int i = 1;
-			if (1 <= Module1.lua_getn(Module1.GlobLua, num))
+			if (1 <= Module1.lua_getn(Module1.GlobLua, tableIndex))
 			{
 				do
 				{
 					Module1.lua_pushnumber(Module1.GlobLua, i);
-					Module1.lua_gettable(Module1.GlobLua, num);
+					Module1.lua_gettable(Module1.GlobLua, tableIndex);
 					list.Add(GalriZa.ApiLua.lua_tostring(-1));
 					if (Module1.GlobLua != null)
 					{
@@ -2237,11 +2237,11 @@ internal partial class Module1
 					}
 					i++;
 				}
-				while (i <= Module1.lua_getn(Module1.GlobLua, num));
+				while (i <= Module1.lua_getn(Module1.GlobLua, tableIndex));
 			}
 			if (Module1.GlobLua != null)
 			{
-				Module1.lua_settop(Module1.GlobLua, num);
+				Module1.lua_settop(Module1.GlobLua, tableIndex);
 			}
 		}
 		foreach (string strAssemblyName in list)
@@ -2265,8 +2265,8 @@ internal partial class Module1
 		string leftName = GalriZa.ApiLua.lua_tostring(-2);
 		string rightName = GalriZa.ApiLua.lua_tostring(-1);
 		// Pushes the comparer's integer result: negative, zero or positive.
-		int num = TlbComparer.SolidworksTypeNameCompare(leftName, rightName);
-		Module1.lua_pushnumber(Module1.GlobLua, num);
+		int comparison = TlbComparer.SolidworksTypeNameCompare(leftName, rightName);
+		Module1.lua_pushnumber(Module1.GlobLua, comparison);
 		return 1;
 	}
 	/// <summary>
@@ -2298,9 +2298,9 @@ internal partial class Module1
 				return 0;
 			}
 			object type = types[0];
-			lua_State* globLua = Module1.GlobLua;
-			Module1.GetOrCreateManager(globLua);
-			Module1.PushObject(globLua, type, null, false);
+			lua_State* lua = Module1.GlobLua;
+			Module1.GetOrCreateManager(lua);
+			Module1.PushObject(lua, type, null, false);
 			return 1;
 		}
 		GalriZa.ApiLua.lua_printerror(string.Format("\nUnable to locate the requested type: {0}. Please load the required assembly.", name));
@@ -2435,9 +2435,9 @@ internal partial class Module1
 			GalriZa.ApiLua.lua_printerror(string.Format("\nExpected net Type as first parameter", args));
 			return 0;
 		}
-		lua_State* globLua = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua);
-		StreamWriter streamWriter = (StreamWriter)Module1.GetValueAsObject(globLua, 1);
+		lua_State* lua = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua);
+		StreamWriter streamWriter = (StreamWriter)Module1.GetValueAsObject(lua, 1);
 		int indentLevel = 0;
 		if (Module1.lua_isnumber(Module1.GlobLua, 3) != 0)
 		{
@@ -3119,15 +3119,15 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int InvokeComMethodFromLua(lua_State* l)
 	{
-		lua_State* globLua = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua);
-		object target = Module1.GetValueAsObject(globLua, -1);
+		lua_State* lua = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua);
+		object target = Module1.GetValueAsObject(lua, -1);
 		string name = GalriZa.ApiLua.lua_tostring(-2);
 		BindingFlags flags = (BindingFlags)(int)Module1.lua_tonumber(Module1.GlobLua, -3);
 		bool setMode = Module1.lua_tobool(Module1.GlobLua, -4);
-		lua_State* globLua2 = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua2);
-		ComTypes.ITypeInfo typeInfo = (ComTypes.ITypeInfo)Module1.GetValueAsObject(globLua2, -5);
+		lua_State* lua2 = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua2);
+		ComTypes.ITypeInfo typeInfo = (ComTypes.ITypeInfo)Module1.GetValueAsObject(lua2, -5);
 		if (Module1.GlobLua != null)
 		{
 			// settop(-6) drops the five control values so that only the real arguments remain.
@@ -3140,17 +3140,17 @@ internal partial class Module1
 	}
 	internal static unsafe int PushObjectOnly(lua_State* l)
 	{
-		lua_State* globLua = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua);
-		object target = Module1.GetValueAsObject(globLua, -1);
+		lua_State* lua = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua);
+		object target = Module1.GetValueAsObject(lua, -1);
 		if (Module1.GlobLua != null)
 		{
 			Module1.lua_settop(Module1.GlobLua, -2);
 		}
 		Module1.RemoveSelfArgument(l, target);
-		lua_State* globLua2 = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua2);
-		Module1.PushObject(globLua2, target, null, true);
+		lua_State* lua2 = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua2);
+		Module1.PushObject(lua2, target, null, true);
 		return 1;
 	}
 	/// <summary>
@@ -3160,9 +3160,9 @@ internal partial class Module1
 	internal static unsafe int ForEachEnumerable(lua_State* l)
 	{
 		int result = 0;
-		lua_State* globLua = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua);
-		object target = Module1.GetValueAsObject(globLua, -1);
+		lua_State* lua = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua);
+		object target = Module1.GetValueAsObject(lua, -1);
 		int funcIdx = 0;
 		if (Module1.GlobLua != null)
 		{
@@ -3215,9 +3215,9 @@ internal partial class Module1
 	internal static unsafe int CreateInstanceFromLua(lua_State* l)
 	{
 		int result = 0;
-		lua_State* globLua = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua);
-		object target = Module1.GetValueAsObject(globLua, -1);
+		lua_State* lua = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua);
+		object target = Module1.GetValueAsObject(lua, -1);
 		Type type = target as Type;
 		if (type == null)
 		{
@@ -3240,9 +3240,9 @@ internal partial class Module1
 				{
 					Module1.lua_pushnumber(Module1.GlobLua, n);
 					Module1.lua_gettable(Module1.GlobLua, tableIdx);
-					lua_State* globLua2 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua2);
-					genericArgs.Add((Type)Module1.GetValueAsObject(globLua2, -1));
+					lua_State* lua2 = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua2);
+					genericArgs.Add((Type)Module1.GetValueAsObject(lua2, -1));
 					if (Module1.GlobLua != null)
 					{
 						Module1.lua_settop(Module1.GlobLua, -2);
@@ -3325,9 +3325,9 @@ internal partial class Module1
 							// also fit the constructed type.
 							instance = Activator.CreateInstance(concreteType, args);
 						}
-						lua_State* globLua3 = Module1.GlobLua;
-						Module1.GetOrCreateManager(globLua3);
-						Module1.PushObject(globLua3, instance, null, false);
+						lua_State* lua2 = Module1.GlobLua;
+						Module1.GetOrCreateManager(lua2);
+						Module1.PushObject(lua2, instance, null, false);
 						created = true;
 						result = 1;
 						break;
@@ -3337,10 +3337,10 @@ internal partial class Module1
 						GalriZa.ApiLua.lua_printerror(Module1.BuildErrorMessage(ex));
 						break;
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						GalriZa.ApiLua.lua_exception(ex2);
-						GalriZa.ApiLua.lua_error(Module1.BuildErrorMessage(ex2));
+						GalriZa.ApiLua.lua_exception(ex);
+						GalriZa.ApiLua.lua_error(Module1.BuildErrorMessage(ex));
 					}
 				}
 			}
@@ -3353,21 +3353,21 @@ internal partial class Module1
 				// with no arguments.
 				if (type.IsCOMObject || (ctors != null && ctors.Length == 1))
 				{
-					object instance2 = Activator.CreateInstance(type);
-					lua_State* globLua4 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua4);
-					Module1.PushObject(globLua4, instance2, null, false);
+					object instance = Activator.CreateInstance(type);
+					lua_State* lua2 = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua2);
+					Module1.PushObject(lua2, instance, null, false);
 					result = 1;
 				}
 			}
-			catch (MissingMethodException ex3)
+			catch (MissingMethodException ex)
 			{
-				GalriZa.ApiLua.lua_printerror(Module1.BuildErrorMessage(ex3));
+				GalriZa.ApiLua.lua_printerror(Module1.BuildErrorMessage(ex));
 			}
-			catch (Exception ex4)
+			catch (Exception ex)
 			{
-				GalriZa.ApiLua.lua_exception(ex4);
-				GalriZa.ApiLua.lua_error(Module1.BuildErrorMessage(ex4));
+				GalriZa.ApiLua.lua_exception(ex);
+				GalriZa.ApiLua.lua_error(Module1.BuildErrorMessage(ex));
 			}
 		}
 		return result;
@@ -3380,9 +3380,9 @@ internal partial class Module1
 	internal static unsafe int CreateInstanceFallback(lua_State* l)
 	{
 		int result = 0;
-		lua_State* globLua = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua);
-		object target = Module1.GetValueAsObject(globLua, -1);
+		lua_State* lua = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua);
+		object target = Module1.GetValueAsObject(lua, -1);
 		Type type = target as Type;
 		if (type == null)
 		{
@@ -3403,9 +3403,9 @@ internal partial class Module1
 				{
 					Module1.lua_pushnumber(Module1.GlobLua, n);
 					Module1.lua_gettable(Module1.GlobLua, tableIdx);
-					lua_State* globLua2 = Module1.GlobLua;
-					Module1.GetOrCreateManager(globLua2);
-					genericArgs.Add((Type)Module1.GetValueAsObject(globLua2, -1));
+					lua_State* lua2 = Module1.GlobLua;
+					Module1.GetOrCreateManager(lua2);
+					genericArgs.Add((Type)Module1.GetValueAsObject(lua2, -1));
 					if (Module1.GlobLua != null)
 					{
 						Module1.lua_settop(Module1.GlobLua, -2);
@@ -3480,9 +3480,9 @@ internal partial class Module1
 						{
 							instance = Activator.CreateInstance(concreteType, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.CreateInstance, null, args, null);
 						}
-						lua_State* globLua3 = Module1.GlobLua;
-						Module1.GetOrCreateManager(globLua3);
-						Module1.PushObject(globLua3, instance, null, false);
+						lua_State* lua2 = Module1.GlobLua;
+						Module1.GetOrCreateManager(lua2);
+						Module1.PushObject(lua2, instance, null, false);
 						result = 1;
 						break;
 					}
@@ -3491,10 +3491,10 @@ internal partial class Module1
 						GalriZa.ApiLua.lua_printerror(Module1.BuildErrorMessage(ex));
 						break;
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						GalriZa.ApiLua.lua_exception(ex2);
-						GalriZa.ApiLua.lua_error(Module1.BuildErrorMessage(ex2));
+						GalriZa.ApiLua.lua_exception(ex);
+						GalriZa.ApiLua.lua_error(Module1.BuildErrorMessage(ex));
 					}
 				}
 			}
