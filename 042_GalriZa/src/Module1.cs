@@ -2114,14 +2114,14 @@ internal partial class Module1
 		if (retValues != null && retValues.Length == 2 && retValues[0] != null)
 		{
 			LuaUserData luaUserData = (LuaUserData)retValues[0];
-			string text = (string)retValues[1];
-			object[] array = luaUserData.Call("asAssembly", null, null);
-			if (array == null)
+			string reason = (string)retValues[1];
+			object[] results = luaUserData.Call("asAssembly", null, null);
+			if (results == null)
 			{
-				GalriZa.ApiLua.lua_printerror(string.Format("\nUnable to load the assembly {0}. \nReason: {1}.", assemblyname, text));
+				GalriZa.ApiLua.lua_printerror(string.Format("\nUnable to load the assembly {0}. \nReason: {1}.", assemblyname, reason));
 				return null;
 			}
-			Assembly assembly = (Assembly)array[0];
+			Assembly assembly = (Assembly)results[0];
 			if (!Module1.RegisterAssemblyForTypeLoad(Module1.GetLuaInterfaceManager(l), l, assembly))
 			{
 				GalriZa.ApiLua.lua_printerror(string.Format("\nUnable to cache the assembly {0}.", assemblyname));
@@ -2332,23 +2332,23 @@ internal partial class Module1
 	/// </summary>
 	internal static string EscapeLuaString(string str)
 	{
-		string text = str.Replace("\\", "\\\\");
-		text = text.Replace("\t", "\\t");
-		text = text.Replace("\n", "\\n");
-		text = text.Replace("'", "\\'");
-		return text.Replace("\"", "\\\"");
+		string escaped = str.Replace("\\", "\\\\");
+		escaped = escaped.Replace("\t", "\\t");
+		escaped = escaped.Replace("\n", "\\n");
+		escaped = escaped.Replace("'", "\\'");
+		return escaped.Replace("\"", "\\\"");
 	}
 	/// <summary>
 	/// lua_next on a fresh nil key returns 0 only for an empty table. The top is then restored to
 	/// drop any key and value that were pushed.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsTableEmptyAt(lua_State* tbl, int iTable)
+	internal static unsafe bool IsTableEmptyAt(lua_State* l, int iTable)
 	{
-		int num = Module1.lua_gettop(tbl);
-		Module1.lua_pushnil(tbl);
-		bool result = Module1.lua_next(tbl, iTable) == 0;
-		Module1.lua_settop(tbl, num);
+		int top = Module1.lua_gettop(l);
+		Module1.lua_pushnil(l);
+		bool result = Module1.lua_next(l, iTable) == 0;
+		Module1.lua_settop(l, top);
 		return result;
 	}
 	/// <summary>
@@ -2358,27 +2358,27 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void SerializeLuaObject(lua_State* l, StreamWriter writer, int idx, int indentLevel)
 	{
-		int num = Module1.lua_type(l, idx);
-		if (num == 2)
+		int luaType = Module1.lua_type(l, idx);
+		if (luaType == 2)
 		{
-			string value3 = string.Format(CultureInfo.InvariantCulture, "{0:G}", Module1.lua_tonumber(l, idx));
-			writer.Write(value3);
+			string formatted = string.Format(CultureInfo.InvariantCulture, "{0:G}", Module1.lua_tonumber(l, idx));
+			writer.Write(formatted);
 		}
-		else if (num == 3)
+		else if (luaType == 3)
 		{
-			string text = GalriZa.ApiLua.lua_tostring(idx);
-			string quoted = string.Format("'{0}'", Module1.EscapeLuaString(text));
+			string str = GalriZa.ApiLua.lua_tostring(idx);
+			string quoted = string.Format("'{0}'", Module1.EscapeLuaString(str));
 			writer.Write(quoted);
 		}
-		else if (num == 1)
+		else if (luaType == 1)
 		{
 			writer.Write("nil ");
 		}
-		else if (num == 5)
+		else if (luaType == 5)
 		{
 			writer.Write("nil ");
 		}
-		else if (num == 4)
+		else if (luaType == 4)
 		{
 			int top = Module1.lua_gettop(l);
 			if (Module1.IsTableEmptyAt(l, idx))
@@ -2475,10 +2475,10 @@ internal partial class Module1
 		{
 			return null;
 		}
-		int num = 0;
+		int argCount = 0;
 		if (args != null)
 		{
-			num = args.Length;
+			argCount = args.Length;
 			for (int i = 0; i < args.Length; i++)
 			{
 				// Each argument is pushed after the function, so the first element of args becomes
@@ -2488,16 +2488,16 @@ internal partial class Module1
 		}
 		// A result count of -1 keeps every value the function returns; CollectReturnValues reads
 		// them from above baseIndex.
-		Module1.lua_call(Module1.GlobLua, num, -1);
+		Module1.lua_call(Module1.GlobLua, argCount, -1);
 		return Module1.CollectReturnValues(baseIndex, returnTypes);
 	}
 	internal static string EscapeStringForSerialize(string str)
 	{
-		string text = str.Replace("\\", "\\\\");
-		text = text.Replace("\t", "\\t");
-		text = text.Replace("\n", "\\n");
-		text = text.Replace("'", "\\'");
-		return text.Replace("\"", "\\\"");
+		string escaped = str.Replace("\\", "\\\\");
+		escaped = escaped.Replace("\t", "\\t");
+		escaped = escaped.Replace("\n", "\\n");
+		escaped = escaped.Replace("'", "\\'");
+		return escaped.Replace("\"", "\\\"");
 	}
 	/// <summary>
 	/// Same test as IsTableEmptyAt, on the shared state.
@@ -2529,28 +2529,28 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void WriteLuaValue(StreamWriter writer, int idx, int indentLevel)
 	{
-		int num = Module1.lua_type(Module1.GlobLua, idx);
-		if (num == 2)
+		int luaType = Module1.lua_type(Module1.GlobLua, idx);
+		if (luaType == 2)
 		{
-			double num5 = Module1.lua_tonumber(Module1.GlobLua, idx);
-			string value3 = string.Format(CultureInfo.InvariantCulture, "{0:G}", num5);
-			writer.Write(value3);
+			double number = Module1.lua_tonumber(Module1.GlobLua, idx);
+			string formatted = string.Format(CultureInfo.InvariantCulture, "{0:G}", number);
+			writer.Write(formatted);
 		}
-		else if (num == 3)
+		else if (luaType == 3)
 		{
-			string text = GalriZa.ApiLua.lua_tostring(idx);
-			string quoted = string.Format("'{0}'", Module1.EscapeStringForSerialize(text));
+			string str = GalriZa.ApiLua.lua_tostring(idx);
+			string quoted = string.Format("'{0}'", Module1.EscapeStringForSerialize(str));
 			writer.Write(quoted);
 		}
-		else if (num == 1)
+		else if (luaType == 1)
 		{
 			writer.Write("nil ");
 		}
-		else if (num == 5)
+		else if (luaType == 5)
 		{
 			writer.Write("nil ");
 		}
-		else if (num == 4)
+		else if (luaType == 4)
 		{
 			int top;
 			if (Module1.GlobLua == null)
@@ -2617,22 +2617,22 @@ internal partial class Module1
 				}
 			}
 		}
-		else if (num == 0)
+		else if (luaType == 0)
 		{
 			Module1.GetOrCreateManager(Module1.GlobLua);
 			if (Module1.HasNetObject(Module1.GlobLua, idx))
 			{
-				lua_State* globLua2 = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua2);
-				object valueAsObject = Module1.GetValueAsObject(globLua2, idx);
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				object valueAsObject = Module1.GetValueAsObject(lua, idx);
 				if (valueAsObject.GetType().IsCOMObject)
 				{
 					writer.Write("Cannot serialize COMObject");
 				}
 				else
 				{
-					string value = string.Format("'{0}'", Module1.EscapeStringForSerialize(valueAsObject.ToString()));
-					writer.Write(value);
+					string quoted = string.Format("'{0}'", Module1.EscapeStringForSerialize(valueAsObject.ToString()));
+					writer.Write(quoted);
 				}
 			}
 			else
@@ -2668,35 +2668,35 @@ internal partial class Module1
 	/// </summary>
 	internal static string BuildErrorMessage(Exception e)
 	{
-		string text = e.Message;
+		string message = e.Message;
 		Exception innerException = e.InnerException;
-		int num = 1;
+		int depth = 1;
 		while (null != innerException)
 		{
-			text += "\n";
-			for (int i = 0; i < num; i++)
+			message += "\n";
+			for (int i = 0; i < depth; i++)
 			{
-				text += "--";
+				message += "--";
 			}
-			text += ("> " + innerException.Message);
+			message += ("> " + innerException.Message);
 			innerException = innerException.InnerException;
-			num++;
+			depth++;
 		}
-		text += ("\n" + e.StackTrace);
+		message += ("\n" + e.StackTrace);
 		if (null != e.Data)
 		{
-			text += "\nVbLuaNet details:";
+			message += "\nVbLuaNet details:";
 			foreach (DictionaryEntry dictionaryEntry in e.Data)
 			{
-				text += ("\n" + string.Format("{0}: {1}", dictionaryEntry.Key, dictionaryEntry.Value));
+				message += ("\n" + string.Format("{0}: {1}", dictionaryEntry.Key, dictionaryEntry.Value));
 			}
 		}
-		return text;
+		return message;
 	}
 	/// <summary>
 	/// Pops n values. settop with a negative index -1-n removes the top n.
 	/// </summary>
-	internal static unsafe void PopValues(lua_State* tbl, int n)
+	internal static unsafe void PopValues(lua_State* l, int n)
 	{
 		Module1.lua_settop(Module1.GlobLua, -1 - n);
 	}
@@ -2726,9 +2726,9 @@ internal partial class Module1
 	internal static bool GetTypeOfTarget(object oTarget, ref Type type)
 	{
 		bool result = true;
-		Type type2 = oTarget as Type;
-		type = type2;
-		if (null == type2)
+		Type targetType = oTarget as Type;
+		type = targetType;
+		if (null == targetType)
 		{
 			type = oTarget.GetType();
 			result = false;
@@ -2743,13 +2743,13 @@ internal partial class Module1
 	internal static unsafe int InvokeMethodFromLua(lua_State* l)
 	{
 		int result = 0;
-		lua_State* globLua = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua);
-		object target = Module1.GetValueAsObject(globLua, 1);
+		lua_State* lua = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua);
+		object target = Module1.GetValueAsObject(lua, 1);
 		int top = Module1.lua_gettop(Module1.GlobLua);
-		lua_State* globLua2 = Module1.GlobLua;
-		Module1.GetOrCreateManager(globLua2);
-		MethodInfo method = Module1.GetValueAsObject(globLua2, top) as MethodInfo;
+		lua_State* lua2 = Module1.GlobLua;
+		Module1.GetOrCreateManager(lua2);
+		MethodInfo method = Module1.GetValueAsObject(lua2, top) as MethodInfo;
 		// Pops the MethodInfo read from the top, so that the following indexes refer only to the
 		// target and the call arguments.
 		Module1.lua_settop(l, -2);
@@ -2774,9 +2774,9 @@ internal partial class Module1
 					args = new object[count];
 					for (int i = 0; i < parameters.Length; i++)
 					{
-						lua_State* globLua3 = Module1.GlobLua;
-						Module1.GetOrCreateManager(globLua3);
-						args[i] = Module1.GetValueAsObject(globLua3, i + 2);
+						lua_State* lua3 = Module1.GlobLua;
+						Module1.GetOrCreateManager(lua3);
+						args[i] = Module1.GetValueAsObject(lua3, i + 2);
 					}
 				}
 				ret = method.Invoke(target, args);
@@ -2845,9 +2845,9 @@ internal partial class Module1
 			Module1.GetOrCreateManager(Module1.GlobLua);
 			if (Module1.HasNetObject(Module1.GlobLua, 1))
 			{
-				lua_State* globLua = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua);
-				if (Module1.IsSameObject(Module1.GetValueAsObject(globLua, 1), objSelf))
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				if (Module1.IsSameObject(Module1.GetValueAsObject(lua, 1), objSelf))
 				{
 					Module1.lua_remove(Module1.GlobLua, 1);
 				}
@@ -2865,14 +2865,14 @@ internal partial class Module1
 		Type[] interfaces = objType.GetInterfaces();
 		for (int i = 0; i < interfaces.Length; i++)
 		{
-			Type type = interfaces[i];
-			MemberInfo[] members = type.GetMember(mname, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			Type iface = interfaces[i];
+			MemberInfo[] members = iface.GetMember(mname, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 			if (members != null && members.Length > 0)
 			{
 				retfldinfoLst = members;
 				return true;
 			}
-			result = Module1.FindInterfaceMembers(type, mname, ref retfldinfoLst);
+			result = Module1.FindInterfaceMembers(iface, mname, ref retfldinfoLst);
 			if (result)
 			{
 				break;
@@ -3532,26 +3532,26 @@ internal partial class Module1
 	internal static unsafe Type GetLuaTypeAsClr(int stackIdx)
 	{
 		Type result = null;
-		int type = Module1.lua_type(Module1.GlobLua, stackIdx);
-		if (type == 0)
+		int luaType = Module1.lua_type(Module1.GlobLua, stackIdx);
+		if (luaType == 0)
 		{
 			Module1.GetOrCreateManager(Module1.GlobLua);
 			if (Module1.HasNetObject(Module1.GlobLua, stackIdx))
 			{
-				lua_State* globLua = Module1.GlobLua;
-				Module1.GetOrCreateManager(globLua);
-				object value = Module1.GetValueAsObject(globLua, stackIdx);
-				if (value != null)
+				lua_State* lua = Module1.GlobLua;
+				Module1.GetOrCreateManager(lua);
+				object netObject = Module1.GetValueAsObject(lua, stackIdx);
+				if (netObject != null)
 				{
-					result = value.GetType();
+					result = netObject.GetType();
 				}
 			}
 		}
-		else if (type == 2)
+		else if (luaType == 2)
 		{
 			result = typeof(int);
 		}
-		else if (type == 3)
+		else if (luaType == 3)
 		{
 			result = typeof(string);
 		}
@@ -3563,11 +3563,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int ReleaseManager(lua_State* l)
 	{
-		LuaInterfaceManager* ptr = (LuaInterfaceManager*)Module1.lua_touserdata(l, 1);
-		if (ptr != null)
+		LuaInterfaceManager* manager = (LuaInterfaceManager*)Module1.lua_touserdata(l, 1);
+		if (manager != null)
 		{
-			Module1.DestroyManager(ptr);
-			Module1.OperatorDelete(ptr, 152UL);
+			Module1.DestroyManager(manager);
+			Module1.OperatorDelete(manager, 152UL);
 		}
 		return 0;
 	}
