@@ -20,67 +20,67 @@ internal partial class Module1
 	[DllImport(Lua51.Dll, EntryPoint = "lua_pushnil", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_pushnil(lua_State* p0);
+	internal static extern unsafe void lua_pushnil(lua_State* l);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_pushvalue", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_pushvalue(lua_State* p0, int p1);
+	internal static extern unsafe void lua_pushvalue(lua_State* l, int idx);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_settop", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_settop(lua_State* p0, int p1);
+	internal static extern unsafe void lua_settop(lua_State* l, int idx);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_insert", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_insert(lua_State* p0, int p1);
+	internal static extern unsafe void lua_insert(lua_State* l, int idx);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_rawget", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_rawget(lua_State* p0, int p1);
+	internal static extern unsafe void lua_rawget(lua_State* l, int idx);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_gettop", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_gettop(lua_State* p0);
+	internal static extern unsafe int lua_gettop(lua_State* l);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_pushnumber", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_pushnumber(lua_State* p0, double p1);
+	internal static extern unsafe void lua_pushnumber(lua_State* l, double n);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_remove", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_remove(lua_State* p0, int p1);
+	internal static extern unsafe void lua_remove(lua_State* l, int idx);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_pushstring", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_pushstring(lua_State* p0, sbyte* p1);
+	internal static extern unsafe void lua_pushstring(lua_State* l, sbyte* s);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_isstring", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_isstring(lua_State* p0, int p1);
+	internal static extern unsafe int lua_isstring(lua_State* l, int idx);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_next", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lua_next(lua_State* p0, int p1);
+	internal static extern unsafe int lua_next(lua_State* l, int idx);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_gettable", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_gettable(lua_State* p0, int p1);
+	internal static extern unsafe void lua_gettable(lua_State* l, int idx);
 	[DllImport(Lua51.Dll, EntryPoint = "lua_settable", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lua_settable(lua_State* p0, int p1);
+	internal static extern unsafe void lua_settable(lua_State* l, int idx);
 	[DllImport("oleaut32.dll", EntryPoint = "VariantInit")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void VariantInit(tagVARIANT* p0);
+	internal static extern unsafe void VariantInit(tagVARIANT* pvarg);
 	[DllImport("oleaut32.dll", EntryPoint = "LoadTypeLibEx")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int LoadTypeLibEx(char* p0, tagREGKIND p1, ITypeLib** p2);
+	internal static extern unsafe int LoadTypeLibEx(char* szFile, tagREGKIND regkind, ITypeLib** pptlib);
 	[DllImport("oleaut32.dll", EntryPoint = "VariantClear")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int VariantClear(tagVARIANT* p0);
+	internal static extern unsafe int VariantClear(tagVARIANT* pvarg);
 
 	/// <summary>
 	/// The first 8 bytes of a StringWrap hold an HGlobal pointer, which is freed here; the wrap
