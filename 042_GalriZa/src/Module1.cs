@@ -1767,8 +1767,8 @@ internal partial class Module1
 		TypeCode typeCode = Type.GetTypeCode(vType);
 		if (vType.IsEnum)
 		{
-			TypeCode typeCode2 = Type.GetTypeCode(Enum.GetUnderlyingType(vType));
-			switch (typeCode2)
+			TypeCode underlyingCode = Type.GetTypeCode(Enum.GetUnderlyingType(vType));
+			switch (underlyingCode)
 			{
 			case TypeCode.SByte:
 			case TypeCode.Byte:
@@ -1793,7 +1793,7 @@ internal partial class Module1
 				result = Enum.ToObject(vType, val);
 				break;
 			default:
-				GalriZa.ApiLua.lua_printerror(string.Format("\nError upcasting: {0}: {1}", typeCode2, vType.ToString()));
+				GalriZa.ApiLua.lua_printerror(string.Format("\nError upcasting: {0}: {1}", underlyingCode, vType.ToString()));
 				break;
 			}
 			return result;
