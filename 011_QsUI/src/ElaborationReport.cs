@@ -266,6 +266,9 @@ namespace QsUI {
 			this.DoOperations();
 		}
 		private void backgroundWorkerElaboration_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
+			if(!string.IsNullOrEmpty(_exportPath)) {
+				gvReport.ExportToXlsx(_exportPath);
+			}
 			if(_autoClose) {
 				Close();
 			}
@@ -506,7 +509,7 @@ namespace QsUI {
 					gvReport.EndUpdate();
 				}
 			}
-			if(!string.IsNullOrEmpty(_exportPath)) {
+			if(!_backgroundWorkingMode && !string.IsNullOrEmpty(_exportPath)) {
 				gvReport.ExportToXlsx(_exportPath);
 			}
 		}

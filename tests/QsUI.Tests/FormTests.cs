@@ -171,7 +171,12 @@ namespace QsUI.Tests
             Assert.Equal("bloccata", report.ElaborationExceptions.Single().GetBaseException().Message);
             using (var zip = ZipFile.OpenRead(xlsx))
             using (var sheet = new StreamReader(zip.GetEntry("xl/sheet1.xml").Open()))
-                Assert.Contains("Risultato", sheet.ReadToEnd());
+            {
+                // The run is in the background (the default): the file is written once it ends.
+                string xml = sheet.ReadToEnd();
+                Assert.Contains("Risultato", xml);
+                Assert.Contains("fatto", xml);
+            }
         }
 
         class Options : IDataOptions
