@@ -65,6 +65,15 @@ namespace QsUI.Tests
         }
 
         [Fact]
+        public void Bill_list_of_a_missing_TopBom_ini_is_empty()
+        {
+            string file = Temp("missing-topbom.ini");
+            File.Delete(file);
+            var bom = new TopBomIniHelper.BomQs(new TopBomIniHelper.ManagementINI(file));
+            Assert.Empty(bom.getAllDistinte());
+        }
+
+        [Fact]
         public void Message_dictionary_translates_known_messages_and_returns_the_others_as_given()
         {
             string file = Temp("Topdist.xmx");

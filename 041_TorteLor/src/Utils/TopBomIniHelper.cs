@@ -309,11 +309,12 @@ namespace TorteLor.Utils
             /// Builds a fresh list from the file and does not touch the edited list. A bill whose
             /// section cannot be read is logged and left out. Each line must contain '='; a line
             /// without one throws. Only the text up to a second '=' is kept as the value.
+            /// A bill list that cannot be read (see GetBomsDefined) gives an empty list.
             /// </summary>
             public List<Distinta> getAllDistinte()
             {
                 List<Distinta> list = new List<Distinta>();
-                foreach (KeyValuePair<string, string> pair in mINI.GetBomsDefined())
+                foreach (KeyValuePair<string, string> pair in mINI.GetBomsDefined() ?? new Dictionary<string, string>())
                 {
 
                     Distinta distinta = new Distinta(pair.Key, pair.Value);
