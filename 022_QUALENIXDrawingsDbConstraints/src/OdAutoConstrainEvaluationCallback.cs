@@ -60,7 +60,7 @@ public class OdAutoConstrainEvaluationCallback : IDisposable {
     }
   }
 
-  public delegate void SwigDelegateOdAutoConstrainEvaluationCallback_0(int arg0, IntPtr arg1, int arg2);
+  public delegate void SwigDelegateOdAutoConstrainEvaluationCallback_0(int arg0, IntPtr arg1, ref int arg2);
   public delegate void SwigDelegateOdAutoConstrainEvaluationCallback_1(IntPtr constraintList);
   public delegate bool SwigDelegateOdAutoConstrainEvaluationCallback_2();
 
@@ -136,7 +136,7 @@ public class OdAutoConstrainEvaluationCallback : IDisposable {
   /// Runs when native code calls an overridden method. Every exception is turned into a native
   /// error here so that none unwinds through native frames.
   /// </summary>
-  private void SwigDirectorMethodgetConstraintPriorityOverride(int arg0, IntPtr arg1, int arg2) {
+  private void SwigDirectorMethodgetConstraintPriorityOverride(int arg0, IntPtr arg1, ref int arg2) {
   try {
       // The array is wrapped without ownership, so this wrapper never deletes the caller's array.
       this.getConstraintPriorityOverride((OdGeomConstraint_GeomConstraintType)arg0, new OdArray_const_OdConstrainedGeometry__p_OdObjectsAllocator(arg1, false), out arg2);

@@ -150,7 +150,7 @@ public class OdDbImpAssocCompoundActionParam : OdDbImpAssocActionParam {
   public delegate void SwigDelegateOdDbImpAssocCompoundActionParam_3(IntPtr pFiler, IntPtr objectId);
   public delegate IntPtr SwigDelegateOdDbImpAssocCompoundActionParam_4(IntPtr bodyIDToCompare, int filerVersion);
   public delegate IntPtr SwigDelegateOdDbImpAssocCompoundActionParam_5(IntPtr bodyIDToCompare);
-  public delegate int SwigDelegateOdDbImpAssocCompoundActionParam_6(IntPtr self, [MarshalAs(UnmanagedType.LPWStr)]string paramName, IntPtr pParamClass, IntPtr paramId, int paramIndex);
+  public delegate int SwigDelegateOdDbImpAssocCompoundActionParam_6(IntPtr self, [MarshalAs(UnmanagedType.LPWStr)]string paramName, IntPtr pParamClass, IntPtr paramId, out int paramIndex);
   public delegate int SwigDelegateOdDbImpAssocCompoundActionParam_7(IntPtr self, IntPtr paramId, bool alsoEraseIt);
   public delegate int SwigDelegateOdDbImpAssocCompoundActionParam_8(IntPtr self, bool alsoEraseThem);
 
@@ -254,9 +254,9 @@ public class OdDbImpAssocCompoundActionParam : OdDbImpAssocActionParam {
     return OdStringArray.getCPtr(compareWith((bodyIDToCompare == IntPtr.Zero) ? null : new OdDbImpAssocActionParam(bodyIDToCompare, false))).Handle;
   }
 
-  int SwigDirectorMethodaddParam(IntPtr self, [MarshalAs(UnmanagedType.LPWStr)]string paramName, IntPtr pParamClass, IntPtr paramId, int paramIndex) {
-    // The native paramIndex arrives by value, so the index the override writes to its out
-    // parameter is discarded when this callback returns.
+  int SwigDirectorMethodaddParam(IntPtr self, [MarshalAs(UnmanagedType.LPWStr)]string paramName, IntPtr pParamClass, IntPtr paramId, out int paramIndex) {
+    // paramIndex is an out parameter of the delegate, so the index the override writes reaches
+    // the native caller.
     return (int)addParam(Helpers.GetRXObject<OdDbAssocCompoundActionParam>(self, false, false), paramName, Helpers.GetRXObject<OdRxClass>(pParamClass, false, false), new OdDbObjectId(paramId, false), out paramIndex);
   }
 

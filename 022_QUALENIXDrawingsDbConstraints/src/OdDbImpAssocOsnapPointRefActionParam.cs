@@ -211,9 +211,9 @@ DbConstraints_Globals.throw_native_exception_string(e.ToString());
     return OdStringArray.getCPtr(compareWith((bodyIDToCompare == global::System.IntPtr.Zero) ? null : new OdDbImpAssocActionParam(bodyIDToCompare, false))).Handle;
   }
 
-  private int SwigDirectorMethodaddParam(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string paramName, global::System.IntPtr pParamClass, global::System.IntPtr paramId, int paramIndex) {
-    // The parameter index arrives by value and is handed on as out, so any value the override
-    // writes is not returned to the native caller; only the result code goes back.
+  private int SwigDirectorMethodaddParam(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string paramName, global::System.IntPtr pParamClass, global::System.IntPtr paramId, out int paramIndex) {
+    // The parameter index is an out parameter of the delegate, so the value the override writes
+    // is returned to the native caller with the result code.
     return (int)addParam(Helpers.GetRXObject<OdDbAssocCompoundActionParam>(self, false, false), paramName, Helpers.GetRXObject<OdRxClass>(pParamClass, false, false), new OdDbObjectId(paramId, false), out paramIndex);
   }
 
@@ -246,7 +246,7 @@ DbConstraints_Globals.throw_native_exception_string(e.ToString());
   public delegate global::System.IntPtr SwigDelegateOdDbImpAssocOsnapPointRefActionParam_5(global::System.IntPtr bodyIDToCompare);
 
   // Callback for addParam
-  public delegate int SwigDelegateOdDbImpAssocOsnapPointRefActionParam_6(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string paramName, global::System.IntPtr pParamClass, global::System.IntPtr paramId, int paramIndex);
+  public delegate int SwigDelegateOdDbImpAssocOsnapPointRefActionParam_6(global::System.IntPtr self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string paramName, global::System.IntPtr pParamClass, global::System.IntPtr paramId, out int paramIndex);
 
   // Callback for removeParam
   public delegate int SwigDelegateOdDbImpAssocOsnapPointRefActionParam_7(global::System.IntPtr self, global::System.IntPtr paramId, bool alsoEraseIt);

@@ -162,10 +162,10 @@ public class OdDbImpAssocPointRefActionParam : OdDbImpAssocCompoundActionParam {
         return ret_swigCPtr;
   }
 
-  private int SwigDirectorMethodaddParam(global::System.IntPtr self, [MarshalAs(UnmanagedType.LPWStr)] string paramName, global::System.IntPtr pParamClass, global::System.IntPtr paramId, int paramIndex)
+  private int SwigDirectorMethodaddParam(global::System.IntPtr self, [MarshalAs(UnmanagedType.LPWStr)] string paramName, global::System.IntPtr pParamClass, global::System.IntPtr paramId, out int paramIndex)
     {
-    // paramIndex arrives by value and is passed as out, so the index the override assigns stays in
-    // this method and never reaches the native caller.
+    // paramIndex is an out parameter of the delegate, so the index the override assigns reaches
+    // the native caller.
     int returnValue = (int) addParam(Helpers.GetRXObject<OdDbAssocCompoundActionParam>(self, takeOwnership:false), paramName, Helpers.GetRXObject<OdRxClass>(pParamClass, takeOwnership:false), new OdDbObjectId(paramId, false), out paramIndex);
         return returnValue;
   }
@@ -188,7 +188,7 @@ public class OdDbImpAssocPointRefActionParam : OdDbImpAssocCompoundActionParam {
   public delegate void SwigDelegateOdDbImpAssocPointRefActionParam_3(global::System.IntPtr pFiler, global::System.IntPtr objectId);
   public delegate global::System.IntPtr SwigDelegateOdDbImpAssocPointRefActionParam_4(global::System.IntPtr bodyIDToCompare, int filerVersion);
   public delegate global::System.IntPtr SwigDelegateOdDbImpAssocPointRefActionParam_5(global::System.IntPtr bodyIDToCompare);
-  public delegate int SwigDelegateOdDbImpAssocPointRefActionParam_6(global::System.IntPtr self, [MarshalAs(UnmanagedType.LPWStr)] string paramName, global::System.IntPtr pParamClass, global::System.IntPtr paramId, int paramIndex);
+  public delegate int SwigDelegateOdDbImpAssocPointRefActionParam_6(global::System.IntPtr self, [MarshalAs(UnmanagedType.LPWStr)] string paramName, global::System.IntPtr pParamClass, global::System.IntPtr paramId, out int paramIndex);
   public delegate int SwigDelegateOdDbImpAssocPointRefActionParam_7(global::System.IntPtr self, global::System.IntPtr paramId, bool alsoEraseIt);
   public delegate int SwigDelegateOdDbImpAssocPointRefActionParam_8(global::System.IntPtr self, bool alsoEraseThem);
   private static Type[] swigMethodTypes0 = new Type[]{typeof(OdDbDwgFiler), typeof(OdDbObjectId)};
