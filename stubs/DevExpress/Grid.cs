@@ -555,6 +555,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 CustomUnboundColumnData?.Invoke(this, a); v = a.Value;
             }
             else v = props.Find(c.FieldName, false)?.GetValue(rows[h]);
+            // A picture column's cell takes a picture or nothing, never a display text.
+            if (display && c.ColumnEdit is RepositoryItemPictureEdit) return v is Utils.Svg.SvgImage svg ? svg.Render(null) : v as Image;
             if (!display || c.ColumnEdit is RepositoryItemCheckEdit || v is Image) return v;
             var edit = CellEdit(h, c);
             var text = c.DisplayFormat.FormatString.Length > 0 ? c.DisplayFormat.GetDisplayText(v) : edit != null ? (v == null || v is DBNull ? edit.NullText : edit.FormatValue(v)) : v?.ToString() ?? "";
