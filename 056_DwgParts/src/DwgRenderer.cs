@@ -60,20 +60,22 @@ namespace DwgParts
 
                         using (var pDev = TD_DbCoreIntegrated_Globals.OdDbGsManager_setupActiveLayoutViews(pDevice, pDbGiCtx))
                         {
+                            // The rect is (left, right, bottom, top) with y pointing down, so this
+                            // covers width by height pixels.
+                            pDev.onSize(new OdGsDCRect(0, width, height, 0));
+
                             OdGsView primaryView = null;
                             var numViews = pDev.numViews();
                             for (var j = 0; j < numViews; j++)
                             {
                                 var pView = pDev.viewAt(j);
-                                // Every view is zoomed to its extents before sizing; the first
-                                // view is kept to give the overlay its coordinate frame.
+                                // Every view is zoomed to its extents after sizing, so they fit the
+                                // image's aspect; the first view is kept to give the overlay its
+                                // coordinate frame.
                                 OdAbstractViewPE.cast(pView).zoomExtents(pView);
                                 if (j == 0) primaryView = pView;
                             }
 
-                            // The rect is (left, right, bottom, top) with y pointing down, so this
-                            // covers width by height pixels.
-                            pDev.onSize(new OdGsDCRect(0, width, height, 0));
                             pDev.update();
 
                             var img = OdGiRasterImage.cast(pDev.properties().getAt("RasterImage"));
