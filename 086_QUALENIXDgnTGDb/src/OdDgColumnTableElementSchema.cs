@@ -240,8 +240,8 @@ public class OdDgColumnTableElementSchema : OdDgPrototypeBasedElementSchema {
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    // The current memory transaction is fetched when the object is built, so the new object is
-    // associated with the transaction active at that point.
+    // The current memory transaction is fetched when the object is built; the new object is not
+    // added to it, because this wrapper already owns it.
     MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
