@@ -143,7 +143,7 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
   public delegate IntPtr SwigDelegateOdDgGeoDataCoordinateSystemCategory_1();
   public delegate void SwigDelegateOdDgGeoDataCoordinateSystemCategory_2(IntPtr pSource);
   public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_3(IntPtr categoryId);
-  public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_4(int num);
+  public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_4(out int num);
   public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategory_5(int index, IntPtr pCoordSys);
 
   private SwigDelegateOdDgGeoDataCoordinateSystemCategory_0 swigDelegate0;
@@ -244,10 +244,10 @@ public class OdDgGeoDataCoordinateSystemCategory : QUALENIX.Kernel.TD_RootIntegr
   }
 
   /// <summary>
-  /// num is a by-value int here, so whatever the override writes to its out parameter is dropped;
-  /// native code receives only the result code.
+  /// num is an out int here, so the count that the override writes reaches native code along with
+  /// the result code.
   /// </summary>
-  private int SwigDirectorMethodgetNumOfCoordinateSystem(int num) {
+  private int SwigDirectorMethodgetNumOfCoordinateSystem(out int num) {
     return (int)getNumOfCoordinateSystem(out num);
   }
 

@@ -284,7 +284,7 @@ public class OdDgCompressDatabaseResult : IDisposable {
   /// <summary>
   /// The id wrapper does not own the native id.
   /// </summary>
-  private bool SwigDirectorMethodgetRecord(uint uIndex, IntPtr idElement, ushort uCondition) {
+  private bool SwigDirectorMethodgetRecord(uint uIndex, IntPtr idElement, out ushort uCondition) {
     bool swigResult = this.getRecord(uIndex, (QUALENIX.Dgn.TG_Db.OdDgElementId)new OdDgElementId(idElement, false), out uCondition);
     return swigResult;
   }
@@ -320,7 +320,7 @@ public class OdDgCompressDatabaseResult : IDisposable {
   public delegate bool SwigDelegateOdDgCompressDatabaseResult_4(IntPtr idElement);
   public delegate ushort SwigDelegateOdDgCompressDatabaseResult_5(IntPtr idElement);
   public delegate uint SwigDelegateOdDgCompressDatabaseResult_6();
-  public delegate bool SwigDelegateOdDgCompressDatabaseResult_7(uint uIndex, IntPtr idElement, ushort uCondition);
+  public delegate bool SwigDelegateOdDgCompressDatabaseResult_7(uint uIndex, IntPtr idElement, out ushort uCondition);
   public delegate bool SwigDelegateOdDgCompressDatabaseResult_8(IntPtr idElement);
   public delegate bool SwigDelegateOdDgCompressDatabaseResult_9(int conditionFlags, bool bCheckOtherConditions);
   public delegate bool SwigDelegateOdDgCompressDatabaseResult_10(int conditionFlags);

@@ -207,9 +207,9 @@ public class OdDgDisplayStyleContextData : global::System.IDisposable {
   /// </summary>
   public delegate bool SwigDelegateOdDgDisplayStyleContextData_0(global::System.IntPtr pDb, global::System.IntPtr trueColor);
   public delegate void SwigDelegateOdDgDisplayStyleContextData_1(uint uColorIndex);
-  public delegate bool SwigDelegateOdDgDisplayStyleContextData_2(uint uLineStyle);
+  public delegate bool SwigDelegateOdDgDisplayStyleContextData_2(out uint uLineStyle);
   public delegate void SwigDelegateOdDgDisplayStyleContextData_3(uint uLineStyle);
-  public delegate bool SwigDelegateOdDgDisplayStyleContextData_4(uint uLineWeight);
+  public delegate bool SwigDelegateOdDgDisplayStyleContextData_4(out uint uLineWeight);
   public delegate void SwigDelegateOdDgDisplayStyleContextData_5(uint uLineWeight);
   public delegate bool SwigDelegateOdDgDisplayStyleContextData_6(global::System.IntPtr dTransparency);
   public delegate void SwigDelegateOdDgDisplayStyleContextData_7(global::System.IntPtr dTransparency);
@@ -327,7 +327,7 @@ public class OdDgDisplayStyleContextData : global::System.IDisposable {
     }
   }
 
-  private bool SwigDirectorMethodgetLineStyle(uint uLineStyle) {
+  private bool SwigDirectorMethodgetLineStyle(out uint uLineStyle) {
     bool result = getLineStyle(out uLineStyle);
     return result;
   }
@@ -350,7 +350,7 @@ public class OdDgDisplayStyleContextData : global::System.IDisposable {
     }
   }
 
-  private bool SwigDirectorMethodgetLineWeight(uint uLineWeight) {
+  private bool SwigDirectorMethodgetLineWeight(out uint uLineWeight) {
     bool result = getLineWeight(out uLineWeight);
     return result;
   }

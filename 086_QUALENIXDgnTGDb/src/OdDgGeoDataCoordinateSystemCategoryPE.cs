@@ -130,7 +130,7 @@ public class OdDgGeoDataCoordinateSystemCategoryPE : QUALENIX.Kernel.TD_RootInte
 
   public delegate void SwigDelegateOdDgGeoDataCoordinateSystemCategoryPE_2(IntPtr pSource);
 
-  public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategoryPE_3(int num, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string strCategoryId);
+  public delegate int SwigDelegateOdDgGeoDataCoordinateSystemCategoryPE_3(out int num, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string strCategoryId);
 
   private SwigDelegateOdDgGeoDataCoordinateSystemCategoryPE_2 swigDelegate2;
   private SwigDelegateOdDgGeoDataCoordinateSystemCategoryPE_3 swigDelegate3;
@@ -205,7 +205,7 @@ public class OdDgGeoDataCoordinateSystemCategoryPE : QUALENIX.Kernel.TD_RootInte
   /// override.
   /// </summary>
   private static System.Type[] swigMethodTypes3 = new System.Type[] {typeof(int).MakeByRefType(), typeof(string)};
-  private int SwigDirectorMethodgetNumOfCoordinateSystem(int num, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string strCategoryId) {
+  private int SwigDirectorMethodgetNumOfCoordinateSystem(out int num, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string strCategoryId) {
     QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = this.getNumOfCoordinateSystem(out num, strCategoryId);
     return (int)ret;
   }

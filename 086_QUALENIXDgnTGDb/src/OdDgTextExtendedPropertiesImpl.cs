@@ -1688,7 +1688,7 @@ var transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManag
     }
   }
 
-  private void SwigDirectorMethodgetSpacing(double var, OdDgTextExtendedProperties_Spacing flag) {
+  private void SwigDirectorMethodgetSpacing(ref double var, ref OdDgTextExtendedProperties_Spacing flag) {
     try {
       getSpacing(out var, out flag);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
@@ -2121,7 +2121,7 @@ var transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManag
   /// </summary>
   public delegate int SwigDelegateOdDgTextExtendedPropertiesImpl_56();
   public delegate void SwigDelegateOdDgTextExtendedPropertiesImpl_57(int uType);
-  public delegate void SwigDelegateOdDgTextExtendedPropertiesImpl_58(double var, OdDgTextExtendedProperties_Spacing flag);
+  public delegate void SwigDelegateOdDgTextExtendedPropertiesImpl_58(ref double var, ref OdDgTextExtendedProperties_Spacing flag);
   public delegate void SwigDelegateOdDgTextExtendedPropertiesImpl_59(double var, int flag);
   public delegate double SwigDelegateOdDgTextExtendedPropertiesImpl_60();
   public delegate void SwigDelegateOdDgTextExtendedPropertiesImpl_61(double var);

@@ -1237,23 +1237,23 @@ public class OdGiContextForDgDatabase : QUALENIX.Kernel.TD_RootIntegrated.OdGiDe
     return getTrueColor(colorIndex, new OdDgCmEntityColor(trueColor, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
+  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
     return getWeight(weight, out resultWeight, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bCheckViewFlag, bAllowForLevelOverrides);
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag) {
+  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag) {
     return getWeight(weight, out resultWeight, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bCheckViewFlag);
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData) {
     return getWeight(weight, out resultWeight, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides) {
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides) {
     return getStyleEntryId(styleEntryId, out resultStyleEntryId, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bAllowForLevelOverrides);
   }
 
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData) {
     return getStyleEntryId(styleEntryId, out resultStyleEntryId, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 
@@ -1435,11 +1435,11 @@ public class OdGiContextForDgDatabase : QUALENIX.Kernel.TD_RootIntegrated.OdGiDe
   public delegate bool SwigDelegateOdGiContextForDgDatabase_62(uint colorIndex, IntPtr trueColor, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides, IntPtr pDb);
   public delegate bool SwigDelegateOdGiContextForDgDatabase_63(uint colorIndex, IntPtr trueColor, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
   public delegate bool SwigDelegateOdGiContextForDgDatabase_64(uint colorIndex, IntPtr trueColor, IntPtr level, IntPtr pAuxData);
-  public delegate bool SwigDelegateOdGiContextForDgDatabase_65(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabase_66(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag);
-  public delegate bool SwigDelegateOdGiContextForDgDatabase_67(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData);
-  public delegate bool SwigDelegateOdGiContextForDgDatabase_68(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabase_69(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabase_65(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabase_66(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag);
+  public delegate bool SwigDelegateOdGiContextForDgDatabase_67(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabase_68(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabase_69(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData);
   public delegate double SwigDelegateOdGiContextForDgDatabase_70();
   public delegate void SwigDelegateOdGiContextForDgDatabase_71(double dMultiplier);
   public delegate bool SwigDelegateOdGiContextForDgDatabase_72();

@@ -166,11 +166,11 @@ public class OdGiContextForDgDatabaseToDisplayStyleSupport : OdGiContextForDgDat
   /// resultWeight is received here as a plain value, and the director method forwards it to the
   /// override's out parameter.
   /// </summary>
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_65(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_66(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_67(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_68(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_69(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_65(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_66(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_67(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_68(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_69(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData);
   public delegate double SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_70();
   public delegate void SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_71(double dMultiplier);
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToDisplayStyleSupport_72();
@@ -1073,25 +1073,25 @@ public class OdGiContextForDgDatabaseToDisplayStyleSupport : OdGiContextForDgDat
   }
 
   /// <summary>
-  /// The override's out value is assigned to the local resultWeight.
+  /// The override's out value reaches native code through resultWeight.
   /// </summary>
-  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
+  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
       return getWeight(weight, out resultWeight, Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bCheckViewFlag, bAllowForLevelOverrides);
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag) {
+  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag) {
       return getWeight(weight, out resultWeight, Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bCheckViewFlag);
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData) {
       return getWeight(weight, out resultWeight, Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides) {
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides) {
       return getStyleEntryId(styleEntryId, out resultStyleEntryId, Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bAllowForLevelOverrides);
   }
 
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData) {
       return getStyleEntryId(styleEntryId, out resultStyleEntryId, Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 

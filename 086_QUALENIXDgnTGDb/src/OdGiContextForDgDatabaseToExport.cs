@@ -146,8 +146,8 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
 
   /// <summary>
   /// Each delegate mirrors one native virtual method. Its number is its slot in director_connect
-  /// and in swigMethodTypes. The by-value uint in 65 to 69 stands where the managed method takes an
-  /// out parameter.
+  /// and in swigMethodTypes. The out uint in 65 to 69 hands the managed method's out parameter back
+  /// to native code.
   /// </summary>
   public delegate IntPtr SwigDelegateOdGiContextForDgDatabaseToExport_0(IntPtr protocolClass);
   public delegate IntPtr SwigDelegateOdGiContextForDgDatabaseToExport_1();
@@ -214,11 +214,11 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_62(uint colorIndex, IntPtr trueColor, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides, IntPtr pDb);
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_63(uint colorIndex, IntPtr trueColor, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_64(uint colorIndex, IntPtr trueColor, IntPtr level, IntPtr pAuxData);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_65(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_66(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_67(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_68(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_69(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_65(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_66(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_67(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_68(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_69(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData);
   public delegate double SwigDelegateOdGiContextForDgDatabaseToExport_70();
   public delegate void SwigDelegateOdGiContextForDgDatabaseToExport_71(double dMultiplier);
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToExport_72();
@@ -1054,26 +1054,26 @@ public class OdGiContextForDgDatabaseToExport : OdGiContextForDgDatabaseToPlotSt
     return getTrueColor(colorIndex, new OdDgCmEntityColor(trueColor, false), Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
-    // resultWeight arrives by value from the delegate signature. The override's out value is
-    // assigned to this local parameter.
+  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
+    // resultWeight is out in the delegate signature, so the override's out value reaches native
+    // code.
     return getWeight(weight, out resultWeight, Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bCheckViewFlag, bAllowForLevelOverrides);
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag) {
+  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData, bool bCheckViewFlag) {
     return getWeight(weight, out resultWeight, Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bCheckViewFlag);
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, uint resultWeight, IntPtr level, IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, out uint resultWeight, IntPtr level, IntPtr pAuxData) {
     return getWeight(weight, out resultWeight, Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides) {
-    // Style entry counterpart of getWeight. It uses the same by-value result parameter.
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData, bool bAllowForLevelOverrides) {
+    // Style entry counterpart of getWeight. It uses the same out result parameter.
     return getStyleEntryId(styleEntryId, out resultStyleEntryId, Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bAllowForLevelOverrides);
   }
 
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, uint resultStyleEntryId, IntPtr level, IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, out uint resultStyleEntryId, IntPtr level, IntPtr pAuxData) {
     return getStyleEntryId(styleEntryId, out resultStyleEntryId, Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 

@@ -1098,27 +1098,27 @@ namespace QUALENIX.Dgn.TG_Db {
     return getTrueColor(colorIndex, new OdDgCmEntityColor(trueColor, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
-    // resultWeight arrives by value from the native side, and the override writes its out value
-    // into this local copy.
+  private bool SwigDirectorMethodgetWeight__SWIG_0(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides) {
+    // resultWeight is out towards the native side, so the override's out value reaches the native
+    // caller.
     return getWeight(weight, out resultWeight, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bCheckViewFlag, bAllowForLevelOverrides);
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag) {
+  private bool SwigDirectorMethodgetWeight__SWIG_1(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag) {
     return getWeight(weight, out resultWeight, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bCheckViewFlag);
   }
 
-  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetWeight__SWIG_2(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData) {
     return getWeight(weight, out resultWeight, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides) {
-    // resultStyleEntryId is passed by value from native code. The override's out assignment lands
-    // in this method's parameter.
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_0(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides) {
+    // resultStyleEntryId is out towards native code, so the override's out assignment reaches the
+    // native caller.
     return getStyleEntryId(styleEntryId, out resultStyleEntryId, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false), bAllowForLevelOverrides);
   }
 
-  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData) {
+  private bool SwigDirectorMethodgetStyleEntryId__SWIG_1(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData) {
     return getStyleEntryId(styleEntryId, out resultStyleEntryId, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDgLevelTableRecord>(level, true, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiAuxDataForDgDatabase>(pAuxData, true, false));
   }
 
@@ -1245,11 +1245,11 @@ namespace QUALENIX.Dgn.TG_Db {
   /// resultWeight is declared as a plain uint, not by reference, and the director wrapper for this
   /// slot follows the same declaration.
   /// </summary>
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_65(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_66(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_67(uint weight, uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_68(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides);
-  public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_69(uint styleEntryId, uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_65(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_66(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bCheckViewFlag);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_67(uint weight, out uint resultWeight, global::System.IntPtr level, global::System.IntPtr pAuxData);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_68(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData, bool bAllowForLevelOverrides);
+  public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_69(uint styleEntryId, out uint resultStyleEntryId, global::System.IntPtr level, global::System.IntPtr pAuxData);
   public delegate double SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_70();
   public delegate void SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_71(double dMultiplier);
   public delegate bool SwigDelegateOdGiContextForDgDatabaseToPlotStyleSupport_72();
