@@ -298,8 +298,8 @@ namespace QUALENIX.Dgn.TG_Db {
 			// while native code may still call them; a collected delegate would leave native code
 			// calling into freed memory.
 			DelegateHolder.OnHoldSwigDirectorDelegates<OdDgDimOptionPrefixSuffix>(this);
-			// Registers the object with the current memory-manager transaction at construction
-			// time.
+			// Fetches the current memory-manager transaction; the object is not added to it,
+			// because this wrapper already owns it.
 			MemoryManager.GetMemoryManager().GetCurrentTransaction();
 		}
 
