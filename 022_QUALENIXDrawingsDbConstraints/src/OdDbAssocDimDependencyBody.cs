@@ -1043,7 +1043,7 @@ public class OdDbAssocDimDependencyBody : OdDbAssocDimDependencyBodyBase {
   }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // The maintenance version goes to the override by ref, so an override may change it.
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
@@ -1052,13 +1052,13 @@ public class OdDbAssocDimDependencyBody : OdDbAssocDimDependencyBodyBase {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     // This overload's exchange flag is an out parameter on the managed side, while the other
     // overload's flag is ref.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -1139,7 +1139,7 @@ public class OdDbAssocDimDependencyBody : OdDbAssocDimDependencyBodyBase {
     return (int)subGetClassID(pClsid);
   }
 
-  private void SwigDirectorMethodauditAssociativeDataOverride(OdDbAssocStatus parentActionHandling) {
+  private void SwigDirectorMethodauditAssociativeDataOverride(ref OdDbAssocStatus parentActionHandling) {
   try {
     auditAssociativeDataOverride(out parentActionHandling);
   } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
@@ -1171,19 +1171,19 @@ public class OdDbAssocDimDependencyBody : OdDbAssocDimDependencyBodyBase {
     return (int)updateDependentOnObjectOverride();
   }
 
-  private int SwigDirectorMethodhasCachedValueOverride(bool arg0) {
+  private int SwigDirectorMethodhasCachedValueOverride(out bool arg0) {
     return (int)hasCachedValueOverride(out arg0);
   }
 
-  private int SwigDirectorMethodisRelevantChangeOverride(bool isRelevChange) {
+  private int SwigDirectorMethodisRelevantChangeOverride(out bool isRelevChange) {
     return (int)isRelevantChangeOverride(out isRelevChange);
   }
 
-  private int SwigDirectorMethodisDependentOnTheSameThingAsOverride(IntPtr arg0, bool arg1) {
+  private int SwigDirectorMethodisDependentOnTheSameThingAsOverride(IntPtr arg0, out bool arg1) {
     return (int)isDependentOnTheSameThingAsOverride(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbAssocDependency>(arg0, false, false), out arg1);
   }
 
-  private int SwigDirectorMethodisEqualToOverride(IntPtr arg0, bool arg1) {
+  private int SwigDirectorMethodisEqualToOverride(IntPtr arg0, out bool arg1) {
     return (int)isEqualToOverride(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbAssocDependency>(arg0, false, false), out arg1);
   }
 
@@ -1391,10 +1391,10 @@ public class OdDbAssocDimDependencyBody : OdDbAssocDimDependencyBodyBase {
   public delegate void SwigDelegateOdDbAssocDimDependencyBody_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbAssocDimDependencyBody_49(IntPtr pObject);
   public delegate void SwigDelegateOdDbAssocDimDependencyBody_50(IntPtr pSource);
-  public delegate int SwigDelegateOdDbAssocDimDependencyBody_51(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbAssocDimDependencyBody_51(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbAssocDimDependencyBody_52(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBody_53(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBody_54(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBody_53(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBody_54(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbAssocDimDependencyBody_55(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBody_56();
   public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBody_57([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1402,13 +1402,13 @@ public class OdDbAssocDimDependencyBody : OdDbAssocDimDependencyBodyBase {
   public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBody_59([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName);
   public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBody_60(IntPtr pClass);
   public delegate int SwigDelegateOdDbAssocDimDependencyBody_61(IntPtr pClsid);
-  public delegate void SwigDelegateOdDbAssocDimDependencyBody_62(OdDbAssocStatus parentActionHandling);
+  public delegate void SwigDelegateOdDbAssocDimDependencyBody_62(ref OdDbAssocStatus parentActionHandling);
   public delegate void SwigDelegateOdDbAssocDimDependencyBody_63();
   public delegate int SwigDelegateOdDbAssocDimDependencyBody_64();
-  public delegate int SwigDelegateOdDbAssocDimDependencyBody_65(bool arg0);
-  public delegate int SwigDelegateOdDbAssocDimDependencyBody_66(bool isRelevChange);
-  public delegate int SwigDelegateOdDbAssocDimDependencyBody_67(IntPtr arg0, bool arg1);
-  public delegate int SwigDelegateOdDbAssocDimDependencyBody_68(IntPtr arg0, bool arg1);
+  public delegate int SwigDelegateOdDbAssocDimDependencyBody_65(out bool arg0);
+  public delegate int SwigDelegateOdDbAssocDimDependencyBody_66(out bool isRelevChange);
+  public delegate int SwigDelegateOdDbAssocDimDependencyBody_67(IntPtr arg0, out bool arg1);
+  public delegate int SwigDelegateOdDbAssocDimDependencyBody_68(IntPtr arg0, out bool arg1);
   public delegate void SwigDelegateOdDbAssocDimDependencyBody_69(IntPtr pDbObj, bool isErasing);
   public delegate void SwigDelegateOdDbAssocDimDependencyBody_70(IntPtr pDbObj);
   public delegate void SwigDelegateOdDbAssocDimDependencyBody_71(IntPtr arg0, IntPtr arg1);

@@ -1293,9 +1293,8 @@ OdDbAssocDimDependencyBodyBase(IntPtr cPtr, bool cMemoryOwn) : base(DbConstraint
     } 
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
-    // pMaintVer arrives by value and is passed by ref to the override. Changes the override makes
-    // are not returned to native code.
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
+    // pMaintVer is passed by ref to the override, so the changes it makes return to native code.
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1303,13 +1302,12 @@ OdDbAssocDimDependencyBodyBase(IntPtr cPtr, bool cMemoryOwn) : base(DbConstraint
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
-    // exchangeXData is a by-value delegate parameter reused as the out target. The override's
-    // output stays local to this method.
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
+    // exchangeXData is passed on as the override's out target, so its output returns to native code.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -1385,10 +1383,10 @@ OdDbAssocDimDependencyBodyBase(IntPtr cPtr, bool cMemoryOwn) : base(DbConstraint
     return (int)subGetClassID(pClsid);
   }
 
-  private void SwigDirectorMethodauditAssociativeDataOverride(OdDbAssocStatus parentActionHandling) {
+  private void SwigDirectorMethodauditAssociativeDataOverride(ref OdDbAssocStatus parentActionHandling) {
     try {
-      // parentActionHandling is passed to an out parameter of the override. The value written
-      // there does not reach native code through this delegate.
+      // parentActionHandling is passed to an out parameter of the override. It is ref here, not
+      // out, because the catch blocks return without assigning it.
       auditAssociativeDataOverride(out parentActionHandling);
     } catch (OdEdEmptyInput e) {
       DbConstraints_Globals.throw_native_OdError(e);
@@ -1419,25 +1417,23 @@ OdDbAssocDimDependencyBodyBase(IntPtr cPtr, bool cMemoryOwn) : base(DbConstraint
     return (int)updateDependentOnObjectOverride();
   }
 
-  private int SwigDirectorMethodhasCachedValueOverride(bool arg0) {
-    // The override's out value is written into the local arg0. Only the result code goes back to
-    // native code.
+  private int SwigDirectorMethodhasCachedValueOverride(out bool arg0) {
+    // The override's out value is written into arg0 and goes back to native code with the result.
     return (int)hasCachedValueOverride(out arg0);
   }
 
-  private int SwigDirectorMethodisRelevantChangeOverride(bool isRelevChange) {
-    // Same as above: isRelevChange set by the override stays in this method, and native code sees
-    // only the result.
+  private int SwigDirectorMethodisRelevantChangeOverride(out bool isRelevChange) {
+    // Same as above: isRelevChange set by the override goes back to native code with the result.
     return (int)isRelevantChangeOverride(out isRelevChange);
   }
 
-  private int SwigDirectorMethodisDependentOnTheSameThingAsOverride(IntPtr arg0, bool arg1) {
+  private int SwigDirectorMethodisDependentOnTheSameThingAsOverride(IntPtr arg0, out bool arg1) {
     // The dependency pointer is wrapped without ownership. arg1 receives the override's out value
-    // locally.
+    // for native code.
     return (int)isDependentOnTheSameThingAsOverride(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbAssocDependency>(arg0, false, false), out arg1);
   }
 
-  private int SwigDirectorMethodisEqualToOverride(IntPtr arg0, bool arg1) {
+  private int SwigDirectorMethodisEqualToOverride(IntPtr arg0, out bool arg1) {
     return (int)isEqualToOverride(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbAssocDependency>(arg0, false, false), out arg1);
   }
 
@@ -1648,10 +1644,10 @@ OdDbAssocDimDependencyBodyBase(IntPtr cPtr, bool cMemoryOwn) : base(DbConstraint
   public delegate void SwigDelegateOdDbAssocDimDependencyBodyBase_49(IntPtr pObject);
   public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBodyBase_5();
   public delegate void SwigDelegateOdDbAssocDimDependencyBodyBase_50(IntPtr pSource);
-  public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_51(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_51(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_52(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBodyBase_53(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBodyBase_54(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBodyBase_53(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBodyBase_54(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbAssocDimDependencyBodyBase_55(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBodyBase_56();
   public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBodyBase_57([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1660,13 +1656,13 @@ OdDbAssocDimDependencyBodyBase(IntPtr cPtr, bool cMemoryOwn) : base(DbConstraint
   public delegate void SwigDelegateOdDbAssocDimDependencyBodyBase_6(IntPtr pNode);
   public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBodyBase_60(IntPtr pClass);
   public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_61(IntPtr pClsid);
-  public delegate void SwigDelegateOdDbAssocDimDependencyBodyBase_62(OdDbAssocStatus parentActionHandling);
+  public delegate void SwigDelegateOdDbAssocDimDependencyBodyBase_62(ref OdDbAssocStatus parentActionHandling);
   public delegate void SwigDelegateOdDbAssocDimDependencyBodyBase_63();
   public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_64();
-  public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_65(bool arg0);
-  public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_66(bool isRelevChange);
-  public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_67(IntPtr arg0, bool arg1);
-  public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_68(IntPtr arg0, bool arg1);
+  public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_65(out bool arg0);
+  public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_66(out bool isRelevChange);
+  public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_67(IntPtr arg0, out bool arg1);
+  public delegate int SwigDelegateOdDbAssocDimDependencyBodyBase_68(IntPtr arg0, out bool arg1);
   public delegate void SwigDelegateOdDbAssocDimDependencyBodyBase_69(IntPtr pDbObj, bool isErasing);
   public delegate IntPtr SwigDelegateOdDbAssocDimDependencyBodyBase_7();
   public delegate void SwigDelegateOdDbAssocDimDependencyBodyBase_70(IntPtr pDbObj);

@@ -1063,7 +1063,7 @@ public class OdDbBlockParameterDependencyBody : OdDbAssocDimDependencyBodyBase {
   /// <summary>
   /// getObjectSaveVersion has two overloads, routed through separate slots 51 and 52.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1075,11 +1075,11 @@ public class OdDbBlockParameterDependencyBody : OdDbAssocDimDependencyBodyBase {
   /// The version is received as int and cast to DwgVersion. The replacement id is wrapped without
   /// ownership.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, out bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, out bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
   }
 
@@ -1137,7 +1137,7 @@ public class OdDbBlockParameterDependencyBody : OdDbAssocDimDependencyBodyBase {
     return (int)subGetClassID(pClsid);
   }
 
-  private void SwigDirectorMethodauditAssociativeDataOverride(OdDbAssocStatus parentActionHandling) {
+  private void SwigDirectorMethodauditAssociativeDataOverride(ref OdDbAssocStatus parentActionHandling) {
     try {
       auditAssociativeDataOverride(out parentActionHandling);
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
@@ -1172,19 +1172,19 @@ public class OdDbBlockParameterDependencyBody : OdDbAssocDimDependencyBodyBase {
     return (int)updateDependentOnObjectOverride();
   }
 
-  private int SwigDirectorMethodhasCachedValueOverride(bool arg0) {
+  private int SwigDirectorMethodhasCachedValueOverride(out bool arg0) {
     return (int)hasCachedValueOverride(out arg0);
   }
 
-  private int SwigDirectorMethodisRelevantChangeOverride(bool isRelevChange) {
+  private int SwigDirectorMethodisRelevantChangeOverride(out bool isRelevChange) {
     return (int)isRelevantChangeOverride(out isRelevChange);
   }
 
-  private int SwigDirectorMethodisDependentOnTheSameThingAsOverride(IntPtr arg0, bool arg1) {
+  private int SwigDirectorMethodisDependentOnTheSameThingAsOverride(IntPtr arg0, out bool arg1) {
     return (int)isDependentOnTheSameThingAsOverride(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbAssocDependency>(arg0, false, false), out arg1);
   }
 
-  private int SwigDirectorMethodisEqualToOverride(IntPtr arg0, bool arg1) {
+  private int SwigDirectorMethodisEqualToOverride(IntPtr arg0, out bool arg1) {
     return (int)isEqualToOverride(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbAssocDependency>(arg0, false, false), out arg1);
   }
 
@@ -1309,10 +1309,10 @@ public class OdDbBlockParameterDependencyBody : OdDbAssocDimDependencyBodyBase {
   public delegate void SwigDelegateOdDbBlockParameterDependencyBody_48(IntPtr objectId);
   public delegate void SwigDelegateOdDbBlockParameterDependencyBody_49(IntPtr pObject);
   public delegate void SwigDelegateOdDbBlockParameterDependencyBody_50(IntPtr pSource);
-  public delegate int SwigDelegateOdDbBlockParameterDependencyBody_51(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateOdDbBlockParameterDependencyBody_51(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateOdDbBlockParameterDependencyBody_52(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateOdDbBlockParameterDependencyBody_53(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateOdDbBlockParameterDependencyBody_54(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbBlockParameterDependencyBody_53(int ver, IntPtr replaceId, out bool exchangeXData);
+  public delegate IntPtr SwigDelegateOdDbBlockParameterDependencyBody_54(int format, int ver, IntPtr replaceId, out bool exchangeXData);
   public delegate void SwigDelegateOdDbBlockParameterDependencyBody_55(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateOdDbBlockParameterDependencyBody_56();
   public delegate IntPtr SwigDelegateOdDbBlockParameterDependencyBody_57([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);
@@ -1320,13 +1320,13 @@ public class OdDbBlockParameterDependencyBody : OdDbAssocDimDependencyBodyBase {
   public delegate IntPtr SwigDelegateOdDbBlockParameterDependencyBody_59([MarshalAs(UnmanagedType.LPWStr)]string fieldName);
   public delegate IntPtr SwigDelegateOdDbBlockParameterDependencyBody_60(IntPtr pClass);
   public delegate int SwigDelegateOdDbBlockParameterDependencyBody_61(IntPtr pClsid);
-  public delegate void SwigDelegateOdDbBlockParameterDependencyBody_62(OdDbAssocStatus parentActionHandling);
+  public delegate void SwigDelegateOdDbBlockParameterDependencyBody_62(ref OdDbAssocStatus parentActionHandling);
   public delegate void SwigDelegateOdDbBlockParameterDependencyBody_63();
   public delegate int SwigDelegateOdDbBlockParameterDependencyBody_64();
-  public delegate int SwigDelegateOdDbBlockParameterDependencyBody_65(bool arg0);
-  public delegate int SwigDelegateOdDbBlockParameterDependencyBody_66(bool isRelevChange);
-  public delegate int SwigDelegateOdDbBlockParameterDependencyBody_67(IntPtr arg0, bool arg1);
-  public delegate int SwigDelegateOdDbBlockParameterDependencyBody_68(IntPtr arg0, bool arg1);
+  public delegate int SwigDelegateOdDbBlockParameterDependencyBody_65(out bool arg0);
+  public delegate int SwigDelegateOdDbBlockParameterDependencyBody_66(out bool isRelevChange);
+  public delegate int SwigDelegateOdDbBlockParameterDependencyBody_67(IntPtr arg0, out bool arg1);
+  public delegate int SwigDelegateOdDbBlockParameterDependencyBody_68(IntPtr arg0, out bool arg1);
   public delegate void SwigDelegateOdDbBlockParameterDependencyBody_69(IntPtr pDbObj, bool isErasing);
   public delegate void SwigDelegateOdDbBlockParameterDependencyBody_70(IntPtr pDbObj);
   public delegate void SwigDelegateOdDbBlockParameterDependencyBody_71(IntPtr arg0, IntPtr arg1);
