@@ -134,6 +134,20 @@ namespace GalriZa.Tests
         }
     
         [Fact]
+        public void CallingAUserdataMethodLeavesTheStackAsItWas()
+        {
+            ApiLua.lua_dostring("UD = { newproxy(true) } ; getmetatable(UD[1]).__index = { twice = function(self, x) return x * 2 end }");
+            ApiLua.lua_getglobal("UD");
+            var userdata = (LuaUserData)((LuaTable)ApiLua.lua_tonetobj(-1))[1];
+            ApiLua.lua_pop(1);
+            int top = ApiLua.lua_gettop();
+            Assert.Equal(6.0, Convert.ToDouble(userdata.Call("twice", new object[] { 3.0 }, null)[0]));
+            Assert.Equal(top, ApiLua.lua_gettop());
+            Assert.Null(userdata.Call("missing", null, null));
+            Assert.Equal(top, ApiLua.lua_gettop());
+        }
+
+        [Fact]
         public void WideStringsAndDottedNames()
         {
             ApiLua.lua_pushstringw("città");

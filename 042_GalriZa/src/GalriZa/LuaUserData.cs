@@ -98,8 +98,8 @@ namespace GalriZa
 		/// <returns>System.Object[]</returns>
 		public unsafe object[] Call(string methodname, object[] args, Type[] returnTypes)
 		{
-            // The userdata is pushed before the top is recorded, so top includes it and the restore
-            // level used by GetReturnValues keeps it on the stack.
+            // The userdata is pushed before the top is recorded, so top includes it: GetReturnValues
+            // reads the results above it, and it is popped afterwards.
             Module1.lua_getref(GlobLua, this._reference);
 			int top;
 			int i, count, argCount;
@@ -113,9 +113,10 @@ namespace GalriZa
                 top = Module1.lua_gettop(Module1.GlobLua);
 			}
 			// lua_getmethod looks the method up on the value at -1; on failure the pushed userdata
-			// is left on the stack.
+			// is popped before returning.
 			if (!ApiLua.lua_getmethod(-1, methodname))
 			{
+				Module1.lua_settop(GlobLua, top - 1);
 				Console.WriteLine("Error retrieving userdata method {0}.", methodname);
 				return null;
 			}
@@ -141,6 +142,7 @@ namespace GalriZa
 				Console.WriteLine("Error calling userdata method {0}.", methodname);
 			}
 			object[] result = Module1.GetReturnValues(top, returnTypes);
+			Module1.lua_settop(GlobLua, top - 1);
 			GC.KeepAlive(this);
 			return result;
 		}
