@@ -436,9 +436,8 @@ namespace TopNet
         {
             // The clone gets a new Handle and Id and copies attributes and geometry. Children,
             // layer, lock state and dictionary entry are not copied.
-            var prt = new Part(name ?? GetName(), Parent);
-            // With addToParent false, the clone still points to Parent but is not in its child
-            // list.
+            var prt = new Part(name ?? GetName(), addToParent ? Parent : null);
+            // With addToParent false, the clone has no parent until one is assigned.
             if (addToParent && Parent != null)
             {
                 Parent._children.Add(prt);

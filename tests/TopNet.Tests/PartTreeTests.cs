@@ -50,6 +50,12 @@ namespace TopNet.Tests
 
             c.Remove();
             Assert.Equal("B,A1", Names(top.Children));
+
+            // A clone kept out of the tree can be attached later through the Parent setter.
+            var d = a1.Clone("D", false);
+            Assert.Equal("B,A1", Names(top.Children));
+            d.Parent = b;
+            Assert.Equal("A2,D", Names(b.Children));
         }
 
         [Fact]
