@@ -124,11 +124,11 @@ namespace WelveDex.UserControls
             foreach (var part in _parts)
             {
                 var value = part.GetAttr(attrName);
-                // An empty value restarts the comparison, so parts with "", "A", "A" show "A",
-                // while "A", "B" shows the difference marker.
-                if (string.IsNullOrEmpty(valIni)) 
+                // The first part's value is shown when every part has it (a missing value counts
+                // as empty), so "", "A" and "A", "B" both show the difference marker.
+                if (part == _parts[0]) 
                     valIni = value;
-                else if (valIni != value)
+                else if ((valIni ?? string.Empty) != (value ?? string.Empty))
                 {
                     valIni = DifferentAttrValue;
                     break;
