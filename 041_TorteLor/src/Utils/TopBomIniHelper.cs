@@ -213,9 +213,9 @@ namespace TorteLor.Utils
 
                         byte[] bytes = new byte[BufferSizeToWrite];
                         GetPrivateProfileSection("bom.idx", bytes, BufferSizeToWrite, mPathFile);
-                        // The DllImports set no CharSet, so the API writes ANSI bytes;
-                        // Encoding.Default decodes them here.
-                        string[] boms = Encoding.Default.GetString(bytes).Trim('\0').Split('\0');
+                        // The DllImports set no CharSet, so the API copies the file's bytes as they are;
+                        // writeFileINI saves them as UTF-8, which ReadSection decodes too.
+                        string[] boms = Encoding.UTF8.GetString(bytes).Trim('\0').Split('\0');
                         foreach (string s in boms)
                         {
                             string[] key_plus_name = s.Split('=');
