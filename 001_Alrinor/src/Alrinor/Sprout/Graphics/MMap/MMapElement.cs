@@ -57,6 +57,7 @@ namespace msclr.interop
             if (disposing)
             {
                 MMapNative.FreeBuffer((void*)this._ptr);
+                this._ptr = null;
                 GC.KeepAlive(this);
                 return;
             }
