@@ -199,8 +199,8 @@ public class OdDbAssocTrimmingBodyActionParam : global::QUALENIX.Drawings.DbCons
     // reclaim them while native code can still call through them. A collected delegate would leave
     // native code calling freed thunks.
     global::QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDbAssocTrimmingBodyActionParam>(this);
-    // Ties the new object to the current memory-manager transaction, so that it is tracked like
-    // other objects created inside that transaction.
+    // Fetches the current memory-manager transaction; the object is not added to it, because this
+    // wrapper already owns it.
     global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 

@@ -332,8 +332,8 @@ public class OdDgPsPlotStyle : OdRxObject {
 
   /// <summary>
   /// Order matters here. The native object must exist and any pending native exception must be
-  /// thrown before the director is connected. Only then are the delegates rooted and the instance
-  /// registered with the current memory transaction.
+  /// thrown before the director is connected. Only then are the delegates rooted. The current memory
+  /// transaction is fetched; the instance is not added to it, because this wrapper already owns it.
   /// </summary>
   public OdDgPsPlotStyle() : this(TG_Db_GlobalsPINVOKE.new_OdDgPsPlotStyle(), true) {
     if (TG_Db_GlobalsPINVOKE.SWIGPendingException.Pending) throw TG_Db_GlobalsPINVOKE.SWIGPendingException.Retrieve();

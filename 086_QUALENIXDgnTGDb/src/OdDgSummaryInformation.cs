@@ -317,8 +317,8 @@ public class OdDgSummaryInformation : OdRxObject {
     // Registers this instance with the delegate holder, which keeps its director delegates
     // reachable for as long as native callbacks may arrive.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdDgSummaryInformation>(this);
-    // Touching the current transaction ties the new object to whatever transaction the memory
-    // manager tracks.
+    // Fetches the current transaction; the object is not added to it, because this wrapper already
+    // owns it.
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager Tr_ = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     Tr_.GetCurrentTransaction();
   }
